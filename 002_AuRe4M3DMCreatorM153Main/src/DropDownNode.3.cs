@@ -1,0 +1,171 @@
+#pragma warning disable 1591 // Ignore "Missing XML comment for publicly visible type or member"
+
+#region Usings
+
+using global::System;
+using global::System.IO;
+using global::System.Linq;
+using global::System.Xml;
+using global::System.Xml.XPath;
+using global::System.Collections.Generic;
+using global::System.ComponentModel;
+using global::System.Runtime.CompilerServices;
+using global::Stride.Core.Mathematics;
+using global::VL.Lib.Collections;
+using global::VL.Lib.Basics.Resources;
+using global::Elementa;
+using global::_VL_Collections_.Collections;
+using global::_VL_Collections_.Collections.Spread;
+using global::_VL_Elementa_Widget_Label_.Elementa.Widget;
+using global::_VL_Elementa_Component_Style_.Elementa.Component;
+using global::_VL_Elementa_Widget_Label_.Elementa.Widget;
+using global::_VL_Elementa_Component_Style_.Elementa.Component;
+using global::_VL_Elementa_Component_Style_.Elementa.Component;
+using global::_VL_Elementa_Component_Style_.Elementa.Component;
+using global::_VL_Elementa_Component_Style_.Elementa.Component;
+using global::_VL_Elementa_Widget_Label_.Elementa.Widget;
+using global::_VL_Elementa_Widget_Label_.Elementa.Widget;
+using global::_VL_Elementa_Widget_Label_.Elementa.Widget;
+using global::_VL_Elementa_Component_Hoverable_.Elementa.Component;
+using global::_VL_Elementa_Component_Hoverable_.Elementa.Component;
+using global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget;
+using global::_VL_Elementa_Component_Hoverable_.Elementa.Component;
+using global::_VL_Elementa_Component_Hoverable_.Elementa.Component;
+using global::_VL_Elementa_Component_Hoverable_.Elementa.Component;
+using global::_VL_Elementa_Component_Hoverable_.Elementa.Component;
+using global::_VL_Elementa_Component_Hoverable_.Elementa.Component;
+using global::_VL_Elementa_Layout_Group_.Elementa.Layout;
+using global::_VL_Elementa_Component_Style_.Elementa.Component.Utils;
+using global::_VL_Elementa_Component_Style_.Elementa.Component.Utils;
+using global::_VL_Elementa_Component_Style_.Elementa.Component.Utils;
+using global::_VL_Elementa_Component_Style_.Elementa.Component.Utils;
+
+#endregion Usings
+
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
+{
+    #region PatchType
+    
+    [Serializable]
+    [global::VL.Core.CompilerServices.Smell(global::VL.Core.SymbolSmell.Element)]
+    [global::VL.AppServices.CompilerServices.Element(PersistentId = "GJHkxDZFxqKOjp5Fkd4GKd", TracingId = 61944, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", Name = "EMUI1")]
+    [global::VL.Core.CompilerServices.Name("EMUI1")]
+    public sealed partial class DropDownNode
+        : global::VL.Core.PatchedObject<DropDownNode>, global::System.IDisposable
+    {
+        protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values) => __WITH__
+        (
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(SelectedIndex) /* SelectedIndex */, ref this.SelectedIndex),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_OEREfZCobq3PRGzKxawavd) /* __slot_OEREfZCobq3PRGzKxawavd */, ref this.__slot_OEREfZCobq3PRGzKxawavd),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_Ap6O4NlzyF3OGiSz81jUP6) /* __slot_Ap6O4NlzyF3OGiSz81jUP6 */, ref this.__slot_Ap6O4NlzyF3OGiSz81jUP6), /* TextLabel */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_R2ffLMU6groOL0VkDhyBpA) /* __slot_R2ffLMU6groOL0VkDhyBpA */, ref this.__slot_R2ffLMU6groOL0VkDhyBpA),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_Nb8UG2sYyf9L4GL0az0tC2) /* __slot_Nb8UG2sYyf9L4GL0az0tC2 */, ref this.__slot_Nb8UG2sYyf9L4GL0az0tC2),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ArrowStyle) /* ArrowStyle */, ref this.ArrowStyle),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(TextStyle) /* TextStyle */, ref this.TextStyle),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_Ghsyw4z30hFLVg2ot8BoXU) /* __slot_Ghsyw4z30hFLVg2ot8BoXU */, ref this.__slot_Ghsyw4z30hFLVg2ot8BoXU),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_IIByQ9ZQ5EAO6PqUJV43cT) /* __slot_IIByQ9ZQ5EAO6PqUJV43cT */, ref this.__slot_IIByQ9ZQ5EAO6PqUJV43cT),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_LD1D0d2peP1OOXzygDLF5P) /* __slot_LD1D0d2peP1OOXzygDLF5P */, ref this.__slot_LD1D0d2peP1OOXzygDLF5P),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, "DropDownStyle", ref this.DropDownStyle), /* DropDownStyle */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, "OnOpenInside", ref this.OnOpenInside), /* OnOpenInside */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, "ActiveObject", ref this.ActiveObject), /* ActiveObject */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(Update), ref this.Update), /* Update */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__loop_D2A8LZPsKtGQH9IUBQ3F0t) /* __loop_D2A8LZPsKtGQH9IUBQ3F0t */, ref this.__loop_D2A8LZPsKtGQH9IUBQ3F0t),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HeaderComponents) /* HeaderComponents */, ref this.HeaderComponents),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ItemComponents) /* ItemComponents */, ref this.ItemComponents),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_NIiYSDxlLU2Obs3EqTIE5G) /* __cache_NIiYSDxlLU2Obs3EqTIE5G */, ref this.__cache_NIiYSDxlLU2Obs3EqTIE5G),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_VaujTyVs2WsNE9Paub1dWi) /* __p_VaujTyVs2WsNE9Paub1dWi */, ref this.__p_VaujTyVs2WsNE9Paub1dWi), /* Hoverable */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HeaderOpacityCache) /* HeaderOpacityCache */, ref this.HeaderOpacityCache),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(DropdownWidget) /* DropdownWidget */, ref this.DropdownWidget), /* Dropdown */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ItemHoverable) /* ItemHoverable */, ref this.ItemHoverable), /* Hoverable */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_HK1hGYwLJKONHrYRKickZs) /* __cache_HK1hGYwLJKONHrYRKickZs */, ref this.__cache_HK1hGYwLJKONHrYRKickZs),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OptionDropdown) /* OptionDropdown */, ref this.OptionDropdown), /* Dropdown */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OptionHoverable) /* OptionHoverable */, ref this.OptionHoverable), /* Hoverable */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_CUSKUgcUWcEOo7MrXrOjcN) /* __cache_CUSKUgcUWcEOo7MrXrOjcN */, ref this.__cache_CUSKUgcUWcEOo7MrXrOjcN),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ArrowHoverable) /* ArrowHoverable */, ref this.ArrowHoverable), /* Hoverable */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_Rfz8y4iiTzTMXsp3IJfnTl) /* __cache_Rfz8y4iiTzTMXsp3IJfnTl */, ref this.__cache_Rfz8y4iiTzTMXsp3IJfnTl),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(FooterHoverable) /* FooterHoverable */, ref this.FooterHoverable), /* Hoverable */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(FooterOpacityCache) /* FooterOpacityCache */, ref this.FooterOpacityCache),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ScrollHoverable) /* ScrollHoverable */, ref this.ScrollHoverable), /* Hoverable */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_TxN9XWf8kE3Lp7c8vrmB8t) /* __cache_TxN9XWf8kE3Lp7c8vrmB8t */, ref this.__cache_TxN9XWf8kE3Lp7c8vrmB8t),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(PanelHoverable) /* PanelHoverable */, ref this.PanelHoverable), /* Hoverable */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_DbzkM99Y25wP5bMmLgz2FN) /* __cache_DbzkM99Y25wP5bMmLgz2FN */, ref this.__cache_DbzkM99Y25wP5bMmLgz2FN),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ShadowHoverable) /* ShadowHoverable */, ref this.ShadowHoverable), /* Hoverable */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_IXohvrGjfbYLrkBE9jxmA9) /* __cache_IXohvrGjfbYLrkBE9jxmA9 */, ref this.__cache_IXohvrGjfbYLrkBE9jxmA9),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__loop_OU1WhWPw4i9OmInrSZZTEt) /* __loop_OU1WhWPw4i9OmInrSZZTEt */, ref this.__loop_OU1WhWPw4i9OmInrSZZTEt),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ChildComponents) /* ChildComponents */, ref this.ChildComponents),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cp_CuflPW2up6rLoUfpszGIt3) /* __cp_CuflPW2up6rLoUfpszGIt3 */, ref this.__cp_CuflPW2up6rLoUfpszGIt3),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cp_NFHdjWOKg8oO2wsyp77QmL) /* __cp_NFHdjWOKg8oO2wsyp77QmL */, ref this.__cp_NFHdjWOKg8oO2wsyp77QmL),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(FooterComponents) /* FooterComponents */, ref this.FooterComponents),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(LabelCache) /* LabelCache */, ref this.LabelCache),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BadgeHoverable) /* BadgeHoverable */, ref this.BadgeHoverable), /* Hoverable */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_H5c2U2ZsE9JOghJmbpGieX) /* __cache_H5c2U2ZsE9JOghJmbpGieX */, ref this.__cache_H5c2U2ZsE9JOghJmbpGieX),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq) /* __pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq */, ref this.__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq),
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(LayoutGroup) /* LayoutGroup */, ref this.LayoutGroup), /* Group */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ItemSpread) /* ItemSpread */, ref this.ItemSpread), /* Iterator (Spread) */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_TmpoF28u0XOOUdrf61V2q8) /* __p_TmpoF28u0XOOUdrf61V2q8 */, ref this.__p_TmpoF28u0XOOUdrf61V2q8), /* ForegroundPropertySetters */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BackgroundSetters) /* BackgroundSetters */, ref this.BackgroundSetters), /* BackgroundPropertySetters */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HoverForegroundSetters) /* HoverForegroundSetters */, ref this.HoverForegroundSetters), /* ForegroundPropertySetters */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HoverBackgroundSetters) /* HoverBackgroundSetters */, ref this.HoverBackgroundSetters), /* BackgroundPropertySetters */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OptionSpread) /* OptionSpread */, ref this.OptionSpread), /* Iterator (Spread) */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(TopLabel) /* TopLabel */, ref this.TopLabel), /* TextLabel */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(MiddleLabel) /* MiddleLabel */, ref this.MiddleLabel), /* TextLabel */
+			
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BottomLabel) /* BottomLabel */, ref this.BottomLabel) /* TextLabel */
+        );
+    }
+    
+    #endregion PatchType
+}

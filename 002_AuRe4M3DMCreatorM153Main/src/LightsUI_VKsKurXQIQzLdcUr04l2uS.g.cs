@@ -1,0 +1,235 @@
+using _CoreLibBasics_;
+using _CoreLibBasics_._2D;
+using _VL_Collections_;
+using _VL_CoreStride_.Stride.Games;
+using _VL_Elementa_Component_;
+using _VL_Elementa_Component_.Elementa.Component;
+using _VL_Elementa_Component_Hoverable_;
+using _VL_Elementa_Component_Hoverable_.Elementa.Component;
+using _VL_Elementa_Component_Style_;
+using _VL_Elementa_Component_Style_.Elementa.Component;
+using _VL_Elementa_Core_.Elementa.Component;
+using _VL_Elementa_Core_.Elementa.Constraint;
+using _VL_Elementa_Layout_;
+using _VL_Elementa_Layout_Group_;
+using _VL_Elementa_Widget_;
+using _VL_Elementa_Widget_.Elementa.Widget;
+using _VL_Elementa_Widget_Label_;
+using _VL_Elementa_Widget_LayerElementum_;
+using _VL_Elementa_Widget_Toggle_;
+using _VL_Elementa_Widget_Toggle_.Elementa.Widget;
+using System;
+using System.Runtime.CompilerServices;
+using VL.Core.CompilerServices;
+
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
+{
+    #pragma warning disable 1591
+    
+    public sealed partial class LightsUI_VKsKurXQIQzLdcUr04l2uS : VL.Core.PatchedObject<LightsUI_VKsKurXQIQzLdcUr04l2uS>, IDisposable
+    {
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
+        public LightsUI_VKsKurXQIQzLdcUr04l2uS __Create__(VL.Core.NodeContext Node_Context)
+        {
+            var nodeContext0 = Node_Context;
+            RuntimeHelpers.EnsureSufficientExecutionStack();
+            _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 group;
+            group = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VSFIktf0gj8CHAjsghf8zB"));
+            _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C hoverable1;
+            hoverable1 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AJlgaIGgikTKzi30gjNUym"));
+            _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C hoverable2;
+            hoverable2 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IIdGtneQwnNCs4559kzY52"));
+            _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C hoverable3;
+            hoverable3 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "P1TSpp3QpziK1gaOi582rV"));
+            _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C hoverable4;
+            hoverable4 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KR3oeiCz0YhKddEf1PwC5V"));
+            _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C hoverable5;
+            hoverable5 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OPvv5dF2t1ZY0xaPkzVGzR"));
+            _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C hoverable6;
+            hoverable6 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TxV3vbZBtexTXBHDTzRbJA"));
+            _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 titleLabel;
+            titleLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HT5xbIjhATdJAgxrdh58Im"));
+            _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp titleStyle;
+            titleStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VbGikOT3ovxPLjvhgCBQnE"));
+            _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int> dropdown;
+            VL.Core.NodeContext nodeContext1 = nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BhAUtOeMmK9Meu9HmFL2RZ");
+            string _vlNodeDescriptiveName = "Dropdown";
+            dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.Create(nodeContext1, _vlNodeDescriptiveName);
+            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt spreadIndex;
+            spreadIndex = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DKhS6rVUhuXSMCH8oZTuN2"));
+            _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL styleRule;
+            styleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LojwU88M44ULQFL3qkm4fv"));
+            _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool> setBoolProperty;
+            setBoolProperty = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "K2ctvesJNO5WJ5EmXrUiwD"));
+            _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::Stride.Core.Mathematics.Color4> setColorProperty1;
+            setColorProperty1 = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::Stride.Core.Mathematics.Color4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Cbjxun3XebGYuup8BCfoSt"));
+            _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::Stride.Core.Mathematics.Color4> setColorProperty2;
+            setColorProperty2 = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::Stride.Core.Mathematics.Color4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LqVj07vwuHRTZAceMJ3WOa"));
+            _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::Stride.Core.Mathematics.Color4> setColorProperty3;
+            setColorProperty3 = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::Stride.Core.Mathematics.Color4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QKg4aQUcD70Lt9mvwKLcE2"));
+            _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM rectangle;
+            rectangle = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VHuId1fupVGGT6H3EObTLA"));
+            _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp rectangleStyle;
+            rectangleStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QU7Gb5GC5ssYn3qks4uTK6"));
+            _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 toggleLabel;
+            toggleLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NQ3xdbSHWO9MhpGSHCLACh"));
+            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr toggle;
+            toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "R7kBmOHFTtrBGOrycq1u9z"));
+            _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp toggleStyle;
+            toggleStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Syn2WSL5T2zWd0PXeoDJTF"));
+            lightsparamsUI_Ispb2zzt4xaM223u82UgdZ lightsParamsUI;
+            lightsParamsUI = lightsparamsUI_Ispb2zzt4xaM223u82UgdZ.Create(nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CVvNgtgf1QcC5loXvI0fhs"));
+            _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string> changedString;
+            VL.Core.NodeContext nodeContext2 = nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BqaqHJfaD1ECHacMKh82oz");
+            bool _vlNodeIsFilterable = true;
+            changedString = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext2, _vlNodeIsFilterable);
+            _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool> changedBool;
+            VL.Core.NodeContext nodeContext3 = nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HWWjwI1IoM8DUHIQbfSjO8");
+            bool _vlNodeIsFilterable1 = true;
+            changedBool = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext3, _vlNodeIsFilterable1);
+            _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int> changedInt;
+            VL.Core.NodeContext nodeContext4 = nodeContext0.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SLolUqpsz4WHg3g3vLUWfi");
+            bool _vlNodeIsFilterable2 = true;
+            changedInt = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext4, _vlNodeIsFilterable2);
+            var state = this;
+            __pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6 = null;
+            __pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC = null;
+            __pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK = null;
+            __pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k = null;
+            __pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm = null;
+            __pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW = null;
+            __pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg = null;
+            __pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY = null;
+            __p_VSVDern9bf4MHSqwqkj0xJ = group;
+            __p_AJjdcDPhvbANsb18qvNBea = hoverable1;
+            __p_IIfWkofHtcYMt7002lrE65 = hoverable2;
+            __p_P1TYxc7CeamN6hvFe221yT = hoverable3;
+            __p_KR9rmzUc9BbOcbSu8FgE1W = hoverable4;
+            __p_OPxn3xH1y4AL8jwXegZIoR = hoverable5;
+            __p_TxL6naCJqytNSUACKqIbSO = hoverable6;
+            __p_HT6brJfpORsLYigfcu87Rp = titleLabel;
+            __p_VbIbzOT9cpjOBpuebWSNwW = titleStyle;
+            __p_BhNYxJhNkD9Maa8DfGF0CB = dropdown;
+            __p_DKiP9aAHwqZNLGE0wGQaY6 = spreadIndex;
+            __p_LoqyO07B80TNJXO6oyv7qm = styleRule;
+            __p_K2rqksxNPL2QB5FsAoPbtB = setBoolProperty;
+            __p_Cboccp6YmxXPtdg1UCjyWw = setColorProperty1;
+            __p_LqMl61kjrATOWTnqXS6RHa = setColorProperty2;
+            __p_QKl8pJCpX91Pb0yihHSxJ2 = setColorProperty3;
+            __p_VHcHz8wfoUOLO5J8QTgAHC = rectangle;
+            __p_QU1Mh7NC8fwLz5gqv1pMP6 = rectangleStyle;
+            __p_NQ3xdbSHWO9MhpGSHCLACh = toggleLabel;
+            __p_R7kKqYQKOswLPGpyif7i1k = toggle;
+            __p_Syf8MWN9Z4lMt8RJrxPCRK = toggleStyle;
+            __p_CVbEeskl6NeN5rcBwA6sma = lightsParamsUI;
+            __p_BqwrCMhmR0PQBxjOTj45iz = changedString;
+            __p_HWWsxG0YsS0LSSUYzsHyV1 = changedBool;
+            __p_SLqqRmrep3MMw2v6mYWRpa = changedInt;
+            __slot_JRz9Fk4UgGsPgfVtXLJxcH = 0.0f;
+            __slot_TUYfa2EFsyoQJ1p1w8IcyA = "";
+            __slot_DfLIO15ncbZPlyx04vNtjo = "";
+            __slot_U4CRvuNx9jXOTvmS04vD6p = "";
+            CellsPositions = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>();
+            QuarterSize = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            ButonStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            VectorStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            TxtStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            OnOpenInside = false;
+            LocalStyleRules = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>();
+            ReadIndex = 0;
+            SavedInputs = _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            refresh = false;
+            updateprarams = false;
+            SetValueBang = false;
+            LightFXValuesOut = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();
+            SavedStringSpread = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+            __loop_ARhqWKoO81tOrBnKhVa4xl = null;
+            __cp_SFHkcyunGskLTD9qNUK3uO = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            __cp_BrUrkYHDh1aOlkA3dfZ1RY = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            __cp_CO07H2FsxtuLbHOIDn5uEL = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            __cache_NCx1tW7HH8oLmeOVLA3JhR = null;
+            __cache_T3uYUs233NjNupaxcjxXNU = null;
+            __cache_CS4vpWCwjtyLHxv3WkX7zo = null;
+            __cache_AfVvO2nyS1IPV9U80UsWqz = null;
+            __cache_MlsRu8nzsujLqDpNNpjuk5 = null;
+            __cache_I1Bkgv4Ys0cO4hyUrOabUL = null;
+            __cache_KaIoCRORVJUMAKTiQB9jNZ = null;
+            __cache_BtqnGaGYkFfLFULdJm3YmP = null;
+
+            return state;
+        }
+        
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
+        public LightsUI_VKsKurXQIQzLdcUr04l2uS __CreateDefault__()
+        {
+            var state = this;
+            __pin_group_Style_Rule_In_QU1Mh7NC8fwLz5gqv1pMP6 = null;
+            __pin_group_Component_In_VHcHz8wfoUOLO5J8QTgAHC = null;
+            __pin_group_Style_Rule_In_Syf8MWN9Z4lMt8RJrxPCRK = null;
+            __pin_group_Component_In_R7kKqYQKOswLPGpyif7i1k = null;
+            __pin_group_Property_Setter_In_LoqyO07B80TNJXO6oyv7qm = null;
+            __pin_group_Style_Rule_In_VbIbzOT9cpjOBpuebWSNwW = null;
+            __pin_group_Input_In_HQG8pXaxHTeOLa7fhT3kEg = null;
+            __pin_group_Input_In_GDCaM2IKohzNx58ieuBlkY = null;
+            __slot_JRz9Fk4UgGsPgfVtXLJxcH = 0.0f;
+            __slot_TUYfa2EFsyoQJ1p1w8IcyA = "";
+            __slot_DfLIO15ncbZPlyx04vNtjo = "";
+            __slot_U4CRvuNx9jXOTvmS04vD6p = "";
+            CellsPositions = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>();
+            QuarterSize = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            ButonStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            VectorStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            TxtStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            OnOpenInside = false;
+            LocalStyleRules = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>();
+            ReadIndex = 0;
+            SavedInputs = _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            refresh = false;
+            updateprarams = false;
+            SetValueBang = false;
+            LightFXValuesOut = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();
+            SavedStringSpread = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+            __p_VHcHz8wfoUOLO5J8QTgAHC = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.CreateDefault();
+            __p_QU1Mh7NC8fwLz5gqv1pMP6 = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
+            __p_R7kKqYQKOswLPGpyif7i1k = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.CreateDefault();
+            __p_Syf8MWN9Z4lMt8RJrxPCRK = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
+            __p_NQ3xdbSHWO9MhpGSHCLACh = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.CreateDefault();
+            __p_K2rqksxNPL2QB5FsAoPbtB = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_Cboccp6YmxXPtdg1UCjyWw = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::Stride.Core.Mathematics.Color4>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_LqMl61kjrATOWTnqXS6RHa = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::Stride.Core.Mathematics.Color4>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_QKl8pJCpX91Pb0yihHSxJ2 = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<global::Stride.Core.Mathematics.Color4>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_LoqyO07B80TNJXO6oyv7qm = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL.CreateDefault();
+            __loop_ARhqWKoO81tOrBnKhVa4xl = null;
+            __cp_SFHkcyunGskLTD9qNUK3uO = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            __cp_BrUrkYHDh1aOlkA3dfZ1RY = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            __cp_CO07H2FsxtuLbHOIDn5uEL = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            __p_HT6brJfpORsLYigfcu87Rp = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.CreateDefault();
+            __p_VbIbzOT9cpjOBpuebWSNwW = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
+            __p_BhNYxJhNkD9Maa8DfGF0CB = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.CreateDefault();
+            __p_DKiP9aAHwqZNLGE0wGQaY6 = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
+            __p_AJjdcDPhvbANsb18qvNBea = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
+            __cache_NCx1tW7HH8oLmeOVLA3JhR = null;
+            __p_IIfWkofHtcYMt7002lrE65 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
+            __cache_T3uYUs233NjNupaxcjxXNU = null;
+            __p_P1TYxc7CeamN6hvFe221yT = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
+            __cache_CS4vpWCwjtyLHxv3WkX7zo = null;
+            __p_KR9rmzUc9BbOcbSu8FgE1W = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
+            __cache_AfVvO2nyS1IPV9U80UsWqz = null;
+            __p_OPxn3xH1y4AL8jwXegZIoR = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
+            __cache_MlsRu8nzsujLqDpNNpjuk5 = null;
+            __p_TxL6naCJqytNSUACKqIbSO = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
+            __cache_I1Bkgv4Ys0cO4hyUrOabUL = null;
+            __p_BqwrCMhmR0PQBxjOTj45iz = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __cache_KaIoCRORVJUMAKTiQB9jNZ = null;
+            __cache_BtqnGaGYkFfLFULdJm3YmP = null;
+            __p_CVbEeskl6NeN5rcBwA6sma = lightsparamsUI_Ispb2zzt4xaM223u82UgdZ.CreateDefault();
+            __p_VSVDern9bf4MHSqwqkj0xJ = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
+            __p_SLqqRmrep3MMw2v6mYWRpa = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_HWWsxG0YsS0LSSUYzsHyV1 = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+
+            return state;
+        }
+    }
+    
+    #pragma warning restore 1591
+}
