@@ -9,10 +9,6 @@ using VL.Lib.Collections;
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     #pragma warning restore IDE1006
-    [System.Serializable]
-	[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 59699u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "US4bRUMx3gJYgIMTmMemQ4", Name = "AU3DEmitter")]
-	[VL.Core.CompilerServices.NameAttribute(name: "AU3DEmitter")]
-    [VL.Core.CompilerServices.SmellAttribute(value: VL.Core.SymbolSmell.Internal)]
 	public sealed partial class AU3DEmitter_US0sFFPr3uMOgSOMgCahI5 : VL.Core.PatchedObject<AU3DEmitter_US0sFFPr3uMOgSOMgCahI5>, System.IDisposable
 	{
 		/// <summary>

@@ -4,10 +4,6 @@ using global::VL.Core;
 
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-    [global::System.Serializable]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 70083, PersistentId = "FsYDAZwd8l8TDSUuXbEtIX", DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", Name = "AUADSRselector")]
-    [global::VL.Core.CompilerServices.NameAttribute("AUADSRselector")]
-    [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
     public sealed partial class AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ : VL.Core.PatchedObject<AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ>
     , IDisposable
     {

@@ -53,12 +53,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             // As with the other children, the field value is read and then replaced by a new
             // controller under its own sub-context.
-            AdsrController adsrControllerA = AdsrControllerA;
-            adsrControllerA = AdsrController.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Bbw3OSxGDZXDBTFE4lo11z"));
-            AdsrController adsrControllerB = AdsrControllerB;
-            adsrControllerB = AdsrController.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BZFq4hGaiSiAcYD2MH3P5K"));
-            AdsrController adsrControllerC = AdsrControllerC;
-            adsrControllerC = AdsrController.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Jthve3MNkucLlVifwGPPxI"));
+            AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF adsrControllerA = AdsrControllerA;
+            adsrControllerA = AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Bbw3OSxGDZXDBTFE4lo11z"));
+            AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF adsrControllerB = AdsrControllerB;
+            adsrControllerB = AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BZFq4hGaiSiAcYD2MH3P5K"));
+            AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF adsrControllerC = AdsrControllerC;
+            adsrControllerC = AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Jthve3MNkucLlVifwGPPxI"));
             
             _Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Stride.Core.Mathematics.Vector3, float> floatDelegate = FloatDelegate;
             floatDelegate = _Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Stride.Core.Mathematics.Vector3, float>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Hsqe4lndW4yYbBQiBPmWry"));
@@ -222,9 +222,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // default factories, with no node context and no frame clock.
             Lfo = _CoreLibBasics_.Animation.Lfo.CreateDefault();
             RegionFunctionVector = _Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            AdsrControllerA = AdsrController.CreateDefault();
-            AdsrControllerB = AdsrController.CreateDefault();
-            AdsrControllerC = AdsrController.CreateDefault();
+            AdsrControllerA = AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF.CreateDefault();
+            AdsrControllerB = AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF.CreateDefault();
+            AdsrControllerC = AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF.CreateDefault();
             FloatDelegate = _Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Stride.Core.Mathematics.Vector3, float>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
             GroupNode = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.CreateDefault();
             // SamplerNode stays null on this path, so it must be checked before its pins are used.

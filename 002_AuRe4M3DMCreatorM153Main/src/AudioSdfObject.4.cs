@@ -14,7 +14,6 @@ using _Fuse_Core_.Fuse.Function;
 using _Fuse_Material_.Fuse.Material;
 using _VL_Stride_Engine_.Stride;
 using _CoreLibBasics_.Animation;
-using _AUadsr3_.Main;
 
 #region Declarations
 #pragma warning disable 105
@@ -41,10 +40,6 @@ using _Void = System.Void;
 
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.Element(TracingId = 68499u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "RahNm4zS20zN4tgiIygHpu", Name = "AUSDFobject")]
-    [VL.Core.CompilerServices.Name("AUSDFobject")]
-    [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
     public sealed partial class AudioSdfObject 
         : VL.Core.PatchedObject<AudioSdfObject>
         , global::System.IDisposable

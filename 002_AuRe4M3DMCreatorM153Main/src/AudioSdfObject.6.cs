@@ -1,5 +1,4 @@
 using _AuRe4M3DMCreatorM1_5_3_;
-using _AuRe4M3DMCreatorM1_5_3_.SDFcompiler;
 using _CoreLibBasics_.Animation;
 using _Fuse_Core_.Fuse.Animation;
 using _Fuse_Core_.Fuse.Compile;
@@ -8,7 +7,6 @@ using _Fuse_Domain_.Fuse.Domain;
 using _Fuse_Material_.Fuse.Material;
 using _Fuse_Noise_.Fuse.Noise;
 using _Fuse_SDF_.Fuse.SDF;
-using _Game_Animation_.Stride.Animations;
 using _VL_Fuse_.My.Fuse.Mathematics;
 using _VL_Stride_Assets_.Stride.Assets;
 using _VL_Stride_Engine_.Stride;

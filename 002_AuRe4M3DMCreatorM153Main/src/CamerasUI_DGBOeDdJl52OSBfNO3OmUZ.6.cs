@@ -1,9 +1,5 @@
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-    [global::System.Serializable]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 12325u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "DGBOeDdJl52OSBfNO3OmUZ", Name = "CamerasUI")]
-    [global::VL.Core.CompilerServices.NameAttribute(@"CamerasUI")]
-    [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden)]
     public sealed partial class CamerasUI_DGBOeDdJl52OSBfNO3OmUZ : global::VL.Core.PatchedObject<CamerasUI_DGBOeDdJl52OSBfNO3OmUZ>, global::System.IDisposable
     {
         /// <summary>

@@ -1,3 +1,5 @@
+namespace _AuRe4M3DMCreatorM1_5_3_.Main;
+
 public sealed partial class ControlPanel : global::VL.Core.PatchedObject<ControlPanel>, global::System.IDisposable
 {
     [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]

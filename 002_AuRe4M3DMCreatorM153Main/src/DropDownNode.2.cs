@@ -29,9 +29,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         #region Fields
         
         [global::System.NonSerialized]
-        int SelectedIndex = default;
-        
-        [global::System.NonSerialized]
         global::_CoreLibBasics_._3D.Vector3 VectorSlot = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
         
         [global::System.NonSerialized]
@@ -44,12 +41,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R SecondStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
         
         [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R ArrowStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R TextStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-        
-        [global::System.NonSerialized]
         global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C SecondLabelSlot = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
         
         [global::System.NonSerialized]
@@ -57,23 +48,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         
         [global::System.NonSerialized]
         global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C FourthLabelSlot = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
-        
-        /// <summary>
-        /// DropDownStyle, OnOpenInside, ActiveObject and Update are the only public fields and the
-        /// only ones without NonSerialized, so they are what a serializer that honors the attribute
-        /// would store.
-        /// </summary>
-        public global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R DropDownStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-        
-        public bool OnOpenInside = false;
-        
-        public float ActiveObject = default;
-        
-        /// <summary>
-        /// Has no initializer, so it starts false like any bool field; __CreateDefault__ sets it to
-        /// false explicitly.
-        /// </summary>
-        public bool Update;
         
         #endregion Fields
         
@@ -90,12 +64,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         
         #region Node State (Hidden)
         
-        [global::System.NonSerialized]
-        global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt HeaderComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-        
-        [global::System.NonSerialized]
-        global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt ItemComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-        
         /// <summary>
         /// The caches are typed object so they can hold any value; all of them start null and are
         /// set back to null on reset.
@@ -104,61 +72,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         object? ItemCache = default;
         
         [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C HeaderHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        
-        [global::System.NonSerialized]
-        object? HeaderOpacityCache = default;
-        
-        /// <summary>
-        /// The dropdown is typed on int, the same type as SelectedIndex.
-        /// </summary>
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int> DropdownWidget = global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C ItemHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        
-        [global::System.NonSerialized]
         object? ItemOpacityCache = default;
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int> OptionDropdown = global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C OptionHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
         
         [global::System.NonSerialized]
         object? OptionCache = default;
         
         [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C ArrowHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        
-        [global::System.NonSerialized]
         object? ArrowCache = default;
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C FooterHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        
-        [global::System.NonSerialized]
-        object? FooterOpacityCache = default;
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C ScrollHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
         
         [global::System.NonSerialized]
         object? ScrollCache = default;
         
         [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C PanelHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        
-        [global::System.NonSerialized]
         object? PanelCache = default;
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C ShadowHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        
-        [global::System.NonSerialized]
-        object? ShadowCache = default;
         
         #endregion Node State (Hidden)
         
@@ -172,59 +98,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         private VL.Core.InputPort? LayerInputPort;
         
         [global::System.NonSerialized]
-        global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt ChildComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-        
-        [global::System.NonSerialized]
         global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt OptionComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-        
-        [global::System.NonSerialized]
-        global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt PanelComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-        
-        [global::System.NonSerialized]
-        global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt FooterComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-        
-        [global::System.NonSerialized]
-        object? LabelCache = default;
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C BadgeHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        
-        [global::System.NonSerialized]
-        object? BadgeCache = default;
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 LayoutGroup = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
-        
-        /// <summary>
-        /// Built with the spread type's own CreateDefault, unlike the component spreads above,
-        /// which use the generic factory with IComponent_I as the element type.
-        /// </summary>
-        [global::System.NonSerialized]
-        global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt ItemSpread = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT ForegroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb BackgroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT HoverForegroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb HoverBackgroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt OptionSpread = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 TopLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 MiddleLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.CreateDefault();
-        
-        [global::System.NonSerialized]
-        global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 BottomLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.CreateDefault();
         
         #endregion Layer State (Hidden)
         [global::VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]

@@ -4,11 +4,6 @@ using global::System;
 using global::System.Collections.Generic;
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-    [global::System.Serializable]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 61944U, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "GJXssLQCatZDow1Yrs0WVf", Name = "EMUI1")]
-    
-    [global::VL.Core.CompilerServices.NameAttribute("EMUI1")]
-    [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]
     public sealed partial class DropDownNode : global::VL.Core.PatchedObject<DropDownNode>, global::System.IDisposable
     {
         #pragma warning restore 1591

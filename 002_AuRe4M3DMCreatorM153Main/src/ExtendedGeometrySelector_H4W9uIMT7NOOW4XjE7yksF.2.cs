@@ -427,7 +427,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool tertiaryDone;
             bool isAusdfIndex;
             bool ausdfEnabled;
-            AUSDFcreator_VTcGut4K8aDLPhPtFKDB0y ausdfCreator;
+            AudioSdfCreator ausdfCreator;
             global::Stride.Engine.Entity ausdfEntity;
             global::Stride.Engine.Entity ausdfFrame;
             global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.Entity> entityBuilder;
@@ -833,7 +833,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(primaryDamper, this.PrimaryDamperPin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(secondaryDamper, this.SecondaryDamperPin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(tertiaryDamper, this.TertiaryDamperPin)
-                    && global::System.Collections.Generic.EqualityComparer<AUSDFcreator_VTcGut4K8aDLPhPtFKDB0y>.Default.Equals(ausdfCreator, this.AusdfCreatorPin)
+                    && global::System.Collections.Generic.EqualityComparer<AudioSdfCreator>.Default.Equals(ausdfCreator, this.AusdfCreatorPin)
                     && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(entities, this.EntityGroup)
                     && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(children, this.GroupChildren)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(group, this.GroupPin)

@@ -71,7 +71,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			var emitter3d = EmitterPin;
 			emitter3d = Au3DEmiterobj_QgtHfmcE3iNM2xUdGzGm3Z.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HuARcR9Wh5pNyBlaSuAdPW"));
 			var ausdfCreator = AusdfCreatorPin;
-			ausdfCreator = AUSDFcreator_VTcGut4K8aDLPhPtFKDB0y.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DeFbdhKp8rQDnEb3jZPRIB"));
+			ausdfCreator = AudioSdfCreator.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DeFbdhKp8rQDnEb3jZPRIB"));
 			var damper1 = PrimaryDamperPin;
 			// Each damper gets its own default clock, so the three smoothing stages advance
 			// independently of each other.
@@ -212,7 +212,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			PrimaryDamperPin = _VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.CreateDefault();
 			SecondaryDamperPin = _VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.CreateDefault();
 			TertiaryDamperPin = _VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.CreateDefault();
-			AusdfCreatorPin = AUSDFcreator_VTcGut4K8aDLPhPtFKDB0y.CreateDefault();
+			AusdfCreatorPin = AudioSdfCreator.CreateDefault();
 			GroupPin = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.CreateDefault();
 			ProcessPriorityPin = _CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4.CreateDefault();
 

@@ -1,10 +1,6 @@
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     #nullable disable
-    [System.Serializable]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId=18525u, DocumentId="MT8lIaK8WtDNn8NeX9IMZU", PersistentId="DJVbeAkFKtnP13G8uOX2xM", Name="GuiObjectParameter")]
-    [VL.Core.CompilerServices.NameAttribute("GuiObjectParameter")]
     public sealed partial class GuiObjectParameter_DJVbeAkFKtnP13G8uOX2xM: VL.Core.PatchedObject<GuiObjectParameter_DJVbeAkFKtnP13G8uOX2xM>, System.IDisposable
     {
         #region Node

@@ -51,7 +51,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 	[VL.AppServices.CompilerServices.Element(TracingId = 18525u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "DJVbeAkFKtnP13G8uOX2xM", Name = "GuiObjectParameter")]
 	[global::VL.Core.CompilerServices.SmellAttribute(_VL_Core_.SymbolSmell.Hidden)]
 	[global::VL.Core.CompilerServices.Name("GuiObjectParameter")]
-	public sealed class GuiObjectParameter_DJVbeAkFKtnP13G8uOX2xM : PatchedObject<GuiObjectParameter_DJVbeAkFKtnP13G8uOX2xM>, IDisposable
+	public sealed partial class GuiObjectParameter_DJVbeAkFKtnP13G8uOX2xM : PatchedObject<GuiObjectParameter_DJVbeAkFKtnP13G8uOX2xM>, IDisposable
 	{
 		/// <summary>
 		/// This is ThreadStatic, so each thread sees its own value. An instance under construction

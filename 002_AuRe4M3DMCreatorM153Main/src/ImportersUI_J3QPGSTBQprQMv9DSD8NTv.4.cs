@@ -51,7 +51,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var footerOffset = FooterOffset;
             var groupSize = GroupSize;
             var channelPosition1 = __slot_RyyGyI3m3XUQUg0GnyiHiC;
-            var columnSize = ColumnSize;
+            var columnSize = ColumnOffset;
             var rowOffset = RowOffset;
             var channelPosition4 = __slot_HFJP1X8l6MCLi5MUvW5k7G;
             var channelPosition5 = __slot_E5bd5y4jjLuQU9L0UqlYuL;

@@ -9,28 +9,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     using static VL.AppServices.CompilationHelper;
     using global::Stride.Lights;
     using VL.Lib.Collections;
-    using Windows_Controllers_AuRe4ControllerDevices;
-    using SensorShader;
-    using Windows_FileSystem_AuRe4CrossPlatform;
     using VL.Lang;
     using VL.Stride.Rendering.Materials;
     using VL.Stride.Text3d;
-    using video_player;
-    using Windows_Controllers_AuRe4UIControls;
     using global::Stride.Engine;
     using global::Stride.Rendering;
-    using Windows_Settings;
-    using FreeTypeHarfBuzz;
-    using __SimpleWindowsApplication1x0;
-    using Windows_Kinect_SensorControlCenter;
-    using LightshaftOk2;
     using global::Stride.Rendering.Images;
-    using Color;
     using VL.Skia;
     using VL.Stride.Fonts;
-    using SensorShaderCreator;
-    using Animation.Lag.Math;
-    using MIS3D;
     using System.Runtime.CompilerServices;
     #endregion // Usings
 

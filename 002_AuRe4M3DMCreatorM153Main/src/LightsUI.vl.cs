@@ -1,10 +1,6 @@
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     #region Mixed Nodes
-    [System.Serializable]
-    [VL.Core.CompilerServices.NameAttribute("LightsUI")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 35495u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "VKeNykIAIPdByfHc89v3wX", Name = "LightsUI")]
     public sealed partial class LightsUI_VKsKurXQIQzLdcUr04l2uS : VL.Core.PatchedObject<LightsUI_VKsKurXQIQzLdcUr04l2uS>, System.IDisposable
     {
         /// <summary>

@@ -745,21 +745,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var changedBool = ChangedBoolNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "CFSqwcxkkufMAAYdZdIwkl"), true);
             // Each time-based delay gets its own default clock instance.
             var delayA = DelayBoolNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "NXq85ZefK17NO1KQWX6BnX"), ClockOps.CreateDefault());
-            var patStreamA = patstreammanager_PRhpfalNdD1QAD4bP73KWr.Create(s.CreateSubContext(documentId, "HyxvGJ4le4KPm3nxr0nGns"));
+            var patStreamA = patstreammanager.Create(s.CreateSubContext(documentId, "HyxvGJ4le4KPm3nxr0nGns"));
             var delayB = DelayBoolNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "K72NJIfF2YdO9bY6YPsXqE"), ClockOps.CreateDefault());
             var togEdgeI = TogEdgeNode.Create(s.CreateSubContext(documentId, "PqARkFtpj3EOE0wlepng2y"));
             var togEdgeJ = TogEdgeNode.Create(s.CreateSubContext(documentId, "MCXQDutMH0cP03XahsUHTf"));
-            var patStreamB = patstreammanager_PRhpfalNdD1QAD4bP73KWr.Create(s.CreateSubContext(documentId, "OPdfJLTAghzN19pFMZZAQY"));
+            var patStreamB = patstreammanager.Create(s.CreateSubContext(documentId, "OPdfJLTAghzN19pFMZZAQY"));
             var changedSpread = ChangedSpreadIntNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "M30UEmX8NFUOOtZT7JVly9"), true);
-            var patStreamC = patstreammanager_PRhpfalNdD1QAD4bP73KWr.Create(s.CreateSubContext(documentId, "Pow3h4M70HdOXuwOIcFdGd"));
+            var patStreamC = patstreammanager.Create(s.CreateSubContext(documentId, "Pow3h4M70HdOXuwOIcFdGd"));
             var delayC = DelayBoolNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "PIiXUyTKf0POTAYIX6pE4l"), ClockOps.CreateDefault());
             var togEdgeK = TogEdgeNode.Create(s.CreateSubContext(documentId, "DeMpA7Ct8jJN259bOPeW9m"));
             var togEdgeL = TogEdgeNode.Create(s.CreateSubContext(documentId, "OfzQhGdAWr4OsAshEQrNlq"));
-            var patStreamD = patstreammanager_PRhpfalNdD1QAD4bP73KWr.Create(s.CreateSubContext(documentId, "RkXJsTGj8D5LgiBe3aJCUp"));
-            var textManagerA = Manager3Dtext_ROAL8YnBVtkLWwnnCDfwEp.Create(s.CreateSubContext(documentId, "VFcQo4t8PloMZr7UEnvCqu"));
+            var patStreamD = patstreammanager.Create(s.CreateSubContext(documentId, "RkXJsTGj8D5LgiBe3aJCUp"));
+            var textManagerA = Manager3Dtext.Create(s.CreateSubContext(documentId, "VFcQo4t8PloMZr7UEnvCqu"));
             var delayD = DelayBoolNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "NHPqL614jLJNXZOmukJKfP"), ClockOps.CreateDefault());
             var delayE = DelayBoolNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "Q4pM3UGepUiM18nm1XO86W"), ClockOps.CreateDefault());
-            var textManagerB = Manager3Dtext_ROAL8YnBVtkLWwnnCDfwEp.Create(s.CreateSubContext(documentId, "FQqvu5FpXhFNy3NJWwHcKr"));
+            var textManagerB = Manager3Dtext.Create(s.CreateSubContext(documentId, "FQqvu5FpXhFNy3NJWwHcKr"));
             var delayF = DelayBoolNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "RSvWYsnc2q2O134vWYr1yp"), ClockOps.CreateDefault());
             var delayG = DelayBoolNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "SqLuH9r85B1PwDQuocnsQC"), ClockOps.CreateDefault());
             var sendGlobal = SendGlobalNode.Create(s.CreateSubContext(documentId, "KHd7DLRpUZ9PtyTebNDlTy"));

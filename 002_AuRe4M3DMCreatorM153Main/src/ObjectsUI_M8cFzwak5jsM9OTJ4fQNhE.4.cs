@@ -602,12 +602,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// This is the first of two separate Manager3Dtext instances. In the same way, four
 			// separate patstreammanager instances and two ObjectModifierUp instances are created
 			// in this method, each starting from its own default.
-			this.__p_VFcQo4t8PloMZr7UEnvCqu = _AuRe4M3DMCreatorM1_5_3_.Main.Manager3Dtext_ROAL8YnBVtkLWwnnCDfwEp.CreateDefault();
-			this.__p_FQqvu5FpXhFNy3NJWwHcKr = _AuRe4M3DMCreatorM1_5_3_.Main.Manager3Dtext_ROAL8YnBVtkLWwnnCDfwEp.CreateDefault();
+			this.__p_VFcQo4t8PloMZr7UEnvCqu = _AuRe4M3DMCreatorM1_5_3_.Main.Manager3Dtext.CreateDefault();
+			this.__p_FQqvu5FpXhFNy3NJWwHcKr = _AuRe4M3DMCreatorM1_5_3_.Main.Manager3Dtext.CreateDefault();
 			this.__p_M30UEmX8NFUOOtZT7JVly9 = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.Collections.Spread<int>>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-			this.__p_OPdfJLTAghzN19pFMZZAQY = _AuRe4M3DMCreatorM1_5_3_.Main.patstreammanager_PRhpfalNdD1QAD4bP73KWr.CreateDefault();
+			this.__p_OPdfJLTAghzN19pFMZZAQY = _AuRe4M3DMCreatorM1_5_3_.Main.patstreammanager.CreateDefault();
 			this.__cp_JfLNnr52xgAOYZsGuzAGpa = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
-			this.__p_HyxvGJ4le4KPm3nxr0nGns = _AuRe4M3DMCreatorM1_5_3_.Main.patstreammanager_PRhpfalNdD1QAD4bP73KWr.CreateDefault();
+			this.__p_HyxvGJ4le4KPm3nxr0nGns = _AuRe4M3DMCreatorM1_5_3_.Main.patstreammanager.CreateDefault();
 			this.__p_LB1K8jlYFUwMerVlJwFmHs = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
 			this.__p_GuLRX14Sa3EP5ZlLyu2Lp8 = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
 			this.__p_PkRvj0MTXEPMjBEAeO6oAD = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
@@ -626,8 +626,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			this.__p_PIiXUyTKf0POTAYIX6pE4l = _VL_Animation_.Animation.Delay<bool>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
 			this.__p_DeMpA7Ct8jJN259bOPeW9m = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
 			this.__p_OfzQhGdAWr4OsAshEQrNlq = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
-			this.__p_Pow3h4M70HdOXuwOIcFdGd = _AuRe4M3DMCreatorM1_5_3_.Main.patstreammanager_PRhpfalNdD1QAD4bP73KWr.CreateDefault();
-			this.__p_RkXJsTGj8D5LgiBe3aJCUp = _AuRe4M3DMCreatorM1_5_3_.Main.patstreammanager_PRhpfalNdD1QAD4bP73KWr.CreateDefault();
+			this.__p_Pow3h4M70HdOXuwOIcFdGd = _AuRe4M3DMCreatorM1_5_3_.Main.patstreammanager.CreateDefault();
+			this.__p_RkXJsTGj8D5LgiBe3aJCUp = _AuRe4M3DMCreatorM1_5_3_.Main.patstreammanager.CreateDefault();
 			this.__p_CFSqwcxkkufMAAYdZdIwkl = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
 			// OnOpenControl is replaced by a new instance, so whatever state the old one held is
 			// not carried over.

@@ -17,22 +17,22 @@ using VL.Stride;
 
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-    public sealed partial class ProjectLists : PatchedObject<ProjectLists>, IDisposable
+    public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : PatchedObject<ProjectLists_PV8zkDOi6nENeBKSz12mnh>, IDisposable
     {
         #region PatchGraph
 
-        public static ProjectLists CreateDefault()
+        public static ProjectLists_PV8zkDOi6nENeBKSz12mnh CreateDefault()
         {
             // A non-null field means a CreateDefault is already running further up this call
             // stack, so the recursive call is reported instead of building a second instance.
             if ((object)__instanceBeingConstructed__ != null)
-                return VL.AppServices.CompilationHelper.ReportRecursive<ProjectLists>(__instanceBeingConstructed__);
+                return VL.AppServices.CompilationHelper.ReportRecursive<ProjectLists_PV8zkDOi6nENeBKSz12mnh>(__instanceBeingConstructed__);
             try
             {
                 var nodeContext = NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "PV8itCWq1tPEpUROy42lnx");
                 // The field is assigned before __CreateDefault__ runs, which is what lets nested
                 // calls during setup see the guard.
-                return (__instanceBeingConstructed__ = new ProjectLists(nodeContext, PatchedObject.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new ProjectLists_PV8zkDOi6nENeBKSz12mnh(nodeContext, PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -44,10 +44,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// <summary>
         /// Unlike CreateDefault, this path sets no recursion guard.
         /// </summary>
-        public static ProjectLists Create(NodeContext Node_Context)
+        public static ProjectLists_PV8zkDOi6nENeBKSz12mnh Create(NodeContext Node_Context)
         {
             var nodeContext = Node_Context.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "PV8itCWq1tPEpUROy42lnx");
-            var instance = new ProjectLists(nodeContext, PatchedObject.NewIdentity());
+            var instance = new ProjectLists_PV8zkDOi6nENeBKSz12mnh(nodeContext, PatchedObject.NewIdentity());
             return instance.__Create__(nodeContext);
         }
 

@@ -3,7 +3,7 @@ using VL.AppServices;
 
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-    public sealed partial class ProjectManager : VL.Core.PatchedObject<ProjectManager>, System.IDisposable
+    public sealed partial class ProjectManager_OR7ezLql4bHLKiDRCIxqgQ : VL.Core.PatchedObject<ProjectManager_OR7ezLql4bHLKiDRCIxqgQ>, System.IDisposable
     {
         /// <summary>
         /// Copies another instance field by field, after the base constructor has copied the base
@@ -11,7 +11,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// in the same order. A field added to only one of them is either lost when the object is
         /// copied or can never be replaced through a With call.
         /// </summary>
-        public ProjectManager(ProjectManager other) : base(other)
+        public ProjectManager_OR7ezLql4bHLKiDRCIxqgQ(ProjectManager_OR7ezLql4bHLKiDRCIxqgQ other) : base(other)
         {
             // The twelve slot flags are plain assignments. Nothing here checks or resets them, so
             // the copy starts with exactly the flags the source held.

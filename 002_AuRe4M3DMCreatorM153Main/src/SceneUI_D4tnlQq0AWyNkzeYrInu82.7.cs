@@ -7,7 +7,6 @@ using VL.Lib.Mathematics;
 using VL.Skia;
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Query_.Elementa.Query.Validation;
-using __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU = System.Object;
 #nullable enable
 #pragma warning disable CS0162, CS0219, CS1998, CS8981
 namespace _AuRe4M3DMCreatorM1_5_3_.Main

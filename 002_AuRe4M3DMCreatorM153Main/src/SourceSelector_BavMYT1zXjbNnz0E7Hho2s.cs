@@ -6,10 +6,6 @@ using VL.Lib.Collections;
 #pragma warning disable CS0169, CS0649
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-    [Serializable]
-    [VL.AppServices.CompilerServices.Element(TracingId = 40997u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "BaaIJC7pZauRrf8Y2Ngf5y", Name = "SourceSelector")]
-    [Name("SourceSelector")]
-    [Smell((SymbolSmell)8)]
     public sealed partial class SourceSelector_BavMYT1zXjbNnz0E7Hho2s : PatchedObject<SourceSelector_BavMYT1zXjbNnz0E7Hho2s>, IDisposable
     {
         /// <summary>

@@ -1,7 +1,5 @@
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-  using enumsM3IO2G9AM4QLM3NBWL2M43M49F0L8M3LSEELCM3C353LA;
-  using FX_BE8WOIS4gK5Mn5v1AoIofMM3OPMI2O9MMI21I8;
   using Stride.Core.Mathematics;
   using VL.Core.CompilerServices;
   

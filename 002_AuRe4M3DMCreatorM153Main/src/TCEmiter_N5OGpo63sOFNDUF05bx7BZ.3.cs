@@ -48,7 +48,7 @@ public sealed partial class TCEmiter_N5OGpo63sOFNDUF05bx7BZ : VL.Core.PatchedObj
         float lifetimeSeconds = LifetimeSeconds;
         float timeStep = TimeStep;
         float adsr = Adsr;
-        float sphereRadius = Radius;
+        float sphereRadius = SphereRadius;
         int elementCount = elementCountSlot;
 
         // Particle buffer and the mesh drawn from it

@@ -20,10 +20,6 @@ using _CoreLibBasics_.Control;
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     // Node
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 53865u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "Ispb2zzt4xaM223u82UgdZ", Name = "lightsparamsUI")]
-    [VL.Core.CompilerServices.NameAttribute("lightsparamsUI")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     public sealed partial class lightsparamsUI_Ispb2zzt4xaM223u82UgdZ : VL.Core.PatchedObject<lightsparamsUI_Ispb2zzt4xaM223u82UgdZ>, System.IDisposable
     {
         /// <summary>

@@ -11,11 +11,7 @@ using VL.Lib.Mathematics;
 
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-    [Serializable]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 46214u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "TSChTORa9fZQEh9ZIgbyFH", Name = "TextureCreatorUI")]
-    [global::VL.Core.CompilerServices.NameAttribute("TextureCreatorUI")]
-    [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]
-    public sealed class TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH : global::VL.Core.PatchedObject<TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH>, IDisposable
+    public sealed partial class TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH : global::VL.Core.PatchedObject<TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH>, IDisposable
     {
         /// <summary>
         /// Returns an instance that holds every value passed in. In an immutable context the

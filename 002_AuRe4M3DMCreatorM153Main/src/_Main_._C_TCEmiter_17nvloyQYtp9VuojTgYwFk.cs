@@ -2,10 +2,6 @@
 
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-    [global::System.Serializable]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId=@"MT8lIaK8WtDNn8NeX9IMZU", PersistentId=@"N5OGpo63sOFNDUF05bx7BZ", TracingId=57748, Name=@"TCEmiter")]
-    [global::VL.Core.CompilerServices.NameAttribute("TCEmiter")]
-    [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Patch)]
     public sealed partial class TCEmiter_N5OGpo63sOFNDUF05bx7BZ : global::VL.Core.PatchedObject<TCEmiter_N5OGpo63sOFNDUF05bx7BZ>, global::System.IDisposable
     {
         /// <summary>

@@ -2,8 +2,6 @@
 
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
-    using _AuRe4M3DMCreatorM1_5_3_.Audio_files;
-    using _AuRe4M3DMCreatorM1_5_3_.Beleuchtung.light_colors;
     using System;
     using VL.Lib.Basics.Resources;
     using VL.Core;

@@ -9,14 +9,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     public sealed partial class triplanarpbr_C : VL.Core.PatchedObject<triplanarpbr_C>, IDisposable
     {
-        /// <summary>
-        /// Holds the colour sampler, which returns Vector4 where the X and Y samplers return float.
-        /// </summary>
-        sealed class ColorSampleStateB
-        {
-            public _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<Vector4, Vector2> Node;
-        }
-
         private sealed partial class TriplanarNodes
         {
             internal object CreateSampleStateX()
@@ -80,7 +72,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 using (AppHost.Frame frame = __fallback___19.MakeCurrentIfNone())
                 {
                     ColorSampleStateB state = new ColorSampleStateB();
-                    state.Node = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<Vector4, Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GzzCg1s1XDmVS4sfvrs5OI"));
+                    state.Sample = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<Vector4, Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GzzCg1s1XDmVS4sfvrs5OI"));
                     return state;
                 }
             }
@@ -91,7 +83,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     ColorSampleStateB restored = VL.AppServices.CompilationHelper.Restore<ColorSampleStateB>(state, Context);
                     Fuse.ShaderNode<Vector4> value;
-                    restored.Node = restored.Node.Update(SpareTextureC, SpareSamplerC, coordinates, out value);
+                    restored.Sample = restored.Sample.Update(SpareTextureC, SpareSamplerC, coordinates, out value);
                     return Tuple.Create<object, Fuse.ShaderNode<Vector4>>(restored, value);
                 }
             }

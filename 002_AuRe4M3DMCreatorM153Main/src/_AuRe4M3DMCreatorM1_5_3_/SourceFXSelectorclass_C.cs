@@ -1,6 +1,5 @@
 #pragma warning disable 0105
 using System;
-using VVVV.Nodes;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lang;

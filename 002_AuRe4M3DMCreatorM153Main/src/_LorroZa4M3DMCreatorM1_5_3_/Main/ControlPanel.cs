@@ -13,7 +13,7 @@ using LayoutGroup = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EF
 using SpreadItems = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt;
 using ForegroundPropertySetters = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT;
 using BackgroundPropertySetters = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb;
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     public sealed partial class ControlPanel : VL.Core.PatchedObject<ControlPanel>, IDisposable
     {

@@ -6,7 +6,7 @@ using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Core;
 using VL.Lib.Collections;
 
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     public sealed partial class DropdownElement : PatchedObject<DropdownElement>, IDisposable
     {

@@ -4,7 +4,7 @@ using VL.AppServices;
 using VL.Core;
 using VL.Lib.Collections;
 using Stride.Core.Mathematics;
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
 	[System.Serializable]
 	[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 68329u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "V6HFZWkfQZKVLDt3Tjb5Ky", Name = "LightBaseparams")]

@@ -1,4 +1,4 @@
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     #region uses
     using System;

@@ -1,9 +1,9 @@
 #pragma warning disable 1591
 
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     #region Class SourceFXSelectorclass_C
-    public sealed partial class SourceFXSelectorclass_C : VL.Core.PatchedObject<global::_LorroZa4M3DMCreatorM1_5_3_.Main.@SourceFXSelectorclass_C>, global::System.IDisposable
+    public sealed partial class SourceFXSelectorclass_C : VL.Core.PatchedObject<global::_AuRe4M3DMCreatorM1_5_3_.Main.@SourceFXSelectorclass_C>, global::System.IDisposable
     {
         #region Classes
         /// <summary>

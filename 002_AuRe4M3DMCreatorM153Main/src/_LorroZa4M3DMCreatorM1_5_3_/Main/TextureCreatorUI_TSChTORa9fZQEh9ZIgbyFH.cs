@@ -1,5 +1,5 @@
 #nullable enable
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
   using System;
   using VL.Core;

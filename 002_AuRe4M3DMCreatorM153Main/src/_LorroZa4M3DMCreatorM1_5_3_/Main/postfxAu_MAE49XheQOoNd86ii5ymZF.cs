@@ -9,7 +9,7 @@ using VL.AppServices.CompilerServices;
 using Stride.Core.Mathematics;
 using Stride.Rendering.Images;
 
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     [System.Serializable]
     [ElementAttribute(TracingId = 69911u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "MAM09UgaHCaEf28zk8bjOH", Name = "postfxAu")]

@@ -1,4 +1,4 @@
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     using global::System;
     using global::System.Collections.Generic;
@@ -9,7 +9,7 @@ namespace _LorroZa4M3DMCreatorM1_5_3_.Main
     using global::VL.Stride.Shaders.ShaderFX;
     #pragma warning disable 109
     
-    public sealed partial class souceFXSelector_Q4jprT4hhizLgVPawO6T6I : global::VL.Core.PatchedObject<global::_LorroZa4M3DMCreatorM1_5_3_.Main.souceFXSelector_Q4jprT4hhizLgVPawO6T6I>, global::System.IDisposable
+    public sealed partial class souceFXSelector_Q4jprT4hhizLgVPawO6T6I : global::VL.Core.PatchedObject<global::_AuRe4M3DMCreatorM1_5_3_.Main.souceFXSelector_Q4jprT4hhizLgVPawO6T6I>, global::System.IDisposable
     {
         /// <summary>
         /// This holds the per-instance state of the distortion chain. It covers the effect nodes,

@@ -1,4 +1,4 @@
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     using VL.Stride;
     using Stride.Core.Diagnostics;

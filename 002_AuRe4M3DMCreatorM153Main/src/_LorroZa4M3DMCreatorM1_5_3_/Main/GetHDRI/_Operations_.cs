@@ -2,7 +2,7 @@ using System;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main.GetHDRI
+namespace _AuRe4M3DMCreatorM1_5_3_.Main.GetHDRI
 {
 	/// <summary>
 	/// Node operations that list HDRI files of a project; the body is wrapped in SingleInstance so

@@ -2,7 +2,7 @@ using System;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
-namespace _LorroZa4M3DMCreatorM1_5_3_.Main.GuiObjectParameter
+namespace _AuRe4M3DMCreatorM1_5_3_.Main.GuiObjectParameter
 {
 	/// <summary>
 	/// File-listing operations for one project folder: material textures with their previews, and
