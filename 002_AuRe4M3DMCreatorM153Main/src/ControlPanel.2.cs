@@ -37,34 +37,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 	            CompilationHelper.ShieldedDisposeForManagedFields(HoverTargetE);
 	            CompilationHelper.ShieldedDisposeForManagedFields(CaptionHoverable);
 	            CompilationHelper.ShieldedDisposeForManagedFields(HoverTargetF);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__p_Ma4HmjCctHENfOunymBODH);
+	            CompilationHelper.ShieldedDisposeForManagedFields(HoverTargetD);
 	            CompilationHelper.ShieldedDisposeForManagedFields(FooterHoverable);
 	            CompilationHelper.ShieldedDisposeForManagedFields(BodyHoverable);
 	            CompilationHelper.ShieldedDisposeForManagedFields(HeaderHoverable);
 	            CompilationHelper.ShieldedDisposeForManagedFields(ContentGroup);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__p_M6OFgRuPigzOWxadALX9xK);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__p_UPQHZaguagML1w0vdhutN2);
+	            CompilationHelper.ShieldedDisposeForManagedFields(LabelGroup);
+	            CompilationHelper.ShieldedDisposeForManagedFields(TitleLabel);
 	            CompilationHelper.ShieldedDisposeForManagedFields(HintLabel);
 	            CompilationHelper.ShieldedDisposeForManagedFields(DescriptionLabel);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__p_U5iubC0I99HLWRCKey5hKe);
+	            CompilationHelper.ShieldedDisposeForManagedFields(CaptionLabel);
 	            CompilationHelper.ShieldedDisposeForManagedFields(BackgroundSettersB);
 	            CompilationHelper.ShieldedDisposeForManagedFields(ForegroundSettersB);
 	            CompilationHelper.ShieldedDisposeForManagedFields(BackgroundSetters);
 	            CompilationHelper.ShieldedDisposeForManagedFields(ForegroundSetters);
 	            CompilationHelper.ShieldedDisposeForManagedFields(DropdownList);
 	            CompilationHelper.ShieldedDisposeForManagedFields(ContentList);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__cache_NAfxUFXEcK7L2gGgWDixkE);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__cache_KTyJXFtu4efNqSCHunshQv);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__cache_CE63Bnql755MSMryHkeVAV);
+	            CompilationHelper.ShieldedDisposeForManagedFields(CaptionHoverCache);
+	            CompilationHelper.ShieldedDisposeForManagedFields(HoverTargetFCache);
+	            CompilationHelper.ShieldedDisposeForManagedFields(HoverTargetECache);
 	            CompilationHelper.ShieldedDisposeForManagedFields(__loop_P0ME7I1g0m2PJbr1INigja);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__cache_FIsWx2BQCAsMDqPk8LBLTc);
+	            CompilationHelper.ShieldedDisposeForManagedFields(ElementCache);
 	            CompilationHelper.ShieldedDisposeForManagedFields(HoverTargetDCache);
 	            // DropdownLoopLifetime is released after the caches it sits between, so any cache
 	            // created inside the dropdown loop is gone before the loop's own lifetime ends.
 	            CompilationHelper.ShieldedDisposeForManagedFields(DropdownLoopLifetime);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__cache_OFIl4rSxkMaMGyTf5SK12o);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__cache_OgF4sYSjn4SPPZiq1GMfu8);
-	            CompilationHelper.ShieldedDisposeForManagedFields(__cache_DqbmYHjSpo6NITJ0YP3Wb9);
+	            CompilationHelper.ShieldedDisposeForManagedFields(FooterHoverCache);
+	            CompilationHelper.ShieldedDisposeForManagedFields(BodyHoverCache);
+	            CompilationHelper.ShieldedDisposeForManagedFields(HeaderHoverCache);
 			}
 		}
 
@@ -111,38 +111,38 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			this.ItemHoverStyle = other.ItemHoverStyle;
 			// Slot and pin-group fields without friendly names are copied like the rest; leaving
 			// one out would reset that setting to its default in the copy.
-			this.__slot_Gwp8UCtKcv2NFCGaMTreod = other.__slot_Gwp8UCtKcv2NFCGaMTreod;
+			this.ItemPressStyle = other.ItemPressStyle;
 			this.ItemFocusStyle = other.ItemFocusStyle;
 			this.DropDownStyle = other.DropDownStyle;
 			this.OnOpenInside = other.OnOpenInside;
 			this.ActiveObject = other.ActiveObject;
 			this.Update = other.Update;
 			this.HeaderHoverable = other.HeaderHoverable;
-			this.__cache_DqbmYHjSpo6NITJ0YP3Wb9 = other.__cache_DqbmYHjSpo6NITJ0YP3Wb9;
+			this.HeaderHoverCache = other.HeaderHoverCache;
 			this.BodyHoverable = other.BodyHoverable;
-			this.__cache_OgF4sYSjn4SPPZiq1GMfu8 = other.__cache_OgF4sYSjn4SPPZiq1GMfu8;
+			this.BodyHoverCache = other.BodyHoverCache;
 			this.FooterHoverable = other.FooterHoverable;
-			this.__cache_OFIl4rSxkMaMGyTf5SK12o = other.__cache_OFIl4rSxkMaMGyTf5SK12o;
+			this.FooterHoverCache = other.FooterHoverCache;
 			this.DropdownList = other.DropdownList;
 			this.DropdownLoopLifetime = other.DropdownLoopLifetime;
 			this.ComponentsA = other.ComponentsA;
 			this.__cp_Rc1KryeEseWMOSUTugnOtl = other.__cp_Rc1KryeEseWMOSUTugnOtl;
-			this.__p_Ma4HmjCctHENfOunymBODH = other.__p_Ma4HmjCctHENfOunymBODH;
+			this.HoverTargetD = other.HoverTargetD;
 			this.HoverTargetDCache = other.HoverTargetDCache;
-			this.__cache_FIsWx2BQCAsMDqPk8LBLTc = other.__cache_FIsWx2BQCAsMDqPk8LBLTc;
+			this.ElementCache = other.ElementCache;
 			this.__loop_P0ME7I1g0m2PJbr1INigja = other.__loop_P0ME7I1g0m2PJbr1INigja;
 			this.ChildrenA = other.ChildrenA;
 			this.__cp_JKeew8RDw6CP8Mw3EGBamu = other.__cp_JKeew8RDw6CP8Mw3EGBamu;
 			this.ChildrenC = other.ChildrenC;
 			this.ChildrenD = other.ChildrenD;
 			this.HoverTargetE = other.HoverTargetE;
-			this.__cache_CE63Bnql755MSMryHkeVAV = other.__cache_CE63Bnql755MSMryHkeVAV;
+			this.HoverTargetECache = other.HoverTargetECache;
 			this.HoverTargetF = other.HoverTargetF;
-			this.__cache_KTyJXFtu4efNqSCHunshQv = other.__cache_KTyJXFtu4efNqSCHunshQv;
+			this.HoverTargetFCache = other.HoverTargetFCache;
 			this.CaptionHoverable = other.CaptionHoverable;
-			this.__cache_NAfxUFXEcK7L2gGgWDixkE = other.__cache_NAfxUFXEcK7L2gGgWDixkE;
-			this.__p_UPQHZaguagML1w0vdhutN2 = other.__p_UPQHZaguagML1w0vdhutN2;
-			this.__p_M6OFgRuPigzOWxadALX9xK = other.__p_M6OFgRuPigzOWxadALX9xK;
+			this.CaptionHoverCache = other.CaptionHoverCache;
+			this.TitleLabel = other.TitleLabel;
+			this.LabelGroup = other.LabelGroup;
 			this.__pin_group_Input_In_CwuhYmfbRdnO9abLAnExh6 = other.__pin_group_Input_In_CwuhYmfbRdnO9abLAnExh6;
 			this.ContentGroup = other.ContentGroup;
 			this.ContentList = other.ContentList;
@@ -150,7 +150,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			this.BackgroundSetters = other.BackgroundSetters;
 			this.ForegroundSettersB = other.ForegroundSettersB;
 			this.BackgroundSettersB = other.BackgroundSettersB;
-			this.__p_U5iubC0I99HLWRCKey5hKe = other.__p_U5iubC0I99HLWRCKey5hKe;
+			this.CaptionLabel = other.CaptionLabel;
 			this.DescriptionLabel = other.DescriptionLabel;
 			this.HintLabel = other.HintLabel;
 			this.__pin_group_Input_In_VOOqhyY4BrdOfXSHnreFYG = other.__pin_group_Input_In_VOOqhyY4BrdOfXSHnreFYG;
@@ -167,7 +167,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		{
 			// The argument order must match the parameter order of __WITH__ exactly; swapping two
 			// entries of the same type would compile and silently cross the settings.
-			return __WITH__(CompilationHelper.GetValueOrExisting(values, "__slot_ArvSD8KFSujLPQcTFcqY9C", ref this.SlotIndex), CompilationHelper.GetValueOrExisting(values, "__slot_PFY9OYU8AQKM3zdDUNnlgy", ref this.SlotOffset), CompilationHelper.GetValueOrExisting(values, "__slot_HlcLq9zHSsBLszuEORdxFR", ref this.ItemStyle), CompilationHelper.GetValueOrExisting(values, "__slot_DcQcbWUkKc0PCe3WZYm3tj", ref this.ItemHoverStyle), CompilationHelper.GetValueOrExisting(values, "__slot_Gwp8UCtKcv2NFCGaMTreod", ref this.__slot_Gwp8UCtKcv2NFCGaMTreod), CompilationHelper.GetValueOrExisting(values, "__slot_FQT0PhBkz9lQFVEnJMwJwp", ref this.ItemFocusStyle), CompilationHelper.GetValueOrExisting(values, "DropDownStyle", ref this.DropDownStyle), CompilationHelper.GetValueOrExisting(values, "OnOpenInside", ref this.OnOpenInside), CompilationHelper.GetValueOrExisting(values, "ActiveObject", ref this.ActiveObject), CompilationHelper.GetValueOrExisting(values, "Update", ref this.Update), CompilationHelper.GetValueOrExisting(values, "__p_ADsYXMPgQHnOWshDXp1nMB", ref this.HeaderHoverable), CompilationHelper.GetValueOrExisting(values, "__cache_DqbmYHjSpo6NITJ0YP3Wb9", ref this.__cache_DqbmYHjSpo6NITJ0YP3Wb9), CompilationHelper.GetValueOrExisting(values, "__p_TUQOBAQMqXoNoCS7V4G4Gj", ref this.BodyHoverable), CompilationHelper.GetValueOrExisting(values, "__cache_OgF4sYSjn4SPPZiq1GMfu8", ref this.__cache_OgF4sYSjn4SPPZiq1GMfu8), CompilationHelper.GetValueOrExisting(values, "__p_RzeGuRTy7mhOcCOadG1QOG", ref this.FooterHoverable), CompilationHelper.GetValueOrExisting(values, "__cache_OFIl4rSxkMaMGyTf5SK12o", ref this.__cache_OFIl4rSxkMaMGyTf5SK12o), CompilationHelper.GetValueOrExisting(values, "__p_NJxkEj1SRTGMkZNfp99mtO", ref this.DropdownList), CompilationHelper.GetValueOrExisting(values, "__loop_DQHptp1gKNLK9i6dBwU485", ref this.DropdownLoopLifetime), CompilationHelper.GetValueOrExisting(values, "__cp_CD9cJjFeVPXQJOmDgtYok6", ref this.ComponentsA), CompilationHelper.GetValueOrExisting(values, "__cp_Rc1KryeEseWMOSUTugnOtl", ref this.__cp_Rc1KryeEseWMOSUTugnOtl), CompilationHelper.GetValueOrExisting(values, "__p_Ma4HmjCctHENfOunymBODH", ref this.__p_Ma4HmjCctHENfOunymBODH), CompilationHelper.GetValueOrExisting(values, "__cache_IqlTUzdNKXCMvgrfsj3IY1", ref this.HoverTargetDCache), CompilationHelper.GetValueOrExisting(values, "__cache_FIsWx2BQCAsMDqPk8LBLTc", ref this.__cache_FIsWx2BQCAsMDqPk8LBLTc), CompilationHelper.GetValueOrExisting(values, "__loop_P0ME7I1g0m2PJbr1INigja", ref this.__loop_P0ME7I1g0m2PJbr1INigja), CompilationHelper.GetValueOrExisting(values, "__cp_PaLAtRBNU2VLDxGGTfb0mq", ref this.ChildrenA), CompilationHelper.GetValueOrExisting(values, "__cp_JKeew8RDw6CP8Mw3EGBamu", ref this.__cp_JKeew8RDw6CP8Mw3EGBamu), CompilationHelper.GetValueOrExisting(values, "__cp_DNkP7AIkeI5PzczEImjjjU", ref this.ChildrenC), CompilationHelper.GetValueOrExisting(values, "__cp_FUvoAAtedpFLFhpXWgjxYk", ref this.ChildrenD), CompilationHelper.GetValueOrExisting(values, "__p_TymLBMDPwW8MUGWVh4cvyJ", ref this.HoverTargetE), CompilationHelper.GetValueOrExisting(values, "__cache_CE63Bnql755MSMryHkeVAV", ref this.__cache_CE63Bnql755MSMryHkeVAV), CompilationHelper.GetValueOrExisting(values, "__p_LmRMfg2LaARMHESLeFyJmT", ref this.HoverTargetF), CompilationHelper.GetValueOrExisting(values, "__cache_KTyJXFtu4efNqSCHunshQv", ref this.__cache_KTyJXFtu4efNqSCHunshQv), CompilationHelper.GetValueOrExisting(values, "__p_CKcGWeOm7MINCAbaTjKsC0", ref this.CaptionHoverable), CompilationHelper.GetValueOrExisting(values, "__cache_NAfxUFXEcK7L2gGgWDixkE", ref this.__cache_NAfxUFXEcK7L2gGgWDixkE), CompilationHelper.GetValueOrExisting(values, "__p_UPQHZaguagML1w0vdhutN2", ref this.__p_UPQHZaguagML1w0vdhutN2), CompilationHelper.GetValueOrExisting(values, "__p_M6OFgRuPigzOWxadALX9xK", ref this.__p_M6OFgRuPigzOWxadALX9xK), CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_CwuhYmfbRdnO9abLAnExh6", ref this.__pin_group_Input_In_CwuhYmfbRdnO9abLAnExh6), CompilationHelper.GetValueOrExisting(values, "__p_Em9SkXFbfRXOm1ijgXCtx0", ref this.ContentGroup), CompilationHelper.GetValueOrExisting(values, "__p_C5bqP5LVkQ2PDCssFZZqyT", ref this.ContentList), CompilationHelper.GetValueOrExisting(values, "__p_Ges3ZJU8rGoQDnVGAcVBnM", ref this.ForegroundSetters), CompilationHelper.GetValueOrExisting(values, "__p_BqNTV81QDZdMAHdjHNZl1G", ref this.BackgroundSetters), CompilationHelper.GetValueOrExisting(values, "__p_NZAs02HL6ADLC4XO9liM2I", ref this.ForegroundSettersB), CompilationHelper.GetValueOrExisting(values, "__p_TSZLmLBzChuPUNMsKgFe2a", ref this.BackgroundSettersB), CompilationHelper.GetValueOrExisting(values, "__p_U5iubC0I99HLWRCKey5hKe", ref this.__p_U5iubC0I99HLWRCKey5hKe), CompilationHelper.GetValueOrExisting(values, "__p_UeXNn0hMtEnQMk1VUszYSu", ref this.DescriptionLabel), CompilationHelper.GetValueOrExisting(values, "__p_I5zfexUZCcgOCQeUI0HO4E", ref this.HintLabel), CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_VOOqhyY4BrdOfXSHnreFYG", ref this.__pin_group_Input_In_VOOqhyY4BrdOfXSHnreFYG)); 
+			return __WITH__(CompilationHelper.GetValueOrExisting(values, "__slot_ArvSD8KFSujLPQcTFcqY9C", ref this.SlotIndex), CompilationHelper.GetValueOrExisting(values, "__slot_PFY9OYU8AQKM3zdDUNnlgy", ref this.SlotOffset), CompilationHelper.GetValueOrExisting(values, "__slot_HlcLq9zHSsBLszuEORdxFR", ref this.ItemStyle), CompilationHelper.GetValueOrExisting(values, "__slot_DcQcbWUkKc0PCe3WZYm3tj", ref this.ItemHoverStyle), CompilationHelper.GetValueOrExisting(values, "__slot_Gwp8UCtKcv2NFCGaMTreod", ref this.ItemPressStyle), CompilationHelper.GetValueOrExisting(values, "__slot_FQT0PhBkz9lQFVEnJMwJwp", ref this.ItemFocusStyle), CompilationHelper.GetValueOrExisting(values, "DropDownStyle", ref this.DropDownStyle), CompilationHelper.GetValueOrExisting(values, "OnOpenInside", ref this.OnOpenInside), CompilationHelper.GetValueOrExisting(values, "ActiveObject", ref this.ActiveObject), CompilationHelper.GetValueOrExisting(values, "Update", ref this.Update), CompilationHelper.GetValueOrExisting(values, "__p_ADsYXMPgQHnOWshDXp1nMB", ref this.HeaderHoverable), CompilationHelper.GetValueOrExisting(values, "__cache_DqbmYHjSpo6NITJ0YP3Wb9", ref this.HeaderHoverCache), CompilationHelper.GetValueOrExisting(values, "__p_TUQOBAQMqXoNoCS7V4G4Gj", ref this.BodyHoverable), CompilationHelper.GetValueOrExisting(values, "__cache_OgF4sYSjn4SPPZiq1GMfu8", ref this.BodyHoverCache), CompilationHelper.GetValueOrExisting(values, "__p_RzeGuRTy7mhOcCOadG1QOG", ref this.FooterHoverable), CompilationHelper.GetValueOrExisting(values, "__cache_OFIl4rSxkMaMGyTf5SK12o", ref this.FooterHoverCache), CompilationHelper.GetValueOrExisting(values, "__p_NJxkEj1SRTGMkZNfp99mtO", ref this.DropdownList), CompilationHelper.GetValueOrExisting(values, "__loop_DQHptp1gKNLK9i6dBwU485", ref this.DropdownLoopLifetime), CompilationHelper.GetValueOrExisting(values, "__cp_CD9cJjFeVPXQJOmDgtYok6", ref this.ComponentsA), CompilationHelper.GetValueOrExisting(values, "__cp_Rc1KryeEseWMOSUTugnOtl", ref this.__cp_Rc1KryeEseWMOSUTugnOtl), CompilationHelper.GetValueOrExisting(values, "__p_Ma4HmjCctHENfOunymBODH", ref this.HoverTargetD), CompilationHelper.GetValueOrExisting(values, "__cache_IqlTUzdNKXCMvgrfsj3IY1", ref this.HoverTargetDCache), CompilationHelper.GetValueOrExisting(values, "__cache_FIsWx2BQCAsMDqPk8LBLTc", ref this.ElementCache), CompilationHelper.GetValueOrExisting(values, "__loop_P0ME7I1g0m2PJbr1INigja", ref this.__loop_P0ME7I1g0m2PJbr1INigja), CompilationHelper.GetValueOrExisting(values, "__cp_PaLAtRBNU2VLDxGGTfb0mq", ref this.ChildrenA), CompilationHelper.GetValueOrExisting(values, "__cp_JKeew8RDw6CP8Mw3EGBamu", ref this.__cp_JKeew8RDw6CP8Mw3EGBamu), CompilationHelper.GetValueOrExisting(values, "__cp_DNkP7AIkeI5PzczEImjjjU", ref this.ChildrenC), CompilationHelper.GetValueOrExisting(values, "__cp_FUvoAAtedpFLFhpXWgjxYk", ref this.ChildrenD), CompilationHelper.GetValueOrExisting(values, "__p_TymLBMDPwW8MUGWVh4cvyJ", ref this.HoverTargetE), CompilationHelper.GetValueOrExisting(values, "__cache_CE63Bnql755MSMryHkeVAV", ref this.HoverTargetECache), CompilationHelper.GetValueOrExisting(values, "__p_LmRMfg2LaARMHESLeFyJmT", ref this.HoverTargetF), CompilationHelper.GetValueOrExisting(values, "__cache_KTyJXFtu4efNqSCHunshQv", ref this.HoverTargetFCache), CompilationHelper.GetValueOrExisting(values, "__p_CKcGWeOm7MINCAbaTjKsC0", ref this.CaptionHoverable), CompilationHelper.GetValueOrExisting(values, "__cache_NAfxUFXEcK7L2gGgWDixkE", ref this.CaptionHoverCache), CompilationHelper.GetValueOrExisting(values, "__p_UPQHZaguagML1w0vdhutN2", ref this.TitleLabel), CompilationHelper.GetValueOrExisting(values, "__p_M6OFgRuPigzOWxadALX9xK", ref this.LabelGroup), CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_CwuhYmfbRdnO9abLAnExh6", ref this.__pin_group_Input_In_CwuhYmfbRdnO9abLAnExh6), CompilationHelper.GetValueOrExisting(values, "__p_Em9SkXFbfRXOm1ijgXCtx0", ref this.ContentGroup), CompilationHelper.GetValueOrExisting(values, "__p_C5bqP5LVkQ2PDCssFZZqyT", ref this.ContentList), CompilationHelper.GetValueOrExisting(values, "__p_Ges3ZJU8rGoQDnVGAcVBnM", ref this.ForegroundSetters), CompilationHelper.GetValueOrExisting(values, "__p_BqNTV81QDZdMAHdjHNZl1G", ref this.BackgroundSetters), CompilationHelper.GetValueOrExisting(values, "__p_NZAs02HL6ADLC4XO9liM2I", ref this.ForegroundSettersB), CompilationHelper.GetValueOrExisting(values, "__p_TSZLmLBzChuPUNMsKgFe2a", ref this.BackgroundSettersB), CompilationHelper.GetValueOrExisting(values, "__p_U5iubC0I99HLWRCKey5hKe", ref this.CaptionLabel), CompilationHelper.GetValueOrExisting(values, "__p_UeXNn0hMtEnQMk1VUszYSu", ref this.DescriptionLabel), CompilationHelper.GetValueOrExisting(values, "__p_I5zfexUZCcgOCQeUI0HO4E", ref this.HintLabel), CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_VOOqhyY4BrdOfXSHnreFYG", ref this.__pin_group_Input_In_VOOqhyY4BrdOfXSHnreFYG)); 
 		}
 	}
 	#endregion Node

@@ -32,7 +32,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         case "__slot_DcQcbWUkKc0PCe3WZYm3tj":
           return ItemHoverStyle;
         case "__slot_Gwp8UCtKcv2NFCGaMTreod":
-          return __slot_Gwp8UCtKcv2NFCGaMTreod;
+          return ItemPressStyle;
         case "__slot_FQT0PhBkz9lQFVEnJMwJwp":
           return ItemFocusStyle;
         // Only these four keys use readable names; they match the member names they return.
@@ -47,15 +47,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         case "__p_ADsYXMPgQHnOWshDXp1nMB":
           return HeaderHoverable;
         case "__cache_DqbmYHjSpo6NITJ0YP3Wb9":
-          return __cache_DqbmYHjSpo6NITJ0YP3Wb9;
+          return HeaderHoverCache;
         case "__p_TUQOBAQMqXoNoCS7V4G4Gj":
           return BodyHoverable;
         case "__cache_OgF4sYSjn4SPPZiq1GMfu8":
-          return __cache_OgF4sYSjn4SPPZiq1GMfu8;
+          return BodyHoverCache;
         case "__p_RzeGuRTy7mhOcCOadG1QOG":
           return FooterHoverable;
         case "__cache_OFIl4rSxkMaMGyTf5SK12o":
-          return __cache_OFIl4rSxkMaMGyTf5SK12o;
+          return FooterHoverCache;
         case "__p_NJxkEj1SRTGMkZNfp99mtO":
           return DropdownList;
         // Loop keys return the state kept for a loop, so the host can inspect it between updates.
@@ -66,11 +66,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         case "__cp_Rc1KryeEseWMOSUTugnOtl":
           return __cp_Rc1KryeEseWMOSUTugnOtl;
         case "__p_Ma4HmjCctHENfOunymBODH":
-          return __p_Ma4HmjCctHENfOunymBODH;
+          return HoverTargetD;
         case "__cache_IqlTUzdNKXCMvgrfsj3IY1":
           return HoverTargetDCache;
         case "__cache_FIsWx2BQCAsMDqPk8LBLTc":
-          return __cache_FIsWx2BQCAsMDqPk8LBLTc;
+          return ElementCache;
         case "__loop_P0ME7I1g0m2PJbr1INigja":
           return __loop_P0ME7I1g0m2PJbr1INigja;
         case "__cp_PaLAtRBNU2VLDxGGTfb0mq":
@@ -84,19 +84,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         case "__p_TymLBMDPwW8MUGWVh4cvyJ":
           return HoverTargetE;
         case "__cache_CE63Bnql755MSMryHkeVAV":
-          return __cache_CE63Bnql755MSMryHkeVAV;
+          return HoverTargetECache;
         case "__p_LmRMfg2LaARMHESLeFyJmT":
           return HoverTargetF;
         case "__cache_KTyJXFtu4efNqSCHunshQv":
-          return __cache_KTyJXFtu4efNqSCHunshQv;
+          return HoverTargetFCache;
         case "__p_CKcGWeOm7MINCAbaTjKsC0":
           return CaptionHoverable;
         case "__cache_NAfxUFXEcK7L2gGgWDixkE":
-          return __cache_NAfxUFXEcK7L2gGgWDixkE;
+          return CaptionHoverCache;
         case "__p_UPQHZaguagML1w0vdhutN2":
-          return __p_UPQHZaguagML1w0vdhutN2;
+          return TitleLabel;
         case "__p_M6OFgRuPigzOWxadALX9xK":
-          return __p_M6OFgRuPigzOWxadALX9xK;
+          return LabelGroup;
         // Pin-group keys return the collected input values of a pin group rather than a single
         // value.
         case "__pin_group_Input_In_CwuhYmfbRdnO9abLAnExh6":
@@ -114,7 +114,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         case "__p_TSZLmLBzChuPUNMsKgFe2a":
           return BackgroundSettersB;
         case "__p_U5iubC0I99HLWRCKey5hKe":
-          return __p_U5iubC0I99HLWRCKey5hKe;
+          return CaptionLabel;
         case "__p_UeXNn0hMtEnQMk1VUszYSu":
           return DescriptionLabel;
         case "__p_I5zfexUZCcgOCQeUI0HO4E":

@@ -57,23 +57,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         (
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(SelectedIndex) /* SelectedIndex */, ref this.SelectedIndex),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_OEREfZCobq3PRGzKxawavd) /* __slot_OEREfZCobq3PRGzKxawavd */, ref this.__slot_OEREfZCobq3PRGzKxawavd),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OffsetVector) /* __slot_OEREfZCobq3PRGzKxawavd */, ref this.OffsetVector),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_Ap6O4NlzyF3OGiSz81jUP6) /* __slot_Ap6O4NlzyF3OGiSz81jUP6 */, ref this.__slot_Ap6O4NlzyF3OGiSz81jUP6), /* TextLabel */
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(CachedLabel) /* __slot_Ap6O4NlzyF3OGiSz81jUP6 */, ref this.CachedLabel), /* TextLabel */
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_R2ffLMU6groOL0VkDhyBpA) /* __slot_R2ffLMU6groOL0VkDhyBpA */, ref this.__slot_R2ffLMU6groOL0VkDhyBpA),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BaseStyle) /* __slot_R2ffLMU6groOL0VkDhyBpA */, ref this.BaseStyle),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_Nb8UG2sYyf9L4GL0az0tC2) /* __slot_Nb8UG2sYyf9L4GL0az0tC2 */, ref this.__slot_Nb8UG2sYyf9L4GL0az0tC2),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OptionStyle) /* __slot_Nb8UG2sYyf9L4GL0az0tC2 */, ref this.OptionStyle),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ArrowStyle) /* ArrowStyle */, ref this.ArrowStyle),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(TextStyle) /* TextStyle */, ref this.TextStyle),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_Ghsyw4z30hFLVg2ot8BoXU) /* __slot_Ghsyw4z30hFLVg2ot8BoXU */, ref this.__slot_Ghsyw4z30hFLVg2ot8BoXU),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(TopTextLabel) /* __slot_Ghsyw4z30hFLVg2ot8BoXU */, ref this.TopTextLabel),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_IIByQ9ZQ5EAO6PqUJV43cT) /* __slot_IIByQ9ZQ5EAO6PqUJV43cT */, ref this.__slot_IIByQ9ZQ5EAO6PqUJV43cT),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(MiddleTextLabel) /* __slot_IIByQ9ZQ5EAO6PqUJV43cT */, ref this.MiddleTextLabel),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_LD1D0d2peP1OOXzygDLF5P) /* __slot_LD1D0d2peP1OOXzygDLF5P */, ref this.__slot_LD1D0d2peP1OOXzygDLF5P),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BottomTextLabel) /* __slot_LD1D0d2peP1OOXzygDLF5P */, ref this.BottomTextLabel),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, "DropDownStyle", ref this.DropDownStyle), /* DropDownStyle */
 			
@@ -89,9 +89,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ItemComponents) /* ItemComponents */, ref this.ItemComponents),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_NIiYSDxlLU2Obs3EqTIE5G) /* __cache_NIiYSDxlLU2Obs3EqTIE5G */, ref this.__cache_NIiYSDxlLU2Obs3EqTIE5G),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(RootCache) /* __cache_NIiYSDxlLU2Obs3EqTIE5G */, ref this.RootCache),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_VaujTyVs2WsNE9Paub1dWi) /* __p_VaujTyVs2WsNE9Paub1dWi */, ref this.__p_VaujTyVs2WsNE9Paub1dWi), /* Hoverable */
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HeaderHoverable) /* __p_VaujTyVs2WsNE9Paub1dWi */, ref this.HeaderHoverable), /* Hoverable */
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HeaderOpacityCache) /* HeaderOpacityCache */, ref this.HeaderOpacityCache),
 			
@@ -99,17 +99,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ItemHoverable) /* ItemHoverable */, ref this.ItemHoverable), /* Hoverable */
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_HK1hGYwLJKONHrYRKickZs) /* __cache_HK1hGYwLJKONHrYRKickZs */, ref this.__cache_HK1hGYwLJKONHrYRKickZs),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ItemOffsetCache) /* __cache_HK1hGYwLJKONHrYRKickZs */, ref this.ItemOffsetCache),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OptionDropdown) /* OptionDropdown */, ref this.OptionDropdown), /* Dropdown */
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OptionHoverable) /* OptionHoverable */, ref this.OptionHoverable), /* Hoverable */
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_CUSKUgcUWcEOo7MrXrOjcN) /* __cache_CUSKUgcUWcEOo7MrXrOjcN */, ref this.__cache_CUSKUgcUWcEOo7MrXrOjcN),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OptionOffsetCache) /* __cache_CUSKUgcUWcEOo7MrXrOjcN */, ref this.OptionOffsetCache),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ArrowHoverable) /* ArrowHoverable */, ref this.ArrowHoverable), /* Hoverable */
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_Rfz8y4iiTzTMXsp3IJfnTl) /* __cache_Rfz8y4iiTzTMXsp3IJfnTl */, ref this.__cache_Rfz8y4iiTzTMXsp3IJfnTl),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ArrowOffsetCache) /* __cache_Rfz8y4iiTzTMXsp3IJfnTl */, ref this.ArrowOffsetCache),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(FooterHoverable) /* FooterHoverable */, ref this.FooterHoverable), /* Hoverable */
 			
@@ -117,15 +117,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ScrollHoverable) /* ScrollHoverable */, ref this.ScrollHoverable), /* Hoverable */
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_TxN9XWf8kE3Lp7c8vrmB8t) /* __cache_TxN9XWf8kE3Lp7c8vrmB8t */, ref this.__cache_TxN9XWf8kE3Lp7c8vrmB8t),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ScrollOpacityCache) /* __cache_TxN9XWf8kE3Lp7c8vrmB8t */, ref this.ScrollOpacityCache),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(PanelHoverable) /* PanelHoverable */, ref this.PanelHoverable), /* Hoverable */
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_DbzkM99Y25wP5bMmLgz2FN) /* __cache_DbzkM99Y25wP5bMmLgz2FN */, ref this.__cache_DbzkM99Y25wP5bMmLgz2FN),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(PanelOpacityCache) /* __cache_DbzkM99Y25wP5bMmLgz2FN */, ref this.PanelOpacityCache),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ShadowHoverable) /* ShadowHoverable */, ref this.ShadowHoverable), /* Hoverable */
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_IXohvrGjfbYLrkBE9jxmA9) /* __cache_IXohvrGjfbYLrkBE9jxmA9 */, ref this.__cache_IXohvrGjfbYLrkBE9jxmA9),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ShadowCache) /* __cache_IXohvrGjfbYLrkBE9jxmA9 */, ref this.ShadowCache),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__loop_OU1WhWPw4i9OmInrSZZTEt) /* __loop_OU1WhWPw4i9OmInrSZZTEt */, ref this.__loop_OU1WhWPw4i9OmInrSZZTEt),
 			
@@ -141,7 +141,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BadgeHoverable) /* BadgeHoverable */, ref this.BadgeHoverable), /* Hoverable */
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cache_H5c2U2ZsE9JOghJmbpGieX) /* __cache_H5c2U2ZsE9JOghJmbpGieX */, ref this.__cache_H5c2U2ZsE9JOghJmbpGieX),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BadgeCache) /* __cache_H5c2U2ZsE9JOghJmbpGieX */, ref this.BadgeCache),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq) /* __pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq */, ref this.__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq),
 			
@@ -149,7 +149,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ItemSpread) /* ItemSpread */, ref this.ItemSpread), /* Iterator (Spread) */
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_TmpoF28u0XOOUdrf61V2q8) /* __p_TmpoF28u0XOOUdrf61V2q8 */, ref this.__p_TmpoF28u0XOOUdrf61V2q8), /* ForegroundPropertySetters */
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ForegroundSetters) /* __p_TmpoF28u0XOOUdrf61V2q8 */, ref this.ForegroundSetters), /* ForegroundPropertySetters */
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BackgroundSetters) /* BackgroundSetters */, ref this.BackgroundSetters), /* BackgroundPropertySetters */
 			

@@ -19,37 +19,37 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			var s = OnOpenInside;
 			var ao = SlotFlag2;
 			var @as = OnOpenInside;
-			var by = __slot_U6HMtGxKmi7PCUN3lAPxGC;
+			var by = SlotFlag3;
 			var @do = OnOpenInside;
-			var fe = __slot_E89BMlLImicPS5PLNXWn6W;
+			var fe = SlotFlag1;
 			var ff = Update;
-			var fg = __slot_R2ffLMU6groOL0VkDhyBpA;
-			var fh = __slot_Nb8UG2sYyf9L4GL0az0tC2;
+			var fg = BaseStyle;
+			var fh = OptionStyle;
 			var fi = TextStyle;
 			var fj = ArrowStyle;
 			var fk = OnOpenInside;
-			var fl = __slot_DQSTHpwPrYpL1bspwlJ2O4;
+			var fl = SlotFlag4;
 			var fm = OnOpenInside;
 			var fn = OnOpenInside;
-			var fo = __slot_RUy7uK9YickOyluvwaMIKx;
+			var fo = SlotFlag9;
 			var fp = Update;
 			var fq = OnOpenInside;
-			var fr = __slot_KJt15lxRlALMppL1iW4jUd;
+			var fr = SlotFlag5;
 			var fs = Update;
 			var ft = OnOpenInside;
-			var fu = __slot_MrS9raPNbJtO2TgGtDwLyy;
+			var fu = SlotFlag6;
 			var fv = Update;
 			var fw = OnOpenInside;
 			var fx = SlotFlag7;
 			var fy = Update;
 			var fz = OnOpenInside;
-			var ga = __slot_BQhSKNOR7AePHYAZCIDx4z;
+			var ga = SlotFlag8;
 			var gb = Update;
 			var gc = ActiveObject;
-			var gd = __slot_Ghsyw4z30hFLVg2ot8BoXU;
-			var ge = __slot_IIByQ9ZQ5EAO6PqUJV43cT;
-			var gf = __slot_LD1D0d2peP1OOXzygDLF5P;
-			_ = __slot_IScqLXkwTBePAmgrokBE50;
+			var gd = TopTextLabel;
+			var ge = MiddleTextLabel;
+			var gf = BottomTextLabel;
+			_ = SlotLayerPrefix;
 			_ = SlotTupleLabel;
 			var gg = StartPose_In;
 			float gh;
@@ -151,7 +151,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				gu = gt.Commit();
 			}
 			var gv = false;
-			var gw = __cache_NIiYSDxlLU2Obs3EqTIE5G;
+			var gw = RootCache;
 			if (gw is null)
 			{
 				gw = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>(System.ValueTuple.Create<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault()));
@@ -176,7 +176,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					ns = new DropDownNode.LabelPanelState() { __pin_group_Style_Rule_In_KMvsjPqsMYkLWtyrjpZqeT = null, __pin_group_Component_In_KkvImsFlEANPcoOBfpg1Ii = null, __pin_group_Input_In_RduLyw8zrjAPCdSyFtmV6s = null };
 					var oj = SlotVectorE;
 					var ok = SlotVectorF;
-					var ol = __slot_UstI10An0MIOSJ5C5xDQHV;
+					var ol = SlotTextSource;
 					var om = ns.__p_NUBg7OcH1H4LbOyhKFnn9H;
 					om = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"NUBg7OcH1H4LbOyhKFnn9H"));
 					ns.__p_NUBg7OcH1H4LbOyhKFnn9H = om;
@@ -279,7 +279,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// Fill is on only when the Y component is exactly 1.0. This is an exact float
 			// comparison, so 0.999 counts as off.
 			global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(hi, hj, out bool hk);
-			var hl = __p_VaujTyVs2WsNE9Paub1dWi;
+			var hl = HeaderHoverable;
 			hl = hl.GetHovered(out bool hm);
 			// The fill toggle is rebuilt when hovered, when OnOpenInside or its slot flag is set,
 			// or when its value, Update or hoverable changes. Otherwise last call's toggle output
@@ -304,7 +304,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (ot is null)
 				{
 					ot = new DropDownNode.FillToggleState() { __pin_group_Style_Rule_In_UIIemi8ykJWM58kvShgTIJ = null, __pin_group_Component_In_QvawIJ3cdmzQL9KrwfvPyZ = null };
-					var ph = __slot_DuKeH5BDVaRMg1w4APDl2z;
+					var ph = SlotVectorG;
 					var pi = ot.__p_QvawIJ3cdmzQL9KrwfvPyZ;
 					pi = global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"QvawIJ3cdmzQL9KrwfvPyZ"));
 					ot.__p_QvawIJ3cdmzQL9KrwfvPyZ = pi;
@@ -396,7 +396,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(ic, s, out bool id);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(id, ao, out id);
 			var ie = false;
-			var @if = __cache_HK1hGYwLJKONHrYRKickZs;
+			var @if = ItemOffsetCache;
 			if (@if is null)
 			{
 				@if = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>(new System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -420,7 +420,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					qa = global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"Eaf9uzp9TwbN8MJ8Dv7UC5"));
 					pm.__p_Eaf9uzp9TwbN8MJ8Dv7UC5 = qa;
 					var qb = PositionA;
-					var qc = __v_TRyUnteqZuXM4UFKUxtv1z;
+					var qc = AnchorC;
 					qa = qa.SetBounds(qb, pz, qc);
 					pm.__p_Eaf9uzp9TwbN8MJ8Dv7UC5 = qa;
 					var qd = pm.__p_D9TrokjI6eoP5WI7x0vxYN;
@@ -507,7 +507,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(iw, @as, out bool ix);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(ix, by, out ix);
 			var iy = false;
-			var iz = __cache_CUSKUgcUWcEOo7MrXrOjcN;
+			var iz = OptionOffsetCache;
 			if (iz is null)
 			{
 				iz = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>(new System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -524,7 +524,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (qe is null)
 				{
 					qe = new DropDownNode.SecondVectorState() { __pin_group_Style_Rule_In_AW1Qb0S7wpNQESj549W6TX = null, __pin_group_Component_In_LbHODWxncUtPhmhbMRifGf = null };
-					var qr = __slot_ESjm3MQ7WOeNob5ROOLIrY;
+					var qr = SlotVectorI;
 					var qs = qe.__p_LbHODWxncUtPhmhbMRifGf;
 					qs = global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"LbHODWxncUtPhmhbMRifGf"));
 					qe.__p_LbHODWxncUtPhmhbMRifGf = qs;
@@ -597,7 +597,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(jh, fk, out bool ji);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(ji, fl, out ji);
 			var jj = false;
-			var jk = __cache_Rfz8y4iiTzTMXsp3IJfnTl;
+			var jk = ArrowOffsetCache;
 			if (jk is null)
 			{
 				jk = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>(new System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -620,7 +620,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					var rk = qw.__p_OvlQku1gkuLPFbw1CMLs4N;
 					rk = global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"OvlQku1gkuLPFbw1CMLs4N"));
 					qw.__p_OvlQku1gkuLPFbw1CMLs4N = rk;
-					var rl = __v_P1OV5jlCFrjLBehd4ji9AM;
+					var rl = PositionC;
 					var rm = AnchorE;
 					rk = rk.SetBounds(rl, rj, rm);
 					qw.__p_OvlQku1gkuLPFbw1CMLs4N = rk;
@@ -787,7 +787,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(kh, ft, out bool ki);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(ki, fu, out ki);
 			var kj = false;
-			var kk = __cache_TxN9XWf8kE3Lp7c8vrmB8t;
+			var kk = ScrollOpacityCache;
 			if (kk is null)
 			{
 				kk = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(new System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -804,7 +804,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (sh is null)
 				{
 					sh = new DropDownNode.BangToggleState() { __pin_group_Style_Rule_In_OnMswHdTVvzNZ33nJms3wM = null, __pin_group_Component_In_A0iv3Paq5f2MkVKUlyGFVR = null };
-					var sv = __slot_Lw49nwdhL6DO48ICwWETVi;
+					var sv = SlotVectorL;
 					var sw = sh.__p_A0iv3Paq5f2MkVKUlyGFVR;
 					sw = global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"A0iv3Paq5f2MkVKUlyGFVR"));
 					sh.__p_A0iv3Paq5f2MkVKUlyGFVR = sw;
@@ -880,7 +880,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(ks, fw, out bool kt);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(kt, fx, out kt);
 			var ku = false;
-			var kv = __cache_DbzkM99Y25wP5bMmLgz2FN;
+			var kv = PanelOpacityCache;
 			if (kv is null)
 			{
 				kv = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(new System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -897,11 +897,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (ta is null)
 				{
 					ta = new DropDownNode.ToggleScopeD() { __pin_group_Style_Rule_In_FNVmrA2VJLFLLtGJiPKlpO = null, __pin_group_Component_In_RAqI2qDzetZOzJWdC6PxKN = null };
-					var to = __slot_KcEY98XeFk1P2W1pMZZQPb;
+					var to = SlotVectorM;
 					var tp = ta.__p_RAqI2qDzetZOzJWdC6PxKN;
 					tp = global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"RAqI2qDzetZOzJWdC6PxKN"));
 					ta.__p_RAqI2qDzetZOzJWdC6PxKN = tp;
-					var tq = __v_BapdCHH72j4Px5oAs3MZcF;
+					var tq = SizeF;
 					var tr = AnchorH;
 					tp = tp.SetPositionSize(to, tq, tr);
 					ta.__p_RAqI2qDzetZOzJWdC6PxKN = tp;
@@ -971,7 +971,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(lb, fz, out bool lc);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(lc, ga, out lc);
 			var ld = false;
-			var le = __cache_IXohvrGjfbYLrkBE9jxmA9;
+			var le = ShadowCache;
 			if (le is null)
 			{
 				le = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(new System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -990,7 +990,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (tt is null)
 				{
 					tt = new DropDownNode.RadioGroupState() { __pin_group_Style_Rule_In_HPC7O6c7ppSQcAhlNRbZd9 = null, __pin_group_Component_In_H8q5Yn84Ez4OHk2dntfsFd = null };
-					var uk = __slot_A0Bn61vAX8bLb0vGtEuExV;
+					var uk = SlotVectorN;
 					var ul = tt.__p_H8q5Yn84Ez4OHk2dntfsFd;
 					ul = global::_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"H8q5Yn84Ez4OHk2dntfsFd"));
 					tt.__p_H8q5Yn84Ez4OHk2dntfsFd = ul;
@@ -1209,18 +1209,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				{
 					vo = new DropDownNode.LabelState();
 					var vs = SlotVectorO;
-					var vt = vo.__p_NrK0U5RGnYfLcuVmX0xqfE;
+					var vt = vo.textLabel;
 					vt = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"NrK0U5RGnYfLcuVmX0xqfE"));
-					vo.__p_NrK0U5RGnYfLcuVmX0xqfE = vt;
+					vo.textLabel = vt;
 					// The label size (0.56, 0.35) is applied only when the label is first created.
 					var yf = (float)(0.56);
 					var vu = (float)(0.35);
 					Stride.Core.Mathematics.Vector2 vv;
 					_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(yf, vu, out vv);
 					vt = vt.SetPositionSize(vs, vv);
-					vo.__p_NrK0U5RGnYfLcuVmX0xqfE = vt;
+					vo.textLabel = vt;
 				}
-				var vp = vo.__p_NrK0U5RGnYfLcuVmX0xqfE;
+				var vp = vo.textLabel;
 				var vq = (string)("STRENGTH");
 				vp = vp.SetText(vq);
 				// The label uses the two components from the second loop's fourth style.
@@ -1229,20 +1229,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (__GetContext__().IsImmutable)
 				{
 					DropDownNode.LabelState yg;
-					if (EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(vp, vo.__p_NrK0U5RGnYfLcuVmX0xqfE))
+					if (EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(vp, vo.textLabel))
 					{
 						yg = vo;
 					}
 					else
 					{
 						yg = new DropDownNode.LabelState(vo);
-						yg.__p_NrK0U5RGnYfLcuVmX0xqfE = vp;
+						yg.textLabel = vp;
 					}
 					vo = yg;
 				}
 				else
 				{
-					vo.__p_NrK0U5RGnYfLcuVmX0xqfE = vp;
+					vo.textLabel = vp;
 				}
 				lx = System.ValueTuple.Create<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>(vr);
 				lv = lv.Update(lw, _c.IsImmutable, lu, vo, lx);
@@ -1258,7 +1258,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(mb, fn, out bool mc);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(mc, fo, out mc);
 			var md = false;
-			var me = __cache_H5c2U2ZsE9JOghJmbpGieX;
+			var me = BadgeCache;
 			if (me is null)
 			{
 				me = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(new System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -1275,7 +1275,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (vw is null)
 				{
 					vw = new DropDownNode.__GMoAYd4YYcDP57DOM2d11r() { __pin_group_Style_Rule_In_B5g7xJa3RvfQEW09iCGOoH = null, __pin_group_Component_In_F6zjUxVAeVLMpNzPpENmdo = null };
-					var wi = __slot_GDE4zoQKE9JM3whskrJ0p6;
+					var wi = SlotVectorP;
 					var wj = vw.__p_F6zjUxVAeVLMpNzPpENmdo;
 					wj = global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"F6zjUxVAeVLMpNzPpENmdo"));
 					vw.__p_F6zjUxVAeVLMpNzPpENmdo = wj;
@@ -1375,7 +1375,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// The panel position is the chosen cell position minus InputTwoVector. For example, a
 			// cell at (5, 3) with an offset of (1, 1) gives (4, 2).
 			_CoreLibBasics_._2D.Vector2._Operations_.OperatorMinus(mr, ms, out Stride.Core.Mathematics.Vector2 mt);
-			var mu = __v_MsgYb2rwvaQNXEs8ISJA8g;
+			var mu = AnchorK;
 			// The group uses the scaled size computed from QuarterSize_In at the start of the
 			// method.
 			mn = mn.SetPositionSize(mt, gn, mu);
@@ -1408,7 +1408,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				// The node can be returned unchanged only when every input pin and every piece of
 				// cached state equals the stored value. Any difference produces a copy with all
 				// fields replaced.
-				if (OnOpenInside_In == OnOpenInside && StartPose_In == SelectedIndex && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(gp, __loop_D2A8LZPsKtGQH9IUBQ3F0t) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(gs, HeaderComponents) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(gu, ItemComponents) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(gw, __cache_NIiYSDxlLU2Obs3EqTIE5G) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(hl, __p_VaujTyVs2WsNE9Paub1dWi) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(hp, HeaderOpacityCache) && EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(hu, DropdownWidget) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ib, ItemHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(@if, __cache_HK1hGYwLJKONHrYRKickZs) && EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(@in, OptionDropdown) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(iv, OptionHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(iz, __cache_CUSKUgcUWcEOo7MrXrOjcN) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(jg, ArrowHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(jk, __cache_Rfz8y4iiTzTMXsp3IJfnTl) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(jv, FooterHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(jz, FooterOpacityCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(kg, ScrollHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(kk, __cache_TxN9XWf8kE3Lp7c8vrmB8t) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(kr, PanelHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(kv, __cache_DbzkM99Y25wP5bMmLgz2FN) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(la, ShadowHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(le, __cache_IXohvrGjfbYLrkBE9jxmA9) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lk, __loop_OU1WhWPw4i9OmInrSZZTEt) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ln, ChildComponents) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lp, __cp_CuflPW2up6rLoUfpszGIt3) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lr, __cp_NFHdjWOKg8oO2wsyp77QmL) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lt, FooterComponents) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(lv, LabelCache) && EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(ly, __slot_Ap6O4NlzyF3OGiSz81jUP6) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ma, BadgeHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(me, __cache_H5c2U2ZsE9JOghJmbpGieX) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(ml, __pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq) && EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(mn, LayoutGroup) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle_In, DropDownStyle) && Update_In == Update && !(ij != __slot_OEREfZCobq3PRGzKxawavd) && ht == ActiveObject)
+				if (OnOpenInside_In == OnOpenInside && StartPose_In == SelectedIndex && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(gp, __loop_D2A8LZPsKtGQH9IUBQ3F0t) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(gs, HeaderComponents) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(gu, ItemComponents) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(gw, RootCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(hl, HeaderHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(hp, HeaderOpacityCache) && EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(hu, DropdownWidget) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ib, ItemHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(@if, ItemOffsetCache) && EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(@in, OptionDropdown) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(iv, OptionHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(iz, OptionOffsetCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(jg, ArrowHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(jk, ArrowOffsetCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(jv, FooterHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(jz, FooterOpacityCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(kg, ScrollHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(kk, ScrollOpacityCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(kr, PanelHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(kv, PanelOpacityCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(la, ShadowHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(le, ShadowCache) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lk, __loop_OU1WhWPw4i9OmInrSZZTEt) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ln, ChildComponents) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lp, __cp_CuflPW2up6rLoUfpszGIt3) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lr, __cp_NFHdjWOKg8oO2wsyp77QmL) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lt, FooterComponents) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(lv, LabelCache) && EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(ly, CachedLabel) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ma, BadgeHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(me, BadgeCache) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(ml, __pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq) && EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(mn, LayoutGroup) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle_In, DropDownStyle) && Update_In == Update && !(ij != OffsetVector) && ht == ActiveObject)
 				{
 					ym = nf;
 				}
@@ -1420,39 +1420,39 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					ym.__loop_D2A8LZPsKtGQH9IUBQ3F0t = gp;
 					ym.HeaderComponents = gs;
 					ym.ItemComponents = gu;
-					ym.__cache_NIiYSDxlLU2Obs3EqTIE5G = gw;
-					ym.__p_VaujTyVs2WsNE9Paub1dWi = hl;
+					ym.RootCache = gw;
+					ym.HeaderHoverable = hl;
 					ym.HeaderOpacityCache = hp;
 					ym.DropdownWidget = hu;
 					ym.ItemHoverable = ib;
-					ym.__cache_HK1hGYwLJKONHrYRKickZs = @if;
+					ym.ItemOffsetCache = @if;
 					ym.OptionDropdown = @in;
 					ym.OptionHoverable = iv;
-					ym.__cache_CUSKUgcUWcEOo7MrXrOjcN = iz;
+					ym.OptionOffsetCache = iz;
 					ym.ArrowHoverable = jg;
-					ym.__cache_Rfz8y4iiTzTMXsp3IJfnTl = jk;
+					ym.ArrowOffsetCache = jk;
 					ym.FooterHoverable = jv;
 					ym.FooterOpacityCache = jz;
 					ym.ScrollHoverable = kg;
-					ym.__cache_TxN9XWf8kE3Lp7c8vrmB8t = kk;
+					ym.ScrollOpacityCache = kk;
 					ym.PanelHoverable = kr;
-					ym.__cache_DbzkM99Y25wP5bMmLgz2FN = kv;
+					ym.PanelOpacityCache = kv;
 					ym.ShadowHoverable = la;
-					ym.__cache_IXohvrGjfbYLrkBE9jxmA9 = le;
+					ym.ShadowCache = le;
 					ym.__loop_OU1WhWPw4i9OmInrSZZTEt = lk;
 					ym.ChildComponents = ln;
 					ym.__cp_CuflPW2up6rLoUfpszGIt3 = lp;
 					ym.__cp_NFHdjWOKg8oO2wsyp77QmL = lr;
 					ym.FooterComponents = lt;
 					ym.LabelCache = lv;
-					ym.__slot_Ap6O4NlzyF3OGiSz81jUP6 = ly;
+					ym.CachedLabel = ly;
 					ym.BadgeHoverable = ma;
-					ym.__cache_H5c2U2ZsE9JOghJmbpGieX = me;
+					ym.BadgeCache = me;
 					ym.__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq = ml;
 					ym.LayoutGroup = mn;
 					ym.DropDownStyle = DropDownStyle_In;
 					ym.Update = Update_In;
-					ym.__slot_OEREfZCobq3PRGzKxawavd = ij;
+					ym.OffsetVector = ij;
 					ym.ActiveObject = ht;
 				}
 				nf = ym;
@@ -1466,39 +1466,39 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				__loop_D2A8LZPsKtGQH9IUBQ3F0t = gp;
 				HeaderComponents = gs;
 				ItemComponents = gu;
-				__cache_NIiYSDxlLU2Obs3EqTIE5G = gw;
-				__p_VaujTyVs2WsNE9Paub1dWi = hl;
+				RootCache = gw;
+				HeaderHoverable = hl;
 				HeaderOpacityCache = hp;
 				DropdownWidget = hu;
 				ItemHoverable = ib;
-				__cache_HK1hGYwLJKONHrYRKickZs = @if;
+				ItemOffsetCache = @if;
 				OptionDropdown = @in;
 				OptionHoverable = iv;
-				__cache_CUSKUgcUWcEOo7MrXrOjcN = iz;
+				OptionOffsetCache = iz;
 				ArrowHoverable = jg;
-				__cache_Rfz8y4iiTzTMXsp3IJfnTl = jk;
+				ArrowOffsetCache = jk;
 				FooterHoverable = jv;
 				FooterOpacityCache = jz;
 				ScrollHoverable = kg;
-				__cache_TxN9XWf8kE3Lp7c8vrmB8t = kk;
+				ScrollOpacityCache = kk;
 				PanelHoverable = kr;
-				__cache_DbzkM99Y25wP5bMmLgz2FN = kv;
+				PanelOpacityCache = kv;
 				ShadowHoverable = la;
-				__cache_IXohvrGjfbYLrkBE9jxmA9 = le;
+				ShadowCache = le;
 				__loop_OU1WhWPw4i9OmInrSZZTEt = lk;
 				ChildComponents = ln;
 				__cp_CuflPW2up6rLoUfpszGIt3 = lp;
 				__cp_NFHdjWOKg8oO2wsyp77QmL = lr;
 				FooterComponents = lt;
 				LabelCache = lv;
-				__slot_Ap6O4NlzyF3OGiSz81jUP6 = ly;
+				CachedLabel = ly;
 				BadgeHoverable = ma;
-				__cache_H5c2U2ZsE9JOghJmbpGieX = me;
+				BadgeCache = me;
 				__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq = ml;
 				LayoutGroup = mn;
 				DropDownStyle = DropDownStyle_In;
 				Update = Update_In;
-				__slot_OEREfZCobq3PRGzKxawavd = ij;
+				OffsetVector = ij;
 				ActiveObject = ht;
 			}
 			return nf;

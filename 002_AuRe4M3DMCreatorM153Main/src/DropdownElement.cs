@@ -27,28 +27,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Throws InsufficientExecutionStackException when the stack is nearly exhausted, so a
             // deeply nested build fails with a catchable error before the stack overflows.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            Color4 foregroundColor = __slot_SGX3BAap2mgNVxNhahUz3i;
-            Color4 baseColor = __slot_B9lUOaM3viNMHluBeEKmFO;
-            Color4 backgroundColor = __slot_RIl5sMycrmhO9NEa5jNgQJ;
+            Color4 foregroundColor = PurpleColor;
+            Color4 baseColor = OliveLight;
+            Color4 backgroundColor = OliveColor;
             Spread<float> margins = FourMargins;
             Color4 hoverForegroundColor = PurpleAccent;
-            Color4 hoverBaseColor = __slot_AJhu2ZFY6F3Po4DRo7IkyC;
+            Color4 hoverBaseColor = OliveLightAccent;
             Color4 hoverBackgroundColor = OliveAccent;
-            Vector2 groupPosition = __slot_B45c19dfBkPQN1s9biWIEV;
-            Spread<string> entryLabels = __slot_KyeyMD3KoDyPYCS0LAdpyA;
+            Vector2 groupPosition = FirstColumnOffset;
+            Spread<string> entryLabels = AxisOptions;
             Vector2 firstPosition = TinyStep;
             bool firstEnabled = IsEnabledG;
             float firstEntriesHeight = LineWidth;
-            float secondEntriesHeight = __slot_HJBQtadBRucQBLO2rPYLwg;
-            Vector2 secondPosition = __slot_LbY7rFyPGURMEMZrnVp6cK;
-            bool secondEnabled = __slot_J2HdyhhiNVfLMRF3Z6Fsn9;
+            float secondEntriesHeight = LineWidthB;
+            Vector2 secondPosition = TinyStepB;
+            bool secondEnabled = IsEnabledB;
             Vector2 thirdPosition = TinyStepC;
-            bool thirdEnabled = __slot_L4cqLfqKeXJOrr8GQ42sHG;
-            float thirdEntriesHeight = __slot_SvTi3cxAx6iNOW3fJ43DQs;
-            float fourthEntriesHeight = __slot_Ut5fSuw0sg5O3npWkW0XHI;
-            Vector2 fourthPosition = __slot_MV2JodH5D0cPRg5QNfjgeP;
+            bool thirdEnabled = IsEnabledC;
+            float thirdEntriesHeight = LineWidthC;
+            float fourthEntriesHeight = LineWidthD;
+            Vector2 fourthPosition = TinyStepD;
             Vector2 fourthSize = MidOffset;
-            bool fourthEnabled = __slot_Lan9X6tQtqYNcUJGkuLmap;
+            bool fourthEnabled = IsEnabledD;
 
             var foregroundSetters = ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KolRZdr7m0uPGkdivAFajV"));
             // The app host is read once, at creation. Both validation lambdas below capture it so
@@ -95,7 +95,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             hoverForegroundSetters = hoverForegroundSetters.Update(whenHovered, true, FillPaintC, hoverBaseColor, hoverForegroundColor, margins, true, StrokePaintC, hoverBaseColor, out var hoverForegroundStyle);
 
             var hoverBackgroundSetters = BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MTCfA8N3YZvShUdlCffywb"));
-            hoverBackgroundSetters = hoverBackgroundSetters.Update(whenHovered, true, __v_N09BA3mSwQ9QQwonma6TSy, hoverBackgroundColor, PaddingB, false, StrokePaintD, hoverBaseColor, out var hoverBackgroundStyle);
+            hoverBackgroundSetters = hoverBackgroundSetters.Update(whenHovered, true, FillPaintD, hoverBackgroundColor, PaddingB, false, StrokePaintD, hoverBaseColor, out var hoverBackgroundStyle);
 
             var group = Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ph6S3yILSFTUAFVZGmXLVd"));
 
@@ -124,10 +124,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var firstHoverable = Hoverable_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Dh5CJNgI1RNDB4TB0PgrEQ"));
             var secondHoverable = Hoverable_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GKl7Ik8wMGxPVepNY2hKgY"));
 
-            group = group.SetPositionSize(groupPosition, __v_MbtpRewrZ2tLSGX4mshST8, AnchorS);
+            group = group.SetPositionSize(groupPosition, SizeJ, AnchorS);
 
             var secondDropdown = Dropdown_Spectral_C<int>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "K7MpQb0LRr3GpW7aqMJzUP"), "Dropdown");
-            secondDropdown = secondDropdown.SetPositionSize(secondPosition, SizeK, __v_OO7wI3difo6LAIH00BNX8h);
+            secondDropdown = secondDropdown.SetPositionSize(secondPosition, SizeK, AnchorT);
             secondDropdown = secondDropdown.SetEnableInteraction(secondEnabled);
             secondDropdown = secondDropdown.SetEntries(entries);
             secondDropdown = secondDropdown.SetEntriesLabels(entryLabels);

@@ -60,13 +60,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             var c = base.__GetContext__();
             var openForVectorA = OnOpenInside;
-            var forceVectorA = __slot_P1TTFq8V50wNPpHYoBr6oI;
+            var forceVectorA = IsSecondButtonOn;
             var openForVectorLocal = OnOpenInside;
-            var forceVectorLocal = __slot_CLOB7J9V4dgMcxE8uZeOtL;
+            var forceVectorLocal = IsThirdButtonOn;
             var openForToggle = OnOpenInside;
             var outlineEnabled = IsOutlineEnabled;
             var updateToggle = Update;
-            var baseStyle = __slot_CDz2fPLHF5HLiz7B3PB8vB;
+            var baseStyle = BaseStyle;
             var focusStyle = FocusStyle;
             var activeStyle = ActiveStyle;
             var disabledStyle = DisabledStyle;
@@ -74,10 +74,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var labelVisible = IsLabelVisible;
             var objectTypeName = ObjectTypeName;
             var openForSecondValue = OnOpenInside;
-            var forceSecondValue = __slot_JCwkLq29XUcNKF4l6p8uR4;
+            var forceSecondValue = IsDropdownOpen;
             var updateSecondValue = Update;
             var openForVectorC = OnOpenInside;
-            var forceVectorC = __slot_EKepdPeSyR4PPNjvIRFa42;
+            var forceVectorC = IsHeaderToggleOn;
             var openForValue = OnOpenInside;
             var snapEnabled = IsSnapEnabled;
             var updateValue = Update;
@@ -125,14 +125,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // stable across calls.
                     if (!itemIterator.MoveNext<LocalStylePins>(out pins))
                     {
-                        var newPins = new LocalStylePins() { __pin_group_Style_Rule_In_KnbVUHWTTCaOr9i8TuegRo = null, __pin_group_Style_Rule_In_C8X68muj8uvMBU5lgMoQjc = null };
+                        var newPins = new LocalStylePins() { FirstLocalStyleRules = null, SecondLocalStyleRules = null };
                         pins = newPins;
                         itemIterator.Add(newPins);
-                        pins.__p_KnbVUHWTTCaOr9i8TuegRo = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KndJOSVEBCaWl1a8LwpvLw"));
+                        pins.FirstLocalStyle = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KndJOSVEBCaWl1a8LwpvLw"));
                         pins.SecondLocalStyle = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C8S29qsg1pqWZC3enMnDdo"));
                     }
-                    var labelStyle = pins.__p_KnbVUHWTTCaOr9i8TuegRo;
-                    var labelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(pins.__pin_group_Style_Rule_In_KnbVUHWTTCaOr9i8TuegRo, 1);
+                    var labelStyle = pins.FirstLocalStyle;
+                    var labelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(pins.FirstLocalStyleRules, 1);
                     labelRulesBuilder.Add(TxtStyle_In);
                     var labelRules = labelRulesBuilder.Commit();
                     labelStyle = labelStyle.SetStyleRules(labelRules);
@@ -140,7 +140,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var dropdownStyle = pins.SecondLocalStyle;
                     // Rule order is text style then dropdown style. Keep that order if rules are
                     // added, since the style reads them as a sequence.
-                    var dropdownRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(pins.__pin_group_Style_Rule_In_C8X68muj8uvMBU5lgMoQjc, 2);
+                    var dropdownRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(pins.SecondLocalStyleRules, 2);
                     dropdownRulesBuilder.Add(TxtStyle_In);
                     dropdownRulesBuilder.Add(DropDownStyle_In);
                     var dropdownRules = dropdownRulesBuilder.Commit();
@@ -152,25 +152,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (base.__GetContext__().IsImmutable)
                     {
                         LocalStylePins updatedPins;
-                        if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(labelRules, pins.__pin_group_Style_Rule_In_KnbVUHWTTCaOr9i8TuegRo) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(labelStyle, pins.__p_KnbVUHWTTCaOr9i8TuegRo) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(dropdownRules, pins.__pin_group_Style_Rule_In_C8X68muj8uvMBU5lgMoQjc) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(dropdownStyle, pins.SecondLocalStyle))
+                        if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(labelRules, pins.FirstLocalStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(labelStyle, pins.FirstLocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(dropdownRules, pins.SecondLocalStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(dropdownStyle, pins.SecondLocalStyle))
                         {
                             updatedPins = pins;
                         }
                         else
                         {
                             updatedPins = new LocalStylePins(pins);
-                            updatedPins.__pin_group_Style_Rule_In_KnbVUHWTTCaOr9i8TuegRo = labelRules;
-                            updatedPins.__p_KnbVUHWTTCaOr9i8TuegRo = labelStyle;
-                            updatedPins.__pin_group_Style_Rule_In_C8X68muj8uvMBU5lgMoQjc = dropdownRules;
+                            updatedPins.FirstLocalStyleRules = labelRules;
+                            updatedPins.FirstLocalStyle = labelStyle;
+                            updatedPins.SecondLocalStyleRules = dropdownRules;
                             updatedPins.SecondLocalStyle = dropdownStyle;
                         }
                         pins = updatedPins;
                     }
                     else
                     {
-                        pins.__pin_group_Style_Rule_In_KnbVUHWTTCaOr9i8TuegRo = labelRules;
-                        pins.__p_KnbVUHWTTCaOr9i8TuegRo = labelStyle;
-                        pins.__pin_group_Style_Rule_In_C8X68muj8uvMBU5lgMoQjc = dropdownRules;
+                        pins.FirstLocalStyleRules = labelRules;
+                        pins.FirstLocalStyle = labelStyle;
+                        pins.SecondLocalStyleRules = dropdownRules;
                         pins.SecondLocalStyle = dropdownStyle;
                     }
                     // The updated pins must be handed back to the iterator, or the next call would
@@ -212,9 +212,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // once here, and their position and size are set only now, never on later calls.
                 if (titleState is null)
                 {
-                    titleState = new LabelState() { __pin_group_Style_Rule_In_Or7RZuv21qLNfaD6SaDFuk = null, __pin_group_Component_In_B28veT4i6y5PZwD9Ki2pRh = null, __pin_group_Input_In_QdpxnsPE45DONmY53JVLXg = null };
+                    titleState = new LabelState() { LabelStyleRules = null, BackdropComponents = null, __pin_group_Input_In_QdpxnsPE45DONmY53JVLXg = null };
                     var handleOffset = HandleOffsetA;
-                    var backdropPosition = __slot_Hd6GgUBwmS9MttUWhsNfMy;
+                    var backdropPosition = HandleOffsetB;
                     var newLabel = @_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Mybs1Kx9hmLSMTbHIVvOct"));
                     titleState.Label = newLabel;
                     var contentSize = ContentSize;
@@ -238,14 +238,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 @_VL_Elementa_Core_.Elementa.Core.IElementum_I titleLabelElement = titleLabelWidget;
                 var titleStyle = titleState.LabelStyle;
                 // The backdrop style gets the base rule then the focus rule, in that order.
-                var titleRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(titleState.__pin_group_Style_Rule_In_Or7RZuv21qLNfaD6SaDFuk, 2);
+                var titleRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(titleState.LabelStyleRules, 2);
                 titleRulesBuilder.Add(baseStyle);
                 titleRulesBuilder.Add(focusStyle);
                 var titleRules = titleRulesBuilder.Commit();
                 titleStyle = titleStyle.SetStyleRules(titleRules);
                 titleStyle = titleStyle.GetComponent(out var titleComponent);
                 var backdrop = titleState.Backdrop;
-                var backdropComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(titleState.__pin_group_Component_In_B28veT4i6y5PZwD9Ki2pRh, 1);
+                var backdropComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(titleState.BackdropComponents, 1);
                 backdropComponentsBuilder.Add(titleComponent);
                 var backdropComponents = backdropComponentsBuilder.Commit();
                 backdrop = backdrop.SetExternalComponents(backdropComponents);
@@ -265,7 +265,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     LabelState updatedTitleState;
-                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(titleLabel, titleState.Label) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(titleRules, titleState.__pin_group_Style_Rule_In_Or7RZuv21qLNfaD6SaDFuk) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(titleStyle, titleState.LabelStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(backdropComponents, titleState.__pin_group_Component_In_B28veT4i6y5PZwD9Ki2pRh) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(backdrop, titleState.Backdrop) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(titleElements, titleState.__pin_group_Input_In_QdpxnsPE45DONmY53JVLXg) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(titleGroup, titleState.LabelGroup))
+                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(titleLabel, titleState.Label) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(titleRules, titleState.LabelStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(titleStyle, titleState.LabelStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(backdropComponents, titleState.BackdropComponents) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(backdrop, titleState.Backdrop) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(titleElements, titleState.__pin_group_Input_In_QdpxnsPE45DONmY53JVLXg) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(titleGroup, titleState.LabelGroup))
                     {
                         updatedTitleState = titleState;
                     }
@@ -273,9 +273,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         updatedTitleState = new LabelState(titleState);
                         updatedTitleState.Label = titleLabel;
-                        updatedTitleState.__pin_group_Style_Rule_In_Or7RZuv21qLNfaD6SaDFuk = titleRules;
+                        updatedTitleState.LabelStyleRules = titleRules;
                         updatedTitleState.LabelStyle = titleStyle;
-                        updatedTitleState.__pin_group_Component_In_B28veT4i6y5PZwD9Ki2pRh = backdropComponents;
+                        updatedTitleState.BackdropComponents = backdropComponents;
                         updatedTitleState.Backdrop = backdrop;
                         updatedTitleState.__pin_group_Input_In_QdpxnsPE45DONmY53JVLXg = titleElements;
                         updatedTitleState.LabelGroup = titleGroup;
@@ -285,9 +285,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 else
                 {
                     titleState.Label = titleLabel;
-                    titleState.__pin_group_Style_Rule_In_Or7RZuv21qLNfaD6SaDFuk = titleRules;
+                    titleState.LabelStyleRules = titleRules;
                     titleState.LabelStyle = titleStyle;
-                    titleState.__pin_group_Component_In_B28veT4i6y5PZwD9Ki2pRh = backdropComponents;
+                    titleState.BackdropComponents = backdropComponents;
                     titleState.Backdrop = backdrop;
                     titleState.__pin_group_Input_In_QdpxnsPE45DONmY53JVLXg = titleElements;
                     titleState.LabelGroup = titleGroup;
@@ -323,7 +323,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(toggleHovered, openForToggle, out var forceToggleEval);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceToggleEval, outlineEnabled, out forceToggleEval);
             bool disposeToggle = false;
-            var toggleCache = __cache_Q3QYaluHAXuLxcdcIY7awh;
+            var toggleCache = ActiveObjectCache;
             if (toggleCache == null)
             {
                 toggleCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, float>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -341,17 +341,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 TogglePins toggleState = VL.AppServices.CompilationHelper.Restore<TogglePins>(toggleCache.State, c);
                 if (toggleState is null)
                 {
-                    toggleState = new TogglePins() { __pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h = null, __pin_group_Style_Rule_In_QgwTAZnlXeFNjzLyKb0s95 = null, __pin_group_Component_In_C1JscNuzvP8LH6KtOKNSPR = null };
-                    var toggleSize = __slot_BtwaUC4pp0bM8b7OIzGUMP;
-                    var togglePosition = __slot_NWZBsI9DKgmOur11OZv9j1;
+                    toggleState = new TogglePins() { __pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h = null, ToggleStyleRules = null, ToggleComponents = null };
+                    var toggleSize = ButtonOffset;
+                    var togglePosition = TextOffset;
                     var newToggle = @_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C1TejTetvK8VF7DpJNJZJN"));
-                    toggleState.__p_C1JscNuzvP8LH6KtOKNSPR = newToggle;
+                    toggleState.Toggle = newToggle;
                     var frameAnchor = FrameAnchor;
                     newToggle = newToggle.SetPositionSize(togglePosition, toggleSize, frameAnchor);
-                    toggleState.__p_C1JscNuzvP8LH6KtOKNSPR = newToggle;
+                    toggleState.Toggle = newToggle;
                     toggleState.ToggleStyle = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QgiQOPcdMcBWslJtEr4a08"));
                 }
-                var offLabel = __slot_BqBK2emJ8awLOFZi8El0cP;
+                var offLabel = OffLabel;
                 var onLabel = OnLabel;
                 // Frac splits the delayed value into integer and fraction. Only the integer part
                 // picks the text: 0 selects the off label, 1 the on label.
@@ -363,7 +363,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 displayTextsBuilder.Add(onLabel);
                 var displayTexts = displayTextsBuilder.Commit();
                 _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(delayedIndex, displayTexts, out var displayText);
-                var toggle = toggleState.__p_C1JscNuzvP8LH6KtOKNSPR;
+                var toggle = toggleState.Toggle;
                 toggle = toggle.SetDisplayText(displayText);
                 bool toggleSilent = false;
                 // The value is pushed only as driven by updateToggle. Silent is false, so a pushed
@@ -372,7 +372,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var toggleStyle = toggleState.ToggleStyle;
                 // The four rules are base, focus, active, disabled, in that order, shared with the
                 // title backdrop for the first two.
-                var toggleRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(toggleState.__pin_group_Style_Rule_In_QgwTAZnlXeFNjzLyKb0s95, 4);
+                var toggleRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(toggleState.ToggleStyleRules, 4);
                 toggleRulesBuilder.Add(baseStyle);
                 toggleRulesBuilder.Add(focusStyle);
                 toggleRulesBuilder.Add(activeStyle);
@@ -384,7 +384,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // component. The same instance must be used, or hover reading would stop tracking
                 // this widget.
                 @_VL_Elementa_Core_.Elementa.Component.IComponent_I toggleHoverComponent = toggleHoverable;
-                var toggleComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(toggleState.__pin_group_Component_In_C1JscNuzvP8LH6KtOKNSPR, 2);
+                var toggleComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(toggleState.ToggleComponents, 2);
                 toggleComponentsBuilder.Add(toggleStyleComponent);
                 toggleComponentsBuilder.Add(toggleHoverComponent);
                 var toggleComponents = toggleComponentsBuilder.Commit();
@@ -398,7 +398,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     TogglePins updatedToggleState;
-                    if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(displayTexts, toggleState.__pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(toggle, toggleState.__p_C1JscNuzvP8LH6KtOKNSPR) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(toggleRules, toggleState.__pin_group_Style_Rule_In_QgwTAZnlXeFNjzLyKb0s95) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(toggleStyle, toggleState.ToggleStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(toggleComponents, toggleState.__pin_group_Component_In_C1JscNuzvP8LH6KtOKNSPR))
+                    if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(displayTexts, toggleState.__pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(toggle, toggleState.Toggle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(toggleRules, toggleState.ToggleStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(toggleStyle, toggleState.ToggleStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(toggleComponents, toggleState.ToggleComponents))
                     {
                         updatedToggleState = toggleState;
                     }
@@ -406,20 +406,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         updatedToggleState = new TogglePins(toggleState);
                         updatedToggleState.__pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h = displayTexts;
-                        updatedToggleState.__p_C1JscNuzvP8LH6KtOKNSPR = toggle;
-                        updatedToggleState.__pin_group_Style_Rule_In_QgwTAZnlXeFNjzLyKb0s95 = toggleRules;
+                        updatedToggleState.Toggle = toggle;
+                        updatedToggleState.ToggleStyleRules = toggleRules;
                         updatedToggleState.ToggleStyle = toggleStyle;
-                        updatedToggleState.__pin_group_Component_In_C1JscNuzvP8LH6KtOKNSPR = toggleComponents;
+                        updatedToggleState.ToggleComponents = toggleComponents;
                     }
                     toggleState = updatedToggleState;
                 }
                 else
                 {
                     toggleState.__pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h = displayTexts;
-                    toggleState.__p_C1JscNuzvP8LH6KtOKNSPR = toggle;
-                    toggleState.__pin_group_Style_Rule_In_QgwTAZnlXeFNjzLyKb0s95 = toggleRules;
+                    toggleState.Toggle = toggle;
+                    toggleState.ToggleStyleRules = toggleRules;
                     toggleState.ToggleStyle = toggleStyle;
-                    toggleState.__pin_group_Component_In_C1JscNuzvP8LH6KtOKNSPR = toggleComponents;
+                    toggleState.ToggleComponents = toggleComponents;
                 }
                 toggleOutputs = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(toggleElement, toggleValueFloat);
                 toggleCache = toggleCache.Update(toggleInputs, c.IsImmutable, disposeToggle, toggleState, toggleOutputs);
@@ -450,7 +450,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(vectorAHovered, openForVectorA, out var forceVectorAEval);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceVectorAEval, forceVectorA, out forceVectorAEval);
             bool disposeVectorA = false;
-            var vectorACache = __cache_OlExHbepA9HNSW0OS8wwMu;
+            var vectorACache = PositionCacheOne;
             if (vectorACache == null)
             {
                 vectorACache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>(new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -470,7 +470,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // HeaderAnchor do not move an existing editor.
                 if (vectorAState is null)
                 {
-                    vectorAState = new Vector3DStylePins() { __pin_group_Style_Rule_In_TpPmiJC8PrHMy2Atw4r8iM = null, __pin_group_Component_In_LfTGIHlNYcfORc75hDZe5X = null };
+                    vectorAState = new Vector3DStylePins() { StyleVectorStyleRules = null, StyleVectorComponents = null };
                     var middleOffset = MiddleOffset;
                     var newVectorA = @_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LfYNCDyEZciKGy07kFOr8U"));
                     vectorAState.StyleVector = newVectorA;
@@ -489,14 +489,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var vectorAStyle = vectorAState.StyleVectorStyle;
                 // Vector editors take the vector rule first and the text rule second. The value
                 // editors below use the same pair and order.
-                var vectorARulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vectorAState.__pin_group_Style_Rule_In_TpPmiJC8PrHMy2Atw4r8iM, 2);
+                var vectorARulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vectorAState.StyleVectorStyleRules, 2);
                 vectorARulesBuilder.Add(VectorStyle_In);
                 vectorARulesBuilder.Add(TxtStyle_In);
                 var vectorARules = vectorARulesBuilder.Commit();
                 vectorAStyle = vectorAStyle.SetStyleRules(vectorARules);
                 vectorAStyle = vectorAStyle.GetComponent(out var vectorAStyleComponent);
                 @_VL_Elementa_Core_.Elementa.Component.IComponent_I vectorAHoverComponent = vectorAHoverable;
-                var vectorAComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vectorAState.__pin_group_Component_In_LfTGIHlNYcfORc75hDZe5X, 2);
+                var vectorAComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vectorAState.StyleVectorComponents, 2);
                 vectorAComponentsBuilder.Add(vectorAStyleComponent);
                 vectorAComponentsBuilder.Add(vectorAHoverComponent);
                 var vectorAComponents = vectorAComponentsBuilder.Commit();
@@ -508,7 +508,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     Vector3DStylePins updatedVectorAState;
-                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(vectorAWidget, vectorAState.StyleVector) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vectorARules, vectorAState.__pin_group_Style_Rule_In_TpPmiJC8PrHMy2Atw4r8iM) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vectorAStyle, vectorAState.StyleVectorStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(vectorAComponents, vectorAState.__pin_group_Component_In_LfTGIHlNYcfORc75hDZe5X))
+                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(vectorAWidget, vectorAState.StyleVector) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vectorARules, vectorAState.StyleVectorStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vectorAStyle, vectorAState.StyleVectorStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(vectorAComponents, vectorAState.StyleVectorComponents))
                     {
                         updatedVectorAState = vectorAState;
                     }
@@ -516,18 +516,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         updatedVectorAState = new Vector3DStylePins(vectorAState);
                         updatedVectorAState.StyleVector = vectorAWidget;
-                        updatedVectorAState.__pin_group_Style_Rule_In_TpPmiJC8PrHMy2Atw4r8iM = vectorARules;
+                        updatedVectorAState.StyleVectorStyleRules = vectorARules;
                         updatedVectorAState.StyleVectorStyle = vectorAStyle;
-                        updatedVectorAState.__pin_group_Component_In_LfTGIHlNYcfORc75hDZe5X = vectorAComponents;
+                        updatedVectorAState.StyleVectorComponents = vectorAComponents;
                     }
                     vectorAState = updatedVectorAState;
                 }
                 else
                 {
                     vectorAState.StyleVector = vectorAWidget;
-                    vectorAState.__pin_group_Style_Rule_In_TpPmiJC8PrHMy2Atw4r8iM = vectorARules;
+                    vectorAState.StyleVectorStyleRules = vectorARules;
                     vectorAState.StyleVectorStyle = vectorAStyle;
-                    vectorAState.__pin_group_Component_In_LfTGIHlNYcfORc75hDZe5X = vectorAComponents;
+                    vectorAState.StyleVectorComponents = vectorAComponents;
                 }
                 vectorAOutputs = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(vectorAElement, vectorAValue);
                 vectorACache = vectorACache.Update(vectorAInputs, c.IsImmutable, disposeVectorA, vectorAState, vectorAOutputs);
@@ -545,7 +545,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(vectorLocalHovered, openForVectorLocal, out var forceVectorLocalEval);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceVectorLocalEval, forceVectorLocal, out forceVectorLocalEval);
             bool disposeVectorLocal = false;
-            var vectorLocalCache = __cache_SLlfZ60werkNc5K2DMlU8m;
+            var vectorLocalCache = PositionCacheTwo;
             if (vectorLocalCache == null)
             {
                 vectorLocalCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>(new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -561,32 +561,32 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Vector3DLocalPins vectorLocalState = VL.AppServices.CompilationHelper.Restore<Vector3DLocalPins>(vectorLocalCache.State, c);
                 if (vectorLocalState is null)
                 {
-                    vectorLocalState = new Vector3DLocalPins() { __pin_group_Style_Rule_In_NAmxPjXcOGpMfXJyeS8PNt = null, __pin_group_Component_In_Res5PblX8P4Lzr7vVCvQCo = null };
-                    var vectorLocalSize = __slot_QHB7SmY5VtYQHn2ZS4JrGf;
+                    vectorLocalState = new Vector3DLocalPins() { LocalVectorStyleRules = null, LocalVectorComponents = null };
+                    var vectorLocalSize = InnerOffset;
                     var newVectorLocal = @_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Rep5JucE2K2Sin4iLBlGVe"));
-                    vectorLocalState.__p_Res5PblX8P4Lzr7vVCvQCo = newVectorLocal;
+                    vectorLocalState.LocalVector = newVectorLocal;
                     var framePosition = FramePosition;
                     var footerAnchor = FooterAnchor;
                     // Placed once from FramePosition with FooterAnchor; later changes to those
                     // fields do not move it.
                     newVectorLocal = newVectorLocal.SetBounds(framePosition, vectorLocalSize, footerAnchor);
-                    vectorLocalState.__p_Res5PblX8P4Lzr7vVCvQCo = newVectorLocal;
+                    vectorLocalState.LocalVector = newVectorLocal;
                     vectorLocalState.LocalVectorStyle = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NAfjEaGcPPlLvBRrfU0BGt"));
                 }
-                var vectorLocalWidget = vectorLocalState.__p_Res5PblX8P4Lzr7vVCvQCo;
+                var vectorLocalWidget = vectorLocalState.LocalVector;
                 var frameOrientation = FrameOrientation;
                 vectorLocalWidget = vectorLocalWidget.SetOrientation(frameOrientation);
                 bool vectorLocalSilent = false;
                 vectorLocalWidget = vectorLocalWidget.SetValue(vectorLocal, Update_In, vectorLocalSilent);
                 var vectorLocalStyle = vectorLocalState.LocalVectorStyle;
-                var vectorLocalRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vectorLocalState.__pin_group_Style_Rule_In_NAmxPjXcOGpMfXJyeS8PNt, 2);
+                var vectorLocalRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vectorLocalState.LocalVectorStyleRules, 2);
                 vectorLocalRulesBuilder.Add(VectorStyle_In);
                 vectorLocalRulesBuilder.Add(TxtStyle_In);
                 var vectorLocalRules = vectorLocalRulesBuilder.Commit();
                 vectorLocalStyle = vectorLocalStyle.SetStyleRules(vectorLocalRules);
                 vectorLocalStyle = vectorLocalStyle.GetComponent(out var vectorLocalStyleComponent);
                 @_VL_Elementa_Core_.Elementa.Component.IComponent_I vectorLocalHoverComponent = vectorLocalHoverable;
-                var vectorLocalComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vectorLocalState.__pin_group_Component_In_Res5PblX8P4Lzr7vVCvQCo, 2);
+                var vectorLocalComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vectorLocalState.LocalVectorComponents, 2);
                 vectorLocalComponentsBuilder.Add(vectorLocalStyleComponent);
                 vectorLocalComponentsBuilder.Add(vectorLocalHoverComponent);
                 var vectorLocalComponents = vectorLocalComponentsBuilder.Commit();
@@ -596,26 +596,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     Vector3DLocalPins updatedVectorLocalState;
-                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(vectorLocalWidget, vectorLocalState.__p_Res5PblX8P4Lzr7vVCvQCo) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vectorLocalRules, vectorLocalState.__pin_group_Style_Rule_In_NAmxPjXcOGpMfXJyeS8PNt) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vectorLocalStyle, vectorLocalState.LocalVectorStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(vectorLocalComponents, vectorLocalState.__pin_group_Component_In_Res5PblX8P4Lzr7vVCvQCo))
+                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(vectorLocalWidget, vectorLocalState.LocalVector) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vectorLocalRules, vectorLocalState.LocalVectorStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vectorLocalStyle, vectorLocalState.LocalVectorStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(vectorLocalComponents, vectorLocalState.LocalVectorComponents))
                     {
                         updatedVectorLocalState = vectorLocalState;
                     }
                     else
                     {
                         updatedVectorLocalState = new Vector3DLocalPins(vectorLocalState);
-                        updatedVectorLocalState.__p_Res5PblX8P4Lzr7vVCvQCo = vectorLocalWidget;
-                        updatedVectorLocalState.__pin_group_Style_Rule_In_NAmxPjXcOGpMfXJyeS8PNt = vectorLocalRules;
+                        updatedVectorLocalState.LocalVector = vectorLocalWidget;
+                        updatedVectorLocalState.LocalVectorStyleRules = vectorLocalRules;
                         updatedVectorLocalState.LocalVectorStyle = vectorLocalStyle;
-                        updatedVectorLocalState.__pin_group_Component_In_Res5PblX8P4Lzr7vVCvQCo = vectorLocalComponents;
+                        updatedVectorLocalState.LocalVectorComponents = vectorLocalComponents;
                     }
                     vectorLocalState = updatedVectorLocalState;
                 }
                 else
                 {
-                    vectorLocalState.__p_Res5PblX8P4Lzr7vVCvQCo = vectorLocalWidget;
-                    vectorLocalState.__pin_group_Style_Rule_In_NAmxPjXcOGpMfXJyeS8PNt = vectorLocalRules;
+                    vectorLocalState.LocalVector = vectorLocalWidget;
+                    vectorLocalState.LocalVectorStyleRules = vectorLocalRules;
                     vectorLocalState.LocalVectorStyle = vectorLocalStyle;
-                    vectorLocalState.__pin_group_Component_In_Res5PblX8P4Lzr7vVCvQCo = vectorLocalComponents;
+                    vectorLocalState.LocalVectorComponents = vectorLocalComponents;
                 }
                 vectorLocalOutputs = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(vectorLocalElement, vectorLocalValue);
                 vectorLocalCache = vectorLocalCache.Update(vectorLocalInputs, c.IsImmutable, disposeVectorLocal, vectorLocalState, vectorLocalOutputs);
@@ -633,7 +633,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // visible label keeps it evaluating on every call.
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceVectorBEval, labelVisible, out forceVectorBEval);
             bool disposeVectorB = false;
-            var vectorBCache = __cache_T9e0DRIKkgoLoz7Li9cm1S;
+            var vectorBCache = PositionCacheThree;
             if (vectorBCache == null)
             {
                 vectorBCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>(new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -651,7 +651,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Vector3DPinsB vectorBState = VL.AppServices.CompilationHelper.Restore<Vector3DPinsB>(vectorBCache.State, c);
                 if (vectorBState is null)
                 {
-                    vectorBState = new Vector3DPinsB() { __pin_group_Style_Rule_In_B0XpG9c9rBeLVoYvWglzgf = null, __pin_group_Component_In_PX568NK01ZLQSKDu5XxpHy = null };
+                    vectorBState = new Vector3DPinsB() { VectorBStyleRules = null, VectorBComponents = null };
                     var outerOffset = OuterOffset;
                     var newVectorB = @_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PX727TF44DATSIDa2NnsYx"));
                     vectorBState.VectorB = newVectorB;
@@ -667,14 +667,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 bool vectorBSilent = false;
                 vectorBWidget = vectorBWidget.SetValue(vectorB, Update_In, vectorBSilent);
                 var vectorBStyle = vectorBState.VectorBStyle;
-                var vectorBRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vectorBState.__pin_group_Style_Rule_In_B0XpG9c9rBeLVoYvWglzgf, 2);
+                var vectorBRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vectorBState.VectorBStyleRules, 2);
                 vectorBRulesBuilder.Add(VectorStyle_In);
                 vectorBRulesBuilder.Add(TxtStyle_In);
                 var vectorBRules = vectorBRulesBuilder.Commit();
                 vectorBStyle = vectorBStyle.SetStyleRules(vectorBRules);
                 vectorBStyle = vectorBStyle.GetComponent(out var vectorBStyleComponent);
                 @_VL_Elementa_Core_.Elementa.Component.IComponent_I vectorBHoverComponent = vectorBHoverable;
-                var vectorBComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vectorBState.__pin_group_Component_In_PX568NK01ZLQSKDu5XxpHy, 2);
+                var vectorBComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vectorBState.VectorBComponents, 2);
                 vectorBComponentsBuilder.Add(vectorBStyleComponent);
                 vectorBComponentsBuilder.Add(vectorBHoverComponent);
                 var vectorBComponents = vectorBComponentsBuilder.Commit();
@@ -684,7 +684,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     Vector3DPinsB updatedVectorBState;
-                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(vectorBWidget, vectorBState.VectorB) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vectorBRules, vectorBState.__pin_group_Style_Rule_In_B0XpG9c9rBeLVoYvWglzgf) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vectorBStyle, vectorBState.VectorBStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(vectorBComponents, vectorBState.__pin_group_Component_In_PX568NK01ZLQSKDu5XxpHy))
+                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(vectorBWidget, vectorBState.VectorB) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vectorBRules, vectorBState.VectorBStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vectorBStyle, vectorBState.VectorBStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(vectorBComponents, vectorBState.VectorBComponents))
                     {
                         updatedVectorBState = vectorBState;
                     }
@@ -692,18 +692,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         updatedVectorBState = new Vector3DPinsB(vectorBState);
                         updatedVectorBState.VectorB = vectorBWidget;
-                        updatedVectorBState.__pin_group_Style_Rule_In_B0XpG9c9rBeLVoYvWglzgf = vectorBRules;
+                        updatedVectorBState.VectorBStyleRules = vectorBRules;
                         updatedVectorBState.VectorBStyle = vectorBStyle;
-                        updatedVectorBState.__pin_group_Component_In_PX568NK01ZLQSKDu5XxpHy = vectorBComponents;
+                        updatedVectorBState.VectorBComponents = vectorBComponents;
                     }
                     vectorBState = updatedVectorBState;
                 }
                 else
                 {
                     vectorBState.VectorB = vectorBWidget;
-                    vectorBState.__pin_group_Style_Rule_In_B0XpG9c9rBeLVoYvWglzgf = vectorBRules;
+                    vectorBState.VectorBStyleRules = vectorBRules;
                     vectorBState.VectorBStyle = vectorBStyle;
-                    vectorBState.__pin_group_Component_In_PX568NK01ZLQSKDu5XxpHy = vectorBComponents;
+                    vectorBState.VectorBComponents = vectorBComponents;
                 }
                 vectorBOutputs = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(vectorBElement, vectorBValue);
                 vectorBCache = vectorBCache.Update(vectorBInputs, c.IsImmutable, disposeVectorB, vectorBState, vectorBOutputs);
@@ -721,7 +721,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(vectorCHovered, openForVectorC, out var forceVectorCEval);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceVectorCEval, forceVectorC, out forceVectorCEval);
             bool disposeVectorC = false;
-            var vectorCCache = __cache_FnFU7wwYIVPNkA0V77N1cS;
+            var vectorCCache = PositionCacheFour;
             if (vectorCCache == null)
             {
                 vectorCCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>(new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -737,8 +737,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Vector3DPinsC vectorCState = VL.AppServices.CompilationHelper.Restore<Vector3DPinsC>(vectorCCache.State, c);
                 if (vectorCState is null)
                 {
-                    vectorCState = new Vector3DPinsC() { __pin_group_Style_Rule_In_A6PO4es7CdROHNcF6svkLW = null, __pin_group_Component_In_TurgZlsaeFFNw3Q062qYH3 = null };
-                    var vectorCSize = __slot_VhxErCtrMyDNPrDi5eHqIe;
+                    vectorCState = new Vector3DPinsC() { VectorCStyleRules = null, VectorCComponents = null };
+                    var vectorCSize = ListItemSize;
                     var newVectorC = @_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TurgZlsaeFFNw3Q062qYH3"));
                     vectorCState.VectorC = newVectorC;
                     var labelPosition = LabelPosition;
@@ -753,14 +753,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 bool vectorCSilent = false;
                 vectorCWidget = vectorCWidget.SetValue(vectorC, Update_In, vectorCSilent);
                 var vectorCStyle = vectorCState.VectorCStyle;
-                var vectorCRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vectorCState.__pin_group_Style_Rule_In_A6PO4es7CdROHNcF6svkLW, 2);
+                var vectorCRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vectorCState.VectorCStyleRules, 2);
                 vectorCRulesBuilder.Add(VectorStyle_In);
                 vectorCRulesBuilder.Add(TxtStyle_In);
                 var vectorCRules = vectorCRulesBuilder.Commit();
                 vectorCStyle = vectorCStyle.SetStyleRules(vectorCRules);
                 vectorCStyle = vectorCStyle.GetComponent(out var vectorCStyleComponent);
                 @_VL_Elementa_Core_.Elementa.Component.IComponent_I vectorCHoverComponent = vectorCHoverable;
-                var vectorCComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vectorCState.__pin_group_Component_In_TurgZlsaeFFNw3Q062qYH3, 2);
+                var vectorCComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vectorCState.VectorCComponents, 2);
                 vectorCComponentsBuilder.Add(vectorCStyleComponent);
                 vectorCComponentsBuilder.Add(vectorCHoverComponent);
                 var vectorCComponents = vectorCComponentsBuilder.Commit();
@@ -770,7 +770,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     Vector3DPinsC updatedVectorCState;
-                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(vectorCWidget, vectorCState.VectorC) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vectorCRules, vectorCState.__pin_group_Style_Rule_In_A6PO4es7CdROHNcF6svkLW) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vectorCStyle, vectorCState.VectorCStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(vectorCComponents, vectorCState.__pin_group_Component_In_TurgZlsaeFFNw3Q062qYH3))
+                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(vectorCWidget, vectorCState.VectorC) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vectorCRules, vectorCState.VectorCStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vectorCStyle, vectorCState.VectorCStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(vectorCComponents, vectorCState.VectorCComponents))
                     {
                         updatedVectorCState = vectorCState;
                     }
@@ -778,18 +778,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         updatedVectorCState = new Vector3DPinsC(vectorCState);
                         updatedVectorCState.VectorC = vectorCWidget;
-                        updatedVectorCState.__pin_group_Style_Rule_In_A6PO4es7CdROHNcF6svkLW = vectorCRules;
+                        updatedVectorCState.VectorCStyleRules = vectorCRules;
                         updatedVectorCState.VectorCStyle = vectorCStyle;
-                        updatedVectorCState.__pin_group_Component_In_TurgZlsaeFFNw3Q062qYH3 = vectorCComponents;
+                        updatedVectorCState.VectorCComponents = vectorCComponents;
                     }
                     vectorCState = updatedVectorCState;
                 }
                 else
                 {
                     vectorCState.VectorC = vectorCWidget;
-                    vectorCState.__pin_group_Style_Rule_In_A6PO4es7CdROHNcF6svkLW = vectorCRules;
+                    vectorCState.VectorCStyleRules = vectorCRules;
                     vectorCState.VectorCStyle = vectorCStyle;
-                    vectorCState.__pin_group_Component_In_TurgZlsaeFFNw3Q062qYH3 = vectorCComponents;
+                    vectorCState.VectorCComponents = vectorCComponents;
                 }
                 vectorCOutputs = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(vectorCElement, vectorCValue);
                 vectorCCache = vectorCCache.Update(vectorCInputs, c.IsImmutable, disposeVectorC, vectorCState, vectorCOutputs);
@@ -807,7 +807,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // open state.
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceValueEval, snapEnabled, out forceValueEval);
             bool disposeValue = false;
-            var valueCache = __cache_Aaqr3153KTHQOJT7Erv5WJ;
+            var valueCache = ValueCacheOne;
             if (valueCache == null)
             {
                 valueCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -825,7 +825,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ValuePins valueState = VL.AppServices.CompilationHelper.Restore<ValuePins>(valueCache.State, c);
                 if (valueState is null)
                 {
-                    valueState = new ValuePins() { __pin_group_Style_Rule_In_AS2rgug6Lp7LHyunzPVgAJ = null, __pin_group_Component_In_JRhW3kw88k4M25AWyfahTU = null };
+                    valueState = new ValuePins() { ValueStyleRules = null, ValueWidgetComponents = null };
                     var arrowPivot = ArrowPivot;
                     var newValueWidget = @_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JRtF2sg72o6Z17QOdtrcZD"));
                     valueState.ValueWidget = newValueWidget;
@@ -833,20 +833,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var iconAnchor = IconAnchor;
                     newValueWidget = newValueWidget.SetPositionSize(arrowPivot, headerSize, iconAnchor);
                     valueState.ValueWidget = newValueWidget;
-                    valueState.__p_AS2rgug6Lp7LHyunzPVgAJ = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AS2rgug6Lp7LHyunzPVgAJ"));
+                    valueState.ValueStyle = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AS2rgug6Lp7LHyunzPVgAJ"));
                 }
                 var valueWidget = valueState.ValueWidget;
                 bool valueSilent = false;
                 valueWidget = valueWidget.SetValue(valueFirst, updateValue, valueSilent);
-                var valueStyle = valueState.__p_AS2rgug6Lp7LHyunzPVgAJ;
-                var valueRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(valueState.__pin_group_Style_Rule_In_AS2rgug6Lp7LHyunzPVgAJ, 2);
+                var valueStyle = valueState.ValueStyle;
+                var valueRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(valueState.ValueStyleRules, 2);
                 valueRulesBuilder.Add(VectorStyle_In);
                 valueRulesBuilder.Add(TxtStyle_In);
                 var valueRules = valueRulesBuilder.Commit();
                 valueStyle = valueStyle.SetStyleRules(valueRules);
                 valueStyle = valueStyle.GetComponent(out var valueStyleComponent);
                 @_VL_Elementa_Core_.Elementa.Component.IComponent_I valueHoverComponent = valueHoverable;
-                var valueComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(valueState.__pin_group_Component_In_JRhW3kw88k4M25AWyfahTU, 2);
+                var valueComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(valueState.ValueWidgetComponents, 2);
                 valueComponentsBuilder.Add(valueStyleComponent);
                 valueComponentsBuilder.Add(valueHoverComponent);
                 var valueComponents = valueComponentsBuilder.Commit();
@@ -856,7 +856,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     ValuePins updatedValueState;
-                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(valueWidget, valueState.ValueWidget) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(valueRules, valueState.__pin_group_Style_Rule_In_AS2rgug6Lp7LHyunzPVgAJ) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(valueStyle, valueState.__p_AS2rgug6Lp7LHyunzPVgAJ) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(valueComponents, valueState.__pin_group_Component_In_JRhW3kw88k4M25AWyfahTU))
+                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(valueWidget, valueState.ValueWidget) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(valueRules, valueState.ValueStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(valueStyle, valueState.ValueStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(valueComponents, valueState.ValueWidgetComponents))
                     {
                         updatedValueState = valueState;
                     }
@@ -864,18 +864,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         updatedValueState = new ValuePins(valueState);
                         updatedValueState.ValueWidget = valueWidget;
-                        updatedValueState.__pin_group_Style_Rule_In_AS2rgug6Lp7LHyunzPVgAJ = valueRules;
-                        updatedValueState.__p_AS2rgug6Lp7LHyunzPVgAJ = valueStyle;
-                        updatedValueState.__pin_group_Component_In_JRhW3kw88k4M25AWyfahTU = valueComponents;
+                        updatedValueState.ValueStyleRules = valueRules;
+                        updatedValueState.ValueStyle = valueStyle;
+                        updatedValueState.ValueWidgetComponents = valueComponents;
                     }
                     valueState = updatedValueState;
                 }
                 else
                 {
                     valueState.ValueWidget = valueWidget;
-                    valueState.__pin_group_Style_Rule_In_AS2rgug6Lp7LHyunzPVgAJ = valueRules;
-                    valueState.__p_AS2rgug6Lp7LHyunzPVgAJ = valueStyle;
-                    valueState.__pin_group_Component_In_JRhW3kw88k4M25AWyfahTU = valueComponents;
+                    valueState.ValueStyleRules = valueRules;
+                    valueState.ValueStyle = valueStyle;
+                    valueState.ValueWidgetComponents = valueComponents;
                 }
                 valueOutputs = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(valueElement, valueValue);
                 valueCache = valueCache.Update(valueInputs, c.IsImmutable, disposeValue, valueState, valueOutputs);
@@ -911,17 +911,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     LocalStyleGroupPins groupPins;
                     if (!buttonIterator.MoveNext<LocalStyleGroupPins>(out groupPins))
                     {
-                        var newGroupPins = new LocalStyleGroupPins() { __pin_group_Style_Rule_In_UOJ2BSLqeKENbuO6JU9kSl = null, __pin_group_Style_Rule_In_Q2GN5vhcLEXOxk86RHHH7c = null, __pin_group_Style_Rule_In_ARjrYa1uQHvNHC3Ne9Qfkn = null, __pin_group_Style_Rule_In_OImnnccNiLEQW4wGZ6RKbw = null };
+                        var newGroupPins = new LocalStyleGroupPins() { FirstGroupStyleRules = null, SecondGroupStyleRules = null, ThirdGroupStyleRules = null, FourthGroupStyleRules = null };
                         groupPins = newGroupPins;
                         buttonIterator.Add(newGroupPins);
                         groupPins.FirstGroupStyle = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UOD7ALSvwAZJisW3SG7hFa"));
                         groupPins.SecondGroupStyle = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q2PQ2yavYOUVqh31ZYOB9y"));
                         groupPins.ThirdGroupStyle = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ARqmSy5oNSkBMD0Hg4Quum"));
-                        groupPins.__p_OImnnccNiLEQW4wGZ6RKbw = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OIgowxuGuWAVH3bFQ9EDih"));
+                        groupPins.FourthGroupStyle = @_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OIgowxuGuWAVH3bFQ9EDih"));
                     }
                     var firstStyle = groupPins.FirstGroupStyle;
                     // First button style: button rule then text rule.
-                    var firstRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(groupPins.__pin_group_Style_Rule_In_UOJ2BSLqeKENbuO6JU9kSl, 2);
+                    var firstRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(groupPins.FirstGroupStyleRules, 2);
                     firstRulesBuilder.Add(ButonStyle_In);
                     firstRulesBuilder.Add(TxtStyle_In);
                     var firstRules = firstRulesBuilder.Commit();
@@ -931,7 +931,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var thirdRule = ThirdStyleRule;
                     // Second and third button styles add one extra rule after the shared pair.
                     // They differ only in that third rule.
-                    var secondRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(groupPins.__pin_group_Style_Rule_In_Q2GN5vhcLEXOxk86RHHH7c, 3);
+                    var secondRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(groupPins.SecondGroupStyleRules, 3);
                     secondRulesBuilder.Add(ButonStyle_In);
                     secondRulesBuilder.Add(TxtStyle_In);
                     secondRulesBuilder.Add(thirdRule);
@@ -940,19 +940,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     secondStyle = secondStyle.GetComponent(out var secondComponent);
                     var thirdStyle = groupPins.ThirdGroupStyle;
                     var fourthRule = FourthStyleRule;
-                    var thirdRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(groupPins.__pin_group_Style_Rule_In_ARjrYa1uQHvNHC3Ne9Qfkn, 3);
+                    var thirdRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(groupPins.ThirdGroupStyleRules, 3);
                     thirdRulesBuilder.Add(ButonStyle_In);
                     thirdRulesBuilder.Add(TxtStyle_In);
                     thirdRulesBuilder.Add(fourthRule);
                     var thirdRules = thirdRulesBuilder.Commit();
                     thirdStyle = thirdStyle.SetStyleRules(thirdRules);
                     thirdStyle = thirdStyle.GetComponent(out var thirdComponent);
-                    var fourthStyle = groupPins.__p_OImnnccNiLEQW4wGZ6RKbw;
+                    var fourthStyle = groupPins.FourthGroupStyle;
                     var secondRule = SecondStyleRule;
                     // The label style uses a different order: text rule, then its own rule, then
                     // the button rule. Keep that order when editing, as the rules are applied as a
                     // sequence.
-                    var fourthRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(groupPins.__pin_group_Style_Rule_In_OImnnccNiLEQW4wGZ6RKbw, 3);
+                    var fourthRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(groupPins.FourthGroupStyleRules, 3);
                     fourthRulesBuilder.Add(TxtStyle_In);
                     fourthRulesBuilder.Add(secondRule);
                     fourthRulesBuilder.Add(ButonStyle_In);
@@ -962,34 +962,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (base.__GetContext__().IsImmutable)
                     {
                         LocalStyleGroupPins updatedGroupPins;
-                        if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(firstRules, groupPins.__pin_group_Style_Rule_In_UOJ2BSLqeKENbuO6JU9kSl) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(firstStyle, groupPins.FirstGroupStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(secondRules, groupPins.__pin_group_Style_Rule_In_Q2GN5vhcLEXOxk86RHHH7c) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(secondStyle, groupPins.SecondGroupStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(thirdRules, groupPins.__pin_group_Style_Rule_In_ARjrYa1uQHvNHC3Ne9Qfkn) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(thirdStyle, groupPins.ThirdGroupStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(fourthRules, groupPins.__pin_group_Style_Rule_In_OImnnccNiLEQW4wGZ6RKbw) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(fourthStyle, groupPins.__p_OImnnccNiLEQW4wGZ6RKbw))
+                        if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(firstRules, groupPins.FirstGroupStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(firstStyle, groupPins.FirstGroupStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(secondRules, groupPins.SecondGroupStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(secondStyle, groupPins.SecondGroupStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(thirdRules, groupPins.ThirdGroupStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(thirdStyle, groupPins.ThirdGroupStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(fourthRules, groupPins.FourthGroupStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(fourthStyle, groupPins.FourthGroupStyle))
                         {
                             updatedGroupPins = groupPins;
                         }
                         else
                         {
                             updatedGroupPins = new LocalStyleGroupPins(groupPins);
-                            updatedGroupPins.__pin_group_Style_Rule_In_UOJ2BSLqeKENbuO6JU9kSl = firstRules;
+                            updatedGroupPins.FirstGroupStyleRules = firstRules;
                             updatedGroupPins.FirstGroupStyle = firstStyle;
-                            updatedGroupPins.__pin_group_Style_Rule_In_Q2GN5vhcLEXOxk86RHHH7c = secondRules;
+                            updatedGroupPins.SecondGroupStyleRules = secondRules;
                             updatedGroupPins.SecondGroupStyle = secondStyle;
-                            updatedGroupPins.__pin_group_Style_Rule_In_ARjrYa1uQHvNHC3Ne9Qfkn = thirdRules;
+                            updatedGroupPins.ThirdGroupStyleRules = thirdRules;
                             updatedGroupPins.ThirdGroupStyle = thirdStyle;
-                            updatedGroupPins.__pin_group_Style_Rule_In_OImnnccNiLEQW4wGZ6RKbw = fourthRules;
-                            updatedGroupPins.__p_OImnnccNiLEQW4wGZ6RKbw = fourthStyle;
+                            updatedGroupPins.FourthGroupStyleRules = fourthRules;
+                            updatedGroupPins.FourthGroupStyle = fourthStyle;
                         }
                         groupPins = updatedGroupPins;
                     }
                     else
                     {
-                        groupPins.__pin_group_Style_Rule_In_UOJ2BSLqeKENbuO6JU9kSl = firstRules;
+                        groupPins.FirstGroupStyleRules = firstRules;
                         groupPins.FirstGroupStyle = firstStyle;
-                        groupPins.__pin_group_Style_Rule_In_Q2GN5vhcLEXOxk86RHHH7c = secondRules;
+                        groupPins.SecondGroupStyleRules = secondRules;
                         groupPins.SecondGroupStyle = secondStyle;
-                        groupPins.__pin_group_Style_Rule_In_ARjrYa1uQHvNHC3Ne9Qfkn = thirdRules;
+                        groupPins.ThirdGroupStyleRules = thirdRules;
                         groupPins.ThirdGroupStyle = thirdStyle;
-                        groupPins.__pin_group_Style_Rule_In_OImnnccNiLEQW4wGZ6RKbw = fourthRules;
-                        groupPins.__p_OImnnccNiLEQW4wGZ6RKbw = fourthStyle;
+                        groupPins.FourthGroupStyleRules = fourthRules;
+                        groupPins.FourthGroupStyle = fourthStyle;
                     }
                     // Hand the possibly copied pins back, or the next call restores stale style
                     // sets.
@@ -1014,7 +1014,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // anything.
             const int forceButtonLabel = 1;
             bool disposeButtonLabel = false;
-            var buttonLabelCache = __cache_SfYxZM9tlY6NbVd5JD2grT;
+            var buttonLabelCache = TextLabelCache;
             if (buttonLabelCache == null)
             {
                 buttonLabelCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>(System.ValueTuple.Create<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>(_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault()));
@@ -1031,15 +1031,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (buttonLabelState is null)
                 {
                     buttonLabelState = new TextLabelHolder();
-                    var buttonLabelPosition = __slot_Bht5paa6nihMAeE4taWIcp;
+                    var buttonLabelPosition = FooterOffset;
                     var newButtonLabel = @_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Iibz6y9ormWMOmntrcuJsJ"));
-                    buttonLabelState.__p_Iibz6y9ormWMOmntrcuJsJ = newButtonLabel;
+                    buttonLabelState.Label = newButtonLabel;
                     // Position and size are applied only once, on creation, from the fixed size
                     // above.
                     newButtonLabel = newButtonLabel.SetPositionSize(buttonLabelPosition, buttonLabelSize);
-                    buttonLabelState.__p_Iibz6y9ormWMOmntrcuJsJ = newButtonLabel;
+                    buttonLabelState.Label = newButtonLabel;
                 }
-                var buttonLabel = buttonLabelState.__p_Iibz6y9ormWMOmntrcuJsJ;
+                var buttonLabel = buttonLabelState.Label;
                 // The label text is fixed and set on every rebuild.
                 var buttonLabelText = "Alternate Controls";
                 buttonLabel = buttonLabel.SetText(buttonLabelText);
@@ -1048,20 +1048,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     TextLabelHolder updatedButtonLabelState;
-                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(buttonLabel, buttonLabelState.__p_Iibz6y9ormWMOmntrcuJsJ))
+                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(buttonLabel, buttonLabelState.Label))
                     {
                         updatedButtonLabelState = buttonLabelState;
                     }
                     else
                     {
                         updatedButtonLabelState = new TextLabelHolder(buttonLabelState);
-                        updatedButtonLabelState.__p_Iibz6y9ormWMOmntrcuJsJ = buttonLabel;
+                        updatedButtonLabelState.Label = buttonLabel;
                     }
                     buttonLabelState = updatedButtonLabelState;
                 }
                 else
                 {
-                    buttonLabelState.__p_Iibz6y9ormWMOmntrcuJsJ = buttonLabel;
+                    buttonLabelState.Label = buttonLabel;
                 }
                 buttonLabelOutputs = System.ValueTuple.Create<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>(buttonLabelWidget);
                 buttonLabelCache = buttonLabelCache.Update(buttonLabelInputs, c.IsImmutable, disposeButtonLabel, buttonLabelState, buttonLabelOutputs);
@@ -1079,7 +1079,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(secondValueHovered, openForSecondValue, out var forceSecondValueEval);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceSecondValueEval, forceSecondValue, out forceSecondValueEval);
             bool disposeSecondValue = false;
-            var secondValueCache = __cache_SOindFQkcotLCvOuE3Dw7R;
+            var secondValueCache = ValueCacheTwo;
             if (secondValueCache == null)
             {
                 secondValueCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -1096,7 +1096,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ValueSecondState secondValueState = VL.AppServices.CompilationHelper.Restore<ValueSecondState>(secondValueCache.State, c);
                 if (secondValueState is null)
                 {
-                    secondValueState = new ValueSecondState() { __pin_group_Style_Rule_In_CRXsv3JKbwbOWgfXDyrl3Z = null, __pin_group_Component_In_DIC6xodQU3cNfwbQR7WLU1 = null };
+                    secondValueState = new ValueSecondState() { StyleRuleInputs = null, ComponentInputs = null };
                     var glowOffset = GlowOffset;
                     var newSecondValue = @_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DID2risZV3bKfwsFG1XSP9"));
                     secondValueState.Value = newSecondValue;
@@ -1111,14 +1111,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 bool secondValueSilent = false;
                 secondValueWidget = secondValueWidget.SetValue(valueSecond, updateSecondValue, secondValueSilent);
                 var secondValueStyle = secondValueState.Style;
-                var secondValueRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(secondValueState.__pin_group_Style_Rule_In_CRXsv3JKbwbOWgfXDyrl3Z, 2);
+                var secondValueRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(secondValueState.StyleRuleInputs, 2);
                 secondValueRulesBuilder.Add(VectorStyle_In);
                 secondValueRulesBuilder.Add(TxtStyle_In);
                 var secondValueRules = secondValueRulesBuilder.Commit();
                 secondValueStyle = secondValueStyle.SetStyleRules(secondValueRules);
                 secondValueStyle = secondValueStyle.GetComponent(out var secondValueStyleComponent);
                 @_VL_Elementa_Core_.Elementa.Component.IComponent_I secondValueHoverComponent = secondValueHoverable;
-                var secondValueComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(secondValueState.__pin_group_Component_In_DIC6xodQU3cNfwbQR7WLU1, 2);
+                var secondValueComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(secondValueState.ComponentInputs, 2);
                 secondValueComponentsBuilder.Add(secondValueStyleComponent);
                 secondValueComponentsBuilder.Add(secondValueHoverComponent);
                 var secondValueComponents = secondValueComponentsBuilder.Commit();
@@ -1128,7 +1128,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     ValueSecondState updatedSecondValueState;
-                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(secondValueWidget, secondValueState.Value) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(secondValueRules, secondValueState.__pin_group_Style_Rule_In_CRXsv3JKbwbOWgfXDyrl3Z) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(secondValueStyle, secondValueState.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(secondValueComponents, secondValueState.__pin_group_Component_In_DIC6xodQU3cNfwbQR7WLU1))
+                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(secondValueWidget, secondValueState.Value) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(secondValueRules, secondValueState.StyleRuleInputs) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(secondValueStyle, secondValueState.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(secondValueComponents, secondValueState.ComponentInputs))
                     {
                         updatedSecondValueState = secondValueState;
                     }
@@ -1136,18 +1136,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         updatedSecondValueState = new ValueSecondState(secondValueState);
                         updatedSecondValueState.Value = secondValueWidget;
-                        updatedSecondValueState.__pin_group_Style_Rule_In_CRXsv3JKbwbOWgfXDyrl3Z = secondValueRules;
+                        updatedSecondValueState.StyleRuleInputs = secondValueRules;
                         updatedSecondValueState.Style = secondValueStyle;
-                        updatedSecondValueState.__pin_group_Component_In_DIC6xodQU3cNfwbQR7WLU1 = secondValueComponents;
+                        updatedSecondValueState.ComponentInputs = secondValueComponents;
                     }
                     secondValueState = updatedSecondValueState;
                 }
                 else
                 {
                     secondValueState.Value = secondValueWidget;
-                    secondValueState.__pin_group_Style_Rule_In_CRXsv3JKbwbOWgfXDyrl3Z = secondValueRules;
+                    secondValueState.StyleRuleInputs = secondValueRules;
                     secondValueState.Style = secondValueStyle;
-                    secondValueState.__pin_group_Component_In_DIC6xodQU3cNfwbQR7WLU1 = secondValueComponents;
+                    secondValueState.ComponentInputs = secondValueComponents;
                 }
                 secondValueOutputs = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(secondValueElement, secondValueValue);
                 secondValueCache = secondValueCache.Update(secondValueInputs, c.IsImmutable, disposeSecondValue, secondValueState, secondValueOutputs);
@@ -1192,7 +1192,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // StartPose_In selects the cell from CellsPositions_In. defaultVector is the fallback
             // GetSlice is given when it cannot return a slice.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Stride.Core.Mathematics.Vector2>(CellsPositions_In, defaultVector, startPose, out var cellPosition);
-            var cellOffset = __v_RG5oOaIniyWOnFdTsd3mOM;
+            var cellOffset = RowStep;
             // The group position is the chosen cell minus a stored offset. A cell at (10, 5) with
             // offset (1, 1) places the group at (9, 5).
             _CoreLibBasics_._2D.Vector2._Operations_.OperatorMinus(cellPosition, cellOffset, out var groupPosition);
@@ -1230,7 +1230,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The instance is kept only if every stored field equals its new value. Any
                 // difference, including a changed edited vector or toggle float, yields a copy
                 // instead.
-                if (OnOpenInside_In == OnOpenInside && StartPose_In == __slot_Be7gdkyxcSpNgpOUzDB3pC && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(itemLifetime, ItemLifetime) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(labelComponents, ComponentsOne) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(dropdownComponents, ComponentsTwo) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(titleCache, PageTextCache) && System.Collections.Generic.EqualityComparer<@_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>>.Default.Equals(frameDelay, FrameDelay) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(toggleHoverable, HoverableFirst) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, float>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(toggleCache, __cache_Q3QYaluHAXuLxcdcIY7awh) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(dropdown, IntDropdown) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorAHoverable, HoverableSecond) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorACache, __cache_OlExHbepA9HNSW0OS8wwMu) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorLocalHoverable, HoverableThird) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorLocalCache, __cache_SLlfZ60werkNc5K2DMlU8m) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorBHoverable, HoverableFourth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorBCache, __cache_T9e0DRIKkgoLoz7Li9cm1S) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorCHoverable, HoverableFifth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorCCache, __cache_FnFU7wwYIVPNkA0V77N1cS) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(valueHoverable, HoverableSixth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(valueCache, __cache_Aaqr3153KTHQOJT7Erv5WJ) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(buttonLifetime, __loop_PRxWotY81zWOjs1ovnJXZF) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(firstButtonComponents, ComponentsThree) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(secondButtonComponents, ComponentsFour) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(thirdButtonComponents, ComponentsFive) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(buttonLabelComponents, ComponentsSix) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(buttonLabelCache, __cache_SfYxZM9tlY6NbVd5JD2grT) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(buttonLabelResult, __slot_C8GMRuMocgdOcsLvuawdUr) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(secondValueHoverable, HoverableSeventh) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(secondValueCache, __cache_SOindFQkcotLCvOuE3Dw7R) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(panelElements, __pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(group, GroupOne) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle_In, DropDownStyle) && Update_In == Update && !(vectorAEdited != Position) && toggleFloat == ActiveObject)
+                if (OnOpenInside_In == OnOpenInside && StartPose_In == SelectedIndex && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(itemLifetime, ItemLifetime) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(labelComponents, ComponentsOne) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(dropdownComponents, ComponentsTwo) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(titleCache, PageTextCache) && System.Collections.Generic.EqualityComparer<@_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>>.Default.Equals(frameDelay, FrameDelay) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(toggleHoverable, HoverableFirst) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, float>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(toggleCache, ActiveObjectCache) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(dropdown, IntDropdown) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorAHoverable, HoverableSecond) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorACache, PositionCacheOne) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorLocalHoverable, HoverableThird) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorLocalCache, PositionCacheTwo) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorBHoverable, HoverableFourth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorBCache, PositionCacheThree) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorCHoverable, HoverableFifth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorCCache, PositionCacheFour) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(valueHoverable, HoverableSixth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(valueCache, ValueCacheOne) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(buttonLifetime, __loop_PRxWotY81zWOjs1ovnJXZF) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(firstButtonComponents, ComponentsThree) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(secondButtonComponents, ComponentsFour) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(thirdButtonComponents, ComponentsFive) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(buttonLabelComponents, ComponentsSix) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(buttonLabelCache, TextLabelCache) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(buttonLabelResult, TextLabel) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(secondValueHoverable, HoverableSeventh) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(secondValueCache, ValueCacheTwo) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(panelElements, __pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(group, GroupOne) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle_In, DropDownStyle) && Update_In == Update && !(vectorAEdited != Position) && toggleFloat == ActiveObject)
                 {
                     updated = result;
                 }
@@ -1240,34 +1240,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // stored field must be reassigned here, matching the mutable branch below.
                     updated = new DropdownPanel(this);
                     updated.OnOpenInside = OnOpenInside_In;
-                    updated.__slot_Be7gdkyxcSpNgpOUzDB3pC = StartPose_In;
+                    updated.SelectedIndex = StartPose_In;
                     updated.ItemLifetime = itemLifetime;
                     updated.ComponentsOne = labelComponents;
                     updated.ComponentsTwo = dropdownComponents;
                     updated.PageTextCache = titleCache;
                     updated.FrameDelay = frameDelay;
                     updated.HoverableFirst = toggleHoverable;
-                    updated.__cache_Q3QYaluHAXuLxcdcIY7awh = toggleCache;
+                    updated.ActiveObjectCache = toggleCache;
                     updated.IntDropdown = dropdown;
                     updated.HoverableSecond = vectorAHoverable;
-                    updated.__cache_OlExHbepA9HNSW0OS8wwMu = vectorACache;
+                    updated.PositionCacheOne = vectorACache;
                     updated.HoverableThird = vectorLocalHoverable;
-                    updated.__cache_SLlfZ60werkNc5K2DMlU8m = vectorLocalCache;
+                    updated.PositionCacheTwo = vectorLocalCache;
                     updated.HoverableFourth = vectorBHoverable;
-                    updated.__cache_T9e0DRIKkgoLoz7Li9cm1S = vectorBCache;
+                    updated.PositionCacheThree = vectorBCache;
                     updated.HoverableFifth = vectorCHoverable;
-                    updated.__cache_FnFU7wwYIVPNkA0V77N1cS = vectorCCache;
+                    updated.PositionCacheFour = vectorCCache;
                     updated.HoverableSixth = valueHoverable;
-                    updated.__cache_Aaqr3153KTHQOJT7Erv5WJ = valueCache;
+                    updated.ValueCacheOne = valueCache;
                     updated.__loop_PRxWotY81zWOjs1ovnJXZF = buttonLifetime;
                     updated.ComponentsThree = firstButtonComponents;
                     updated.ComponentsFour = secondButtonComponents;
                     updated.ComponentsFive = thirdButtonComponents;
                     updated.ComponentsSix = buttonLabelComponents;
-                    updated.__cache_SfYxZM9tlY6NbVd5JD2grT = buttonLabelCache;
-                    updated.__slot_C8GMRuMocgdOcsLvuawdUr = buttonLabelResult;
+                    updated.TextLabelCache = buttonLabelCache;
+                    updated.TextLabel = buttonLabelResult;
                     updated.HoverableSeventh = secondValueHoverable;
-                    updated.__cache_SOindFQkcotLCvOuE3Dw7R = secondValueCache;
+                    updated.ValueCacheTwo = secondValueCache;
                     updated.__pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1 = panelElements;
                     updated.GroupOne = group;
                     updated.DropDownStyle = DropDownStyle_In;
@@ -1286,34 +1286,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // In a mutable context the fields are overwritten in place. The list must match
                 // the immutable branch so both modes keep the same state.
                 OnOpenInside = OnOpenInside_In;
-                __slot_Be7gdkyxcSpNgpOUzDB3pC = StartPose_In;
+                SelectedIndex = StartPose_In;
                 ItemLifetime = itemLifetime;
                 ComponentsOne = labelComponents;
                 ComponentsTwo = dropdownComponents;
                 PageTextCache = titleCache;
                 FrameDelay = frameDelay;
                 HoverableFirst = toggleHoverable;
-                __cache_Q3QYaluHAXuLxcdcIY7awh = toggleCache;
+                ActiveObjectCache = toggleCache;
                 IntDropdown = dropdown;
                 HoverableSecond = vectorAHoverable;
-                __cache_OlExHbepA9HNSW0OS8wwMu = vectorACache;
+                PositionCacheOne = vectorACache;
                 HoverableThird = vectorLocalHoverable;
-                __cache_SLlfZ60werkNc5K2DMlU8m = vectorLocalCache;
+                PositionCacheTwo = vectorLocalCache;
                 HoverableFourth = vectorBHoverable;
-                __cache_T9e0DRIKkgoLoz7Li9cm1S = vectorBCache;
+                PositionCacheThree = vectorBCache;
                 HoverableFifth = vectorCHoverable;
-                __cache_FnFU7wwYIVPNkA0V77N1cS = vectorCCache;
+                PositionCacheFour = vectorCCache;
                 HoverableSixth = valueHoverable;
-                __cache_Aaqr3153KTHQOJT7Erv5WJ = valueCache;
+                ValueCacheOne = valueCache;
                 __loop_PRxWotY81zWOjs1ovnJXZF = buttonLifetime;
                 ComponentsThree = firstButtonComponents;
                 ComponentsFour = secondButtonComponents;
                 ComponentsFive = thirdButtonComponents;
                 ComponentsSix = buttonLabelComponents;
-                __cache_SfYxZM9tlY6NbVd5JD2grT = buttonLabelCache;
-                __slot_C8GMRuMocgdOcsLvuawdUr = buttonLabelResult;
+                TextLabelCache = buttonLabelCache;
+                TextLabel = buttonLabelResult;
                 HoverableSeventh = secondValueHoverable;
-                __cache_SOindFQkcotLCvOuE3Dw7R = secondValueCache;
+                ValueCacheTwo = secondValueCache;
                 __pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1 = panelElements;
                 GroupOne = group;
                 DropDownStyle = DropDownStyle_In;

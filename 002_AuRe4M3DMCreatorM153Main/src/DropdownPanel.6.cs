@@ -14,16 +14,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		protected override object __ReadProperty__(string key)
 		{
 		    if (key == "__slot_Be7gdkyxcSpNgpOUzDB3pC")
-		        return __slot_Be7gdkyxcSpNgpOUzDB3pC;
+		        return SelectedIndex;
 		    // The stored key and the member it returns need not share a name: this key reads
 		    // Position. Renaming a member is safe only if the key string stays as it is, because
 		    // callers look values up by the key.
 		    if (key == "__slot_JdCWScJQUcjNzU8mMIGq9U")
 		        return Position;
 		    if (key == "__slot_C8GMRuMocgdOcsLvuawdUr")
-		        return __slot_C8GMRuMocgdOcsLvuawdUr;
+		        return TextLabel;
 		    if (key == "__slot_CDz2fPLHF5HLiz7B3PB8vB")
-		        return __slot_CDz2fPLHF5HLiz7B3PB8vB;
+		        return BaseStyle;
 		    if (key == "__slot_GTFP9DGqqdwPAyzeZUUaV8")
 		        return FocusStyle;
 		    if (key == "__slot_BOOEe6Ovsk3QEmZRqHLF2I")
@@ -57,29 +57,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    if (key == "__p_ACtwAXSn6qyOLMJqSQYlvI")
 		        return HoverableFirst;
 		    if (key == "__cache_Q3QYaluHAXuLxcdcIY7awh")
-		        return __cache_Q3QYaluHAXuLxcdcIY7awh;
+		        return ActiveObjectCache;
 		    if (key == "__p_CqMvABFu5NELzYfECAkiSp")
 		        return IntDropdown;
 		    if (key == "__p_DoIxUvOLdftPg4sL1l2JXr")
 		        return HoverableSecond;
 		    if (key == "__cache_OlExHbepA9HNSW0OS8wwMu")
-		        return __cache_OlExHbepA9HNSW0OS8wwMu;
+		        return PositionCacheOne;
 		    if (key == "__p_PahUUvV21HDOtn1A1HMOhK")
 		        return HoverableThird;
 		    if (key == "__cache_SLlfZ60werkNc5K2DMlU8m")
-		        return __cache_SLlfZ60werkNc5K2DMlU8m;
+		        return PositionCacheTwo;
 		    if (key == "__p_M6ysE1DmFwxQIr8NjRKb0H")
 		        return HoverableFourth;
 		    if (key == "__cache_T9e0DRIKkgoLoz7Li9cm1S")
-		        return __cache_T9e0DRIKkgoLoz7Li9cm1S;
+		        return PositionCacheThree;
 		    if (key == "__p_OLlv5VgIpbzNs7a9ylOgA7")
 		        return HoverableFifth;
 		    if (key == "__cache_FnFU7wwYIVPNkA0V77N1cS")
-		        return __cache_FnFU7wwYIVPNkA0V77N1cS;
+		        return PositionCacheFour;
 		    if (key == "__p_JCX4iOm5fjAQIaESGFqeJ9")
 		        return HoverableSixth;
 		    if (key == "__cache_Aaqr3153KTHQOJT7Erv5WJ")
-		        return __cache_Aaqr3153KTHQOJT7Erv5WJ;
+		        return ValueCacheOne;
 		    if (key == "__loop_PRxWotY81zWOjs1ovnJXZF")
 		        return __loop_PRxWotY81zWOjs1ovnJXZF;
 		    if (key == "__cp_GqwQJdiIIr2OAPXAiF4AHa")
@@ -91,11 +91,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    if (key == "__cp_GRzS5IDr4WCN9NLLyd4XS3")
 		        return ComponentsSix;
 		    if (key == "__cache_SfYxZM9tlY6NbVd5JD2grT")
-		        return __cache_SfYxZM9tlY6NbVd5JD2grT;
+		        return TextLabelCache;
 		    if (key == "__p_OkvHfYl8d2PNrhp3LBn4vL")
 		        return HoverableSeventh;
 		    if (key == "__cache_SOindFQkcotLCvOuE3Dw7R")
-		        return __cache_SOindFQkcotLCvOuE3Dw7R;
+		        return ValueCacheTwo;
 		    if (key == "__pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1")
 		        return __pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1;
 		    if (key == "__p_PEry59F7WDbP4YJmOW2X01")
@@ -105,7 +105,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    if (key == "__p_EJBfuhpkyAuOMoqoR3PNeJ")
 		        return ForegroundSettersOne;
 		    if (key == "__p_IyIDsCuMR65LifqTPD1H0X")
-		        return __p_IyIDsCuMR65LifqTPD1H0X;
+		        return BackgroundSettersOne;
 		    if (key == "__p_DLqJv9SiSeILVPhj7X2Ojc")
 		        return ForegroundSettersTwo;
 		    if (key == "__p_O0TpzhFtII2QAbjHu0cg5N")

@@ -17,7 +17,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // Each field is passed through ShieldedDisposeForManagedFields, so all four style
                 // groups reach cleanup even when one of them throws.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OImnnccNiLEQW4wGZ6RKbw);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FourthGroupStyle);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ThirdGroupStyle);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SecondGroupStyle);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FirstGroupStyle);

@@ -14,29 +14,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // nearly exhausted, so deeply nested panel creation fails early instead of overflowing
             // inside a child node.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var rootPosition = __slot_VXymwMTE2s0PG7Txft7zIw;
-            var optionLabels = __slot_NIdupxzGu3WP3Mq9j12Scd;
-            var contentPosition = __slot_MeaFzW7RSBXP8bcuw7PExD;
+            var rootPosition = FirstDropdownPosition;
+            var optionLabels = CombineModeNames;
+            var contentPosition = SecondDropdownPosition;
             var wrapModeNames = WrapModeNames;
-            var inColor = __slot_AAg9rVJWmA3Lx5sXQVS3oR;
+            var inColor = PrimaryColor;
             var borderColor = TertiaryColor;
             var backgroundColor = SecondaryColor;
-            var borderSize = __slot_T9zJsV6qm3mPf40p1XCVhg;
-            var textColor = __slot_FETx7NKgPsiLi8LbufPSsJ;
-            var outColor = __slot_OJp2pBS0FbJPZYh2E2dveH;
+            var borderSize = CornerRadii;
+            var textColor = AlternatePrimaryColor;
+            var outColor = AlternateTertiaryColor;
             var rectColor = ShadowColor;
-            var mainDropdownPosition = __slot_T3GGWHLH0eYNut5WKxs3i6;
-            var overlayDropdownPosition = __slot_CTR6HCKkdYEQCnjmv1HPaw;
-            var popupDropdownPosition = __slot_C3CtEEv9TgsLs3LYThEE6q;
+            var mainDropdownPosition = LabelOffsetA;
+            var overlayDropdownPosition = LabelOffsetB;
+            var popupDropdownPosition = ModeSize;
             var enableInteraction = IsSeventhEnabled;
-            var entriesHeight = __slot_Ky6QcmJOdvMNC1cAZdAe8G;
+            var entriesHeight = FontSize;
             var titleText = ExpressionSample;
             var updateTitle = IsEighthEnabled;
-            var subtitleText = __slot_ScyaPAxzUkIM5LSumtTiLA;
-            var updateSubtitle = __slot_BdT7FFSUOanM09Jj1U5IRE;
-            var hintText = __slot_K9AY60rMUwOOmp02vleXQ7;
+            var subtitleText = ExpressionText;
+            var updateSubtitle = IsNinthEnabled;
+            var hintText = CodesHeader;
             var updateHint = IsTenthEnabled;
-            var valueText = __slot_MEyOtm1yFg0OjEDCMgoGe0;
+            var valueText = CodesValuesHeader;
             var updateValue = IsEleventhEnabled;
 
             // Each node gets its own sub-context id under the same parent id, so the four labels
@@ -46,7 +46,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(0.56f, 0.35f, out var labelSize);
             // Each setter returns the node, and the result is assigned back so the next call acts
             // on the updated instance.
-            titleLabel = titleLabel.SetPositionSize(__v_LyXJS0C4XUwOry7Ncoaiy7, labelSize);
+            titleLabel = titleLabel.SetPositionSize(BadgePosition, labelSize);
             titleLabel = titleLabel.SetText(titleText);
             // Update runs only while the flag is set; text and position are still assigned either
             // way.
@@ -165,7 +165,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             };
             // The base foreground rule uses borderColor for both colour arguments, with inColor
             // and borderSize.
-            foregroundSetters = foregroundSetters.Update(alwaysValid, true, FillPaint, borderColor, inColor, borderSize, true, __v_Bzec2r3BtpdN7H2qvIpZD0, borderColor, out var foregroundRule);
+            foregroundSetters = foregroundSetters.Update(alwaysValid, true, FillPaint, borderColor, inColor, borderSize, true, FillStrokePaint, borderColor, out var foregroundRule);
 
             var backgroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(context.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"TmB0ilZLtzjNMsLb0EjNha"));
             // The base background rule uses HoverPaint with backgroundColor and ContentPadding.

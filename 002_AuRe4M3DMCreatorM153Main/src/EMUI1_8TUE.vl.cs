@@ -39,19 +39,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__slot_OEREfZCobq3PRGzKxawavd")
             {
-                return __slot_OEREfZCobq3PRGzKxawavd;
+                return OffsetVector;
             }
             else if (name == "__slot_Ap6O4NlzyF3OGiSz81jUP6")
             {
-                return __slot_Ap6O4NlzyF3OGiSz81jUP6;
+                return CachedLabel;
             }
             else if (name == "__slot_R2ffLMU6groOL0VkDhyBpA")
             {
-                return __slot_R2ffLMU6groOL0VkDhyBpA;
+                return BaseStyle;
             }
             else if (name == "__slot_Nb8UG2sYyf9L4GL0az0tC2")
             {
-                return __slot_Nb8UG2sYyf9L4GL0az0tC2;
+                return OptionStyle;
             }
             else if (name == "__slot_DjrPZ1wiJplPDVD7ZKmeVl")
             {
@@ -65,15 +65,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__slot_Ghsyw4z30hFLVg2ot8BoXU")
             {
-                return __slot_Ghsyw4z30hFLVg2ot8BoXU;
+                return TopTextLabel;
             }
             else if (name == "__slot_IIByQ9ZQ5EAO6PqUJV43cT")
             {
-                return __slot_IIByQ9ZQ5EAO6PqUJV43cT;
+                return MiddleTextLabel;
             }
             else if (name == "__slot_LD1D0d2peP1OOXzygDLF5P")
             {
-                return __slot_LD1D0d2peP1OOXzygDLF5P;
+                return BottomTextLabel;
             }
             else if (name == "__loop_D2A8LZPsKtGQH9IUBQ3F0t")
             {
@@ -91,11 +91,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__cache_NIiYSDxlLU2Obs3EqTIE5G")
             {
-                return __cache_NIiYSDxlLU2Obs3EqTIE5G;
+                return RootCache;
             }
             else if (name == "__p_VaujTyVs2WsNE9Paub1dWi")
             {
-                return __p_VaujTyVs2WsNE9Paub1dWi;
+                return HeaderHoverable;
             }
             else if (name == "__p_NmMKZvQZX7NOzQrAyIle3Q")
             {
@@ -113,7 +113,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__cache_HK1hGYwLJKONHrYRKickZs")
             {
-                return __cache_HK1hGYwLJKONHrYRKickZs;
+                return ItemOffsetCache;
             }
             else if (name == "__p_NDIt6DX6WPRQB6dZ9e9ZtE")
             {
@@ -125,7 +125,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__cache_CUSKUgcUWcEOo7MrXrOjcN")
             {
-                return __cache_CUSKUgcUWcEOo7MrXrOjcN;
+                return OptionOffsetCache;
             }
             else if (name == "__p_UjzbLg48qscMEyPzR4QPEh")
             {
@@ -133,7 +133,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__cache_Rfz8y4iiTzTMXsp3IJfnTl")
             {
-                return __cache_Rfz8y4iiTzTMXsp3IJfnTl;
+                return ArrowOffsetCache;
             }
             else if (name == "__p_JTIUgLjKC4tPWmm8XlYjax")
             {
@@ -149,7 +149,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__cache_TxN9XWf8kE3Lp7c8vrmB8t")
             {
-                return __cache_TxN9XWf8kE3Lp7c8vrmB8t;
+                return ScrollOpacityCache;
             }
             else if (name == "__p_PHTrOZaiWe3NJKVrA2SYmk")
             {
@@ -157,7 +157,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__cache_DbzkM99Y25wP5bMmLgz2FN")
             {
-                return __cache_DbzkM99Y25wP5bMmLgz2FN;
+                return PanelOpacityCache;
             }
             else if (name == "__p_CgS2oHzA2Q5LlLQvZEDlx4")
             {
@@ -165,7 +165,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__cache_IXohvrGjfbYLrkBE9jxmA9")
             {
-                return __cache_IXohvrGjfbYLrkBE9jxmA9;
+                return ShadowCache;
             }
             else if (name == "__loop_OU1WhWPw4i9OmInrSZZTEt")
             {
@@ -197,7 +197,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__cache_H5c2U2ZsE9JOghJmbpGieX")
             {
-                return __cache_H5c2U2ZsE9JOghJmbpGieX;
+                return BadgeCache;
             }
             else if (name == "__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq")
             {
@@ -215,7 +215,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__p_TmpoF28u0XOOUdrf61V2q8")
             {
-                return __p_TmpoF28u0XOOUdrf61V2q8;
+                return ForegroundSetters;
             }
             else if (name == "__p_F3zdqPCmjsBNXMrE2TafhG")
             {

@@ -38,10 +38,16 @@ namespace _CoreLibBasics_.Animation
 
         public Lfo(global::VL.Lib.Animation.IClock clock) { FClock = clock ?? HostClock.Instance; }
 
-        public static Lfo Create(NodeContext nodeContext, global::VL.Lib.Animation.IFrameClock clock) => new Lfo(clock);
-        public static Lfo CreateDefault() => new Lfo(null);
+        public static LFO_F48sA9CC7kzM1Y1LIpWRrD Create(NodeContext nodeContext, global::VL.Lib.Animation.IFrameClock clock) => new LFO_F48sA9CC7kzM1Y1LIpWRrD(clock);
+        public static LFO_F48sA9CC7kzM1Y1LIpWRrD CreateDefault() => new LFO_F48sA9CC7kzM1Y1LIpWRrD(null);
 
         public Lfo Update(float period, bool pause)
+        {
+            Advance(period, pause);
+            return this;
+        }
+
+        protected void Advance(float period, bool pause)
         {
             var now = FClock.Time;
             var delta = FStarted ? now - FLastTime : 0.0;
@@ -59,7 +65,6 @@ namespace _CoreLibBasics_.Animation
                     FOnNewCycle = true;
                 }
             }
-            return this;
         }
 
         public Lfo GetValues(out float phase, out bool onNewCycle, out int cycles)
@@ -75,6 +80,30 @@ namespace _CoreLibBasics_.Animation
             FPhase = 0;
             FCycles = 0;
             FOnNewCycle = false;
+            return this;
+        }
+    }
+
+    /// <summary>The LFO under its generated name; the same node as Lfo.</summary>
+    public class LFO_F48sA9CC7kzM1Y1LIpWRrD : Lfo
+    {
+        public LFO_F48sA9CC7kzM1Y1LIpWRrD(global::VL.Lib.Animation.IClock clock) : base(clock) { }
+
+        public new LFO_F48sA9CC7kzM1Y1LIpWRrD Update(float period, bool pause)
+        {
+            Advance(period, pause);
+            return this;
+        }
+
+        public new LFO_F48sA9CC7kzM1Y1LIpWRrD GetValues(out float phase, out bool onNewCycle, out int cycles)
+        {
+            base.GetValues(out phase, out onNewCycle, out cycles);
+            return this;
+        }
+
+        public new LFO_F48sA9CC7kzM1Y1LIpWRrD Reset()
+        {
+            base.Reset();
             return this;
         }
     }

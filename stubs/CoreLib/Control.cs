@@ -272,3 +272,101 @@ namespace _CoreLibBasics_.Control
         static Dictionary<string, ReceiverState> FReceiverState => FReceiverStateField ?? (FReceiverStateField = new Dictionary<string, ReceiverState>());
     }
 }
+
+namespace _CoreLibBasics_.Control
+{
+    using VL.AppServices.CompilerServices.CustomRegion;
+    using VL.Core.PublicAPI;
+
+    /// <summary>The Do region: runs the patch inside once on every update.</summary>
+    public class DoControl
+    {
+        public static Do_U1j88uAkZsUOzMjOAd4WQA Create(NodeContext nodeContext) => new Do_U1j88uAkZsUOzMjOAd4WQA();
+        public static Do_U1j88uAkZsUOzMjOAd4WQA CreateDefault() => new Do_U1j88uAkZsUOzMjOAd4WQA();
+
+        public DoControl Update(CustomRegion region)
+        {
+            region?.Update();
+            return this;
+        }
+    }
+
+    /// <summary>The Do region under its generated name; the same node as DoControl.</summary>
+    public class Do_U1j88uAkZsUOzMjOAd4WQA : DoControl
+    {
+        public new Do_U1j88uAkZsUOzMjOAd4WQA Update(CustomRegion region)
+        {
+            region?.Update();
+            return this;
+        }
+    }
+
+    /// <summary>The Do region as the older export names it.</summary>
+    public class Do
+    {
+        public static Do Create(NodeContext nodeContext) => new Do();
+        public static Do CreateDefault() => new Do();
+
+        public Do Update(ICustomRegion region)
+        {
+            region?.Update();
+            return this;
+        }
+    }
+}
+
+namespace _CoreLibBasics_.Control
+{
+    using VL.AppServices.CompilerServices.CustomRegion;
+    using VL.Lib.Reactive;
+
+    /// <summary>The Try region: runs the patch inside and catches what it throws; the exception is reported instead of leaving the update.</summary>
+    public class Try_NXr6u6gowSzLvQTfp53h2q
+    {
+        readonly Channel<Exception> FException = new Channel<Exception>();
+
+        /// <summary>Logging writes a caught exception to the error output; rethrow lets it leave after it was reported.</summary>
+        protected void Run(CustomRegion region, bool logErrors, bool rethrow, out bool success, out bool errorOccurred, out string errorMessage, out IChannel<Exception> exception)
+        {
+            exception = FException;
+            try
+            {
+                region?.Update();
+                success = true;
+                errorOccurred = false;
+                errorMessage = "";
+                FException.Value = null;
+            }
+            catch (Exception e)
+            {
+                success = false;
+                errorOccurred = true;
+                errorMessage = e.Message;
+                FException.Value = e;
+                if (logErrors)
+                    Console.Error.WriteLine(e);
+                if (rethrow)
+                    throw;
+            }
+        }
+
+        public Try_NXr6u6gowSzLvQTfp53h2q Update(CustomRegion region, bool logErrors, bool rethrow, out bool success, out bool errorOccurred, out string errorMessage, out IChannel<Exception> exception)
+        {
+            Run(region, logErrors, rethrow, out success, out errorOccurred, out errorMessage, out exception);
+            return this;
+        }
+    }
+
+    /// <summary>The Try region under its readable name; the same node as Try_NXr6u6gowSzLvQTfp53h2q.</summary>
+    public class TryControl : Try_NXr6u6gowSzLvQTfp53h2q
+    {
+        public static TryControl Create(NodeContext nodeContext) => new TryControl();
+        public static TryControl CreateDefault() => new TryControl();
+
+        public new TryControl Update(CustomRegion region, bool logErrors, bool rethrow, out bool success, out bool errorOccurred, out string errorMessage, out IChannel<Exception> exception)
+        {
+            Run(region, logErrors, rethrow, out success, out errorOccurred, out errorMessage, out exception);
+            return this;
+        }
+    }
+}

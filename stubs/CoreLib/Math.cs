@@ -298,3 +298,12 @@ namespace _CoreLibBasics_.Color.RGBA
             => _CoreLibBasics_.Color.ColorRgba._Operations_.ToHSV(input, out hue, out saturation, out value, out alpha);
     }
 }
+
+namespace ColorRgba
+{
+    /// <summary>The RGBA colour operations as some files name them, without the library prefix.</summary>
+    public static class _Operations_
+    {
+        public static Color4 CreateDefault() => _CoreLibBasics_.Color.ColorRgba._Operations_.CreateDefault();
+    }
+}

@@ -20,9 +20,6 @@ namespace Stride.Engine
     public class InstancingComponent : EntityComponent { public Matrix[] WorldMatrices { get; set; } = new Matrix[0]; }
     public class LightShaftComponent : EntityComponent { }
     public class LightShaftBoundingVolumeComponent : EntityComponent { }
-    public class CameraComponent : EntityComponent { }
-    public class LightComponent : EntityComponent { }
-    public class ModelComponent : EntityComponent { }
     public enum ModelTransformUsage { Ignore, PreMultiply, PostMultiply }
 }
 

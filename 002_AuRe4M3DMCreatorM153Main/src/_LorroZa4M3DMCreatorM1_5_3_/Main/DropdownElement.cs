@@ -24,16 +24,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             var c = __GetContext__();
             var s = OnOpenInside;
-            var ao = __slot_FrooDpuMlS8LhIDyaW0HMx;
+            var ao = IsExpanded;
             var @as = OnOpenInside;
-            var by = __slot_O09NoEjIeHsQEJcR3iR7ac;
+            var by = IsSelectedA;
             var @do = Update;
             var aaq = MotionTag;
             var fe = __slot_TXJ6Hv2ZwZFLexG3nb0rIK;
-            var ff = __slot_O3xP2aDDepCL8vxlW3qaRT;
+            var ff = IsSelectedB;
             var fg = OnOpenInside;
             var fh = IsLooping;
-            var fi = __slot_JkKz6Ow1MB7NaDwZmbpJ6k;
+            var fi = IsSelectedC;
             var fj = Update;
             var fk = OnOpenInside;
             var fl = IsVisibleG;
@@ -41,7 +41,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var fn = Update;
             var fo = OnOpenInside;
             var fp = IsHovered;
-            var fq = __slot_SisLiqXpXpXO5wlaGqENg4;
+            var fq = IsSelectedD;
             var fr = Update;
             var fs = OnOpenInside;
             var ft = IsSmoothed;
@@ -50,21 +50,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var fw = __slot_TYNJYR9qIyyPky5z8fI8Pv;
             var fx = __slot_SlaTt2YXjpGNvgOgxGhoN6;
             var fy = OnOpenInside;
-            var fz = __slot_P8aBGVzCt6INOh7ccZJtUK;
+            var fz = IsToggled;
             var ga = Update;
             var gb = Update;
             var gc = Opacity;
             var gd = ActiveObject;
-            var ge = __slot_Vyd9nExn7PeOh4yilwDPmu;
-            var gf = __slot_KJhbL23KiM1QA9SsWwnfBM;
+            var ge = ZeroMargins;
+            var gf = SecondColumnOffset;
             var gg = WideOffset;
-            var gh = __slot_PazMMOPrxTUL0Of2ShqG5g;
+            var gh = FourthColumnOffset;
             var aar = StartPose_In;
             const int gi = 0;
             // Adding the constant 0 leaves StartPose_In as it is. The result is the index that
             // picks this panel's cell from CellsPositions_In.
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(aar, gi, out var gj);
-            var gk = __v_T4Y5gb4I0t3LOPT9zX256S;
+            var gk = DefaultValue;
             // gk is passed as the fallback value for the lookup. The chosen cell position is then
             // shifted by SecondInput to give the panel origin used at the final layout step.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice(CellsPositions_In, gk, gj, out var gl);
@@ -93,26 +93,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         // Both rule-spread pins start as null, so the first equality check below
                         // always counts as changed and the state gets filled.
-                        qf = new CellState() { __pin_group_Style_Rule_In_AWdOdrE33UnNl2xl0GSwNe = null, __pin_group_Style_Rule_In_F6T5Jq2BWhcLYsDNO8ochi = null };
+                        qf = new CellState() { OuterStyleRules = null, InnerStyleRules = null };
                         gr.Add(qf);
                         var qo = qf.OuterStyle;
                         qo = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AWgDfeM19QzWb3tx9ICbVq"));
                         qf.OuterStyle = qo;
-                        var qp = qf.__p_F6T5Jq2BWhcLYsDNO8ochi;
+                        var qp = qf.InnerStyle;
                         qp = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F6A6Fc8OZgvNCmGTT5xgtf"));
-                        qf.__p_F6T5Jq2BWhcLYsDNO8ochi = qp;
+                        qf.InnerStyle = qp;
                     }
                     var qg = qf.OuterStyle;
                     // The outer style takes only TxtStyle_In.
-                    var qh = VL.Core.Utils.CollectionBuilders.GetBuilder(qf.__pin_group_Style_Rule_In_AWdOdrE33UnNl2xl0GSwNe, 1);
+                    var qh = VL.Core.Utils.CollectionBuilders.GetBuilder(qf.OuterStyleRules, 1);
                     qh.Add(TxtStyle_In);
                     var qi = qh.Commit();
                     qg = qg.SetStyleRules(qi);
                     qg = qg.GetComponent(out var qj);
-                    var qk = qf.__p_F6T5Jq2BWhcLYsDNO8ochi;
+                    var qk = qf.InnerStyle;
                     // The order TxtStyle_In then DropDownStyle_In is kept; reordering the rules
                     // would change which of them the style applies last.
-                    var ql = VL.Core.Utils.CollectionBuilders.GetBuilder(qf.__pin_group_Style_Rule_In_F6T5Jq2BWhcLYsDNO8ochi, 2);
+                    var ql = VL.Core.Utils.CollectionBuilders.GetBuilder(qf.InnerStyleRules, 2);
                     ql.Add(TxtStyle_In);
                     ql.Add(DropDownStyle_In);
                     var qm = ql.Commit();
@@ -123,25 +123,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // instance.
                     if (__GetContext__().IsImmutable)
                     {
-                        if (EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qi, qf.__pin_group_Style_Rule_In_AWdOdrE33UnNl2xl0GSwNe) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(qg, qf.OuterStyle) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qm, qf.__pin_group_Style_Rule_In_F6T5Jq2BWhcLYsDNO8ochi) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(qk, qf.__p_F6T5Jq2BWhcLYsDNO8ochi))
+                        if (EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qi, qf.OuterStyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(qg, qf.OuterStyle) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qm, qf.InnerStyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(qk, qf.InnerStyle))
                         {
                         }
                         else
                         {
                             var aau = new CellState(qf);
-                            aau.__pin_group_Style_Rule_In_AWdOdrE33UnNl2xl0GSwNe = qi;
+                            aau.OuterStyleRules = qi;
                             aau.OuterStyle = qg;
-                            aau.__pin_group_Style_Rule_In_F6T5Jq2BWhcLYsDNO8ochi = qm;
-                            aau.__p_F6T5Jq2BWhcLYsDNO8ochi = qk;
+                            aau.InnerStyleRules = qm;
+                            aau.InnerStyle = qk;
                             qf = aau;
                         }
                     }
                     else
                     {
-                        qf.__pin_group_Style_Rule_In_AWdOdrE33UnNl2xl0GSwNe = qi;
+                        qf.OuterStyleRules = qi;
                         qf.OuterStyle = qg;
-                        qf.__pin_group_Style_Rule_In_F6T5Jq2BWhcLYsDNO8ochi = qm;
-                        qf.__p_F6T5Jq2BWhcLYsDNO8ochi = qk;
+                        qf.InnerStyleRules = qm;
+                        qf.InnerStyle = qk;
                     }
                     // The iterator must see the possibly replaced state object; otherwise a copy
                     // made above would be lost on the next frame.
@@ -177,10 +177,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var qq = CompilationHelper.Restore<LabelBlockState>(gx.State, c);
                 if (qq == null)
                 {
-                    qq = new LabelBlockState { __pin_group_Style_Rule_In_Elpr1SpHTVKOD3ynD7q8nw = null, __pin_group_Component_In_FRUpSEW6aT6M94SKmOw2bP = null, __pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF = null };
-                    var rh = __slot_Dyl6QqPH6UPPhd0Zm8AQ2J;
-                    var ri = __slot_VeeLZCKv5sUOq1bEUa7Oia;
-                    var rj = __slot_U1pegS9Kf4AMophZVfHFNf;
+                    qq = new LabelBlockState { BackgroundStyleRules = null, BackgroundComponents = null, __pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF = null };
+                    var rh = LabelOffset;
+                    var ri = RowOffset;
+                    var rj = ZeroOffset;
                     var rk = qq.Label;
                     rk = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RCTrJwwZxWbTv2C5cBXUa5"));
                     qq.Label = rk;
@@ -194,16 +194,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var ro = AnchorA;
                     rm = rm.SetPositionSize(ri, rn, ro);
                     qq.Background = rm;
-                    var rp = qq.__p_Elpr1SpHTVKOD3ynD7q8nw;
+                    var rp = qq.BackgroundStyle;
                     rp = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Elzr7RcKDQCHA5rgZ3g3hv"));
-                    qq.__p_Elpr1SpHTVKOD3ynD7q8nw = rp;
-                    var rq = qq.__p_RF5PoNrCBcCMUw1layofHu;
+                    qq.BackgroundStyle = rp;
+                    var rq = qq.Group;
                     rq = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RF5LsTaOMzBUSk0niacmJe"));
-                    qq.__p_RF5PoNrCBcCMUw1layofHu = rq;
-                    var rr = __v_PjGUPillGGTOnUDgEj02vc;
+                    qq.Group = rq;
+                    var rr = SizeC;
                     var rs = AnchorB;
                     rq = rq.SetPositionSize(rj, rr, rs);
-                    qq.__p_RF5PoNrCBcCMUw1layofHu = rq;
+                    qq.Group = rq;
                 }
                 var qr = qq.Label;
                 qr = qr.SetText(go);
@@ -212,8 +212,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 qr = qr.SetExternalComponents(gt);
                 qr = qr.GetWidget(out var qs);
                 var qt = qs;
-                var qu = qq.__p_Elpr1SpHTVKOD3ynD7q8nw;
-                var qv = VL.Core.Utils.CollectionBuilders.GetBuilder(qq.__pin_group_Style_Rule_In_Elpr1SpHTVKOD3ynD7q8nw, 1);
+                var qu = qq.BackgroundStyle;
+                var qv = VL.Core.Utils.CollectionBuilders.GetBuilder(qq.BackgroundStyleRules, 1);
                 qv.Add(fe);
                 var qw = qv.Commit();
                 qu = qu.SetStyleRules(qw);
@@ -221,7 +221,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var qy = qq.Background;
                 const int aay = 1;
                 // The background rectangle gets exactly one component, the style built from fe.
-                var qz = VL.Core.Utils.CollectionBuilders.GetBuilder(qq.__pin_group_Component_In_FRUpSEW6aT6M94SKmOw2bP, 1);
+                var qz = VL.Core.Utils.CollectionBuilders.GetBuilder(qq.BackgroundComponents, 1);
                 qz.Add(qx);
                 var ra = qz.Commit();
                 if (aay != 0)
@@ -236,36 +236,36 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 rc.Add(qt);
                 var rd = rc.Commit();
                 _VL_Collections_.Collections.Spread._Operations_.Cons<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(rd, out var re);
-                var rf = qq.__p_RF5PoNrCBcCMUw1layofHu;
+                var rf = qq.Group;
                 rf = rf.SetInput(re);
                 rf = rf.GetElementum(out var rg);
                 if (__GetContext__().IsImmutable)
                 {
-                    if (EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(qr, qq.Label) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qw, qq.__pin_group_Style_Rule_In_Elpr1SpHTVKOD3ynD7q8nw) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(qu, qq.__p_Elpr1SpHTVKOD3ynD7q8nw) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ra, qq.__pin_group_Component_In_FRUpSEW6aT6M94SKmOw2bP) && EqualityComparer<_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(qy, qq.Background) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(rd, qq.__pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF) && EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(rf, qq.__p_RF5PoNrCBcCMUw1layofHu))
+                    if (EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(qr, qq.Label) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qw, qq.BackgroundStyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(qu, qq.BackgroundStyle) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ra, qq.BackgroundComponents) && EqualityComparer<_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(qy, qq.Background) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(rd, qq.__pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF) && EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(rf, qq.Group))
                     {
                     }
                     else
                     {
                         var aaz = new LabelBlockState(qq);
                         aaz.Label = qr;
-                        aaz.__pin_group_Style_Rule_In_Elpr1SpHTVKOD3ynD7q8nw = qw;
-                        aaz.__p_Elpr1SpHTVKOD3ynD7q8nw = qu;
-                        aaz.__pin_group_Component_In_FRUpSEW6aT6M94SKmOw2bP = ra;
+                        aaz.BackgroundStyleRules = qw;
+                        aaz.BackgroundStyle = qu;
+                        aaz.BackgroundComponents = ra;
                         aaz.Background = qy;
                         aaz.__pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF = rd;
-                        aaz.__p_RF5PoNrCBcCMUw1layofHu = rf;
+                        aaz.Group = rf;
                         qq = aaz;
                     }
                 }
                 else
                 {
                     qq.Label = qr;
-                    qq.__pin_group_Style_Rule_In_Elpr1SpHTVKOD3ynD7q8nw = qw;
-                    qq.__p_Elpr1SpHTVKOD3ynD7q8nw = qu;
-                    qq.__pin_group_Component_In_FRUpSEW6aT6M94SKmOw2bP = ra;
+                    qq.BackgroundStyleRules = qw;
+                    qq.BackgroundStyle = qu;
+                    qq.BackgroundComponents = ra;
                     qq.Background = qy;
                     qq.__pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF = rd;
-                    qq.__p_RF5PoNrCBcCMUw1layofHu = rf;
+                    qq.Group = rf;
                 }
                 gz = ValueTuple.Create<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(rg);
                 // The cache stores the new state and output. Its returned instance is kept because
@@ -308,7 +308,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (rt == null)
                 {
                     rt = new __Rbl4jJEmAS1MpdueL77iTx { __pin_group_Input_In_EWLtJYoGoS5L8b0D3vBFEX = null, __pin_group_Style_Rule_In_EbvJ4NkqK25O2qR3oizg1R = null, __pin_group_Component_In_LUa64LslifDNLiyxSLj0qg = null };
-                    var sl = __slot_CR5mIf5hRiaPCHfLBBkMkc;
+                    var sl = CenterOffset;
                     var sm = HeaderOffset;
                     var sn = rt.Toggle;
                     sn = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LUa64LslifDNLiyxSLj0qg"));
@@ -547,7 +547,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     tw = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VSV5wc1QTiZK5ohTeO34w5"));
                     tr.Label = tw;
                 }
-                var ts = __slot_HrclSMUrcm4OM4eWpwUmZv;
+                var ts = HeaderText;
                 var tt = tr.Label;
                 var tu = PositionA;
                 tt = tt.SetPositionSize(tu, hz);
@@ -613,8 +613,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var tx = CompilationHelper.Restore<ProgressState>(jg.State, c);
                 if (tx == null)
                 {
-                    tx = new ProgressState { __pin_group_Style_Rule_In_LG7vaNxMljpMVxbshbNF9x = null, __pin_group_Component_In_V598mFPQPTiPNvqHQ8rKLY = null };
-                    var uj = __slot_FY2rLp83eCuNFa3yik9VoY;
+                    tx = new ProgressState { StyleRules = null, ValueComponents = null };
+                    var uj = InnerOffsetA;
                     var uk = tx.Value;
                     uk = _VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "V503vUACRZbHKdkZH2gCVE"));
                     tx.Value = uk;
@@ -632,7 +632,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // value, which is what reaches the output.
                 ty = ty.SetValue(it, @do, tz);
                 var ua = tx.Style;
-                var ub = VL.Core.Utils.CollectionBuilders.GetBuilder(tx.__pin_group_Style_Rule_In_LG7vaNxMljpMVxbshbNF9x, 2);
+                var ub = VL.Core.Utils.CollectionBuilders.GetBuilder(tx.StyleRules, 2);
                 ub.Add(VectorStyle_In);
                 ub.Add(TxtStyle_In);
                 var uc = ub.Commit();
@@ -640,7 +640,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ua = ua.GetComponent(out var ud);
                 var ue = jc;
                 // Style first, then the hover component, as in every value field here.
-                var uf = VL.Core.Utils.CollectionBuilders.GetBuilder(tx.__pin_group_Component_In_V598mFPQPTiPNvqHQ8rKLY, 2);
+                var uf = VL.Core.Utils.CollectionBuilders.GetBuilder(tx.ValueComponents, 2);
                 uf.Add(ud);
                 uf.Add(ue);
                 var ug = uf.Commit();
@@ -649,25 +649,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ty = ty.GetValue(out var ui);
                 if (__GetContext__().IsImmutable)
                 {
-                    if (EqualityComparer<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(ty, tx.Value) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(uc, tx.__pin_group_Style_Rule_In_LG7vaNxMljpMVxbshbNF9x) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ua, tx.Style) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ug, tx.__pin_group_Component_In_V598mFPQPTiPNvqHQ8rKLY))
+                    if (EqualityComparer<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(ty, tx.Value) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(uc, tx.StyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ua, tx.Style) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ug, tx.ValueComponents))
                     {
                     }
                     else
                     {
                         var abo = new ProgressState(tx);
                         abo.Value = ty;
-                        abo.__pin_group_Style_Rule_In_LG7vaNxMljpMVxbshbNF9x = uc;
+                        abo.StyleRules = uc;
                         abo.Style = ua;
-                        abo.__pin_group_Component_In_V598mFPQPTiPNvqHQ8rKLY = ug;
+                        abo.ValueComponents = ug;
                         tx = abo;
                     }
                 }
                 else
                 {
                     tx.Value = ty;
-                    tx.__pin_group_Style_Rule_In_LG7vaNxMljpMVxbshbNF9x = uc;
+                    tx.StyleRules = uc;
                     tx.Style = ua;
-                    tx.__pin_group_Component_In_V598mFPQPTiPNvqHQ8rKLY = ug;
+                    tx.ValueComponents = ug;
                 }
                 ji = new ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(uh, ui);
                 jg = jg.Update(jh, __GetContext__().IsImmutable, jf, tx, ji);
@@ -697,9 +697,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var uo = CompilationHelper.Restore<ValueSliderState>(jp.State, c);
                 if (uo == null)
                 {
-                    uo = new ValueSliderState { __pin_group_Style_Rule_In_D655bB7Q3hkMgYNRH7TKie = null, __pin_group_Component_In_NQOZFQ01K0pPSjLOD9auJt = null };
-                    var va = __slot_QQIT3FW9qKbNB9DL1UJjE5;
-                    var vb = __slot_CcI6chptHM9NlCrAqFTGj3;
+                    uo = new ValueSliderState { StyleRules = null, ValueComponents = null };
+                    var va = EdgeOffsetA;
+                    var vb = InnerOffsetB;
                     var vc = uo.Value;
                     vc = _VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NQWEYH91O5cZYoYPJ8tePk"));
                     uo.Value = vc;
@@ -714,14 +714,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 const bool uq = false;
                 up = up.SetValue(iu, @do, uq);
                 var ur = uo.Style;
-                var us = VL.Core.Utils.CollectionBuilders.GetBuilder(uo.__pin_group_Style_Rule_In_D655bB7Q3hkMgYNRH7TKie, 2);
+                var us = VL.Core.Utils.CollectionBuilders.GetBuilder(uo.StyleRules, 2);
                 us.Add(VectorStyle_In);
                 us.Add(TxtStyle_In);
                 var ut = us.Commit();
                 ur = ur.SetStyleRules(ut);
                 ur = ur.GetComponent(out var uu);
                 var uv = jl;
-                var uw = VL.Core.Utils.CollectionBuilders.GetBuilder(uo.__pin_group_Component_In_NQOZFQ01K0pPSjLOD9auJt, 2);
+                var uw = VL.Core.Utils.CollectionBuilders.GetBuilder(uo.ValueComponents, 2);
                 uw.Add(uu);
                 uw.Add(uv);
                 var ux = uw.Commit();
@@ -730,25 +730,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 up = up.GetValue(out var uz);
                 if (__GetContext__().IsImmutable)
                 {
-                    if (EqualityComparer<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(up, uo.Value) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ut, uo.__pin_group_Style_Rule_In_D655bB7Q3hkMgYNRH7TKie) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ur, uo.Style) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ux, uo.__pin_group_Component_In_NQOZFQ01K0pPSjLOD9auJt))
+                    if (EqualityComparer<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(up, uo.Value) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ut, uo.StyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ur, uo.Style) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ux, uo.ValueComponents))
                     {
                     }
                     else
                     {
                         var abs = new ValueSliderState(uo);
                         abs.Value = up;
-                        abs.__pin_group_Style_Rule_In_D655bB7Q3hkMgYNRH7TKie = ut;
+                        abs.StyleRules = ut;
                         abs.Style = ur;
-                        abs.__pin_group_Component_In_NQOZFQ01K0pPSjLOD9auJt = ux;
+                        abs.ValueComponents = ux;
                         uo = abs;
                     }
                 }
                 else
                 {
                     uo.Value = up;
-                    uo.__pin_group_Style_Rule_In_D655bB7Q3hkMgYNRH7TKie = ut;
+                    uo.StyleRules = ut;
                     uo.Style = ur;
-                    uo.__pin_group_Component_In_NQOZFQ01K0pPSjLOD9auJt = ux;
+                    uo.ValueComponents = ux;
                 }
                 jr = new ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(uy, uz);
                 jp = jp.Update(jq, __GetContext__().IsImmutable, jo, uo, jr);
@@ -799,8 +799,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var vf = CompilationHelper.Restore<ValueMeterState>(kn.State, c);
                 if (vf == null)
                 {
-                    vf = new ValueMeterState { __pin_group_Style_Rule_In_HZbQOamJ3dGQNLl5TWpsEB = null, __pin_group_Component_In_UAyrUEHWmUcP8Us5UUrZjB = null };
-                    var vr = __slot_NaW6cE1DBSuPI9ZPCUhOFQ;
+                    vf = new ValueMeterState { StyleRules = null, ValueComponents = null };
+                    var vr = InnerOffsetC;
                     var vs = vf.Value;
                     vs = _VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UAqwQUFCoVzL5Qv1SMlAnH"));
                     vf.Value = vs;
@@ -816,14 +816,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 const bool vh = false;
                 vg = vg.SetValue(ka, fj, vh);
                 var vi = vf.Style;
-                var vj = VL.Core.Utils.CollectionBuilders.GetBuilder(vf.__pin_group_Style_Rule_In_HZbQOamJ3dGQNLl5TWpsEB, 2);
+                var vj = VL.Core.Utils.CollectionBuilders.GetBuilder(vf.StyleRules, 2);
                 vj.Add(VectorStyle_In);
                 vj.Add(TxtStyle_In);
                 var vk = vj.Commit();
                 vi = vi.SetStyleRules(vk);
                 vi = vi.GetComponent(out var vl);
                 var vm = kj;
-                var vn = VL.Core.Utils.CollectionBuilders.GetBuilder(vf.__pin_group_Component_In_UAyrUEHWmUcP8Us5UUrZjB, 2);
+                var vn = VL.Core.Utils.CollectionBuilders.GetBuilder(vf.ValueComponents, 2);
                 vn.Add(vl);
                 vn.Add(vm);
                 var vo = vn.Commit();
@@ -832,25 +832,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 vg = vg.GetValue(out var vq);
                 if (__GetContext__().IsImmutable)
                 {
-                    if (EqualityComparer<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(vg, vf.Value) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vk, vf.__pin_group_Style_Rule_In_HZbQOamJ3dGQNLl5TWpsEB) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vi, vf.Style) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(vo, vf.__pin_group_Component_In_UAyrUEHWmUcP8Us5UUrZjB))
+                    if (EqualityComparer<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(vg, vf.Value) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vk, vf.StyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vi, vf.Style) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(vo, vf.ValueComponents))
                     {
                     }
                     else
                     {
                         var abw = new ValueMeterState(vf);
                         abw.Value = vg;
-                        abw.__pin_group_Style_Rule_In_HZbQOamJ3dGQNLl5TWpsEB = vk;
+                        abw.StyleRules = vk;
                         abw.Style = vi;
-                        abw.__pin_group_Component_In_UAyrUEHWmUcP8Us5UUrZjB = vo;
+                        abw.ValueComponents = vo;
                         vf = abw;
                     }
                 }
                 else
                 {
                     vf.Value = vg;
-                    vf.__pin_group_Style_Rule_In_HZbQOamJ3dGQNLl5TWpsEB = vk;
+                    vf.StyleRules = vk;
                     vf.Style = vi;
-                    vf.__pin_group_Component_In_UAyrUEHWmUcP8Us5UUrZjB = vo;
+                    vf.ValueComponents = vo;
                 }
                 kp = new ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(vp, vq);
                 kn = kn.Update(ko, __GetContext__().IsImmutable, km, vf, kp);
@@ -877,8 +877,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var vw = CompilationHelper.Restore<ValueGaugeState>(kw.State, c);
                 if (vw == null)
                 {
-                    vw = new ValueGaugeState { __pin_group_Style_Rule_In_Nikf5l3MLL9NJDpTlNhX1n = null, __pin_group_Component_In_PxWfmDEaNIQMNFDYJc8yQM = null };
-                    var wi = __slot_LJl3YOrkvJVL56UNUO3GHy;
+                    vw = new ValueGaugeState { StyleRules = null, ValueComponents = null };
+                    var wi = EdgeOffsetB;
                     var wj = InnerOffsetD;
                     var wk = vw.Value;
                     wk = _VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PxKsqMWcBUGBNETBXn5vKD"));
@@ -894,14 +894,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 const bool vy = false;
                 vx = vx.SetValue(kb, fj, vy);
                 var vz = vw.Style;
-                var wa = VL.Core.Utils.CollectionBuilders.GetBuilder(vw.__pin_group_Style_Rule_In_Nikf5l3MLL9NJDpTlNhX1n, 2);
+                var wa = VL.Core.Utils.CollectionBuilders.GetBuilder(vw.StyleRules, 2);
                 wa.Add(VectorStyle_In);
                 wa.Add(TxtStyle_In);
                 var wb = wa.Commit();
                 vz = vz.SetStyleRules(wb);
                 vz = vz.GetComponent(out var wc);
                 var wd = ks;
-                var we = VL.Core.Utils.CollectionBuilders.GetBuilder(vw.__pin_group_Component_In_PxWfmDEaNIQMNFDYJc8yQM, 2);
+                var we = VL.Core.Utils.CollectionBuilders.GetBuilder(vw.ValueComponents, 2);
                 we.Add(wc);
                 we.Add(wd);
                 var wf = we.Commit();
@@ -910,25 +910,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 vx = vx.GetValue(out var wh);
                 if (__GetContext__().IsImmutable)
                 {
-                    if (EqualityComparer<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(vx, vw.Value) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wb, vw.__pin_group_Style_Rule_In_Nikf5l3MLL9NJDpTlNhX1n) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vz, vw.Style) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(wf, vw.__pin_group_Component_In_PxWfmDEaNIQMNFDYJc8yQM))
+                    if (EqualityComparer<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(vx, vw.Value) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wb, vw.StyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vz, vw.Style) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(wf, vw.ValueComponents))
                     {
                     }
                     else
                     {
                         var aca = new ValueGaugeState(vw);
                         aca.Value = vx;
-                        aca.__pin_group_Style_Rule_In_Nikf5l3MLL9NJDpTlNhX1n = wb;
+                        aca.StyleRules = wb;
                         aca.Style = vz;
-                        aca.__pin_group_Component_In_PxWfmDEaNIQMNFDYJc8yQM = wf;
+                        aca.ValueComponents = wf;
                         vw = aca;
                     }
                 }
                 else
                 {
                     vw.Value = vx;
-                    vw.__pin_group_Style_Rule_In_Nikf5l3MLL9NJDpTlNhX1n = wb;
+                    vw.StyleRules = wb;
                     vw.Style = vz;
-                    vw.__pin_group_Component_In_PxWfmDEaNIQMNFDYJc8yQM = wf;
+                    vw.ValueComponents = wf;
                 }
                 ky = new ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(wg, wh);
                 kw = kw.Update(kx, __GetContext__().IsImmutable, kv, vw, ky);
@@ -1061,7 +1061,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     xe = new ValueDialState { __pin_group_Style_Rule_In_MqIYKc2n32zNrWfp9freNC = null, __pin_group_Component_In_CmXEiSpV1Z4OYlIpOvH961 = null };
                     var xq = EdgeOffsetC;
-                    var xr = __slot_TtuTy5JzzCqMV0c0DcdmZg;
+                    var xr = InnerOffsetF;
                     var xs = xe.__p_CmXEiSpV1Z4OYlIpOvH961;
                     xs = _VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CmTCsFkE8B3SPdPgGnS691"));
                     xe.__p_CmXEiSpV1Z4OYlIpOvH961 = xs;
@@ -1162,7 +1162,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (xv == null)
                 {
                     xv = new ValueBarState { __pin_group_Style_Rule_In_FshdydwddqqNU5tOwtsLHL = null, __pin_group_Component_In_UZSrMs7hmMiN6Ey8gSZKBI = null };
-                    var yh = __slot_Joh6aMj8615M40XzZslM7H;
+                    var yh = InnerOffsetG;
                     var yi = xv.__p_UZSrMs7hmMiN6Ey8gSZKBI;
                     yi = _VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UZAbJk7xxErG0Xi0tGGWIQ"));
                     xv.__p_UZSrMs7hmMiN6Ey8gSZKBI = yi;
@@ -1240,7 +1240,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (ym == null)
                 {
                     ym = new ValueLampState { __pin_group_Style_Rule_In_PbDQJ9r8NTGOGAXtwAcDK0 = null, __pin_group_Component_In_JKkpLi9NTKiQEp6ITatT12 = null };
-                    var yy = __slot_KDvmz7G4K6VK9cQIDaWXLp;
+                    var yy = InnerOffsetH;
                     var yz = EdgeOffsetD;
                     var za = ym.__p_JKkpLi9NTKiQEp6ITatT12;
                     za = _VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JKamEi3SBGeKUi2TIseB09"));
@@ -1332,13 +1332,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     zd = new RadioGroupState { __pin_group_Style_Rule_In_RKYLehRvA5DOR85ehloVSs = null, __pin_group_Component_In_CEszBG6ZRM8LXKdIx7kXzk = null };
                     var zs = CornerOffset;
-                    var zt = __slot_OFnSZaOb43KPpglp1Ni5Pt;
-                    var zu = __slot_N5ZlrBoCycuMEsj4Q28DsS;
+                    var zt = ModeCount;
+                    var zu = ModulationOptions;
                     var zv = zd.__p_CEszBG6ZRM8LXKdIx7kXzk;
                     zv = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CEchRV6RFA9CSPeFl0yRvy"));
                     zd.__p_CEszBG6ZRM8LXKdIx7kXzk = zv;
                     var zw = SizeG;
-                    var zx = __v_BWiApaBUxtoQBwG1eLVFl5;
+                    var zx = AnchorO;
                     zv = zv.SetPositionSize(zs, zw, zx);
                     zd.__p_CEszBG6ZRM8LXKdIx7kXzk = zv;
                     // The element count and labels are set only when the state is first created.
@@ -1427,7 +1427,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (zz == null)
                 {
                     zz = new ValueTrackState { __pin_group_Style_Rule_In_OcZ3eb7O6vgNwyVWVvadE3 = null, __pin_group_Component_In_ByX89Z40DqMM3fiaNBqeGF = null };
-                    var aal = __slot_StzV6AxvQvINy8kanNEUuP;
+                    var aal = SpacerOffset;
                     var aam = zz.__p_ByX89Z40DqMM3fiaNBqeGF;
                     aam = _VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ByG68A35KjIT6sseRNwcFC"));
                     zz.__p_ByX89Z40DqMM3fiaNBqeGF = aam;

@@ -1,0 +1,22 @@
+// Stand-in helper shared by the 3D engine, VL.Stride and Fuse stand-ins: the empty, non-null value a node output gives when nothing is rendered.
+using System;
+using VL.Lib.Collections;
+
+namespace Stride.StandIns
+{
+    internal static class Empty
+    {
+        /// <summary>"" for text, an empty Spread or array, a new object for classes with a parameterless constructor, else the default.</summary>
+        public static T Of<T>()
+        {
+            var t = typeof(T);
+            if (t == typeof(string)) return (T)(object)"";
+            if (t.IsValueType) return default;
+            if (t.IsArray) return (T)(object)Array.CreateInstance(t.GetElementType(), 0);
+            if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(Spread<>)) return (T)t.GetField("Empty").GetValue(null);
+            if (t == typeof(Rendering.Images.IPostProcessingEffects)) return (T)(object)new Rendering.Images.PostProcessingEffects();
+            var ctor = t.IsAbstract ? null : t.GetConstructor(Type.EmptyTypes);
+            return ctor != null ? (T)ctor.Invoke(null) : default;
+        }
+    }
+}
