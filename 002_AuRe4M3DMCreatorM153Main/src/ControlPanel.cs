@@ -208,8 +208,8 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         // No field is written until every child has been created. If any Create call above throws,
         // the instance keeps its previous field values rather than a half-built set.
         var self = this;
-        ExtraInputs = null;
-        LabelInputs = labels;
+        ContentGroupInput = null;
+        LabelGroupInput = labels;
         ContentList = contentList;
         DropdownList = dropdown;
         ForegroundSetters = foregroundSetters;
@@ -217,7 +217,7 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         BackgroundSetters = backgroundSetters;
         ItemHoverStyle = itemHoverStyle;
         ForegroundSettersB = foregroundSettersB;
-        ItemHoverForegroundStyle = itemHoverForegroundStyle;
+        ItemPressStyle = itemHoverForegroundStyle;
         BackgroundSettersB = backgroundSettersB;
         ItemFocusStyle = itemFocusStyle;
         TitleLabel = titleLabel;
@@ -242,22 +242,22 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         ActiveObject = 0f;
         Update = false;
         // Caches and loop lifetimes start null here and are not filled within this method.
-        HeaderHoverableCache = null;
-        BodyHoverableCache = null;
-        FooterHoverableCache = null;
+        HeaderHoverCache = null;
+        BodyHoverCache = null;
+        FooterHoverCache = null;
         DropdownLoopLifetime = null;
         ComponentsA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         ComponentsB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         HoverTargetDCache = null;
-        HoverTargetDItemCache = null;
-        ChildrenLoopLifetime = null;
+        ElementCache = null;
+        ContentLoopLifetime = null;
         ChildrenA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         ChildrenB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         ChildrenC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         ChildrenD = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         HoverTargetECache = null;
         HoverTargetFCache = null;
-        CaptionHoverableCache = null;
+        CaptionHoverCache = null;
         return self;
     }
 
@@ -269,33 +269,33 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
     public ControlPanel __CreateDefault__()
     {
         var self = this;
-        ExtraInputs = null;
+        ContentGroupInput = null;
         // LabelInputs stays null here, whereas __Create__ stores the committed label spread in it.
-        LabelInputs = null;
+        LabelGroupInput = null;
         SlotIndex = 0;
         SlotOffset = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
         ItemStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
         ItemHoverStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-        ItemHoverForegroundStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+        ItemPressStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
         ItemFocusStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
         DropDownStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
         OnOpenInside = false;
         ActiveObject = 0f;
         Update = false;
         HeaderHoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        HeaderHoverableCache = null;
+        HeaderHoverCache = null;
         BodyHoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        BodyHoverableCache = null;
+        BodyHoverCache = null;
         FooterHoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        FooterHoverableCache = null;
+        FooterHoverCache = null;
         DropdownList = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.CreateDefault();
         DropdownLoopLifetime = null;
         ComponentsA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         ComponentsB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         HoverTargetD = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
         HoverTargetDCache = null;
-        HoverTargetDItemCache = null;
-        ChildrenLoopLifetime = null;
+        ElementCache = null;
+        ContentLoopLifetime = null;
         ChildrenA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         ChildrenB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         ChildrenC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
@@ -305,7 +305,7 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         HoverTargetF = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
         HoverTargetFCache = null;
         CaptionHoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-        CaptionHoverableCache = null;
+        CaptionHoverCache = null;
         CaptionLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.CreateDefault();
         LabelGroup = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
         ContentGroup = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();

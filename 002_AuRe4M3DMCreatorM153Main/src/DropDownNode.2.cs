@@ -101,6 +101,89 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt OptionComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         
         #endregion Layer State (Hidden)
+        /// <summary>
+        /// Builds the node for the given context. Widgets, hoverables, groups, setters and the
+        /// iterators are created under sub-contexts of Node_Context keyed by their element ids;
+        /// styles, labels and component spreads start at their defaults, and the caches and loop
+        /// lifetimes start null until the first Update fills them, as in __CreateDefault__.
+        /// </summary>
+        [global::VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
+        public DropDownNode __Create__(global::VL.Core.NodeContext Node_Context) {
+            // Throws before any child is built when the call stack is nearly exhausted.
+            global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            var c = this;
+            
+            #region Input Pin (Hidden)
+            InputPin = null;
+            #endregion Input Pin (Hidden)
+            
+            #region Fields
+            SelectedIndex = default;
+            OffsetVector = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            CachedLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            BaseStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            OptionStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            ArrowStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            TextStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            TopTextLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            MiddleTextLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            BottomTextLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            DropDownStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            OnOpenInside = false;
+            ActiveObject = 0f;
+            Update = false;
+            #endregion Fields
+            
+            #region Node State (Hidden)
+            HeaderLoop = null;
+            HeaderComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            ItemComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            RootCache = null;
+            HeaderHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VaujTyVs2WsNE9Paub1dWi"));
+            HeaderOpacityCache = null;
+            DropdownWidget = global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NmMKZvQZX7NOzQrAyIle3Q"), "Dropdown");
+            ItemHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JL4xFQN3u4qPsYbCtATFeG"));
+            ItemOffsetCache = null;
+            OptionDropdown = global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NDIt6DX6WPRQB6dZ9e9ZtE"), "Dropdown");
+            OptionHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IB3I8NEX6SfPh7N5JNlLdE"));
+            OptionOffsetCache = null;
+            ArrowHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UjzbLg48qscMEyPzR4QPEh"));
+            ArrowOffsetCache = null;
+            FooterHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JTIUgLjKC4tPWmm8XlYjax"));
+            FooterOpacityCache = null;
+            ScrollHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GjER1Pfnd2rLduul7QlLyD"));
+            ScrollOpacityCache = null;
+            PanelHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PHTrOZaiWe3NJKVrA2SYmk"));
+            PanelOpacityCache = null;
+            ShadowHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CgS2oHzA2Q5LlLQvZEDlx4"));
+            ShadowCache = null;
+            #endregion Node State (Hidden)
+            
+            #region Layer State (Hidden)
+            ChildLoop = null;
+            ChildComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            PanelComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            ShadowComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            FooterComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            LabelCache = null;
+            BadgeHoverable = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Hzy2DUk4UuXQXdpRb8i5iA"));
+            BadgeCache = null;
+            InputElements = null;
+            LayoutGroup = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "STTXHpR8zVSNYnqv4LQei7"));
+            ItemSpread = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JdcErZDm7DHOoEkbqHIFp3"));
+            ForegroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TmpoF28u0XOOUdrf61V2q8"));
+            BackgroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F3zdqPCmjsBNXMrE2TafhG"));
+            HoverForegroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EMHsRm7wmUuL6bCnV7gnvX"));
+            HoverBackgroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HDxI6YRbOaNL3opaZl4QfY"));
+            OptionSpread = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q8Asmzmz8euMA68s5bCYS2"));
+            TopLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "K9sYeUYjHDRLGMm7d9CUm9"));
+            MiddleLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "L9x98gASk00PZVZq16myLU"));
+            BottomLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NHUrHJ2dPaqNalwPgzhfWw"));
+            #endregion Layer State (Hidden)
+            
+            return c;
+        }
+
         [global::VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
         public DropDownNode __CreateDefault__() {
             // c is this same instance, so a caller holding the returned reference and one holding

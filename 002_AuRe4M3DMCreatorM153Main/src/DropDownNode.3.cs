@@ -83,7 +83,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(Update), ref this.Update), /* Update */
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__loop_D2A8LZPsKtGQH9IUBQ3F0t) /* __loop_D2A8LZPsKtGQH9IUBQ3F0t */, ref this.__loop_D2A8LZPsKtGQH9IUBQ3F0t),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HeaderLoop) /* __loop_D2A8LZPsKtGQH9IUBQ3F0t */, ref this.HeaderLoop),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HeaderComponents) /* HeaderComponents */, ref this.HeaderComponents),
 			
@@ -127,13 +127,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ShadowCache) /* __cache_IXohvrGjfbYLrkBE9jxmA9 */, ref this.ShadowCache),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__loop_OU1WhWPw4i9OmInrSZZTEt) /* __loop_OU1WhWPw4i9OmInrSZZTEt */, ref this.__loop_OU1WhWPw4i9OmInrSZZTEt),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ChildLoop) /* __loop_OU1WhWPw4i9OmInrSZZTEt */, ref this.ChildLoop),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ChildComponents) /* ChildComponents */, ref this.ChildComponents),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cp_CuflPW2up6rLoUfpszGIt3) /* __cp_CuflPW2up6rLoUfpszGIt3 */, ref this.__cp_CuflPW2up6rLoUfpszGIt3),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(PanelComponents) /* __cp_CuflPW2up6rLoUfpszGIt3 */, ref this.PanelComponents),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__cp_NFHdjWOKg8oO2wsyp77QmL) /* __cp_NFHdjWOKg8oO2wsyp77QmL */, ref this.__cp_NFHdjWOKg8oO2wsyp77QmL),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ShadowComponents) /* __cp_NFHdjWOKg8oO2wsyp77QmL */, ref this.ShadowComponents),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(FooterComponents) /* FooterComponents */, ref this.FooterComponents),
 			
@@ -143,7 +143,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BadgeCache) /* __cache_H5c2U2ZsE9JOghJmbpGieX */, ref this.BadgeCache),
 			
-            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq) /* __pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq */, ref this.__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq),
+            VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(InputElements) /* __pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq */, ref this.InputElements),
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(LayoutGroup) /* LayoutGroup */, ref this.LayoutGroup), /* Group */
 			

@@ -68,7 +68,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// There are exactly two passes. Each pass yields one header component and one item
 			// component, so HeaderComponents and ItemComponents each end up with two entries.
 			var go = 2;
-			var gp = __loop_D2A8LZPsKtGQH9IUBQ3F0t ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+			var gp = HeaderLoop ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
 			var gq = gp.GetIterator(_c);
 			var gr = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(HeaderComponents, 16);
 			VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> gs;
@@ -1071,13 +1071,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// Two passes again. Each pass yields four styled components, and the fourth is used by
 			// the strength label.
 			var lj = 2;
-			var lk = __loop_OU1WhWPw4i9OmInrSZZTEt ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+			var lk = ChildLoop ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
 			var ll = lk.GetIterator(_c);
 			var lm = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(ChildComponents, 16);
 			VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ln;
-			var lo = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(__cp_CuflPW2up6rLoUfpszGIt3, 16);
+			var lo = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(PanelComponents, 16);
 			VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> lp;
-			var lq = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(__cp_NFHdjWOKg8oO2wsyp77QmL, 16);
+			var lq = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(ShadowComponents, 16);
 			VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> lr;
 			var ls = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(FooterComponents, 16);
 			VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> lt;
@@ -1085,56 +1085,56 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			{
 				for (int up = 0; up < lj; up++)
 				{
-					DropDownNode.__DfTeD8lW7KPOT94Y5BOWGZ uq;
-					if (!ll.MoveNext<DropDownNode.__DfTeD8lW7KPOT94Y5BOWGZ>(out uq))
+					DropDownNode.StyleGroupState uq;
+					if (!ll.MoveNext<DropDownNode.StyleGroupState>(out uq))
 					{
-						var yb = new DropDownNode.__DfTeD8lW7KPOT94Y5BOWGZ() { __pin_group_Style_Rule_In_ChMvaMP2fdDQKbTSOdSDd3 = null, __pin_group_Style_Rule_In_SADajkXf1XjMGme7uURYeb = null, __pin_group_Style_Rule_In_PmzY5rkreESNgNJNR6IVDE = null, __pin_group_Style_Rule_In_N3E7sbCKBeWMVhDx3pJ3sG = null };
+						var yb = new DropDownNode.StyleGroupState() { firstStyleRules = null, secondStyleRules = null, thirdStyleRules = null, fourthStyleRules = null };
 						uq = yb;
 						ll.Add(yb);
-						var vk = uq.__p_ChMvaMP2fdDQKbTSOdSDd3;
+						var vk = uq.firstLocalStyle;
 						vk = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"ChMvaMP2fdDQKbTSOdSDd3"));
-						uq.__p_ChMvaMP2fdDQKbTSOdSDd3 = vk;
-						var vl = uq.__p_SADajkXf1XjMGme7uURYeb;
+						uq.firstLocalStyle = vk;
+						var vl = uq.secondLocalStyle;
 						vl = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"SADajkXf1XjMGme7uURYeb"));
-						uq.__p_SADajkXf1XjMGme7uURYeb = vl;
-						var vm = uq.__p_PmzY5rkreESNgNJNR6IVDE;
+						uq.secondLocalStyle = vl;
+						var vm = uq.thirdLocalStyle;
 						vm = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"PmzY5rkreESNgNJNR6IVDE"));
-						uq.__p_PmzY5rkreESNgNJNR6IVDE = vm;
-						var vn = uq.__p_N3E7sbCKBeWMVhDx3pJ3sG;
+						uq.thirdLocalStyle = vm;
+						var vn = uq.fourthLocalStyle;
 						vn = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"N3E7sbCKBeWMVhDx3pJ3sG"));
-						uq.__p_N3E7sbCKBeWMVhDx3pJ3sG = vn;
+						uq.fourthLocalStyle = vn;
 					}
-					var ur = uq.__p_ChMvaMP2fdDQKbTSOdSDd3;
-					var us = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(uq.__pin_group_Style_Rule_In_ChMvaMP2fdDQKbTSOdSDd3, 2);
+					var ur = uq.firstLocalStyle;
+					var us = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(uq.firstStyleRules, 2);
 					us.Add(ButonStyle_In);
 					us.Add(TxtStyle_In);
 					var ut = us.Commit();
 					ur = ur.SetStyleRules(ut);
 					ur = ur.GetComponent(out global::_VL_Elementa_Core_.Elementa.Component.IComponent_I uu);
-					var uv = uq.__p_SADajkXf1XjMGme7uURYeb;
+					var uv = uq.secondLocalStyle;
 					var uw = StyleRuleA;
-					var ux = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(uq.__pin_group_Style_Rule_In_SADajkXf1XjMGme7uURYeb, 3);
+					var ux = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(uq.secondStyleRules, 3);
 					ux.Add(ButonStyle_In);
 					ux.Add(TxtStyle_In);
 					ux.Add(uw);
 					var uy = ux.Commit();
 					uv = uv.SetStyleRules(uy);
 					uv = uv.GetComponent(out global::_VL_Elementa_Core_.Elementa.Component.IComponent_I uz);
-					var va = uq.__p_PmzY5rkreESNgNJNR6IVDE;
+					var va = uq.thirdLocalStyle;
 					var vb = StyleRuleB;
-					var vc = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(uq.__pin_group_Style_Rule_In_PmzY5rkreESNgNJNR6IVDE, 3);
+					var vc = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(uq.thirdStyleRules, 3);
 					vc.Add(ButonStyle_In);
 					vc.Add(TxtStyle_In);
 					vc.Add(vb);
 					var vd = vc.Commit();
 					va = va.SetStyleRules(vd);
 					va = va.GetComponent(out global::_VL_Elementa_Core_.Elementa.Component.IComponent_I ve);
-					var vf = uq.__p_N3E7sbCKBeWMVhDx3pJ3sG;
+					var vf = uq.fourthLocalStyle;
 					var vg = StyleRuleC;
 					// This style puts TxtStyle_In first and ButonStyle_In last, the reverse of the
 					// other three. The button style therefore takes precedence over the text style
 					// here.
-					var vh = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(uq.__pin_group_Style_Rule_In_N3E7sbCKBeWMVhDx3pJ3sG, 3);
+					var vh = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(uq.fourthStyleRules, 3);
 					vh.Add(TxtStyle_In);
 					vh.Add(vg);
 					vh.Add(ButonStyle_In);
@@ -1143,35 +1143,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					vf = vf.GetComponent(out global::_VL_Elementa_Core_.Elementa.Component.IComponent_I vj);
 					if (__GetContext__().IsImmutable)
 					{
-						DropDownNode.__DfTeD8lW7KPOT94Y5BOWGZ yc;
-						if (EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ut, uq.__pin_group_Style_Rule_In_ChMvaMP2fdDQKbTSOdSDd3) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ur, uq.__p_ChMvaMP2fdDQKbTSOdSDd3) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(uy, uq.__pin_group_Style_Rule_In_SADajkXf1XjMGme7uURYeb) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(uv, uq.__p_SADajkXf1XjMGme7uURYeb) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vd, uq.__pin_group_Style_Rule_In_PmzY5rkreESNgNJNR6IVDE) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(va, uq.__p_PmzY5rkreESNgNJNR6IVDE) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vi, uq.__pin_group_Style_Rule_In_N3E7sbCKBeWMVhDx3pJ3sG) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vf, uq.__p_N3E7sbCKBeWMVhDx3pJ3sG))
+						DropDownNode.StyleGroupState yc;
+						if (EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ut, uq.firstStyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ur, uq.firstLocalStyle) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(uy, uq.secondStyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(uv, uq.secondLocalStyle) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vd, uq.thirdStyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(va, uq.thirdLocalStyle) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vi, uq.fourthStyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vf, uq.fourthLocalStyle))
 						{
 							yc = uq;
 						}
 						else
 						{
-							yc = new DropDownNode.__DfTeD8lW7KPOT94Y5BOWGZ(uq);
-							yc.__pin_group_Style_Rule_In_ChMvaMP2fdDQKbTSOdSDd3 = ut;
-							yc.__p_ChMvaMP2fdDQKbTSOdSDd3 = ur;
-							yc.__pin_group_Style_Rule_In_SADajkXf1XjMGme7uURYeb = uy;
-							yc.__p_SADajkXf1XjMGme7uURYeb = uv;
-							yc.__pin_group_Style_Rule_In_PmzY5rkreESNgNJNR6IVDE = vd;
-							yc.__p_PmzY5rkreESNgNJNR6IVDE = va;
-							yc.__pin_group_Style_Rule_In_N3E7sbCKBeWMVhDx3pJ3sG = vi;
-							yc.__p_N3E7sbCKBeWMVhDx3pJ3sG = vf;
+							yc = new DropDownNode.StyleGroupState(uq);
+							yc.firstStyleRules = ut;
+							yc.firstLocalStyle = ur;
+							yc.secondStyleRules = uy;
+							yc.secondLocalStyle = uv;
+							yc.thirdStyleRules = vd;
+							yc.thirdLocalStyle = va;
+							yc.fourthStyleRules = vi;
+							yc.fourthLocalStyle = vf;
 						}
 						uq = yc;
 					}
 					else
 					{
-						uq.__pin_group_Style_Rule_In_ChMvaMP2fdDQKbTSOdSDd3 = ut;
-						uq.__p_ChMvaMP2fdDQKbTSOdSDd3 = ur;
-						uq.__pin_group_Style_Rule_In_SADajkXf1XjMGme7uURYeb = uy;
-						uq.__p_SADajkXf1XjMGme7uURYeb = uv;
-						uq.__pin_group_Style_Rule_In_PmzY5rkreESNgNJNR6IVDE = vd;
-						uq.__p_PmzY5rkreESNgNJNR6IVDE = va;
-						uq.__pin_group_Style_Rule_In_N3E7sbCKBeWMVhDx3pJ3sG = vi;
-						uq.__p_N3E7sbCKBeWMVhDx3pJ3sG = vf;
+						uq.firstStyleRules = ut;
+						uq.firstLocalStyle = ur;
+						uq.secondStyleRules = uy;
+						uq.secondLocalStyle = uv;
+						uq.thirdStyleRules = vd;
+						uq.thirdLocalStyle = va;
+						uq.fourthStyleRules = vi;
+						uq.fourthLocalStyle = vf;
 					}
 					ll.Update(uq);
 					lm.Add(uu);
@@ -1271,35 +1271,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				{
 					me.DisposeOutputs();
 				}
-				var vw = VL.AppServices.CompilationHelper.Restore<DropDownNode.__GMoAYd4YYcDP57DOM2d11r>(me.State, _c);
+				var vw = VL.AppServices.CompilationHelper.Restore<DropDownNode.ValueState>(me.State, _c);
 				if (vw is null)
 				{
-					vw = new DropDownNode.__GMoAYd4YYcDP57DOM2d11r() { __pin_group_Style_Rule_In_B5g7xJa3RvfQEW09iCGOoH = null, __pin_group_Component_In_F6zjUxVAeVLMpNzPpENmdo = null };
+					vw = new DropDownNode.ValueState() { styleRules = null, components = null };
 					var wi = SlotVectorP;
-					var wj = vw.__p_F6zjUxVAeVLMpNzPpENmdo;
+					var wj = vw.value;
 					wj = global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"F6zjUxVAeVLMpNzPpENmdo"));
-					vw.__p_F6zjUxVAeVLMpNzPpENmdo = wj;
+					vw.value = wj;
 					var wk = SizeH;
 					var wl = AnchorJ;
 					wj = wj.SetPositionSize(wi, wk, wl);
-					vw.__p_F6zjUxVAeVLMpNzPpENmdo = wj;
-					var wm = vw.__p_B5g7xJa3RvfQEW09iCGOoH;
+					vw.value = wj;
+					var wm = vw.localStyle;
 					wm = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(_c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"B5g7xJa3RvfQEW09iCGOoH"));
-					vw.__p_B5g7xJa3RvfQEW09iCGOoH = wm;
+					vw.localStyle = wm;
 				}
-				var vx = vw.__p_F6zjUxVAeVLMpNzPpENmdo;
+				var vx = vw.value;
 				var vy = false;
 				// The strength value takes hf from the input only while Update (fp) is true.
 				vx = vx.SetValue(hf, fp, vy);
-				var vz = vw.__p_B5g7xJa3RvfQEW09iCGOoH;
-				var wa = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vw.__pin_group_Style_Rule_In_B5g7xJa3RvfQEW09iCGOoH, 2);
+				var vz = vw.localStyle;
+				var wa = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vw.styleRules, 2);
 				wa.Add(VectorStyle_In);
 				wa.Add(TxtStyle_In);
 				var wb = wa.Commit();
 				vz = vz.SetStyleRules(wb);
 				vz = vz.GetComponent(out global::_VL_Elementa_Core_.Elementa.Component.IComponent_I wc);
 				var wd = ma;
-				var we = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vw.__pin_group_Component_In_F6zjUxVAeVLMpNzPpENmdo, 2);
+				var we = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vw.components, 2);
 				we.Add(wc);
 				we.Add(wd);
 				var wf = we.Commit();
@@ -1308,27 +1308,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				vx = vx.GetValue(out float wh);
 				if (__GetContext__().IsImmutable)
 				{
-					DropDownNode.__GMoAYd4YYcDP57DOM2d11r yj;
-					if (EqualityComparer<global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(vx, vw.__p_F6zjUxVAeVLMpNzPpENmdo) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wb, vw.__pin_group_Style_Rule_In_B5g7xJa3RvfQEW09iCGOoH) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vz, vw.__p_B5g7xJa3RvfQEW09iCGOoH) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(wf, vw.__pin_group_Component_In_F6zjUxVAeVLMpNzPpENmdo))
+					DropDownNode.ValueState yj;
+					if (EqualityComparer<global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(vx, vw.value) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wb, vw.styleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vz, vw.localStyle) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(wf, vw.components))
 					{
 						yj = vw;
 					}
 					else
 					{
-						yj = new DropDownNode.__GMoAYd4YYcDP57DOM2d11r(vw);
-						yj.__p_F6zjUxVAeVLMpNzPpENmdo = vx;
-						yj.__pin_group_Style_Rule_In_B5g7xJa3RvfQEW09iCGOoH = wb;
-						yj.__p_B5g7xJa3RvfQEW09iCGOoH = vz;
-						yj.__pin_group_Component_In_F6zjUxVAeVLMpNzPpENmdo = wf;
+						yj = new DropDownNode.ValueState(vw);
+						yj.value = vx;
+						yj.styleRules = wb;
+						yj.localStyle = vz;
+						yj.components = wf;
 					}
 					vw = yj;
 				}
 				else
 				{
-					vw.__p_F6zjUxVAeVLMpNzPpENmdo = vx;
-					vw.__pin_group_Style_Rule_In_B5g7xJa3RvfQEW09iCGOoH = wb;
-					vw.__p_B5g7xJa3RvfQEW09iCGOoH = vz;
-					vw.__pin_group_Component_In_F6zjUxVAeVLMpNzPpENmdo = wf;
+					vw.value = vx;
+					vw.styleRules = wb;
+					vw.localStyle = vz;
+					vw.components = wf;
 				}
 				mg = new System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(wg, wh);
 				me = me.Update(mf, _c.IsImmutable, md, vw, mg);
@@ -1344,7 +1344,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// The order of additions sets the child order in the layout group, and later children
 			// are drawn over earlier ones. There are sixteen entries, matching the builder's
 			// initial capacity.
-			var mk = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq, 16);
+			var mk = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(InputElements, 16);
 			mk.Add(gz);
 			mk.Add(hs);
 			mk.Add(ia);
@@ -1408,7 +1408,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				// The node can be returned unchanged only when every input pin and every piece of
 				// cached state equals the stored value. Any difference produces a copy with all
 				// fields replaced.
-				if (OnOpenInside_In == OnOpenInside && StartPose_In == SelectedIndex && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(gp, __loop_D2A8LZPsKtGQH9IUBQ3F0t) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(gs, HeaderComponents) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(gu, ItemComponents) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(gw, RootCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(hl, HeaderHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(hp, HeaderOpacityCache) && EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(hu, DropdownWidget) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ib, ItemHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(@if, ItemOffsetCache) && EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(@in, OptionDropdown) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(iv, OptionHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(iz, OptionOffsetCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(jg, ArrowHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(jk, ArrowOffsetCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(jv, FooterHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(jz, FooterOpacityCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(kg, ScrollHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(kk, ScrollOpacityCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(kr, PanelHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(kv, PanelOpacityCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(la, ShadowHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(le, ShadowCache) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lk, __loop_OU1WhWPw4i9OmInrSZZTEt) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ln, ChildComponents) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lp, __cp_CuflPW2up6rLoUfpszGIt3) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lr, __cp_NFHdjWOKg8oO2wsyp77QmL) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lt, FooterComponents) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(lv, LabelCache) && EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(ly, CachedLabel) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ma, BadgeHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(me, BadgeCache) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(ml, __pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq) && EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(mn, LayoutGroup) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle_In, DropDownStyle) && Update_In == Update && !(ij != OffsetVector) && ht == ActiveObject)
+				if (OnOpenInside_In == OnOpenInside && StartPose_In == SelectedIndex && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(gp, HeaderLoop) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(gs, HeaderComponents) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(gu, ItemComponents) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(gw, RootCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(hl, HeaderHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(hp, HeaderOpacityCache) && EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(hu, DropdownWidget) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ib, ItemHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(@if, ItemOffsetCache) && EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(@in, OptionDropdown) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(iv, OptionHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(iz, OptionOffsetCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(jg, ArrowHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(jk, ArrowOffsetCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(jv, FooterHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(jz, FooterOpacityCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(kg, ScrollHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(kk, ScrollOpacityCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(kr, PanelHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(kv, PanelOpacityCache) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(la, ShadowHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(le, ShadowCache) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lk, ChildLoop) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ln, ChildComponents) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lp, PanelComponents) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lr, ShadowComponents) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(lt, FooterComponents) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(lv, LabelCache) && EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(ly, CachedLabel) && EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ma, BadgeHoverable) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(me, BadgeCache) && EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(ml, InputElements) && EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(mn, LayoutGroup) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle_In, DropDownStyle) && Update_In == Update && !(ij != OffsetVector) && ht == ActiveObject)
 				{
 					ym = nf;
 				}
@@ -1417,7 +1417,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					ym = new DropDownNode(this);
 					ym.OnOpenInside = OnOpenInside_In;
 					ym.SelectedIndex = StartPose_In;
-					ym.__loop_D2A8LZPsKtGQH9IUBQ3F0t = gp;
+					ym.HeaderLoop = gp;
 					ym.HeaderComponents = gs;
 					ym.ItemComponents = gu;
 					ym.RootCache = gw;
@@ -1439,16 +1439,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					ym.PanelOpacityCache = kv;
 					ym.ShadowHoverable = la;
 					ym.ShadowCache = le;
-					ym.__loop_OU1WhWPw4i9OmInrSZZTEt = lk;
+					ym.ChildLoop = lk;
 					ym.ChildComponents = ln;
-					ym.__cp_CuflPW2up6rLoUfpszGIt3 = lp;
-					ym.__cp_NFHdjWOKg8oO2wsyp77QmL = lr;
+					ym.PanelComponents = lp;
+					ym.ShadowComponents = lr;
 					ym.FooterComponents = lt;
 					ym.LabelCache = lv;
 					ym.CachedLabel = ly;
 					ym.BadgeHoverable = ma;
 					ym.BadgeCache = me;
-					ym.__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq = ml;
+					ym.InputElements = ml;
 					ym.LayoutGroup = mn;
 					ym.DropDownStyle = DropDownStyle_In;
 					ym.Update = Update_In;
@@ -1463,7 +1463,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				// returned.
 				OnOpenInside = OnOpenInside_In;
 				SelectedIndex = StartPose_In;
-				__loop_D2A8LZPsKtGQH9IUBQ3F0t = gp;
+				HeaderLoop = gp;
 				HeaderComponents = gs;
 				ItemComponents = gu;
 				RootCache = gw;
@@ -1485,16 +1485,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				PanelOpacityCache = kv;
 				ShadowHoverable = la;
 				ShadowCache = le;
-				__loop_OU1WhWPw4i9OmInrSZZTEt = lk;
+				ChildLoop = lk;
 				ChildComponents = ln;
-				__cp_CuflPW2up6rLoUfpszGIt3 = lp;
-				__cp_NFHdjWOKg8oO2wsyp77QmL = lr;
+				PanelComponents = lp;
+				ShadowComponents = lr;
 				FooterComponents = lt;
 				LabelCache = lv;
 				CachedLabel = ly;
 				BadgeHoverable = ma;
 				BadgeCache = me;
-				__pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq = ml;
+				InputElements = ml;
 				LayoutGroup = mn;
 				DropDownStyle = DropDownStyle_In;
 				Update = Update_In;

@@ -77,7 +77,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__loop_D2A8LZPsKtGQH9IUBQ3F0t")
             {
-                return __loop_D2A8LZPsKtGQH9IUBQ3F0t;
+                return HeaderLoop;
             }
             else if (name == "__cp_BQZ8A4ojxAjLWwP0VK5dGH")
             {
@@ -169,7 +169,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__loop_OU1WhWPw4i9OmInrSZZTEt")
             {
-                return __loop_OU1WhWPw4i9OmInrSZZTEt;
+                return ChildLoop;
             }
             else if (name == "__cp_J3fXWU28g43LmpXzVyAMuc")
             {
@@ -177,11 +177,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (name == "__cp_CuflPW2up6rLoUfpszGIt3")
             {
-                return __cp_CuflPW2up6rLoUfpszGIt3;
+                return PanelComponents;
             }
             else if (name == "__cp_NFHdjWOKg8oO2wsyp77QmL")
             {
-                return __cp_NFHdjWOKg8oO2wsyp77QmL;
+                return ShadowComponents;
             }
             else if (name == "__cp_MXh7v1T1yeMMPHpPdIHNI9")
             {
@@ -203,7 +203,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // This pin group key returns the stored input group unchanged. Any value type is
                 // boxed on return because the method's result type is object.
-                return __pin_group_Input_In_Cq8byupFNeuMdbTQm6dYVq;
+                return InputElements;
             }
             else if (name == "__p_STTXHpR8zVSNYnqv4LQei7")
             {

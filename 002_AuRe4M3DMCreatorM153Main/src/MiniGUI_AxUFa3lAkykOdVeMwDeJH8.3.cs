@@ -11,50 +11,50 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // node in a single deep call chain.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var slot_IntSetting02 = this.IntSetting02;
-            var slot_IIAW4GlHCpBL1s94HXiGs1 = this.__slot_IIAW4GlHCpBL1s94HXiGs1;
-            var slot_A0lTKDczUyaPylVavABjVe = this.__slot_A0lTKDczUyaPylVavABjVe;
+            var slot_IIAW4GlHCpBL1s94HXiGs1 = this.IntSetting03;
+            var slot_A0lTKDczUyaPylVavABjVe = this.IntSetting04;
             var slot_Vector2Setting01 = this.Vector2Setting01;
-            var slot_RxKlQr3BhVpPiN6BGqF3Ur = this.__slot_RxKlQr3BhVpPiN6BGqF3Ur;
-            var slot_VsMNWWcA1apP5RwLi5ouIP = this.__slot_VsMNWWcA1apP5RwLi5ouIP;
-            var slot_QKeVjE7m0yUOCagaY5tKsB = this.__slot_QKeVjE7m0yUOCagaY5tKsB;
+            var slot_RxKlQr3BhVpPiN6BGqF3Ur = this.Vector2Setting04;
+            var slot_VsMNWWcA1apP5RwLi5ouIP = this.Vector2Setting06;
+            var slot_QKeVjE7m0yUOCagaY5tKsB = this.Vector2Setting05;
             var slot_Vector2Setting09 = this.Vector2Setting09;
-            var slot_AaA8K1FngLoOeSH76HRAgN = this.__slot_AaA8K1FngLoOeSH76HRAgN;
-            var slot_PTANP1jIrIfMr14nESzj8B = this.__slot_PTANP1jIrIfMr14nESzj8B;
-            var slot_H3siLoG7lJ4MxXidBxg3ZZ = this.__slot_H3siLoG7lJ4MxXidBxg3ZZ;
-            var slot_GWkemlyAFFFLYg2TiAJprE = this.__slot_GWkemlyAFFFLYg2TiAJprE;
+            var slot_AaA8K1FngLoOeSH76HRAgN = this.Vector2Setting08;
+            var slot_PTANP1jIrIfMr14nESzj8B = this.Vector2Setting03;
+            var slot_H3siLoG7lJ4MxXidBxg3ZZ = this.ModeNames;
+            var slot_GWkemlyAFFFLYg2TiAJprE = this.IntSetting01;
             var slot_Vector2Setting12 = this.Vector2Setting12;
             var slot_ForegroundColorProperty = this.ForegroundColorProperty;
-            var slot_PXY3yZKeFfiL2a8McqbJUJ = this.__slot_PXY3yZKeFfiL2a8McqbJUJ;
-            var slot_GrN0Cvr5iqIPCl0BVrCx9j = this.__slot_GrN0Cvr5iqIPCl0BVrCx9j;
-            var slot_Ew49tKOSdlIO1GjDZZsTr8 = this.__slot_Ew49tKOSdlIO1GjDZZsTr8;
-            var slot_NczPDdsW98aQBTe8FPij3m = this.__slot_NczPDdsW98aQBTe8FPij3m;
-            var slot_Ny8zS8gsL1qO6YuPIpoOae = this.__slot_Ny8zS8gsL1qO6YuPIpoOae;
-            var slot_GtUg5uRo7IiQYbxiVQjs3a = this.__slot_GtUg5uRo7IiQYbxiVQjs3a;
-            var slot_Lx5LhPaWAvOPpqeX1DQzBh = this.__slot_Lx5LhPaWAvOPpqeX1DQzBh;
-            var slot_NYmfmCKjGL4N9AsSeeqeP6 = this.__slot_NYmfmCKjGL4N9AsSeeqeP6;
-            var slot_C2kEjApNs0RMsJJAFKdbWC = this.__slot_C2kEjApNs0RMsJJAFKdbWC;
-            var slot_J7XHxV7DaRJOwpMejreYMv = this.__slot_J7XHxV7DaRJOwpMejreYMv;
-            var slot_Vluy6XgTz7oOCgHOBsQ4wG = this.__slot_Vluy6XgTz7oOCgHOBsQ4wG;
+            var slot_PXY3yZKeFfiL2a8McqbJUJ = this.ColorSetting01;
+            var slot_GrN0Cvr5iqIPCl0BVrCx9j = this.FloatSetting01;
+            var slot_Ew49tKOSdlIO1GjDZZsTr8 = this.FlagSetting02;
+            var slot_NczPDdsW98aQBTe8FPij3m = this.ColorSetting02;
+            var slot_Ny8zS8gsL1qO6YuPIpoOae = this.FloatSpreadSetting01;
+            var slot_GtUg5uRo7IiQYbxiVQjs3a = this.FlagSetting03;
+            var slot_Lx5LhPaWAvOPpqeX1DQzBh = this.FloatSpreadSetting02;
+            var slot_NYmfmCKjGL4N9AsSeeqeP6 = this.FlagSetting04;
+            var slot_C2kEjApNs0RMsJJAFKdbWC = this.ColorSetting03;
+            var slot_J7XHxV7DaRJOwpMejreYMv = this.ColorSetting04;
+            var slot_Vluy6XgTz7oOCgHOBsQ4wG = this.ColorSetting05;
             var slot_FlagSetting05 = this.FlagSetting05;
-            var slot_VeHhbSYY4bXOzf8E48kNoR = this.__slot_VeHhbSYY4bXOzf8E48kNoR;
+            var slot_VeHhbSYY4bXOzf8E48kNoR = this.Vector2Setting13;
             var slot_Vector2Setting02 = this.Vector2Setting02;
             var slot_Vector2Setting14 = this.Vector2Setting14;
             var slot_Vector2Setting07 = this.Vector2Setting07;
-            var slot_GkFlWPTDApjPK2zja6wn6B = this.__slot_GkFlWPTDApjPK2zja6wn6B;
-            var slot_ArCQ4x9Q0JZPBbUKoKgO62 = this.__slot_ArCQ4x9Q0JZPBbUKoKgO62;
+            var slot_GkFlWPTDApjPK2zja6wn6B = this.Vector2Setting15;
+            var slot_ArCQ4x9Q0JZPBbUKoKgO62 = this.Vector2Setting16;
             var slot_Vector2Setting18 = this.Vector2Setting18;
             var slot_Vector2Setting17 = this.Vector2Setting17;
-            var slot_Be5i98F0fN4NQHRjtR224E = this.__slot_Be5i98F0fN4NQHRjtR224E;
-            var slot_GtOW886PeAgONYpcvQhgq2 = this.__slot_GtOW886PeAgONYpcvQhgq2;
-            var slot_CikDk800RqwPFROOv6aBlh = this.__slot_CikDk800RqwPFROOv6aBlh;
+            var slot_Be5i98F0fN4NQHRjtR224E = this.Vector2Setting21;
+            var slot_GtOW886PeAgONYpcvQhgq2 = this.Vector2Setting20;
+            var slot_CikDk800RqwPFROOv6aBlh = this.DefaultProjectName;
             var slot_RefreshLabel = this.RefreshLabel;
             var slot_SaveLabel = this.SaveLabel;
-            var slot_NKPbcw13KpeNhIxFRBJm4p = this.__slot_NKPbcw13KpeNhIxFRBJm4p;
+            var slot_NKPbcw13KpeNhIxFRBJm4p = this.IntSetting05;
             var slot_ExitLabel = this.ExitLabel;
             var slot_Vector2Setting22 = this.Vector2Setting22;
-            var slot_NXLZWAbS1R8Ny7p2AW6ad4 = this.__slot_NXLZWAbS1R8Ny7p2AW6ad4;
-            var slot_B6IHkkZe9fuOt2tR8iYYO2 = this.__slot_B6IHkkZe9fuOt2tR8iYYO2;
-            var slot_FfYRJ8K67ugOKBiglad5zH = this.__slot_FfYRJ8K67ugOKBiglad5zH;
+            var slot_NXLZWAbS1R8Ny7p2AW6ad4 = this.Vector2Setting23;
+            var slot_B6IHkkZe9fuOt2tR8iYYO2 = this.YesLabel;
+            var slot_FfYRJ8K67ugOKBiglad5zH = this.NoLabel;
             var p_B4mTpbuOo1FNvz0PJrwDCU = this.__p_B4mTpbuOo1FNvz0PJrwDCU;
             
             // Creates the hue generator. Its output sets how many theme hues there are, and so the
@@ -201,7 +201,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::_VL_Collections_.Collections.Spread._Operations_.Cons(v_HPPQsJa8fdql7o4jXFr6hC, out var v_DJ93QQD4H0DOkK5xhDQRtr);
             var v_18acRKB7KpKKvh2av8r0tw = v_DJ93QQD4H0DOkK5xhDQRtr;
             
-            var v_KoB6tD6RX9wMIpeStifYj8 = __v_KoB6tD6RX9wMIpeStifYj8;
+            var v_KoB6tD6RX9wMIpeStifYj8 = DefaultColorSetting04;
             
             // Index 2 is the centre stop of the mirrored gradient, kept as the accent colour.
             var v_8ccsCVa8akEKnPJckt38Xv = 2;
@@ -268,7 +268,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             p_QAZKRgySDrDN8qMp0RF64k = global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"QAZKRgySDrDN8qMp0RF64k"));
             
-            var v_Nr5QxEB7SIeMAP9hKpYFzz = __v_Nr5QxEB7SIeMAP9hKpYFzz;
+            var v_Nr5QxEB7SIeMAP9hKpYFzz = AnchorSetting08;
             p_QAZKRgySDrDN8qMp0RF64k = p_QAZKRgySDrDN8qMp0RF64k.SetPositionSize(slot_QKeVjE7m0yUOCagaY5tKsB, slot_RxKlQr3BhVpPiN6BGqF3Ur, v_Nr5QxEB7SIeMAP9hKpYFzz);
             p_QAZKRgySDrDN8qMp0RF64k = p_QAZKRgySDrDN8qMp0RF64k.SetDisplayText(slot_RefreshLabel);
             var p_BrjADhWuAC3LBlOxt6a9Av = this.__p_BrjADhWuAC3LBlOxt6a9Av;
@@ -391,7 +391,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             var v_backgroundStrokeEnabled = true;
             
-            var v_Gd1MqFTysdNPP9ErrGH30a = __v_Gd1MqFTysdNPP9ErrGH30a;
+            var v_Gd1MqFTysdNPP9ErrGH30a = StrokePaint01;
             // The background rule enables both fill and stroke (both flags true).
             p_T0yyc1P2VmmLksJjQ6KoWF = p_T0yyc1P2VmmLksJjQ6KoWF.Update(v_ElementSelector02, v_backgroundEnabled, v_PaintInput02, slot_J7XHxV7DaRJOwpMejreYMv, v_PaddingSpread01, v_backgroundStrokeEnabled, v_Gd1MqFTysdNPP9ErrGH30a, slot_C2kEjApNs0RMsJJAFKdbWC, out var v_backgroundRule);
             var p_Gz6nDuLVOSkL3R3en1n9nX = this.__p_Gz6nDuLVOSkL3R3en1n9nX;
@@ -491,7 +491,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             p_MiHLS1SYGzTOFPmkggIYJN = global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"MiHLS1SYGzTOFPmkggIYJN"));
             
-            var v_C0gLFggHdBTOR1sPMipdiQ = __v_C0gLFggHdBTOR1sPMipdiQ;
+            var v_C0gLFggHdBTOR1sPMipdiQ = SizeVector2Setting04;
             
             var v_AnchorSetting15 = AnchorSetting15;
             p_MiHLS1SYGzTOFPmkggIYJN = p_MiHLS1SYGzTOFPmkggIYJN.SetPositionSize(slot_NXLZWAbS1R8Ny7p2AW6ad4, v_C0gLFggHdBTOR1sPMipdiQ, v_AnchorSetting15);
@@ -522,7 +522,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             var v_StrokePaint03 = StrokePaint03;
             
-            var v_Hunuik8oBPhQT3C1Z6dzLF = __v_Hunuik8oBPhQT3C1Z6dzLF;
+            var v_Hunuik8oBPhQT3C1Z6dzLF = StrokeColorSetting02;
             // The highlight rule fills with HighlightColorSetting and draws no stroke.
             p_QW2AtIkc2PyOXTh6yFyzGk = p_QW2AtIkc2PyOXTh6yFyzGk.Update(v_ElementSelector05, v_highlightEnabled, v_PaintInput04, v_ColorSetting10, v_HighlightColorSetting, v_PaddingSpread03, v_highlightStrokeEnabled, v_StrokePaint03, v_Hunuik8oBPhQT3C1Z6dzLF, out var v_highlightRule);
             var p_HCBmR0xztecPDQAEGRa8Wk = this.__p_HCBmR0xztecPDQAEGRa8Wk;
@@ -540,7 +540,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             p_DmBhQadjYYYOeN0KroAa9T = global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(c.CreateSubContext(@"MT8lIaK8WtDNn8NeX9IMZU", @"DmBhQadjYYYOeN0KroAa9T"));
             
-            var v_RYSE3XopWUFLhxje5lTK3l = __v_RYSE3XopWUFLhxje5lTK3l;
+            var v_RYSE3XopWUFLhxje5lTK3l = SizeVector2Setting05;
             
             var v_AnchorSetting17 = AnchorSetting17;
             p_DmBhQadjYYYOeN0KroAa9T = p_DmBhQadjYYYOeN0KroAa9T.SetPositionSize(slot_Vector2Setting22, v_RYSE3XopWUFLhxje5lTK3l, v_AnchorSetting17);

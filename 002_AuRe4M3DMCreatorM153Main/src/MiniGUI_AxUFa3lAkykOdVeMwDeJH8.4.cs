@@ -54,13 +54,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __slot_PN7k2zcZ9qOOTwrKgZtR5H = false;
             // Position and colour fields take the default value of their type. A layout or colour
             // derived from them stays at that default until inputs arrive.
-            @Position2 = global::_CoreLibBasics_._2D.Vector2._Operations_.@CreateDefault();
-            @BackColor = global::_CoreLibBasics_.Color.ColorRgba._Operations_.@CreateDefault();
+            __slot_LGuXJ9iwAGVPoL6BJqKvVh = global::_CoreLibBasics_._2D.Vector2._Operations_.@CreateDefault();
+            __slot_OktqhDgxZvlOgzO5gnjLSP = global::_CoreLibBasics_.Color.ColorRgba._Operations_.@CreateDefault();
             __slot_M8HY3ZB04WHOZXaFigyYku = global::_CoreLibBasics_.Color.ColorRgba._Operations_.@CreateDefault();
             __slot_Mf1VARozvVoN7IpdkvkTIz = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.@CreateDefault();
-            @ParentElement = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.@CreateDefault();
+            __slot_PgJL90oAoo8NGcGaTFCN2i = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.@CreateDefault();
             __slot_UPyiK9MchEFPVcIG37IA8E = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.@CreateDefault();
-            @ProcessorSettings = global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings._Operations_.@CreateDefault();
+            __slot_OuDyCkLWkoHMHP5RbPmVqO = global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings._Operations_.@CreateDefault();
             // ActivateISP, Refresh, BakgroundGradient, ActivateRSP and Exit use the C# default of
             // their declared types rather than a factory call.
             @ActivateISP = default;
@@ -84,7 +84,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_LYCn0Ni83eFMe9XdGiaXwx = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.@CreateDefault();
             // The image reader is kept in a named handle field because Dispose releases it
             // alongside the image widget that shows its output.
-            @ImageReaderHandle = global::_VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1.@CreateDefault();
+            __p_Rvyo5zMNUHMLKu24enFYgg = global::_VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1.@CreateDefault();
             __p_RfQlJhS9fpGLw2srS2ZMsJ = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Image.@CreateDefault();
             __p_EFxHZ73JCfuParlC61sxQ8 = global::_VL_Elementa_Component_Selectable_.Elementa.Component.Selectable_C.@CreateDefault();
             __p_Vkwaah8Lr9HN51fWpZ0hRn = global::_VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog.@CreateDefault();
@@ -106,12 +106,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_G8KXQe3If1CLN9NaasIbcd = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.@CreateDefault();
             // LoopLifetime and LoopLifetimeB start as null but are still passed to Dispose. The
             // release path must therefore cope with them never having been assigned.
-            @LoopLifetime = null;
+            __loop_MVoPOGxuX17QO6Xyztdk69 = null;
             // This spread holds IImage values and is not passed to Dispose.
             __cp_DpevaWrFrcPOJPn8whoHTd = global::_VL_Collections_.Collections.Spread._Operations_.@CreateDefault<global::VL.Lib.Basics.Imaging.IImage>();
-            @LoopLifetimeB = null;
-            @ElementumSpread = global::_VL_Collections_.Collections.Spread._Operations_.@CreateDefault<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
-            @GroupLayout = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu.@CreateDefault();
+            __loop_LNUtMVEVSGaNOiTqTovDIJ = null;
+            __cp_GlKsZUtgzgoPitleGpsh1V = global::_VL_Collections_.Collections.Spread._Operations_.@CreateDefault<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
+            __p_Vrzke7cHhhiLaMT9IPyjgS = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu.@CreateDefault();
             __p_E4hD9l4Myd0MCEhzq5ONVe = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.@CreateDefault();
             __p_MiHLS1SYGzTOFPmkggIYJN = global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.@CreateDefault();
             __p_JeaHLNFu1YlOMfC1PJHiyL = global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.@CreateDefault();
@@ -123,18 +123,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_Qt06i2vQPHxNvhHNAxzB6S = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.@CreateDefault();
             __p_DcoWqolcXUmLSZNyfG0fGd = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.@CreateDefault();
             __p_KH5AD9QtpMILNYRX7pPXfy = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu.@CreateDefault();
-            @ElementaHandle = global::_VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.@CreateDefault();
+            __p_VmDfNbdO9KmLHSwydi1Muu = global::_VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.@CreateDefault();
             // ConsoleHandle starts as null. Like the loop lifetimes, it reaches Dispose whether or
             // not it was ever set.
-            @ConsoleHandle = null;
+            __p_Ht2dJiYw5DvQYHRYEVNNt6 = null;
             __p_Rmat5xAVRlVQJtpR5asHci = global::_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.@CreateDefault();
             __p_OnRrgwi0CdzPYKEGQCZiUm = global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings._Operations_.@CreateDefault();
-            @MouseStateHandle = global::_VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t.@CreateDefault();
+            __p_Q3alW4amyQpPJxhEUiTO3p = global::_VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t.@CreateDefault();
             // The frame-difference node works on Vector2. It is created with the same adaptive
             // implementation type argument as the style property setters below.
             __p_BA17EP0dSIUP4GdH65VoFq = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.@CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
             __p_T72U5LA2TseMEIxERVDH4M = global::_VL_Animation_.Animation.Damper__2D_SSikkhLCtlgLWqNuUJ8Odr.@CreateDefault();
-            @RendererHandle = global::_VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7.@CreateDefault();
+            __p_UqXhs5mlfqGN1siX4zP37a = global::_VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7.@CreateDefault();
             // Each style property setter is a distinct instance, even where two share an element
             // type such as Color4, bool or Spread<float>. Each one keeps its own state and is
             // disposed on its own.
@@ -160,9 +160,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // A linear spread generator. It is disposed together with the colour-related setters
             // near the end of the release sequence.
             __p_B4mTpbuOo1FNvz0PJrwDCU = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.@CreateDefault();
-            @ColorSpreadA = global::_VL_Collections_.Collections.Spread._Operations_.@CreateDefault<global::Stride.Core.Mathematics.Color4>();
-            @ColorSpreadB = global::_VL_Collections_.Collections.Spread._Operations_.@CreateDefault<global::Stride.Core.Mathematics.Color4>();
-            @ColorSpreadC = global::_VL_Collections_.Collections.Spread._Operations_.@CreateDefault<global::Stride.Core.Mathematics.Color4>();
+            __cp_IVgAGCefQUNNt778pEL08S = global::_VL_Collections_.Collections.Spread._Operations_.@CreateDefault<global::Stride.Core.Mathematics.Color4>();
+            __cp_NdJvTYNeKIVQYIhujs1FOU = global::_VL_Collections_.Collections.Spread._Operations_.@CreateDefault<global::Stride.Core.Mathematics.Color4>();
+            __cp_T36MOx0bFivLPabATbg4A6 = global::_VL_Collections_.Collections.Spread._Operations_.@CreateDefault<global::Stride.Core.Mathematics.Color4>();
             __p_T0yyc1P2VmmLksJjQ6KoWF = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.@CreateDefault();
             __p_Gz6nDuLVOSkL3R3en1n9nX = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_SvgxTJZ3lXsOTfneTNceji.@CreateDefault();
             // Two separate foreground setter instances exist. Both are disposed, so removing one
@@ -200,15 +200,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BA17EP0dSIUP4GdH65VoFq);
                 // The mouse state, renderer and console handles are released ahead of the Elementa
                 // handle and the layout groups they work with.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@MouseStateHandle);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@RendererHandle);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@ConsoleHandle);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Q3alW4amyQpPJxhEUiTO3p);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UqXhs5mlfqGN1siX4zP37a);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ht2dJiYw5DvQYHRYEVNNt6);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DcoWqolcXUmLSZNyfG0fGd);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Qt06i2vQPHxNvhHNAxzB6S);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@GroupLayout);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Vrzke7cHhhiLaMT9IPyjgS);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KH5AD9QtpMILNYRX7pPXfy);
                 // The Elementa handle is released after the three layout groups above it.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@ElementaHandle);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VmDfNbdO9KmLHSwydi1Muu);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GtAEaXK8ZSiLE2eRJi94uL);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Km8ocra84pdMuijAjkMHyL);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OFKBPFsUTdzOYnAJPV4dSH);
@@ -256,14 +256,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EFxHZ73JCfuParlC61sxQ8);
                 // The image reader is released just before the image widget that displays its
                 // output.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@ImageReaderHandle);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Rvyo5zMNUHMLKu24enFYgg);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RfQlJhS9fpGLw2srS2ZMsJ);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DOseEseS8vmPB3wohWvaSh);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_B4mTpbuOo1FNvz0PJrwDCU);
                 // The loop lifetimes are released last, after every node they may have been scoped
                 // to. LoopLifetimeB goes before LoopLifetime.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@LoopLifetimeB);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(@LoopLifetime);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_LNUtMVEVSGaNOiTqTovDIJ);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_MVoPOGxuX17QO6Xyztdk69);
             }
         }
         

@@ -50,18 +50,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool exit = Exit;
             bool activateISP = ActivateISP;
             bool activateRSP = ActivateRSP;
-            Vector2 gradientStart = __slot_Fbrhd6WN8DlLidwLJX0aQk;
-            Vector2 gradientOffset = __slot_Oxar5KQWU6jOkD1p0pTJ4k;
+            Vector2 gradientStart = Vector2Setting10;
+            Vector2 gradientOffset = Vector2Setting11;
             float refreshAmount = Refresh;
             bool toggleValue = FlagSetting06;
             // This reads the textures stored by the previous call, not CamsTextures_In. The input
             // is only written to CamsTextures in Store, so the thumbnails always show the spread
             // that was passed one call earlier.
             Spread<Stride.Graphics.Texture> camsTextures = CamsTextures;
-            float thumbnailTop = __slot_RDSFmiWsfpcLld3KzB4AxG;
+            float thumbnailTop = FloatSetting02;
             float thumbnailLeft = FloatSetting03;
             StyleRuleValue thumbnailStyleRule = __slot_UPyiK9MchEFPVcIG37IA8E;
-            string windowTitle = __slot_TmgkbOL0ffyPPGAIp24asA;
+            string windowTitle = TitleText;
             StyleRuleValue styleRules = Styleruless;
 
             // Frame rectangle
@@ -73,12 +73,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Spread<ComponentValue> frameComponents = Gather(__pin_group_Component_In_LYCn0Ni83eFMe9XdGiaXwx, frameComponent);
             frameRectangle = frameRectangle.SetExternalComponents(frameComponents);
 
-            ElementumValue parentElement = ParentElement;
+            ElementumValue parentElement = __slot_PgJL90oAoo8NGcGaTFCN2i;
             ElementumValue secondElement = __slot_Mf1VARozvVoN7IpdkvkTIz;
             Vector2 globalUIPose = GlobalUIPose;
             bool dragFallback = FlagSetting01;
             Color4 strokeColor = __slot_M8HY3ZB04WHOZXaFigyYku;
-            Vector2 alternatePosition = __slot_Q8S90C8ZpJ8PScj8Gv2nyS;
+            Vector2 alternatePosition = Vector2Setting19;
 
             // Logo
             string rootPath;
@@ -91,7 +91,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(imageFolder, "\\LogoBelnevo2023_3D.png", out logoFile);
             VL.Lib.IO.Path logoPath;
             _CoreLibBasics_.IO._Operations_.ToPath(logoFile, out logoPath);
-            _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 imageReader = ImageReaderHandle;
+            _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 imageReader = __p_Rvyo5zMNUHMLKu24enFYgg;
             imageReader = imageReader.Update(logoPath, false, out SkiaSharp.SKImage logoSkImage);
             VL.Lib.Basics.Imaging.IImage logoImage;
             _VL_Skia_.Graphics.Skia.Imaging._Operations_.ToImage(logoSkImage, out logoImage);
@@ -195,7 +195,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Matrix gradientTransform;
             _CoreLibBasics_._2D.Transform._Operations_.TransformSRT(InputMatrix, gradientScale, 0.25f, gradientTranslation, out gradientTransform);
             _VL_Skia_.Graphics.Skia.Paint.Shaders.LinearGradient_V3CJqBhcxesM3sTgreJOlz linearGradient = __p_Km8ocra84pdMuijAjkMHyL;
-            linearGradient = linearGradient.Update(gradientStart, clientSize, gradientColors, __v_Ha7uSpoBXtoNdsyNSuMTFi, gradientTransform, TileModeSetting, out SkiaSharp.SKShader gradientShader);
+            linearGradient = linearGradient.Update(gradientStart, clientSize, gradientColors, ColorPositions, gradientTransform, TileModeSetting, out SkiaSharp.SKShader gradientShader);
             Vector2 backgroundPosition;
             // Example: a client size of (400, 300) divided by a Vector2Input02 of (2, 2) gives
             // (200, 150). A zero component makes the position infinite or NaN.
@@ -225,7 +225,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             panelRectangle2 = panelRectangle2.GetWidget(out ElementumValue panelWidget2);
 
             // Camera textures to images
-            LifetimeManager textureLifetime = LoopLifetime ?? new LifetimeManager(default(Spread<object>));
+            LifetimeManager textureLifetime = __loop_MVoPOGxuX17QO6Xyztdk69 ?? new LifetimeManager(default(Spread<object>));
             var textureIterator = textureLifetime.GetIterator(context);
             var imageBuilder = Builders.GetBuilder<VL.Lib.Basics.Imaging.IImage>(__cp_DpevaWrFrcPOJPn8whoHTd, 16);
             Spread<VL.Lib.Basics.Imaging.IImage> camImages;
@@ -272,9 +272,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
 
             // Thumbnails
-            LifetimeManager layoutLifetime = LoopLifetimeB ?? new LifetimeManager(default(Spread<object>));
+            LifetimeManager layoutLifetime = __loop_LNUtMVEVSGaNOiTqTovDIJ ?? new LifetimeManager(default(Spread<object>));
             var layoutIterator = layoutLifetime.GetIterator(context);
-            var thumbnailBuilder = Builders.GetBuilder<ElementumValue>(ElementumSpread, 16);
+            var thumbnailBuilder = Builders.GetBuilder<ElementumValue>(__cp_GlKsZUtgzgoPitleGpsh1V, 16);
             Spread<ElementumValue> thumbnails;
             try
             {
@@ -288,10 +288,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         // The pin-group fields start as null because a new slot has no spread from
                         // a previous call to build against.
-                        layout = new LayoutState { __pin_group_Style_Rule_In_IZz5JTVwmjNPBLGF1uYICk = null, __pin_group_Component_In_IsZzFlihxiQPwI31H883d5 = null, __pin_group_Input_In_ECnVwsRhEuGMIf01lHqKAJ = null };
+                        layout = new LayoutState { StyleRulesInput = null, ComponentsInput = null, ElementsInput = null };
                         layoutIterator.Add(layout);
-                        float spacing = __slot_VlpICzqaFFNNE43Bd81Wx9;
-                        Vector2 thumbnailSize = __slot_OzZCaYB0e1GPkWGsnbJalz;
+                        float spacing = FloatSetting04;
+                        Vector2 thumbnailSize = Vector2Setting24;
                         float offset;
                         // Thumbnails sit in one row at the same top: left = thumbnailLeft + i ×
                         // spacing. For example, a left of 10 and a spacing of 120 put thumbnail 2
@@ -306,7 +306,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         layout.Image = newImage.SetPositionSize(thumbnailPosition, thumbnailSize, AnchorSetting02);
                         ElementaRectangle newRectangle = ElementaRectangle.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IsVxWpappoKRvO18A635p7"));
                         layout.Rectangle = newRectangle;
-                        layout.Rectangle = newRectangle.SetPositionSize(thumbnailPosition, thumbnailSize, __v_PVaTJDE2pPSNyj8uUg6nRw);
+                        layout.Rectangle = newRectangle.SetPositionSize(thumbnailPosition, thumbnailSize, AnchorSetting03);
                         layout.LocalStyle = LocalStyleNode.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IZp0VFImojYUYDIH7gPQCc"));
                         layout.Group = ElementaGroup.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PhpKrTZrjIsNZTCUThKIMR"));
                     }
@@ -314,16 +314,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     thumbnailImage = thumbnailImage.SetImage(images[i], SizeModeSetting02);
                     thumbnailImage = thumbnailImage.GetWidget(out ElementumValue imageWidget);
                     LocalStyleNode thumbnailStyle = layout.LocalStyle;
-                    Spread<StyleRuleValue> thumbnailStyleRules = Gather(layout.__pin_group_Style_Rule_In_IZz5JTVwmjNPBLGF1uYICk, thumbnailStyleRule);
+                    Spread<StyleRuleValue> thumbnailStyleRules = Gather(layout.StyleRulesInput, thumbnailStyleRule);
                     thumbnailStyle = thumbnailStyle.SetStyleRules(thumbnailStyleRules);
                     thumbnailStyle = thumbnailStyle.GetComponent(out ComponentValue thumbnailComponent);
                     ElementaRectangle thumbnailRectangle = layout.Rectangle;
-                    Spread<ComponentValue> thumbnailComponents = Gather(layout.__pin_group_Component_In_IsZzFlihxiQPwI31H883d5, thumbnailComponent);
+                    Spread<ComponentValue> thumbnailComponents = Gather(layout.ComponentsInput, thumbnailComponent);
                     thumbnailRectangle = thumbnailRectangle.SetExternalComponents(thumbnailComponents);
                     thumbnailRectangle = thumbnailRectangle.GetWidget(out ElementumValue rectangleWidget);
                     // The rectangle widget is listed before the image widget in each thumbnail
                     // group.
-                    Spread<ElementumValue> groupInput = Gather(layout.__pin_group_Input_In_ECnVwsRhEuGMIf01lHqKAJ, rectangleWidget, imageWidget);
+                    Spread<ElementumValue> groupInput = Gather(layout.ElementsInput, rectangleWidget, imageWidget);
                     Spread<ElementumValue> groupChildren;
                     _VL_Collections_.Collections.Spread._Operations_.Cons<ElementumValue>(groupInput, out groupChildren);
                     ElementaGroup thumbnailGroup = layout.Group;
@@ -333,11 +333,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     void StoreLayout(LayoutState target)
                     {
                         target.Image = thumbnailImage;
-                        target.__pin_group_Style_Rule_In_IZz5JTVwmjNPBLGF1uYICk = thumbnailStyleRules;
+                        target.StyleRulesInput = thumbnailStyleRules;
                         target.LocalStyle = thumbnailStyle;
-                        target.__pin_group_Component_In_IsZzFlihxiQPwI31H883d5 = thumbnailComponents;
+                        target.ComponentsInput = thumbnailComponents;
                         target.Rectangle = thumbnailRectangle;
-                        target.__pin_group_Input_In_ECnVwsRhEuGMIf01lHqKAJ = groupInput;
+                        target.ElementsInput = groupInput;
                         target.Group = thumbnailGroup;
                     }
 
@@ -347,11 +347,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (context.IsImmutable)
                     {
                         bool layoutUnchanged = Same(thumbnailImage, layout.Image)
-                            && Same(thumbnailStyleRules, layout.__pin_group_Style_Rule_In_IZz5JTVwmjNPBLGF1uYICk)
+                            && Same(thumbnailStyleRules, layout.StyleRulesInput)
                             && Same(thumbnailStyle, layout.LocalStyle)
-                            && Same(thumbnailComponents, layout.__pin_group_Component_In_IsZzFlihxiQPwI31H883d5)
+                            && Same(thumbnailComponents, layout.ComponentsInput)
                             && Same(thumbnailRectangle, layout.Rectangle)
-                            && Same(groupInput, layout.__pin_group_Input_In_ECnVwsRhEuGMIf01lHqKAJ)
+                            && Same(groupInput, layout.ElementsInput)
                             && Same(thumbnailGroup, layout.Group);
                         if (!layoutUnchanged)
                         {
@@ -375,7 +375,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // All thumbnail groups go into one more group, so the UI list below holds a single
             // entry for every camera.
-            ElementaGroup thumbnailLayout = GroupLayout;
+            ElementaGroup thumbnailLayout = __p_Vrzke7cHhhiLaMT9IPyjgS;
             thumbnailLayout = thumbnailLayout.SetInput(thumbnails);
             thumbnailLayout = thumbnailLayout.GetElementum(out ElementumValue thumbnailsElement);
 
@@ -445,12 +445,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             ElementaGroup uiGroup = __p_KH5AD9QtpMILNYRX7pPXfy;
             uiGroup = uiGroup.SetInput(uiChildren);
             uiGroup = uiGroup.GetElementum(out ElementumValue uiElement);
-            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl elementa = ElementaHandle;
+            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl elementa = __p_VmDfNbdO9KmLHSwydi1Muu;
             elementa = elementa.SetInput(uiElement);
             elementa = elementa.Update(true);
             elementa = elementa.GetLayer(out VL.Skia.ILayer elementaLayer);
 
-            VL.Skia.Console console = ConsoleHandle;
+            VL.Skia.Console console = __p_Ht2dJiYw5DvQYHRYEVNNt6;
             _VL_Skia_.Graphics.Skia.Console._Operations_.Update_H(console, out console, out VL.Skia.ILayer consoleLayer, out VL.Lib.IO.IMouse mouse, out _, out _, out _);
             _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy layerGroup = __p_Rmat5xAVRlVQJtpR5asHci;
             Spread<VL.Skia.ILayer> layers = Gather<VL.Skia.ILayer>(__pin_group_Input_In_Rmat5xAVRlVQJtpR5asHci, backgroundLayer, elementaLayer, clientBounds, consoleLayer);
@@ -461,7 +461,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             elementa = elementa.SetComponentProcessorSettings(processorSettingsList);
 
             // Dragging the window by the logo
-            _VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t mouseState = MouseStateHandle;
+            _VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t mouseState = __p_Q3alW4amyQpPJxhEUiTO3p;
             mouseState = mouseState.Update(mouse, out _, out _, out Vector2 mousePosition, out bool leftButton, out _, out _, out _, out _, out _, out _);
             _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Vector2> positionDifference = __p_BA17EP0dSIUP4GdH65VoFq;
             // This is the change in mouse position since the previous call. It is what moves the
@@ -477,7 +477,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(leftButton, logoSelected, out dragging);
 
             // Renderer
-            _VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7 renderer = RendererHandle;
+            _VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7 renderer = __p_UqXhs5mlfqGN1siX4zP37a;
             renderer = renderer.GetForm(out VL.Skia.SkiaRenderer rendererForm);
             float rendererValue = default;
             renderer = renderer.Update(sceneLayer, ColorSetting07, true, CoordinateSpace, true, true, null, true, true, ref rendererValue);
@@ -573,7 +573,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 target.__p_EjpXXCHaA4cNw21ygRxXRC = frameStyle;
                 target.__pin_group_Component_In_LYCn0Ni83eFMe9XdGiaXwx = frameComponents;
                 target.__p_LYCn0Ni83eFMe9XdGiaXwx = frameRectangle;
-                target.ImageReaderHandle = imageReader;
+                target.__p_Rvyo5zMNUHMLKu24enFYgg = imageReader;
                 target.__p_RfQlJhS9fpGLw2srS2ZMsJ = logo;
                 target.__p_EFxHZ73JCfuParlC61sxQ8 = logoSelectable;
                 target.__pin_group_Component_In_RfQlJhS9fpGLw2srS2ZMsJ = logoComponents;
@@ -609,11 +609,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 target.__p_T2Wvn4rPmNXP0yBIYwrvt9 = panelStyle2;
                 target.__pin_group_Component_In_G8KXQe3If1CLN9NaasIbcd = panelComponents2;
                 target.__p_G8KXQe3If1CLN9NaasIbcd = panelRectangle2;
-                target.LoopLifetime = textureLifetime;
+                target.__loop_MVoPOGxuX17QO6Xyztdk69 = textureLifetime;
                 target.__cp_DpevaWrFrcPOJPn8whoHTd = camImages;
-                target.LoopLifetimeB = layoutLifetime;
-                target.ElementumSpread = thumbnails;
-                target.GroupLayout = thumbnailLayout;
+                target.__loop_LNUtMVEVSGaNOiTqTovDIJ = layoutLifetime;
+                target.__cp_GlKsZUtgzgoPitleGpsh1V = thumbnails;
+                target.__p_Vrzke7cHhhiLaMT9IPyjgS = thumbnailLayout;
                 target.__pin_group_Style_Rule_In_E4hD9l4Myd0MCEhzq5ONVe = toggleBangStyleRules;
                 target.__p_E4hD9l4Myd0MCEhzq5ONVe = toggleBangStyle;
                 target.__pin_group_Component_In_MiHLS1SYGzTOFPmkggIYJN = toggleBangComponents;
@@ -634,18 +634,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 target.__pin_group_Input_In_Vo7GYHm2JV4O09iqMpADED = buttonGroupComponentInput;
                 target.__pin_group_Input_In_Bw4tquuvgpwP7nOXqSbcAP = uiInput;
                 target.__p_KH5AD9QtpMILNYRX7pPXfy = uiGroup;
-                target.ElementaHandle = elementa;
-                target.ConsoleHandle = console;
+                target.__p_VmDfNbdO9KmLHSwydi1Muu = elementa;
+                target.__p_Ht2dJiYw5DvQYHRYEVNNt6 = console;
                 target.__pin_group_Input_In_Rmat5xAVRlVQJtpR5asHci = layers;
                 target.__p_Rmat5xAVRlVQJtpR5asHci = layerGroup;
-                target.ProcessorSettings = processorSettings;
+                target.__slot_OuDyCkLWkoHMHP5RbPmVqO = processorSettings;
                 target.__pin_group_Component_Processor_Settings_In_VmDfNbdO9KmLHSwydi1Muu = processorSettingsList;
-                target.MouseStateHandle = mouseState;
+                target.__p_Q3alW4amyQpPJxhEUiTO3p = mouseState;
                 target.__p_BA17EP0dSIUP4GdH65VoFq = positionDifference;
                 target.__p_T72U5LA2TseMEIxERVDH4M = deltaDamper;
-                target.Position2 = dampedDelta;
+                target.__slot_LGuXJ9iwAGVPoL6BJqKvVh = dampedDelta;
                 target.__slot_PN7k2zcZ9qOOTwrKgZtR5H = dragging;
-                target.RendererHandle = renderer;
+                target.__p_UqXhs5mlfqGN1siX4zP37a = renderer;
                 target.__p_OQMWkj72RaYM0utNLomoD9 = strokeSetter;
                 target.__pin_group_Property_Setter_In_Euj31boE5jlNFtovIuJt2B = propertySetters;
                 target.__p_Euj31boE5jlNFtovIuJt2B = styleRule;
@@ -671,7 +671,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && Same(frameStyle, __p_EjpXXCHaA4cNw21ygRxXRC)
                     && Same(frameComponents, __pin_group_Component_In_LYCn0Ni83eFMe9XdGiaXwx)
                     && Same(frameRectangle, __p_LYCn0Ni83eFMe9XdGiaXwx)
-                    && Same(imageReader, ImageReaderHandle)
+                    && Same(imageReader, __p_Rvyo5zMNUHMLKu24enFYgg)
                     && Same(logo, __p_RfQlJhS9fpGLw2srS2ZMsJ)
                     && Same(logoSelectable, __p_EFxHZ73JCfuParlC61sxQ8)
                     && Same(logoComponents, __pin_group_Component_In_RfQlJhS9fpGLw2srS2ZMsJ)
@@ -707,11 +707,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && Same(panelStyle2, __p_T2Wvn4rPmNXP0yBIYwrvt9)
                     && Same(panelComponents2, __pin_group_Component_In_G8KXQe3If1CLN9NaasIbcd)
                     && Same(panelRectangle2, __p_G8KXQe3If1CLN9NaasIbcd)
-                    && Same(textureLifetime, LoopLifetime)
+                    && Same(textureLifetime, __loop_MVoPOGxuX17QO6Xyztdk69)
                     && Same(camImages, __cp_DpevaWrFrcPOJPn8whoHTd)
-                    && Same(layoutLifetime, LoopLifetimeB)
-                    && Same(thumbnails, ElementumSpread)
-                    && Same(thumbnailLayout, GroupLayout)
+                    && Same(layoutLifetime, __loop_LNUtMVEVSGaNOiTqTovDIJ)
+                    && Same(thumbnails, __cp_GlKsZUtgzgoPitleGpsh1V)
+                    && Same(thumbnailLayout, __p_Vrzke7cHhhiLaMT9IPyjgS)
                     && Same(toggleBangStyleRules, __pin_group_Style_Rule_In_E4hD9l4Myd0MCEhzq5ONVe)
                     && Same(toggleBangStyle, __p_E4hD9l4Myd0MCEhzq5ONVe)
                     && Same(toggleBangComponents, __pin_group_Component_In_MiHLS1SYGzTOFPmkggIYJN)
@@ -732,18 +732,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && Same(buttonGroupComponentInput, __pin_group_Input_In_Vo7GYHm2JV4O09iqMpADED)
                     && Same(uiInput, __pin_group_Input_In_Bw4tquuvgpwP7nOXqSbcAP)
                     && Same(uiGroup, __p_KH5AD9QtpMILNYRX7pPXfy)
-                    && Same(elementa, ElementaHandle)
-                    && Same(console, ConsoleHandle)
+                    && Same(elementa, __p_VmDfNbdO9KmLHSwydi1Muu)
+                    && Same(console, __p_Ht2dJiYw5DvQYHRYEVNNt6)
                     && Same(layers, __pin_group_Input_In_Rmat5xAVRlVQJtpR5asHci)
                     && Same(layerGroup, __p_Rmat5xAVRlVQJtpR5asHci)
-                    && Same(processorSettings, ProcessorSettings)
+                    && Same(processorSettings, __slot_OuDyCkLWkoHMHP5RbPmVqO)
                     && Same(processorSettingsList, __pin_group_Component_Processor_Settings_In_VmDfNbdO9KmLHSwydi1Muu)
-                    && Same(mouseState, MouseStateHandle)
+                    && Same(mouseState, __p_Q3alW4amyQpPJxhEUiTO3p)
                     && Same(positionDifference, __p_BA17EP0dSIUP4GdH65VoFq)
                     && Same(deltaDamper, __p_T72U5LA2TseMEIxERVDH4M)
-                    && dampedDelta == Position2
+                    && dampedDelta == __slot_LGuXJ9iwAGVPoL6BJqKvVh
                     && dragging == __slot_PN7k2zcZ9qOOTwrKgZtR5H
-                    && Same(renderer, RendererHandle)
+                    && Same(renderer, __p_UqXhs5mlfqGN1siX4zP37a)
                     && Same(strokeSetter, __p_OQMWkj72RaYM0utNLomoD9)
                     && Same(propertySetters, __pin_group_Property_Setter_In_Euj31boE5jlNFtovIuJt2B)
                     && Same(styleRule, __p_Euj31boE5jlNFtovIuJt2B)

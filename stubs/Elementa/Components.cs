@@ -1,4 +1,5 @@
 // Stand-in for the Elementa GUI widget library (components and styles): hover/selection state a test can set, style rules and setters that keep what they are given; draws nothing.
+#pragma warning disable CS0612, CS0618 // SkiaSharp 2.88 marks the enums the code names as obsolete
 using System;
 using Stride.Core.Mathematics;
 using VL.Core;

@@ -66,12 +66,6 @@ namespace _VL_Elementa_Query_.Elementa.Query.Validation.Validation
     }
 }
 
-namespace _VL_Elementa_
-{
-    /// <summary>The library's assembly initializer; nothing to set up for the stand-in.</summary>
-    public sealed class ElementaInitializer { }
-}
-
 namespace _VL_Elementa_.Elementa
 {
     using global::_VL_Elementa_Core_.Elementa.Core;

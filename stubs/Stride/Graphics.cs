@@ -1,4 +1,4 @@
-// Stand-in for the 3D engine's graphics layer (Stride.Graphics): textures and buffers keep their description, no GPU resource is made.
+// Stand-in for the 3D engine's graphics layer (Stride.Graphics, and the texture asset setting Stride.Assets.Textures.AlphaFormat): textures and buffers keep their description, no GPU resource is made.
 using Stride.Core.Mathematics;
 
 namespace Stride.Graphics
@@ -38,4 +38,9 @@ namespace Stride.Graphics
     public class DepthStencilState : GraphicsResource { }
     public class GraphicsDevice { }
     public class SpriteFont { }
+}
+
+namespace Stride.Assets.Textures
+{
+    public enum AlphaFormat { None, Mask, Explicit, Interpolated, Auto }
 }

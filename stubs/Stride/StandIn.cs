@@ -1,5 +1,6 @@
 // Stand-in helper shared by the 3D engine, VL.Stride and Fuse stand-ins: the empty, non-null value a node output gives when nothing is rendered.
 using System;
+using System.Collections.Generic;
 using VL.Lib.Collections;
 
 namespace Stride.StandIns
@@ -18,5 +19,8 @@ namespace Stride.StandIns
             var ctor = t.IsAbstract ? null : t.GetConstructor(Type.EmptyTypes);
             return ctor != null ? (T)ctor.Invoke(null) : default;
         }
+
+        /// <summary>Replaces the content of a list a node keeps with the items it was given.</summary>
+        public static void Fill<T>(List<T> list, IEnumerable<T> items) { list.Clear(); if (items != null) list.AddRange(items); }
     }
 }

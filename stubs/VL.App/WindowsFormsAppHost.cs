@@ -44,6 +44,8 @@ namespace VL.App.WindowsForms
                 var clock = Stopwatch.StartNew();
                 var last = clock.Elapsed.TotalSeconds;
                 var frames = FramesToRun;
+                // The program's registered initializer and the libraries it names configure the host first.
+                VL.Core.CompilerServices.AssemblyInitializer.InitializeAssembly(FCreate.Method.DeclaringType.Assembly, AppHost);
                 FApp = FCreate(NodeContext.CurrentRoot);
                 timer.Tick += (s, e) =>
                 {

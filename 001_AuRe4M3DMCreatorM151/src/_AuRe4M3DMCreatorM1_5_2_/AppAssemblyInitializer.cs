@@ -1,4 +1,5 @@
-namespace _AuRe4M3DMCreatorM1_5_2_
+[assembly: VL.Core.CompilerServices.AssemblyInitializer(typeof(_AuRe4M3DMCreatorM1_5_3_.AppAssemblyInitializer))]
+namespace _AuRe4M3DMCreatorM1_5_3_
 {
     /// <summary>
     /// Sealed initializer registered through the generic PatchedAssemblyInitializer base, which

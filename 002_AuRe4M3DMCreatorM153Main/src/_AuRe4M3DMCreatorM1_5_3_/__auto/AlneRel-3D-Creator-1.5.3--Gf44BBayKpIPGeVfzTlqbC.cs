@@ -18,91 +18,91 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             var @this = this;
             // The pin group fields are cleared to null rather than given empty groups. Any code
             // that reads them before the patch repopulates them has to handle null.
-            InputPinGroup01 = null;
-            InputPinGroup02 = null;
-            InputPinGroup03 = null;
-            InputPinGroup04 = null;
-            InputPinGroup05 = null;
-            InputPinGroup06 = null;
-            InputPinGroup07 = null;
-            InputPinGroup08 = null;
-            InputPinGroup09 = null;
-            InputPinGroup10 = null;
+            __pin_group_Input_In_OXpaFk5sY1nQZEwVbBE6Yf = null;
+            __pin_group_Input_In_VJcJnbSJDfAOxj5GoXRTYc = null;
+            __pin_group_Input_In_Kq0RkbYX1bJLjB7MnuIQrL = null;
+            __pin_group_Input_In_R447UZWM0ZOLxNCptp4eLO = null;
+            __pin_group_Input_In_TSkfIA1sz1uNEWJi12OayJ = null;
+            __pin_group_Input_In_GHIJ0nZ3fV5OvdpSsLA1Up = null;
+            __pin_group_Input_In_U6DzGrC7yGrOw648qKIb3P = null;
+            __pin_group_Input_In_OAtEPCBakYiLky2wRc8bmK = null;
+            __pin_group_Input_In_KhFdOiClJaiLDtgco4Y1b0 = null;
+            __pin_group_Input_In_VbwOeDDJV9kNPedcSiQbxI = null;
             // The root scene child pin group is cleared in the same way as the numbered groups, so
             // the scene starts with no attached child pins until they are assigned again.
-            RootSceneChildPinGroup = null;
-            InputPinGroup11 = null;
-            InputPinGroup12 = null;
-            InputPinGroup13 = null;
-            InputPinGroup14 = null;
-            InputPinGroup15 = null;
-            InputPinGroup16 = null;
-            InputPinGroup17 = null;
-            InputPinGroup18 = null;
-            InputPinGroup19 = null;
-            InputPinGroup20 = null;
-            InputPinGroup21 = null;
-            InputPinGroup22 = null;
-            InputPinGroup23 = null;
-            InputPinGroup24 = null;
-            InputPinGroup25 = null;
-            InputPinGroup26 = null;
-            InputPinGroup27 = null;
-            InputPinGroup28 = null;
-            InputPinGroup29 = null;
-            InputPinGroup30 = null;
-            InputPinGroup31 = null;
-            InputPinGroup32 = null;
-            InputPinGroup33 = null;
+            __pin_group_Child_In_R10LnuThLBxPg63VM96K5A = null;
+            __pin_group_Input_In_HHAbodjL2PbMBal84bJxSA = null;
+            __pin_group_Input_In_NRuHanczSC1OP3XWc2cVf5 = null;
+            __pin_group_Input_In_MLIX2czoyMuMZlY0ep0O6A = null;
+            __pin_group_Input_In_U9lh1zUHlmVQB7UZKHW2rz = null;
+            __pin_group_Input_In_DuVWllmFWpsMxUNtI1MDPX = null;
+            __pin_group_Input_In_UzmJp87Xy24OEPrYtDv6ak = null;
+            __pin_group_Input_In_VCv3OqfWUQUQUqCOweH6aR = null;
+            __pin_group_Input_In_O2eEryrH4SPLplxtz69ueP = null;
+            __pin_group_Input_In_Ij9z3RiSzwsP9FG1nckc9r = null;
+            __pin_group_Input_In_EMZeLpjCa2EPxFLjxk4NAN = null;
+            __pin_group_Input_In_E3GZf4eLjcwM5sf6wSIXfJ = null;
+            __pin_group_Input_In_EORmnAUp9v5PFeFmqszhoq = null;
+            __pin_group_Input_In_JBkxRUYnoEiOtUFuhxYXPZ = null;
+            __pin_group_Input_In_Un5hgMCoNJDNM08xNNZNzt = null;
+            __pin_group_Input_In_BuWn1OT5xEqOtiRZcdyOPS = null;
+            __pin_group_Input_In_LuzIG40Lg3LNedBA4urbUA = null;
+            __pin_group_Input_In_Ru12H3szfsgPrv4hrymyxm = null;
+            __pin_group_Input_In_D3EXiNKLP7TMd6bMF7aEIv = null;
+            __pin_group_Input_In_MZx6Z0vOZGuNWsCBu5H3wL = null;
+            __pin_group_Input_In_DqhVvQfZ8pAPHPwVKmYCtc = null;
+            __pin_group_Input_In_HXvDkwue5xVL5D9nm2W7Ye = null;
+            __pin_group_Input_In_Rjx3eMdkDY7MUtkHEfGc9e = null;
+            __pin_group_Input_In_NQa85bcadELMVc190Zj4IC = null;
             // The slot fields take the language default for their type: false for flags, null or
             // zero for the others depending on their declared types. A default of false here means
             // every slotted toggle starts off.
-            SlotFlag01 = default;
-            SlotText01 = default;
-            SlotNumber01 = default;
-            SlotFlag02 = default;
-            SlotText02 = default;
-            SlotFlag03 = default;
-            SlotFlag04 = default;
-            SlotFlag05 = default;
-            SlotNumber02 = default;
-            SlotFlag06 = default;
-            SlotFlag07 = default;
-            SlotFlag08 = default;
-            SlotNumber03 = default;
-            SlotFlag09 = default;
-            SlotFlag10 = default;
-            SlotFlag11 = default;
-            SlotText03 = default;
-            SlotFlag12 = default;
-            SlotFlag13 = default;
-            SlotFlag14 = default;
-            SlotFlag15 = default;
-            SlotNumber04 = default;
-            SlotNumber05 = default;
-            SlotNumber06 = default;
-            SlotNumber07 = default;
-            SlotNumber08 = default;
-            SlotNumber09 = default;
-            SlotFlag16 = default;
-            SlotFlag17 = default;
-            SlotFlag18 = default;
-            SlotFlag19 = default;
-            SlotFlag20 = default;
-            SlotFlag21 = default;
-            SlotFlag22 = default;
-            SlotFlag23 = default;
-            SlotFlag24 = default;
-            SlotFlag25 = default;
-            SlotFlag26 = default;
-            SlotFlag27 = default;
-            SlotFlag28 = default;
-            SlotFlag29 = default;
-            SlotFlag30 = default;
-            SlotFlag31 = default;
-            SlotFlag32 = default;
-            SlotNumber10 = default;
-            SlotFlag33 = default;
+            __slot_LncoG1biLbULzUPSBcPZvF = default;
+            __slot_MLmr4cMNyRLQXXkofgXX7j = default;
+            __slot_S2EarPO4X5bNlj2LTNLEdn = default;
+            __slot_FeeCmbqpEoUPXqYRxHEqYI = default;
+            __slot_V2AtQXdGE1hPGqnd0EiNcX = default;
+            __slot_T0yWW9FqCqvPaClZbjk3nn = default;
+            __slot_B1vIiLr6hPiLLLjs06VSuH = default;
+            __slot_RAuQ301vIUxPntGQIHTTKa = default;
+            __slot_M5N4FRlG62QLCLS0qLaFoD = default;
+            __slot_ViNlQxhCsuaMd2EeOksNVR = default;
+            __slot_EUaRtI1DCJZNEWDJg2lIzo = default;
+            __slot_FPnFvhPcljJNZMIqODf7Uf = default;
+            __slot_U9rMobojDAsLiPr1wziMAT = default;
+            __slot_UGe5YnTq0UbNllLryUdHjh = default;
+            __slot_K5rOIZGb81eP9eDz349oDH = default;
+            __slot_KQ7Rc7t8tCMNbrtHZreUJA = default;
+            __slot_UuFEsLvQKVBLXgoLDWXdvW = default;
+            __slot_Gy4noNoELP6NaO0H5FpP6B = default;
+            __slot_QHBUfO5vWs1M6Oc5PDf6oT = default;
+            __slot_S2GEqzpcXM7NiRB3F83K7h = default;
+            __slot_JRdXsqhbU3yNJ37s8M6ux8 = default;
+            __slot_DL9T6OeM9W7PcRkKFKqah4 = default;
+            __slot_DOnRgfiZjPbLFcOjqJjh2G = default;
+            __slot_DSIpNfVR5LTLSHWpTZToBc = default;
+            __slot_TjFxWe7c429PgyjQJifu7W = default;
+            __slot_PQ5XAGqx6reQTVgxga5rTG = default;
+            __slot_KSC6lGYcHAQNNrPbZKThoq = default;
+            __slot_GchIj8rfvW7LVyW9l5VWBV = default;
+            __slot_S2auLf0RcqXLqhFqqHgqwI = default;
+            __slot_Lk2CBOl3rnMOqnP9Nxrt70 = default;
+            __slot_TVrvUOEsrtXO9MlTMfYB8r = default;
+            __slot_JnfpzOkQ1ZpLT2QJ7juOUL = default;
+            __slot_JV0tkPSPOkPPRFvCwqMDSb = default;
+            __slot_BkUVvLEsbAbMlroCqXCeAV = default;
+            __slot_A8ldUdABl09N2dwafhyFN5 = default;
+            __slot_HEOBCwXfEf6PG4fTMvDeTS = default;
+            __slot_LogW2DUpx7dOUKZwYLOyJS = default;
+            __slot_CES4292hq7hMQduJQkCblu = default;
+            __slot_UovGvsEDSbJNVca6HXZYuk = default;
+            __slot_Mb1LCWp2HMlM7caXg9WfyP = default;
+            __slot_DufQqTLr8szMDaYwYMi1ab = default;
+            __slot_GNqc65ZGw85OTnegHUQS3s = default;
+            __slot_HPK6wZP292gM22sVsLZmQ0 = default;
+            __slot_Ntch6y0HXlvPTQfFUiimjQ = default;
+            __slot_VkuVkJo1EtcLRlLno0ofD0 = default;
+            __slot_ASIxjCXVWyPMyZDtNwFJfn = default;
 
             // The path fields get the library default path value instead of null, so path
             // operations on them do not meet a null reference straight after a reset.
@@ -252,175 +252,175 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             // Node instances are created after all state fields. The frame delay for walls is
             // typed with the same seven-slot tuple as WallsParameters, so its stored value and the
             // wall data must keep the same shape.
-            WallsFrameDelay = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>.CreateDefault();
+            __p_CdR40rN7LGMMqkG5Rep4zq = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>.CreateDefault();
             // Each frame delay starts with its type default. On the first frame after a reset it
             // outputs false, an empty value or an empty spread rather than the previous frame's
             // value.
-            FrameDelayBool01 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_Eu1wSMAJet3PWWQ3kAAsPh = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
             // Loop and cache handles are reset to default. Any per-iteration or cached state they
             // held is dropped, and the next evaluation starts without it.
-            LoopHandle01 = default;
-            EntityCopy01 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Engine.Entity>();
-            EntityCopy02 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Engine.Entity>();
-            IntCopy01 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Int2>();
+            __loop_Jboi53vNShXNwMMBAlZYRF = default;
+            __cp_RZm3BMnTJZEQYJpEFqkmx5 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Engine.Entity>();
+            __cp_RVxN2TysEP6P07x4kuDnFM = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Engine.Entity>();
+            __cp_UyP2zUWVVpKQX59FqSEH8X = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Int2>();
             // Spectral group nodes are created fresh here. GroupSpectralB and GroupSpectralC below
             // are separate instances of the same node type, so their state is not shared.
-            GroupSpectralA = global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.CreateDefault();
-            FrameDelayValues01 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::System.Single>>>>.CreateDefault();
-            LoopHandle02 = default;
-            SceneRendererCopy01 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I>();
-            TextureCopy01 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
-            StringCopy01 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
-            SetRenderGroupA = global::_VL_Stride_Engine_.Stride.Models.SetRenderGroup_DwYaLd7meh0NzarXfZl5sm.CreateDefault();
+            __p_CQpgs6quoPZPb9UUhRfxtr = global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.CreateDefault();
+            __p_U7MPEPnSeupP5QUE2xUUix = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::System.Single>>>>.CreateDefault();
+            __loop_BAEkJSfLgAyLWsenGV25dD = default;
+            __cp_L2Uqa9dy76xO75nLUQMtt1 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I>();
+            __cp_DoSHjOPK4eHMb0yF9HqJXg = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
+            __cp_DvPwhicANV5QDSAtcHn9RM = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
+            __p_HvxhtpurvSIL3heYqo7Hnc = global::_VL_Stride_Engine_.Stride.Models.SetRenderGroup_DwYaLd7meh0NzarXfZl5sm.CreateDefault();
             // A fresh Lfo starts its phase from its own default instead of continuing from the
             // previous one.
-            LfoA = global::_CoreLibBasics_.Animation.Lfo.CreateDefault();
-            SkyboxLightA = global::_VL_Stride_Engine_.Stride.Lights.SkyboxLight_C.CreateDefault();
-            FrameDelayBool02 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_QCq2jAl5BQdOl5QfosjiMj = global::_CoreLibBasics_.Animation.Lfo.CreateDefault();
+            __p_Mo6QmelQwpJN6cXEKdc7hG = global::_VL_Stride_Engine_.Stride.Lights.SkyboxLight_C.CreateDefault();
+            __p_VxdgQiiYvm3OCUR8lKBId3 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
             // On-open controls are recreated, so their open-time behaviour runs again after a
             // reset.
-            OnOpenA = global::_CoreLibBasics_.Control.OnOpenControl.CreateDefault();
-            DirPathA = global::_CoreLibBasics_.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee.CreateDefault();
-            LoopHandle03 = default;
-            TextureCopy02 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
-            FrameDelayBool03 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
-            FrameDelayBool04 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
-            GeometrySelectorA = global::_AuRe4M3DMCreatorM1_5_3_.Main.GeometrySelector.CreateDefault();
-            LightRecompA = global::_AuRe4M3DMCreatorM1_5_3_.Main.lightrecomp_PcBNHV3jXUbOO9t25jduTq.CreateDefault();
+            __p_NkLoXWl90Q1OTRvtz9VVNG = global::_CoreLibBasics_.Control.OnOpenControl.CreateDefault();
+            __p_KLjfNvR9Rg4P9iVTQGDcPq = global::_CoreLibBasics_.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee.CreateDefault();
+            __loop_MOhFRM5XUHtOFAuShsJe3Y = default;
+            __cp_ChfUGB9PXl6Mqh9pmNkbSg = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
+            __p_TPcnfcOncadL0IoLLIcsKm = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_KCQLBWPsbNmQa76EWkloh5 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_ApUu1x7lkMgPnmWplrfY1z = global::_AuRe4M3DMCreatorM1_5_3_.Main.GeometrySelector.CreateDefault();
+            __p_EmoRcBqyrdhPLzBbjivYk3 = global::_AuRe4M3DMCreatorM1_5_3_.Main.lightrecomp_PcBNHV3jXUbOO9t25jduTq.CreateDefault();
             // Delay nodes start with no pending value. A bang that was waiting in a delay before
             // the reset is discarded.
-            DelayBool01 = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            DelayBool02 = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            CacheHandle01 = default;
-            FrameDelayText01 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::VL.Lib.Collections.Spread<global::System.String>>.CreateDefault();
-            StringCopy02 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
-            FontFinderA = global::_AuRe4M3DMCreatorM1_5_3_.Main.FontFinder.CreateDefault();
+            __p_UJYxcySXSiXPjlRB8MmJwx = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_D5HISfdZvUFLsLg8tug59p = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __cache_JZoI7jF8p03QLEYh8MhXrd = default;
+            __p_RW7LJzFMsJSOqL0QvsDIBL = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::VL.Lib.Collections.Spread<global::System.String>>.CreateDefault();
+            __cp_JqytUBpF5nsMDQiUPuhrkh = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
+            __p_BqKsDGGLG2VMorN9Q9NBXI = global::_AuRe4M3DMCreatorM1_5_3_.Main.FontFinder.CreateDefault();
             // Flip-flops restart in their default state. A toggle that was on before the reset
             // comes back in that default state.
-            FlipFlopA = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
-            CacheHandle02 = default;
-            LightsSelectorA = global::_AuRe4M3DMCreatorM1_5_3_.Main.LightsSelector_RYJNM54537JMcYqIALfSfK.CreateDefault();
-            GroupSpectralB = global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.CreateDefault();
-            GroupSpectralC = global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.CreateDefault();
+            __p_HHkuE7XYYbIQW3IDvCy5Yw = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
+            __cache_NYfFX4fwpECLCpkxHfSlWf = default;
+            __p_KgIPzRCgOP1PfYqwjv4Dc3 = global::_AuRe4M3DMCreatorM1_5_3_.Main.LightsSelector_RYJNM54537JMcYqIALfSfK.CreateDefault();
+            __p_OC5cieeAqENQF2Q97gkHzj = global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.CreateDefault();
+            __p_TYBbgLv2RGpLMpZejXBazT = global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.CreateDefault();
             // The root scene, post effects node and scene window are each recreated as new
             // instances here.
-            RootSceneA = global::_VL_Stride_Engine_.Stride.RootScene.CreateDefault();
-            PostFxAuA = global::_AuRe4M3DMCreatorM1_5_3_.Main.postfxAu_MAE49XheQOoNd86ii5ymZF.CreateDefault();
-            SceneWindowA = global::_VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k.CreateDefault();
-            FrameDelayNull01 = default;
-            FrameDelayBool05 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
-            DelayBool03 = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_R10LnuThLBxPg63VM96K5A = global::_VL_Stride_Engine_.Stride.RootScene.CreateDefault();
+            __p_BvQXnw7ilsyQQXUjGNw9Bw = global::_AuRe4M3DMCreatorM1_5_3_.Main.postfxAu_MAE49XheQOoNd86ii5ymZF.CreateDefault();
+            __p_LlgY2jMnu5WPvWJKhbBSeo = global::_VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k.CreateDefault();
+            __p_ThLdZIcbgtyOCH8o0bzzHi = default;
+            __p_PA3TzO3MfiGMH9xdftLlCi = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_AsjKUmbSA1KLwUBZH2bTCy = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
             // Change detectors start with their default reference value. The first real input that
             // differs from that default reports a change on the first frame after a reset.
-            ChangedVector2A = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector2>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            SetWindowStateA = global::_VL_Stride_Engine_.Stride.Windowing.SetWindowState_CQ3b19fgqbALCHnftJDcxp.CreateDefault();
-            ChangedVector2B = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector2>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_PBGYs65PCm1NzturPUjlbI = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector2>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_MACKsaNuQUPOg2Ncnywq7d = global::_VL_Stride_Engine_.Stride.Windowing.SetWindowState_CQ3b19fgqbALCHnftJDcxp.CreateDefault();
+            __p_HUNsx31YqK9QM7Tb6D1kSM = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::Stride.Core.Mathematics.Vector2>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
             // The network IP node and OSC client are recreated without an address. They rely on
             // the address fields above, which were just set to empty.
-            NetIpsA = global::_VL_CoreLib_IO_.IO.Net.NetIps.CreateDefault();
-            OscClientA = global::_VL_IO_OSC_.IO.OSC.OSCClient_C.CreateDefault();
+            __p_HWW9m9L8jSyOqzmOCNkIJx = global::_VL_CoreLib_IO_.IO.Net.NetIps.CreateDefault();
+            __p_STA0sAV0pMSNyBVawLetmr = global::_VL_IO_OSC_.IO.OSC.OSCClient_C.CreateDefault();
             // The project reader is created before the change detector for strings.
             // AuProjectReaderB further down is a separate instance with its own state.
-            AuProjectReaderA = global::_AuRe4M3DMCreatorM1_5_3_.Main.AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD.CreateDefault();
-            ChangedStringA = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::System.String>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            DelayBool04 = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            OnOpenB = global::_CoreLibBasics_.Control.OnOpenControl.CreateDefault();
-            DelayBool05 = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            LoopHandle04 = default;
-            ParamsCopy01 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::System.Single, global::System.Single, global::Stride.Core.Mathematics.Vector2>>();
-            ObjectOutputCopy01 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();
+            __p_H8ZnExFQPT9MogWdHm59wF = global::_AuRe4M3DMCreatorM1_5_3_.Main.AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD.CreateDefault();
+            __p_NRLF0h4T3IxNirOKycZhPh = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::System.String>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_KwZVQdvzqFuN5p8WwRZ4sZ = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_Ehg6oYoxdkqNk66JFw9J4I = global::_CoreLibBasics_.Control.OnOpenControl.CreateDefault();
+            __p_IJ3fhdjtwPALvso2GHQB0x = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __loop_S2cT9rQ36f4M63FjmRudnE = default;
+            __cp_SQ2G06F4q68LBGTHHNY6Mm = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::System.Single, global::System.Single, global::Stride.Core.Mathematics.Vector2>>();
+            __cp_FofDjdoqec8QUth2T9cCs0 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();
             // Global send nodes are recreated. SendGlobalB below is a separate instance.
-            SendGlobalA = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault();
-            TcOscBeatsReceiverA = global::_AuRe4M3DMCreatorM1_5_3_.Main.TCOscBeatsReceiver_Uai06Eh9a0YNygdNBT2Wz6.CreateDefault();
-            LoopHandle05 = default;
-            BoolCopy01 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Boolean>();
-            FloatCopy01 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
-            FloatCopy02 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
-            BoolCopy02 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Boolean>();
-            LoopHandle06 = default;
-            BoolCopy03 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Boolean>();
-            FloatCopy03 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
-            FloatCopy04 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
+            __p_G0iGeU2i0EvNA3oijtfo7E = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault();
+            __p_G88lnqDEH2KQI3YdbJgHN2 = global::_AuRe4M3DMCreatorM1_5_3_.Main.TCOscBeatsReceiver_Uai06Eh9a0YNygdNBT2Wz6.CreateDefault();
+            __loop_CHrb7AxSJSCPZhLuzJRFzH = default;
+            __cp_EzTpqeiTZAhNjMpYug5SQq = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Boolean>();
+            __cp_P95c60JdjImMj2MEP3OgIo = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
+            __cp_LKs9Sb9KCpsQRCDHCAN0hb = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
+            __cp_MCkDlvnMN2LOjaonZi9NpS = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Boolean>();
+            __loop_S0994dRwWWqLFUj0ydc540 = default;
+            __cp_Iz7liT3iUUaPeiw7hMywfw = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Boolean>();
+            __cp_SkZAH5hKHgGO0Oaeig48oH = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
+            __cp_KMszghYH6wXNuLdsNv4yXJ = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
             // Each spread source is paired with an int frame delay, a string copy, a nested object
             // output copy and a spread-of-strings change detector. The pairing follows from
             // declaration order only, not from any link in this method.
-            SpreadSourceA = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
-            FrameDelayInt01 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::VL.Lib.Collections.Spread<global::System.Int32>>.CreateDefault();
-            LoopHandle07 = default;
-            StringCopy03 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
-            ObjectOutputCopy02 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>>();
-            ChangedSpreadStringA = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<global::System.String>>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            SpreadSourceB = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
-            FrameDelayInt02 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::VL.Lib.Collections.Spread<global::System.Int32>>.CreateDefault();
-            LoopHandle08 = default;
-            StringCopy04 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
-            ObjectOutputCopy03 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>>();
-            ChangedSpreadStringB = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<global::System.String>>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            LoopHandle09 = default;
-            ObjectOutputCopy04 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>>();
-            ObjectOutputCopy05 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();
-            ObjectOutputCopy06 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>>();
-            ObjectOutputCopy07 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();
-            PathCopy01 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.IO.Path>();
-            CacheHandle03 = default;
-            CacheHandle04 = default;
+            __p_N5kvAefmSvcNINxi21IhZ2 = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
+            __p_N4BcHUzLElsPlMK9BOLNea = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::VL.Lib.Collections.Spread<global::System.Int32>>.CreateDefault();
+            __loop_K6mnt7PLnj3LNri8QnUe7T = default;
+            __cp_H0fbHQA6GTiNYNFxhfekCS = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
+            __cp_SOfmQuSmwFlNUEUPD7plpt = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>>();
+            __p_CF69c4Sc4CpNemJUIUinwn = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<global::System.String>>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_MjHrI3Ofv54LDWzipReq0k = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
+            __p_G1a9zRpDMWoMcimq5qnafY = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::VL.Lib.Collections.Spread<global::System.Int32>>.CreateDefault();
+            __loop_D6rInilTawIPjQ3yevwDsp = default;
+            __cp_QlywHoi0MP9LTYzc6Mmr9U = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.String>();
+            __cp_HEvhvtsmnKIOq8GFnshELO = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>>();
+            __p_QSaBqmVxXgiN9K6zFfOQJw = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.Collections.Spread<global::System.String>>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __loop_LXyUDOfZIMWP6Hir8lLxJS = default;
+            __cp_LqpBDYKmZJFOIQMhwU8stF = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>>();
+            __cp_B3ifOMRgFXQQAEEpPtmLp7 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();
+            __cp_Bm2fnsdycstMylQ46MAGJ5 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>>();
+            __cp_Qezdum2ljZ2QQzpktsEPrd = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();
+            __cp_M9xQ2LSjrOPOWOr9inZgdD = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.IO.Path>();
+            __cache_K97xhnMogJ6L1yxvu9tGyv = default;
+            __cache_QXsWnS4jKmAMZDsKf7KbZD = default;
             // The toggle edge node starts with its default previous value, so the first true input
             // after a reset counts as a rising edge.
-            TogEdgeA = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
+            __p_Ajd06yGy5eULkx98VjbN2L = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
             // The scene UI node is recreated here. GlobalUiA, ObjectsUiA and CamerasUiA below are
             // recreated in the same way, and each keeps its own UI state.
-            SceneUiA = global::_AuRe4M3DMCreatorM1_5_3_.Main.SceneUI_D4tnlQq0AWyNkzeYrInu82.CreateDefault();
-            FloatCopy05 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
-            FloatCopy06 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
-            FloatCopy07 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
-            FloatCopy08 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
-            FlipFlopB = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
-            DelayBool06 = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            ChangedIntA = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::System.Int32>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            FlipFlopC = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
-            FrameDelayBool06 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
-            DelayBool07 = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            ChangedIntB = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::System.Int32>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            FlipFlopD = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
-            FrameDelayBool07 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
-            DelayBool08 = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            CacheHandle05 = default;
-            FrameDelayBool08 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
-            FrameDelayBool09 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
-            DelayBool09 = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            GlobalUiA = global::_AuRe4M3DMCreatorM1_5_3_.Main.GlobalUI2.CreateDefault();
-            FrameDelayBool10 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
-            FrameDelayText02 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.String>.CreateDefault();
-            FrameDelayBool11 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_CoQoZp4rCtTPkO2nawaiTu = global::_AuRe4M3DMCreatorM1_5_3_.Main.SceneUI_D4tnlQq0AWyNkzeYrInu82.CreateDefault();
+            __cp_UvievqppFabNmt2oYlOhYb = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
+            __cp_ARYjgTgYuE5PcJF9uvjpm3 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
+            __cp_NuFMOZQ6GjoP25aQg6nWgk = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
+            __cp_FTMUc06idTqQD9tCcM3CdU = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Single>();
+            __p_NWnmtZkjeGZNoo6fnEgyJH = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
+            __p_IDQQmanNii5Lm6DvRxPvpQ = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_QcoK5PnG3T4O1M6HSZppHR = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::System.Int32>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_DNB3wOCcR1sMqMR4q3NPLF = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
+            __p_H27ddwZiYwJNnqdnFRysAv = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_QKJCfcUdpUyNphQJhSe7nW = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_Ib2BvcLS7nPP38oBJqIGIJ = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::System.Int32>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_VLIAwhPQfauPp7Z5CwHfuH = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
+            __p_SWkTABMrLaBQH0VorvjBlI = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_KOZhO9ySQxzLNwSncH0iMf = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __cache_MOJeYYKTS5xNOeQwkWwjn5 = default;
+            __p_RQhrj8LccqXPmNL7XTWWP1 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_AHUDxuMUQDuQANfeB0MIjD = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_Nbyy6QxnuAwPMkyKI7daRY = global::_VL_Animation_.Animation.Delay<global::System.Boolean>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_GDn9pnuzMgtOKBxmZdkPsm = global::_AuRe4M3DMCreatorM1_5_3_.Main.GlobalUI2.CreateDefault();
+            __p_KtesEOApqr2MiO9qG31uWJ = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
+            __p_Q0z3yBNBr1hN5e3syxz0YM = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.String>.CreateDefault();
+            __p_QLpbyLPX3GcLECCVX184Is = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean>.CreateDefault();
             // This frame delay uses the same two-item tuple shape as GlobalParameters, so it can
             // hold one frame of project manager output.
-            FrameDelayTupleOut01 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Tuple<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::System.Single>>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::System.String>>>>.CreateDefault();
-            ObjectsUiA = global::_AuRe4M3DMCreatorM1_5_3_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.CreateDefault();
-            CamerasUiA = global::_AuRe4M3DMCreatorM1_5_3_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.CreateDefault();
-            SpreadSourceC = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
-            IntCopy02 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Int32>();
-            IntCopy03 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Int32>();
-            LoopHandle10 = default;
-            ParamsCopy02 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::System.Single, global::System.Single, global::Stride.Core.Mathematics.Vector2>>();
-            ObjectOutputCopy08 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();
-            SpreadSourceD = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
-            IntCopy04 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Int32>();
-            IntCopy05 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Int32>();
+            __p_MR6Q8sLmUEAMVCBWZBMuWD = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Tuple<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::System.Single>>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::System.String>>>>.CreateDefault();
+            __p_DDIhwRTTGmFPyl6hNZdLtY = global::_AuRe4M3DMCreatorM1_5_3_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.CreateDefault();
+            __p_HAC0chAzafbLNk3q2oSgVu = global::_AuRe4M3DMCreatorM1_5_3_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.CreateDefault();
+            __p_SeNoEGCCJLlNWx72qWMhqV = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
+            __cp_MpSqdXPkSDROFUxgmEwALs = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Int32>();
+            __cp_GCk0LyIBAeGOXBdFQByJxT = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Int32>();
+            __loop_TfVP4ZLE9mtQXtRYgQxzie = default;
+            __cp_HWd6L6FhsDVNMxsNHxN5o4 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3, global::System.Single, global::System.Single, global::Stride.Core.Mathematics.Vector2>>();
+            __cp_R5uHiyKZwgxOm2pFq51eT6 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>();
+            __p_T3Cj0ohYTVSNn7rfGj2pkD = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
+            __cp_NrhVLDutyuEOmZdSnuaEiw = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Int32>();
+            __cp_FNWyjrDPYDZPjwTsiCjTNy = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::System.Int32>();
             // Two separate OSC servers are created, and the four OSC receivers are typed as
             // spreads of int, int, Vector3 and float. The incoming message types must match these
             // element types.
-            OscServerA = global::_VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.CreateDefault();
-            OscServerB = global::_VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.CreateDefault();
-            OscReceiverIntA = global::_VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<global::VL.Lib.Collections.Spread<global::System.Int32>>.CreateDefault();
-            OscReceiverIntB = global::_VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<global::VL.Lib.Collections.Spread<global::System.Int32>>.CreateDefault();
-            OscReceiverVector3A = global::_VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>>.CreateDefault();
-            OscReceiverFloatA = global::_VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<global::VL.Lib.Collections.Spread<global::System.Single>>.CreateDefault();
-            AuProjectReaderB = global::_AuRe4M3DMCreatorM1_5_3_.Main.AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD.CreateDefault();
-            ChangedStringB = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::System.String>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-            SendGlobalB = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault();
+            __p_Gf1OG9dHeR8LKJUQKbDxTZ = global::_VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.CreateDefault();
+            __p_BXdCmLIcR68Py5cZZPSefy = global::_VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.CreateDefault();
+            __p_Cebkfp2jHZ8NbD9kOVAGPu = global::_VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<global::VL.Lib.Collections.Spread<global::System.Int32>>.CreateDefault();
+            __p_CtBZlIMWrkPMc8pkjejoeP = global::_VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<global::VL.Lib.Collections.Spread<global::System.Int32>>.CreateDefault();
+            __p_Q4nbTS9sCofOJY1HIM3AuX = global::_VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>>.CreateDefault();
+            __p_RtwOGhm7MyOQQ4bwuxBGK6 = global::_VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<global::VL.Lib.Collections.Spread<global::System.Single>>.CreateDefault();
+            __p_EsGRj8kvDoDMhZ4taow3bz = global::_AuRe4M3DMCreatorM1_5_3_.Main.AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD.CreateDefault();
+            __p_EPHDubflHLeOYpRF93UmqC = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::System.String>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            __p_Bdj0SjcliZAOVLYYWC4tp3 = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault();
             // The process priority node is created last, after every other node. Nothing in this
             // method depends on that order.
-            ProcessPriorityA = global::_CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4.CreateDefault();
+            __p_FQEOLko6NhkO2X4bF6uHHP = global::_CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4.CreateDefault();
 
             // Returns the mutated instance itself. That lets a caller chain or assign the result,
             // but the caller must not expect the previous state to survive in a separate object.

@@ -45,50 +45,50 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             RuntimeHelpers.EnsureSufficientExecutionStack();
             // The slot is read before any child is created or any field is reset. Its value is
             // written back to ProjectName only after the pin groups are cleared.
-            var projectName = __slot_Rs3DgupMa9wLtGghjA984N;
+            var projectName = DefaultName;
 
-            GroupSpectralA = StrideScene.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Child("CQpgs6quoPZPb9UUhRfxtr"));
+            __p_CQpgs6quoPZPb9UUhRfxtr = StrideScene.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Child("CQpgs6quoPZPb9UUhRfxtr"));
             // A frame delay outputs its initial value until it has been fed once. The walls tuple
             // therefore starts from InitialTuple, not from an empty tuple.
-            WallsFrameDelay = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<WallsTuple>.Create(Child("CdR40rN7LGMMqkG5Rep4zq"), InitialTuple);
+            __p_CdR40rN7LGMMqkG5Rep4zq = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<WallsTuple>.Create(Child("CdR40rN7LGMMqkG5Rep4zq"), InitialTuple);
             // All bool frame delays start at false, so their first frame never reads as a trigger.
-            FrameDelayBool01 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("Eu1wSMAJet3PWWQ3kAAsPh"), false);
-            RootSceneA = StrideScene.RootScene.Create(Child("R10LnuThLBxPg63VM96K5A"));
-            SetRenderGroupA = StrideScene.Models.SetRenderGroup_DwYaLd7meh0NzarXfZl5sm.Create(Child("HvxhtpurvSIL3heYqo7Hnc"));
-            SkyboxLightA = StrideScene.Lights.SkyboxLight_C.Create(Child("Mo6QmelQwpJN6cXEKdc7hG"));
+            __p_Eu1wSMAJet3PWWQ3kAAsPh = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("Eu1wSMAJet3PWWQ3kAAsPh"), false);
+            __p_R10LnuThLBxPg63VM96K5A = StrideScene.RootScene.Create(Child("R10LnuThLBxPg63VM96K5A"));
+            __p_HvxhtpurvSIL3heYqo7Hnc = StrideScene.Models.SetRenderGroup_DwYaLd7meh0NzarXfZl5sm.Create(Child("HvxhtpurvSIL3heYqo7Hnc"));
+            __p_Mo6QmelQwpJN6cXEKdc7hG = StrideScene.Lights.SkyboxLight_C.Create(Child("Mo6QmelQwpJN6cXEKdc7hG"));
             // The LFO runs on the default frame clock. The Delay nodes below use the default
             // IClock, so their timing does not depend on the frame clock.
-            LfoA = CoreAnimation.Lfo.Create(Child("QCq2jAl5BQdOl5QfosjiMj"), CoreAnimation.IFrameClock._Operations_.CreateDefault());
-            DirPathA = _CoreLibBasics_.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee.Create(Child("KLjfNvR9Rg4P9iVTQGDcPq"));
-            OnOpenA = CoreControl.OnOpenControl.Create(Child("NkLoXWl90Q1OTRvtz9VVNG"));
-            FrameDelayBool02 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("VxdgQiiYvm3OCUR8lKBId3"), false);
-            GeometrySelectorA = AppMain.GeometrySelector.Create(Child("ApUu1x7lkMgPnmWplrfY1z"));
+            __p_QCq2jAl5BQdOl5QfosjiMj = CoreAnimation.Lfo.Create(Child("QCq2jAl5BQdOl5QfosjiMj"), CoreAnimation.IFrameClock._Operations_.CreateDefault());
+            __p_KLjfNvR9Rg4P9iVTQGDcPq = _CoreLibBasics_.IO.Path.Dir_MpDjcJT8vHtN0yoPM6imee.Create(Child("KLjfNvR9Rg4P9iVTQGDcPq"));
+            __p_NkLoXWl90Q1OTRvtz9VVNG = CoreControl.OnOpenControl.Create(Child("NkLoXWl90Q1OTRvtz9VVNG"));
+            __p_VxdgQiiYvm3OCUR8lKBId3 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("VxdgQiiYvm3OCUR8lKBId3"), false);
+            __p_ApUu1x7lkMgPnmWplrfY1z = AppMain.GeometrySelector.Create(Child("ApUu1x7lkMgPnmWplrfY1z"));
             __p_TPcnfcOncadL0IoLLIcsKm = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("TPcnfcOncadL0IoLLIcsKm"), false);
-            FrameDelayBool04 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("KCQLBWPsbNmQa76EWkloh5"), false);
-            LightsSelectorA = AppMain.LightsSelector_RYJNM54537JMcYqIALfSfK.Create(Child("KgIPzRCgOP1PfYqwjv4Dc3"));
-            LightRecompA = AppMain.lightrecomp_PcBNHV3jXUbOO9t25jduTq.Create(Child("EmoRcBqyrdhPLzBbjivYk3"));
+            __p_KCQLBWPsbNmQa76EWkloh5 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("KCQLBWPsbNmQa76EWkloh5"), false);
+            __p_KgIPzRCgOP1PfYqwjv4Dc3 = AppMain.LightsSelector_RYJNM54537JMcYqIALfSfK.Create(Child("KgIPzRCgOP1PfYqwjv4Dc3"));
+            __p_EmoRcBqyrdhPLzBbjivYk3 = AppMain.lightrecomp_PcBNHV3jXUbOO9t25jduTq.Create(Child("EmoRcBqyrdhPLzBbjivYk3"));
             // All Delay nodes share the adaptive implementation set of this document. They must
             // stay within it for the generic Create to resolve.
-            DelayBool02 = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("D5HISfdZvUFLsLg8tug59p"), CoreAnimation.IClock._Operations_.CreateDefault());
-            DelayBool01 = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("UJYxcySXSiXPjlRB8MmJwx"), CoreAnimation.IClock._Operations_.CreateDefault());
+            __p_D5HISfdZvUFLsLg8tug59p = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("D5HISfdZvUFLsLg8tug59p"), CoreAnimation.IClock._Operations_.CreateDefault());
+            __p_UJYxcySXSiXPjlRB8MmJwx = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("UJYxcySXSiXPjlRB8MmJwx"), CoreAnimation.IClock._Operations_.CreateDefault());
             // The text frame delay starts from InitialStringSpread. Readers of its output on the
             // first frame see that spread, not null.
-            FrameDelayText01 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Spread<string>>.Create(Child("RW7LJzFMsJSOqL0QvsDIBL"), InitialStringSpread);
-            FontFinderA = AppMain.FontFinder.Create(Child("BqKsDGGLG2VMorN9Q9NBXI"));
-            FlipFlopA = CoreControl.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(Child("HHkuE7XYYbIQW3IDvCy5Yw"));
-            GroupSpectralB = StrideScene.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Child("OC5cieeAqENQF2Q97gkHzj"));
-            GroupSpectralC = StrideScene.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Child("TYBbgLv2RGpLMpZejXBazT"));
+            __p_RW7LJzFMsJSOqL0QvsDIBL = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Spread<string>>.Create(Child("RW7LJzFMsJSOqL0QvsDIBL"), InitialStringSpread);
+            __p_BqKsDGGLG2VMorN9Q9NBXI = AppMain.FontFinder.Create(Child("BqKsDGGLG2VMorN9Q9NBXI"));
+            __p_HHkuE7XYYbIQW3IDvCy5Yw = CoreControl.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(Child("HHkuE7XYYbIQW3IDvCy5Yw"));
+            __p_OC5cieeAqENQF2Q97gkHzj = StrideScene.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Child("OC5cieeAqENQF2Q97gkHzj"));
+            __p_TYBbgLv2RGpLMpZejXBazT = StrideScene.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Child("TYBbgLv2RGpLMpZejXBazT"));
             // The nested float delay starts from InitialNestedFloatSpread. Its shape (spread of
             // spread of spread) must match GlobalTuple's first item, because the two are handled
             // together.
             __p_U7MPEPnSeupP5QUE2xUUix = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Spread<Spread<Spread<float>>>>.Create(Child("U7MPEPnSeupP5QUE2xUUix"), InitialNestedFloatSpread);
-            OnOpenB = CoreControl.OnOpenControl.Create(Child("Ehg6oYoxdkqNk66JFw9J4I"));
-            DelayBool04 = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("KwZVQdvzqFuN5p8WwRZ4sZ"), CoreAnimation.IClock._Operations_.CreateDefault());
+            __p_Ehg6oYoxdkqNk66JFw9J4I = CoreControl.OnOpenControl.Create(Child("Ehg6oYoxdkqNk66JFw9J4I"));
+            __p_KwZVQdvzqFuN5p8WwRZ4sZ = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("KwZVQdvzqFuN5p8WwRZ4sZ"), CoreAnimation.IClock._Operations_.CreateDefault());
             // The second argument is true for this string change detector and for the spread and
             // Vector2 detectors. It is false for the later string and int detectors. Keep each
             // value as it stands when adding or reordering instances.
-            ChangedStringA = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<string>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("NRLF0h4T3IxNirOKycZhPh"), true);
-            DelayBool05 = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("IJ3fhdjtwPALvso2GHQB0x"), CoreAnimation.IClock._Operations_.CreateDefault());
+            __p_NRLF0h4T3IxNirOKycZhPh = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<string>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("NRLF0h4T3IxNirOKycZhPh"), true);
+            __p_IJ3fhdjtwPALvso2GHQB0x = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("IJ3fhdjtwPALvso2GHQB0x"), CoreAnimation.IClock._Operations_.CreateDefault());
 
             // Builds the first bounds of the scene window from four components and the AnchorB
             // anchor. The result is passed straight into the window constructor, so this line must
@@ -97,73 +97,73 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             // The scene window is created with the bounds just computed and with the fixed
             // back-buffer format. The three flags are passed in their positional order, and
             // swapping them changes the window's startup behaviour.
-            SceneWindowA = StrideScene.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k.Create(Child("LlgY2jMnu5WPvWJKhbBSeo"), windowBounds, false, false, true, BackBufferFormat, __v_SWoPUPS5Ug8QCChMuAAap0);
-            PostFxAuA = AppMain.postfxAu_MAE49XheQOoNd86ii5ymZF.Create(Child("BvQXnw7ilsyQQXUjGNw9Bw"));
+            __p_LlgY2jMnu5WPvWJKhbBSeo = StrideScene.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k.Create(Child("LlgY2jMnu5WPvWJKhbBSeo"), windowBounds, false, false, true, BackBufferFormat, DepthBufferFormat);
+            __p_BvQXnw7ilsyQQXUjGNw9Bw = AppMain.postfxAu_MAE49XheQOoNd86ii5ymZF.Create(Child("BvQXnw7ilsyQQXUjGNw9Bw"));
             // Resolved at run time by node name and category strings, not by a generated type. A
             // renamed node or category makes this lookup fail when the app is created, not when it
             // is compiled.
-            FrameDelayNull01 = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "LightShafts", "Stride.Rendering.Advanced.Compositing");
-            SetWindowStateA = StrideScene.Windowing.SetWindowState_CQ3b19fgqbALCHnftJDcxp.Create(Child("MACKsaNuQUPOg2Ncnywq7d"));
-            FrameDelayBool05 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("PA3TzO3MfiGMH9xdftLlCi"), false);
-            DelayBool03 = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("AsjKUmbSA1KLwUBZH2bTCy"), CoreAnimation.IClock._Operations_.CreateDefault());
-            ChangedVector2A = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<Vector2>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("PBGYs65PCm1NzturPUjlbI"), true);
-            DelayBool09 = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("Nbyy6QxnuAwPMkyKI7daRY"), CoreAnimation.IClock._Operations_.CreateDefault());
-            FrameDelayBool08 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("RQhrj8LccqXPmNL7XTWWP1"), false);
-            FrameDelayBool09 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("AHUDxuMUQDuQANfeB0MIjD"), false);
+            __p_ThLdZIcbgtyOCH8o0bzzHi = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "LightShafts", "Stride.Rendering.Advanced.Compositing");
+            __p_MACKsaNuQUPOg2Ncnywq7d = StrideScene.Windowing.SetWindowState_CQ3b19fgqbALCHnftJDcxp.Create(Child("MACKsaNuQUPOg2Ncnywq7d"));
+            __p_PA3TzO3MfiGMH9xdftLlCi = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("PA3TzO3MfiGMH9xdftLlCi"), false);
+            __p_AsjKUmbSA1KLwUBZH2bTCy = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("AsjKUmbSA1KLwUBZH2bTCy"), CoreAnimation.IClock._Operations_.CreateDefault());
+            __p_PBGYs65PCm1NzturPUjlbI = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<Vector2>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("PBGYs65PCm1NzturPUjlbI"), true);
+            __p_Nbyy6QxnuAwPMkyKI7daRY = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("Nbyy6QxnuAwPMkyKI7daRY"), CoreAnimation.IClock._Operations_.CreateDefault());
+            __p_RQhrj8LccqXPmNL7XTWWP1 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("RQhrj8LccqXPmNL7XTWWP1"), false);
+            __p_AHUDxuMUQDuQANfeB0MIjD = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("AHUDxuMUQDuQANfeB0MIjD"), false);
             // Spread sources are created independently. Each one keeps its own state under its own
             // persistent id.
-            SpreadSourceA = SpreadSource.Create(Child("N5kvAefmSvcNINxi21IhZ2"));
+            __p_N5kvAefmSvcNINxi21IhZ2 = SpreadSource.Create(Child("N5kvAefmSvcNINxi21IhZ2"));
             __p_CF69c4Sc4CpNemJUIUinwn = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<Spread<string>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("CF69c4Sc4CpNemJUIUinwn"), true);
-            FrameDelayInt01 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Spread<int>>.Create(Child("N4BcHUzLElsPlMK9BOLNea"), InitialIntSpread);
+            __p_N4BcHUzLElsPlMK9BOLNea = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Spread<int>>.Create(Child("N4BcHUzLElsPlMK9BOLNea"), InitialIntSpread);
             __p_CoQoZp4rCtTPkO2nawaiTu = AppMain.SceneUI_D4tnlQq0AWyNkzeYrInu82.Create(Child("CoQoZp4rCtTPkO2nawaiTu"));
-            TogEdgeA = CoreControl.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Child("Ajd06yGy5eULkx98VjbN2L"));
-            GlobalUiA = AppMain.GlobalUI2.Create(Child("GDn9pnuzMgtOKBxmZdkPsm"));
-            ObjectsUiA = AppMain.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.Create(Child("DDIhwRTTGmFPyl6hNZdLtY"));
+            __p_Ajd06yGy5eULkx98VjbN2L = CoreControl.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Child("Ajd06yGy5eULkx98VjbN2L"));
+            __p_GDn9pnuzMgtOKBxmZdkPsm = AppMain.GlobalUI2.Create(Child("GDn9pnuzMgtOKBxmZdkPsm"));
+            __p_DDIhwRTTGmFPyl6hNZdLtY = AppMain.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.Create(Child("DDIhwRTTGmFPyl6hNZdLtY"));
             __p_KtesEOApqr2MiO9qG31uWJ = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("KtesEOApqr2MiO9qG31uWJ"), false);
-            FrameDelayText02 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<string>.Create(Child("Q0z3yBNBr1hN5e3syxz0YM"), "");
-            FrameDelayBool11 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("QLpbyLPX3GcLECCVX184Is"), false);
+            __p_Q0z3yBNBr1hN5e3syxz0YM = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<string>.Create(Child("Q0z3yBNBr1hN5e3syxz0YM"), "");
+            __p_QLpbyLPX3GcLECCVX184Is = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("QLpbyLPX3GcLECCVX184Is"), false);
             // Starts from the fixed tuple value. Consumers of the project-manager output get that
             // tuple on the first frame.
-            FrameDelayTupleOut01 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<GlobalTuple>.Create(Child("MR6Q8sLmUEAMVCBWZBMuWD"), __v_IcbiAbowL7zPtQlTeE5JHx);
-            SpreadSourceC = SpreadSource.Create(Child("SeNoEGCCJLlNWx72qWMhqV"));
-            FrameDelayInt02 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Spread<int>>.Create(Child("G1a9zRpDMWoMcimq5qnafY"), InitialIntSpreadB);
+            __p_MR6Q8sLmUEAMVCBWZBMuWD = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<GlobalTuple>.Create(Child("MR6Q8sLmUEAMVCBWZBMuWD"), InitialPresetTuple);
+            __p_SeNoEGCCJLlNWx72qWMhqV = SpreadSource.Create(Child("SeNoEGCCJLlNWx72qWMhqV"));
+            __p_G1a9zRpDMWoMcimq5qnafY = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Spread<int>>.Create(Child("G1a9zRpDMWoMcimq5qnafY"), InitialIntSpreadB);
             __p_MjHrI3Ofv54LDWzipReq0k = SpreadSource.Create(Child("MjHrI3Ofv54LDWzipReq0k"));
-            ChangedSpreadStringB = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<Spread<string>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("QSaBqmVxXgiN9K6zFfOQJw"), true);
-            SpreadSourceD = SpreadSource.Create(Child("T3Cj0ohYTVSNn7rfGj2pkD"));
+            __p_QSaBqmVxXgiN9K6zFfOQJw = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<Spread<string>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("QSaBqmVxXgiN9K6zFfOQJw"), true);
+            __p_T3Cj0ohYTVSNn7rfGj2pkD = SpreadSource.Create(Child("T3Cj0ohYTVSNn7rfGj2pkD"));
             // Network addresses are collected here. The OSC client and the two servers created
             // next are separate instances with separate ids.
-            NetIpsA = _VL_CoreLib_IO_.IO.Net.NetIps.Create(Child("HWW9m9L8jSyOqzmOCNkIJx"));
+            __p_HWW9m9L8jSyOqzmOCNkIJx = _VL_CoreLib_IO_.IO.Net.NetIps.Create(Child("HWW9m9L8jSyOqzmOCNkIJx"));
             __p_STA0sAV0pMSNyBVawLetmr = Osc.OSCClient_C.Create(Child("STA0sAV0pMSNyBVawLetmr"));
             // Two OSC servers exist. Each receiver below is bound to whichever server it is wired
             // to, not to the one created closest to it.
-            OscServerA = Osc.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Child("Gf1OG9dHeR8LKJUQKbDxTZ"));
-            AuProjectReaderA = AppMain.AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD.Create(Child("H8ZnExFQPT9MogWdHm59wF"));
+            __p_Gf1OG9dHeR8LKJUQKbDxTZ = Osc.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Child("Gf1OG9dHeR8LKJUQKbDxTZ"));
+            __p_H8ZnExFQPT9MogWdHm59wF = AppMain.AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD.Create(Child("H8ZnExFQPT9MogWdHm59wF"));
             // One receiver per element type, for Vector3, float and int spreads. A value sent as
             // the wrong type is not picked up by the receiver for another type.
-            OscReceiverVector3A = Osc.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<Spread<Vector3>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("Q4nbTS9sCofOJY1HIM3AuX"));
-            OscReceiverFloatA = Osc.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<Spread<float>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("RtwOGhm7MyOQQ4bwuxBGK6"));
+            __p_Q4nbTS9sCofOJY1HIM3AuX = Osc.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<Spread<Vector3>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("Q4nbTS9sCofOJY1HIM3AuX"));
+            __p_RtwOGhm7MyOQQ4bwuxBGK6 = Osc.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<Spread<float>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("RtwOGhm7MyOQQ4bwuxBGK6"));
             __p_BXdCmLIcR68Py5cZZPSefy = Osc.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Child("BXdCmLIcR68Py5cZZPSefy"));
-            OscReceiverIntA = Osc.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<Spread<int>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("Cebkfp2jHZ8NbD9kOVAGPu"));
-            OscReceiverIntB = Osc.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<Spread<int>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("CtBZlIMWrkPMc8pkjejoeP"));
-            CamerasUiA = AppMain.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.Create(Child("HAC0chAzafbLNk3q2oSgVu"));
-            ChangedVector2B = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<Vector2>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("HUNsx31YqK9QM7Tb6D1kSM"), true);
+            __p_Cebkfp2jHZ8NbD9kOVAGPu = Osc.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<Spread<int>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("Cebkfp2jHZ8NbD9kOVAGPu"));
+            __p_CtBZlIMWrkPMc8pkjejoeP = Osc.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<Spread<int>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("CtBZlIMWrkPMc8pkjejoeP"));
+            __p_HAC0chAzafbLNk3q2oSgVu = AppMain.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.Create(Child("HAC0chAzafbLNk3q2oSgVu"));
+            __p_HUNsx31YqK9QM7Tb6D1kSM = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<Vector2>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("HUNsx31YqK9QM7Tb6D1kSM"), true);
             __p_EPHDubflHLeOYpRF93UmqC = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<string>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("EPHDubflHLeOYpRF93UmqC"), false);
-            AuProjectReaderB = AppMain.AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD.Create(Child("EsGRj8kvDoDMhZ4taow3bz"));
-            ChangedIntA = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("QcoK5PnG3T4O1M6HSZppHR"), false);
-            FlipFlopC = CoreControl.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(Child("DNB3wOCcR1sMqMR4q3NPLF"));
-            DelayBool06 = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("IDQQmanNii5Lm6DvRxPvpQ"), CoreAnimation.IClock._Operations_.CreateDefault());
-            FlipFlopB = CoreControl.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(Child("NWnmtZkjeGZNoo6fnEgyJH"));
-            DelayBool07 = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("QKJCfcUdpUyNphQJhSe7nW"), CoreAnimation.IClock._Operations_.CreateDefault());
-            FrameDelayBool06 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("H27ddwZiYwJNnqdnFRysAv"), false);
-            ChangedIntB = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("Ib2BvcLS7nPP38oBJqIGIJ"), false);
-            FlipFlopD = CoreControl.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(Child("VLIAwhPQfauPp7Z5CwHfuH"));
-            DelayBool08 = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("KOZhO9ySQxzLNwSncH0iMf"), CoreAnimation.IClock._Operations_.CreateDefault());
-            FrameDelayBool07 = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("SWkTABMrLaBQH0VorvjBlI"), false);
-            SendGlobalB = CoreControl.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Child("Bdj0SjcliZAOVLYYWC4tp3"));
-            ProcessPriorityA = _CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4.Create(Child("FQEOLko6NhkO2X4bF6uHHP"));
-            SendGlobalA = CoreControl.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Child("G0iGeU2i0EvNA3oijtfo7E"));
+            __p_EsGRj8kvDoDMhZ4taow3bz = AppMain.AUProjectReader_NVZ9jTkvbFCMa5uZiBDwmD.Create(Child("EsGRj8kvDoDMhZ4taow3bz"));
+            __p_QcoK5PnG3T4O1M6HSZppHR = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("QcoK5PnG3T4O1M6HSZppHR"), false);
+            __p_DNB3wOCcR1sMqMR4q3NPLF = CoreControl.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(Child("DNB3wOCcR1sMqMR4q3NPLF"));
+            __p_IDQQmanNii5Lm6DvRxPvpQ = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("IDQQmanNii5Lm6DvRxPvpQ"), CoreAnimation.IClock._Operations_.CreateDefault());
+            __p_NWnmtZkjeGZNoo6fnEgyJH = CoreControl.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(Child("NWnmtZkjeGZNoo6fnEgyJH"));
+            __p_QKJCfcUdpUyNphQJhSe7nW = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("QKJCfcUdpUyNphQJhSe7nW"), CoreAnimation.IClock._Operations_.CreateDefault());
+            __p_H27ddwZiYwJNnqdnFRysAv = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("H27ddwZiYwJNnqdnFRysAv"), false);
+            __p_Ib2BvcLS7nPP38oBJqIGIJ = CoreControl.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("Ib2BvcLS7nPP38oBJqIGIJ"), false);
+            __p_VLIAwhPQfauPp7Z5CwHfuH = CoreControl.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(Child("VLIAwhPQfauPp7Z5CwHfuH"));
+            __p_KOZhO9ySQxzLNwSncH0iMf = VlAnimation.Delay<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("KOZhO9ySQxzLNwSncH0iMf"), CoreAnimation.IClock._Operations_.CreateDefault());
+            __p_SWkTABMrLaBQH0VorvjBlI = CoreControl.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(Child("SWkTABMrLaBQH0VorvjBlI"), false);
+            __p_Bdj0SjcliZAOVLYYWC4tp3 = CoreControl.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Child("Bdj0SjcliZAOVLYYWC4tp3"));
+            __p_FQEOLko6NhkO2X4bF6uHHP = _CoreLibBasics_.System.ProcessPriority_Om29IyNNEW3QBPyy2uEaA4.Create(Child("FQEOLko6NhkO2X4bF6uHHP"));
+            __p_G0iGeU2i0EvNA3oijtfo7E = CoreControl.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Child("G0iGeU2i0EvNA3oijtfo7E"));
             // Created last, after the OSC servers and receivers it may depend on at update time.
-            TcOscBeatsReceiverA = AppMain.TCOscBeatsReceiver_Uai06Eh9a0YNygdNBT2Wz6.Create(Child("G88lnqDEH2KQI3YdbJgHN2"));
+            __p_G88lnqDEH2KQI3YdbJgHN2 = AppMain.TCOscBeatsReceiver_Uai06Eh9a0YNygdNBT2Wz6.Create(Child("G88lnqDEH2KQI3YdbJgHN2"));
 
             // Input pin groups start empty. Code that reads them must handle null until the host
             // fills them.
@@ -208,51 +208,51 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             // Slots are reset to false, 0 or the empty string. Anything that depends on a fresh
             // instance must not expect values from a previous run.
             __slot_LncoG1biLbULzUPSBcPZvF = false;
-            SlotText01 = "";
+            __slot_MLmr4cMNyRLQXXkofgXX7j = "";
             __slot_S2EarPO4X5bNlj2LTNLEdn = 0;
-            SlotFlag02 = false;
+            __slot_FeeCmbqpEoUPXqYRxHEqYI = false;
             __slot_V2AtQXdGE1hPGqnd0EiNcX = "";
             __slot_T0yWW9FqCqvPaClZbjk3nn = false;
             __slot_B1vIiLr6hPiLLLjs06VSuH = false;
-            SlotFlag05 = false;
+            __slot_RAuQ301vIUxPntGQIHTTKa = false;
             __slot_M5N4FRlG62QLCLS0qLaFoD = 0;
             __slot_ViNlQxhCsuaMd2EeOksNVR = false;
             __slot_EUaRtI1DCJZNEWDJg2lIzo = false;
-            SlotFlag08 = false;
+            __slot_FPnFvhPcljJNZMIqODf7Uf = false;
             __slot_U9rMobojDAsLiPr1wziMAT = 0;
             __slot_UGe5YnTq0UbNllLryUdHjh = false;
             __slot_K5rOIZGb81eP9eDz349oDH = false;
             __slot_KQ7Rc7t8tCMNbrtHZreUJA = false;
-            SlotText03 = "";
+            __slot_UuFEsLvQKVBLXgoLDWXdvW = "";
             __slot_Gy4noNoELP6NaO0H5FpP6B = false;
             __slot_QHBUfO5vWs1M6Oc5PDf6oT = false;
             __slot_S2GEqzpcXM7NiRB3F83K7h = false;
             __slot_JRdXsqhbU3yNJ37s8M6ux8 = false;
             __slot_DL9T6OeM9W7PcRkKFKqah4 = 0;
             __slot_DOnRgfiZjPbLFcOjqJjh2G = 0;
-            SlotNumber06 = 0;
-            SlotNumber07 = 0;
-            SlotNumber08 = 0;
-            SlotNumber09 = 0;
-            SlotFlag16 = false;
-            SlotFlag17 = false;
+            __slot_DSIpNfVR5LTLSHWpTZToBc = 0;
+            __slot_TjFxWe7c429PgyjQJifu7W = 0;
+            __slot_PQ5XAGqx6reQTVgxga5rTG = 0;
+            __slot_KSC6lGYcHAQNNrPbZKThoq = 0;
+            __slot_GchIj8rfvW7LVyW9l5VWBV = false;
+            __slot_S2auLf0RcqXLqhFqqHgqwI = false;
             __slot_Lk2CBOl3rnMOqnP9Nxrt70 = false;
-            SlotFlag19 = false;
-            SlotFlag20 = false;
-            SlotFlag21 = false;
-            SlotFlag22 = false;
+            __slot_TVrvUOEsrtXO9MlTMfYB8r = false;
+            __slot_JnfpzOkQ1ZpLT2QJ7juOUL = false;
+            __slot_JV0tkPSPOkPPRFvCwqMDSb = false;
+            __slot_BkUVvLEsbAbMlroCqXCeAV = false;
             __slot_A8ldUdABl09N2dwafhyFN5 = false;
             __slot_HEOBCwXfEf6PG4fTMvDeTS = false;
             __slot_LogW2DUpx7dOUKZwYLOyJS = false;
-            SlotFlag26 = false;
-            SlotFlag27 = false;
+            __slot_CES4292hq7hMQduJQkCblu = false;
+            __slot_UovGvsEDSbJNVca6HXZYuk = false;
             __slot_Mb1LCWp2HMlM7caXg9WfyP = false;
-            SlotFlag29 = false;
+            __slot_DufQqTLr8szMDaYwYMi1ab = false;
             __slot_GNqc65ZGw85OTnegHUQS3s = false;
-            SlotFlag31 = false;
-            SlotFlag32 = false;
+            __slot_HPK6wZP292gM22sVsLZmQ0 = false;
+            __slot_Ntch6y0HXlvPTQfFUiimjQ = false;
             __slot_VkuVkJo1EtcLRlLno0ofD0 = 0;
-            SlotFlag33 = false;
+            __slot_ASIxjCXVWyPMyZDtNwFJfn = false;
 
             // Paths and collections start as default, empty values rather than null. Spread
             // operations on them work on the first frame, and counts read zero.
@@ -376,57 +376,57 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
 
             // Loop and cache handles start null and are created on first use. The copy spreads
             // start empty, so the first iteration sees no previous state.
-            LoopHandle01 = null;
-            EntityCopy01 = SpreadOps.CreateDefault<Stride.Engine.Entity>();
-            EntityCopy02 = SpreadOps.CreateDefault<Stride.Engine.Entity>();
-            IntCopy01 = SpreadOps.CreateDefault<Int2>();
+            __loop_Jboi53vNShXNwMMBAlZYRF = null;
+            __cp_RZm3BMnTJZEQYJpEFqkmx5 = SpreadOps.CreateDefault<Stride.Engine.Entity>();
+            __cp_RVxN2TysEP6P07x4kuDnFM = SpreadOps.CreateDefault<Stride.Engine.Entity>();
+            __cp_UyP2zUWVVpKQX59FqSEH8X = SpreadOps.CreateDefault<Int2>();
             __loop_BAEkJSfLgAyLWsenGV25dD = null;
-            SceneRendererCopy01 = SpreadOps.CreateDefault<StrideScene.Rendering.IAdditionalSceneRenderer_I>();
-            TextureCopy01 = SpreadOps.CreateDefault<Stride.Graphics.Texture>();
+            __cp_L2Uqa9dy76xO75nLUQMtt1 = SpreadOps.CreateDefault<StrideScene.Rendering.IAdditionalSceneRenderer_I>();
+            __cp_DoSHjOPK4eHMb0yF9HqJXg = SpreadOps.CreateDefault<Stride.Graphics.Texture>();
             __cp_DvPwhicANV5QDSAtcHn9RM = SpreadOps.CreateDefault<string>();
             __loop_MOhFRM5XUHtOFAuShsJe3Y = null;
-            TextureCopy02 = SpreadOps.CreateDefault<Stride.Graphics.Texture>();
+            __cp_ChfUGB9PXl6Mqh9pmNkbSg = SpreadOps.CreateDefault<Stride.Graphics.Texture>();
             __cache_JZoI7jF8p03QLEYh8MhXrd = null;
-            StringCopy02 = SpreadOps.CreateDefault<string>();
-            CacheHandle02 = null;
+            __cp_JqytUBpF5nsMDQiUPuhrkh = SpreadOps.CreateDefault<string>();
+            __cache_NYfFX4fwpECLCpkxHfSlWf = null;
             __loop_S2cT9rQ36f4M63FjmRudnE = null;
-            ParamsCopy01 = SpreadOps.CreateDefault<ParamsTuple>();
-            ObjectOutputCopy01 = SpreadOps.CreateDefault<WallsTuple>();
-            LoopHandle05 = null;
-            BoolCopy01 = SpreadOps.CreateDefault<bool>();
-            FloatCopy01 = SpreadOps.CreateDefault<float>();
-            FloatCopy02 = SpreadOps.CreateDefault<float>();
+            __cp_SQ2G06F4q68LBGTHHNY6Mm = SpreadOps.CreateDefault<ParamsTuple>();
+            __cp_FofDjdoqec8QUth2T9cCs0 = SpreadOps.CreateDefault<WallsTuple>();
+            __loop_CHrb7AxSJSCPZhLuzJRFzH = null;
+            __cp_EzTpqeiTZAhNjMpYug5SQq = SpreadOps.CreateDefault<bool>();
+            __cp_P95c60JdjImMj2MEP3OgIo = SpreadOps.CreateDefault<float>();
+            __cp_LKs9Sb9KCpsQRCDHCAN0hb = SpreadOps.CreateDefault<float>();
             __cp_MCkDlvnMN2LOjaonZi9NpS = SpreadOps.CreateDefault<bool>();
-            LoopHandle06 = null;
-            BoolCopy03 = SpreadOps.CreateDefault<bool>();
-            FloatCopy03 = SpreadOps.CreateDefault<float>();
-            FloatCopy04 = SpreadOps.CreateDefault<float>();
+            __loop_S0994dRwWWqLFUj0ydc540 = null;
+            __cp_Iz7liT3iUUaPeiw7hMywfw = SpreadOps.CreateDefault<bool>();
+            __cp_SkZAH5hKHgGO0Oaeig48oH = SpreadOps.CreateDefault<float>();
+            __cp_KMszghYH6wXNuLdsNv4yXJ = SpreadOps.CreateDefault<float>();
             __loop_K6mnt7PLnj3LNri8QnUe7T = null;
-            StringCopy03 = SpreadOps.CreateDefault<string>();
-            ObjectOutputCopy02 = SpreadOps.CreateDefault<Spread<WallsTuple>>();
+            __cp_H0fbHQA6GTiNYNFxhfekCS = SpreadOps.CreateDefault<string>();
+            __cp_SOfmQuSmwFlNUEUPD7plpt = SpreadOps.CreateDefault<Spread<WallsTuple>>();
             __loop_D6rInilTawIPjQ3yevwDsp = null;
-            StringCopy04 = SpreadOps.CreateDefault<string>();
-            ObjectOutputCopy03 = SpreadOps.CreateDefault<Spread<WallsTuple>>();
+            __cp_QlywHoi0MP9LTYzc6Mmr9U = SpreadOps.CreateDefault<string>();
+            __cp_HEvhvtsmnKIOq8GFnshELO = SpreadOps.CreateDefault<Spread<WallsTuple>>();
             __loop_LXyUDOfZIMWP6Hir8lLxJS = null;
-            ObjectOutputCopy04 = SpreadOps.CreateDefault<Spread<WallsTuple>>();
-            ObjectOutputCopy05 = SpreadOps.CreateDefault<WallsTuple>();
-            ObjectOutputCopy06 = SpreadOps.CreateDefault<Spread<WallsTuple>>();
-            ObjectOutputCopy07 = SpreadOps.CreateDefault<WallsTuple>();
-            PathCopy01 = SpreadOps.CreateDefault<VL.Lib.IO.Path>();
-            CacheHandle03 = null;
+            __cp_LqpBDYKmZJFOIQMhwU8stF = SpreadOps.CreateDefault<Spread<WallsTuple>>();
+            __cp_B3ifOMRgFXQQAEEpPtmLp7 = SpreadOps.CreateDefault<WallsTuple>();
+            __cp_Bm2fnsdycstMylQ46MAGJ5 = SpreadOps.CreateDefault<Spread<WallsTuple>>();
+            __cp_Qezdum2ljZ2QQzpktsEPrd = SpreadOps.CreateDefault<WallsTuple>();
+            __cp_M9xQ2LSjrOPOWOr9inZgdD = SpreadOps.CreateDefault<VL.Lib.IO.Path>();
+            __cache_K97xhnMogJ6L1yxvu9tGyv = null;
             __cache_QXsWnS4jKmAMZDsKf7KbZD = null;
-            FloatCopy05 = SpreadOps.CreateDefault<float>();
-            FloatCopy06 = SpreadOps.CreateDefault<float>();
-            FloatCopy07 = SpreadOps.CreateDefault<float>();
-            FloatCopy08 = SpreadOps.CreateDefault<float>();
-            CacheHandle05 = null;
-            IntCopy02 = SpreadOps.CreateDefault<int>();
-            IntCopy03 = SpreadOps.CreateDefault<int>();
-            LoopHandle10 = null;
-            ParamsCopy02 = SpreadOps.CreateDefault<ParamsTuple>();
-            ObjectOutputCopy08 = SpreadOps.CreateDefault<WallsTuple>();
-            IntCopy04 = SpreadOps.CreateDefault<int>();
-            IntCopy05 = SpreadOps.CreateDefault<int>();
+            __cp_UvievqppFabNmt2oYlOhYb = SpreadOps.CreateDefault<float>();
+            __cp_ARYjgTgYuE5PcJF9uvjpm3 = SpreadOps.CreateDefault<float>();
+            __cp_NuFMOZQ6GjoP25aQg6nWgk = SpreadOps.CreateDefault<float>();
+            __cp_FTMUc06idTqQD9tCcM3CdU = SpreadOps.CreateDefault<float>();
+            __cache_MOJeYYKTS5xNOeQwkWwjn5 = null;
+            __cp_MpSqdXPkSDROFUxgmEwALs = SpreadOps.CreateDefault<int>();
+            __cp_GCk0LyIBAeGOXBdFQByJxT = SpreadOps.CreateDefault<int>();
+            __loop_TfVP4ZLE9mtQXtRYgQxzie = null;
+            __cp_HWd6L6FhsDVNMxsNHxN5o4 = SpreadOps.CreateDefault<ParamsTuple>();
+            __cp_R5uHiyKZwgxOm2pFq51eT6 = SpreadOps.CreateDefault<WallsTuple>();
+            __cp_NrhVLDutyuEOmZdSnuaEiw = SpreadOps.CreateDefault<int>();
+            __cp_FNWyjrDPYDZPjwTsiCjTNy = SpreadOps.CreateDefault<int>();
             // Returns the same instance so the caller can keep using the constructed object
             // directly.
             return this;

@@ -30,7 +30,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             public TryHolder(TryHolder other)
             {
                 this.Try = other.Try;
-                this.__customRegion_F3yfkiL2jB7MHvtPDfpq78 = other.__customRegion_F3yfkiL2jB7MHvtPDfpq78;
+                this.TryRegion = other.TryRegion;
             }
 
             /// <summary>
@@ -39,7 +39,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             /// </summary>
             void global::System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_F3yfkiL2jB7MHvtPDfpq78);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TryRegion);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Try);
             }
         }

@@ -92,18 +92,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 && SlotOffset == this.SlotOffset
                 && Same(ItemStyle, this.ItemStyle)
                 && Same(ItemHoverStyle, this.ItemHoverStyle)
-                && Same(ItemPressedStyle, this.ItemPressedStyle)
+                && Same(ItemPressedStyle, this.ItemPressStyle)
                 && Same(ItemFocusStyle, this.ItemFocusStyle)
                 && Same(DropDownStyle, this.DropDownStyle)
                 && OnOpenInside == this.OnOpenInside
                 && ActiveObject == this.ActiveObject
                 && Update == this.Update
                 && Same(HeaderHoverable, this.HeaderHoverable)
-                && Same(HeaderHoverableCache, this.HeaderHoverableCache)
+                && Same(HeaderHoverableCache, this.HeaderHoverCache)
                 && Same(BodyHoverable, this.BodyHoverable)
-                && Same(BodyHoverableCache, this.BodyHoverableCache)
+                && Same(BodyHoverableCache, this.BodyHoverCache)
                 && Same(FooterHoverable, this.FooterHoverable)
-                && Same(FooterHoverableCache, this.FooterHoverableCache)
+                && Same(FooterHoverableCache, this.FooterHoverCache)
                 && Same(DropdownList, this.DropdownList)
                 && Same(DropdownLoopLifetime, this.DropdownLoopLifetime)
                 && Same(ComponentsA, this.ComponentsA)
@@ -121,17 +121,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 && Same(HoverTargetF, this.HoverTargetF)
                 && Same(HoverTargetFCache, this.HoverTargetFCache)
                 && Same(CaptionHoverable, this.CaptionHoverable)
-                && Same(CaptionHoverableCache, this.CaptionHoverableCache)
+                && Same(CaptionHoverableCache, this.CaptionHoverCache)
                 && Same(TitleLabel, this.TitleLabel)
-                && Same(HeaderGroup, this.HeaderGroup)
-                && Same(HeaderGroupInput, this.HeaderGroupInput)
+                && Same(HeaderGroup, this.LabelGroup)
+                && Same(HeaderGroupInput, this.LabelGroupInput)
                 && Same(ContentGroup, this.ContentGroup)
                 && Same(ContentList, this.ContentList)
                 && Same(ForegroundSetters, this.ForegroundSetters)
                 && Same(BackgroundSetters, this.BackgroundSetters)
                 && Same(ForegroundSettersB, this.ForegroundSettersB)
                 && Same(BackgroundSettersB, this.BackgroundSettersB)
-                && Same(ValueLabel, this.ValueLabel)
+                && Same(ValueLabel, this.CaptionLabel)
                 && Same(DescriptionLabel, this.DescriptionLabel)
                 && Same(HintLabel, this.HintLabel)
                 && Same(ContentGroupInput, this.ContentGroupInput))
@@ -153,7 +153,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             target.SlotOffset = SlotOffset;
             target.ItemStyle = ItemStyle;
             target.ItemHoverStyle = ItemHoverStyle;
-            target.ItemPressedStyle = ItemPressedStyle;
+            target.ItemPressStyle = ItemPressedStyle;
             target.ItemFocusStyle = ItemFocusStyle;
             target.DropDownStyle = DropDownStyle;
             target.OnOpenInside = OnOpenInside;
@@ -163,11 +163,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             target.ActiveObject = ActiveObject;
             target.Update = Update;
             target.HeaderHoverable = HeaderHoverable;
-            target.HeaderHoverableCache = HeaderHoverableCache;
+            target.HeaderHoverCache = HeaderHoverableCache;
             target.BodyHoverable = BodyHoverable;
-            target.BodyHoverableCache = BodyHoverableCache;
+            target.BodyHoverCache = BodyHoverableCache;
             target.FooterHoverable = FooterHoverable;
-            target.FooterHoverableCache = FooterHoverableCache;
+            target.FooterHoverCache = FooterHoverableCache;
             target.DropdownList = DropdownList;
             target.DropdownLoopLifetime = DropdownLoopLifetime;
             target.ComponentsA = ComponentsA;
@@ -185,17 +185,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             target.HoverTargetF = HoverTargetF;
             target.HoverTargetFCache = HoverTargetFCache;
             target.CaptionHoverable = CaptionHoverable;
-            target.CaptionHoverableCache = CaptionHoverableCache;
+            target.CaptionHoverCache = CaptionHoverableCache;
             target.TitleLabel = TitleLabel;
-            target.HeaderGroup = HeaderGroup;
-            target.HeaderGroupInput = HeaderGroupInput;
+            target.LabelGroup = HeaderGroup;
+            target.LabelGroupInput = HeaderGroupInput;
             target.ContentGroup = ContentGroup;
             target.ContentList = ContentList;
             target.ForegroundSetters = ForegroundSetters;
             target.BackgroundSetters = BackgroundSetters;
             target.ForegroundSettersB = ForegroundSettersB;
             target.BackgroundSettersB = BackgroundSettersB;
-            target.ValueLabel = ValueLabel;
+            target.CaptionLabel = ValueLabel;
             target.DescriptionLabel = DescriptionLabel;
             target.HintLabel = HintLabel;
             target.ContentGroupInput = ContentGroupInput;
