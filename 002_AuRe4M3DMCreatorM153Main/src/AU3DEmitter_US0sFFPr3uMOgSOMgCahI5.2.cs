@@ -29,7 +29,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    // Tags the context with this type's definition ids before the instance is built, so
 		    // the instance receives the tagged context.
 		    Node_Context = Node_Context.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "US4bRUMx3gJYgIMTmMemQ4");
-			var __ = new _AuRe4M3DMCreatorM1_5_3_.Main.AU3DEmitter_US0sFFPr3uMOgSOMgCahI5(Node_Context, NewIdentity());
+			var __ = new _AuRe4M3DMCreatorM1_5_3_.Main.AU3DEmitter_US0sFFPr3uMOgSOMgCahI5(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
 			return __.__Create__(Node_Context);
 		}
 		
@@ -51,7 +51,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				// The field is assigned before __CreateDefault__ runs, so any nested CreateDefault
 				// call on this thread during that run sees a non-null value and reports recursion
 				// instead of looping without end.
-				return __instanceBeingConstructed__ = (new _AuRe4M3DMCreatorM1_5_3_.Main.AU3DEmitter_US0sFFPr3uMOgSOMgCahI5(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "US4bRUMx3gJYgIMTmMemQ4"), NewIdentity())).__CreateDefault__();
+				return __instanceBeingConstructed__ = (new _AuRe4M3DMCreatorM1_5_3_.Main.AU3DEmitter_US0sFFPr3uMOgSOMgCahI5(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "US4bRUMx3gJYgIMTmMemQ4"), global::VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
 			}
 			finally
 			{

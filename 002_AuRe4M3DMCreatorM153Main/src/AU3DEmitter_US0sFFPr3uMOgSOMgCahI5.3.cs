@@ -24,14 +24,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
         public AU3DEmitter_US0sFFPr3uMOgSOMgCahI5 Update(float adsr_In, [SerializedDefaultValue("0", false)] int Selector_In, [SerializedDefaultValue("0, 0, 0", false)] Stride.Core.Mathematics.Vector3 Position_In, [SerializedDefaultValue("0, 0, 0", false)] Stride.Core.Mathematics.Vector3 min_In, [SerializedDefaultValue("0.12, 0.93, 0.48", false)] Stride.Core.Mathematics.Vector3 max_In, [SerializedDefaultValue("0.91", false)] float Radius_In, [SerializedDefaultValue("False", false)] bool IsVolume_In, [SerializedDefaultValue("4", false)] float LifeTime_In, [SerializedDefaultValue("True", false)] Fuse.ShaderNode<System.Boolean> DirForceEnabled_In, [SerializedDefaultValue("3.09, -9.81, 0", false)] Stride.Core.Mathematics.Vector3 DFdirection_In, [SerializedDefaultValue("0.2", false)] float DFStrength_In, [SerializedDefaultValue("True", false)] Fuse.ShaderNode<System.Boolean> NoiseForceEnabled_In, [SerializedDefaultValue("0.18", false)] float NFFrequency_In, [SerializedDefaultValue("0.82", false)] float NFStrength_In, [SerializedDefaultValue("True", false)] System.Boolean Enabled_In, object Texture_In, out Stride.Engine.Entity Entity_Out)
         {
-            var directionalForceFlag = __slot_D0Led2vFO9FQMW15WH7rdp;
+            var directionalForceFlag = SlotBool;
             var enabled = Enabled;
             var paused = Paused;
-            var particleSize = __slot_TTAzkis4viUMDsL97zx2Bn;
-            var emitterRadius = __slot_R94P1C0v0qJMAbZVae2Cy3;
-            var reorderMode = __slot_OSN0EbFhJmEPE3oUMbctZ5;
-            var saturation = __slot_Usdefk4fattMWbOz6WhmhB;
-            var hue = __slot_RAZrMC8Uyx9Ppy0D2Zx1Re;
+            var particleSize = SlotFloat1;
+            var emitterRadius = SlotFloat2;
+            var reorderMode = ReorderMode;
+            var saturation = SlotFloat3;
+            var hue = SlotFloat4;
             var jitter = Jitter;
             var maxParticles = MaxParticles;
             var exponent = 2f;
@@ -113,7 +113,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var forces = inputs.Commit();
             group = group.Update(forces, groupEnabled, out var groupOutput);
             var simulationStage = __p_R7gh1XYxeUcLtFTsgHmqIR;
-            var stageInput = __v_Qx2yaX85RepNsZEeckUvR5;
+            var stageInput = ScalePositionDelta;
             var scaleAgeDelta = ScaleAgeDelta;
             var computeManager = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Fuse.compute.GpuVoid>();
             var maxSpeed = MaxSpeed;
@@ -180,7 +180,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var center = Center;
             var emitterVolumeDistribution = EmitterVolumeDistribution;
             var inheritParentColor3 = false;
-            var emitterLatitudeStart = __v_PoX3Fqkur68PBIZTGVOuer;
+            var emitterLatitudeStart = EmitterLatitudeStart;
             var emitterLongitudeStart = EmitterLongitudeStart;
             var emitterLatitudeEnd = EmitterLatitudeEnd;
             var emitterLongitudeEnd = EmitterLongitudeEnd;
@@ -197,7 +197,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var force = Force;
             var orientation = Orientation;
             var mass = Mass;
-            var hitVelocity = __v_UuYlK4q0njwOkoLIDE75mj;
+            var hitVelocity = Target;
             var color = ParticleColor;
             var age = ParticleAge;
             var useIDFromParent = true;
@@ -289,7 +289,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // position and the age-based size.
             box = box.Update(material, isAlive, boxPosition, boxSize, axisX, axisY, axisZ, out var boxMaterial);
             var bufferToEntity = __p_EemFb005rvIQdxn3QVWRnI;
-            var transform = __v_EI4QTabhcbtOeraGw50Lvo;
+            var transform = Transformation;
             var bufferIsXYZOfMatrix4x4 = true;
             var attributeName = "LocalMatrix";
             _Fuse_Compute_.Fuse.Compute.Buffer.IIndicesProvider_I indices = null;

@@ -71,15 +71,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var adsrSideY = this.Adsr;
             var adsrSideZ = this.Adsr;
             Fuse.ShaderNode<float> poseXAdsrNode;
-            poseXAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput01, adsrPoseX);
+            poseXAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_IFzPr5QGPpnLRS0qXRQUkQ, adsrPoseX);
             Fuse.ShaderNode<float> poseXMinNode;
-            poseXMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput02, poseMinX);
+            poseXMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_SIljWAvRjiRNWiSxxoYGST, poseMinX);
             Fuse.ShaderNode<float> poseXMaxNode;
-            poseXMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput03, poseMaxX);
+            poseXMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_GqDTaNljTm0LgcDRQaJmRD, poseMaxX);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> poseAfterX;
             // Restore yields null until this stage has been switched on at least once. The nodes
             // are created lazily in the branch below, so unused axes cost nothing.
-            AdsrStageOne stageOne = CompilationHelper.Restore<AdsrStageOne>(this.StageOneState, context);
+            AdsrStageOne stageOne = CompilationHelper.Restore<AdsrStageOne>(this.__if_DXDFYIjYVMWMa2Qz3hcQdn, context);
             if (poseToX)
             {
                 // Sum, join and map are created in a fixed order, each with its own sub-context
@@ -91,7 +91,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // starts from nothing. Later calls start from the spread kept from the
                     // previous call, which lets an unchanged two-item spread compare equal at line
                     // 114.
-                    stageOne = new AdsrStageOne() {AddInputSpread = null};
+                    stageOne = new AdsrStageOne() {Inputs = null};
                     var newSum = stageOne.Sum;
                     newSum = Vector3Sum.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "H9HATT7iUD3MMy93eGTxQN"));
                     stageOne.Sum = newSum;
@@ -121,7 +121,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The spread always holds exactly two items, base first and offset second.
                 // Addition does not depend on the order, but keeping it fixed lets the equality
                 // check at line 114 hold from call to call.
-                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageOne.AddInputSpread, 2);
+                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageOne.Inputs, 2);
                 builder.Add(Pose_In);
                 builder.Add(joined);
                 var inputs = builder.Commit();
@@ -137,7 +137,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (this.__GetContext__().IsImmutable)
                 {
                     AdsrStageOne updated;
-                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageOne.Map) && EqualityComparer<JoinXPyz>.Default.Equals(join, stageOne.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageOne.AddInputSpread) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageOne.Sum))
+                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageOne.Map) && EqualityComparer<JoinXPyz>.Default.Equals(join, stageOne.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageOne.Inputs) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageOne.Sum))
                     {
                         updated = stageOne;
                     }
@@ -146,7 +146,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         updated = new AdsrStageOne(stageOne);
                         updated.Map = map;
                         updated.Join2 = join;
-                        updated.AddInputSpread = inputs;
+                        updated.Inputs = inputs;
                         updated.Sum = sum;
                     }
                     
@@ -156,7 +156,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     stageOne.Map = map;
                     stageOne.Join2 = join;
-                    stageOne.AddInputSpread = inputs;
+                    stageOne.Inputs = inputs;
                     stageOne.Sum = sum;
                 }
                 
@@ -170,21 +170,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             
             Fuse.ShaderNode<float> poseYAdsrNode;
-            poseYAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput04, adsrPoseY);
+            poseYAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_V0as7uwdDloPiPyXgwIaDG, adsrPoseY);
             Fuse.ShaderNode<float> poseYMinNode;
-            poseYMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput05, poseMinY);
+            poseYMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_Ji6rtptNByhOZdZgHAYchq, poseMinY);
             Fuse.ShaderNode<float> poseYMaxNode;
-            poseYMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput06, poseMaxY);
+            poseYMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_OVcRsZqxSCNNO0J2Y7ru4I, poseMaxY);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> poseAfterY;
             // The Y stage works the same way as the X stage, but it adds onto poseAfterX rather
             // than Pose_In. The three pose stages therefore chain in the order X, Y, Z. With X and
             // Y both on and mapped values of 0.4 and 1, the pose is offset by (0.4, 1, 0).
-            AdsrStageTwo stageTwo = CompilationHelper.Restore<AdsrStageTwo>(this.StageTwoState, context);
+            AdsrStageTwo stageTwo = CompilationHelper.Restore<AdsrStageTwo>(this.__if_F3gfaJm4SnKNsM9rVav3fU, context);
             if (poseToY)
             {
                 if (stageTwo is null)
                 {
-                    stageTwo = new AdsrStageTwo() {AddInputSpread = null};
+                    stageTwo = new AdsrStageTwo() {Inputs = null};
                     var newMap = stageTwo.Map;
                     newMap = FloatMap.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NFztPK6v7slJM2El3rk6SP"));
                     stageTwo.Map = newMap;
@@ -207,7 +207,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // the offset to a different axis.
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = stageTwo.Sum;
-                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageTwo.AddInputSpread, 2);
+                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageTwo.Inputs, 2);
                 builder.Add(poseAfterX);
                 builder.Add(joined);
                 var inputs = builder.Commit();
@@ -216,7 +216,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (this.__GetContext__().IsImmutable)
                 {
                     AdsrStageTwo updated;
-                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageTwo.Map) && EqualityComparer<JoinXzPy>.Default.Equals(join, stageTwo.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageTwo.AddInputSpread) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageTwo.Sum))
+                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageTwo.Map) && EqualityComparer<JoinXzPy>.Default.Equals(join, stageTwo.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageTwo.Inputs) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageTwo.Sum))
                     {
                         updated = stageTwo;
                     }
@@ -225,7 +225,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         updated = new AdsrStageTwo(stageTwo);
                         updated.Map = map;
                         updated.Join2 = join;
-                        updated.AddInputSpread = inputs;
+                        updated.Inputs = inputs;
                         updated.Sum = sum;
                     }
                     
@@ -235,7 +235,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     stageTwo.Map = map;
                     stageTwo.Join2 = join;
-                    stageTwo.AddInputSpread = inputs;
+                    stageTwo.Inputs = inputs;
                     stageTwo.Sum = sum;
                 }
                 
@@ -248,20 +248,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             
             Fuse.ShaderNode<float> poseZAdsrNode;
-            poseZAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput07, adsrPoseZ);
+            poseZAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_TSUokYSCXsyMRAZzt14rOc, adsrPoseZ);
             Fuse.ShaderNode<float> poseZMinNode;
-            poseZMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput08, poseMinZ);
+            poseZMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_BcP6RTaAwhPQcHRFetvZ1t, poseMinZ);
             Fuse.ShaderNode<float> poseZMaxNode;
-            poseZMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput09, poseMaxZ);
+            poseZMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_PE67vzlTfVXNNHN8x3beLM, poseMaxZ);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> poseAfterZ;
             // The Z stage chains onto poseAfterY. Its result, poseAfterZ, is what Pose_Out
             // receives.
-            AdsrStageThree stageThree = CompilationHelper.Restore<AdsrStageThree>(this.StageThreeState, context);
+            AdsrStageThree stageThree = CompilationHelper.Restore<AdsrStageThree>(this.__if_JMjZdo6YtpFLe3RVFF2exT, context);
             if (poseToZ)
             {
                 if (stageThree is null)
                 {
-                    stageThree = new AdsrStageThree() {AddInputSpread = null};
+                    stageThree = new AdsrStageThree() {Inputs = null};
                     var newMap = stageThree.Map;
                     newMap = FloatMap.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "N792kywFNs0Q7glSOVqHHU"));
                     stageThree.Map = newMap;
@@ -283,7 +283,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // and y.
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = stageThree.Sum;
-                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageThree.AddInputSpread, 2);
+                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageThree.Inputs, 2);
                 builder.Add(poseAfterY);
                 builder.Add(joined);
                 var inputs = builder.Commit();
@@ -292,7 +292,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (this.__GetContext__().IsImmutable)
                 {
                     AdsrStageThree updated;
-                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageThree.Map) && EqualityComparer<JoinXyPz>.Default.Equals(join, stageThree.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageThree.AddInputSpread) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageThree.Sum))
+                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageThree.Map) && EqualityComparer<JoinXyPz>.Default.Equals(join, stageThree.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageThree.Inputs) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageThree.Sum))
                     {
                         updated = stageThree;
                     }
@@ -301,7 +301,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         updated = new AdsrStageThree(stageThree);
                         updated.Map = map;
                         updated.Join2 = join;
-                        updated.AddInputSpread = inputs;
+                        updated.Inputs = inputs;
                         updated.Sum = sum;
                     }
                     
@@ -311,7 +311,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     stageThree.Map = map;
                     stageThree.Join2 = join;
-                    stageThree.AddInputSpread = inputs;
+                    stageThree.Inputs = inputs;
                     stageThree.Sum = sum;
                 }
                 
@@ -325,20 +325,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The size chain mirrors the pose chain, with its own three stages and
             // SizeMin..SizeMAx as the output range. All three axes share the same range.
             Fuse.ShaderNode<float> sizeXAdsrNode;
-            sizeXAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput10, adsrSizeX);
+            sizeXAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_L3N9vQWKpNyQAmBBnEFUZH, adsrSizeX);
             Fuse.ShaderNode<float> sizeXMinNode;
-            sizeXMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput11, sizeMin);
+            sizeXMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_SjXrEPN3kMbOdelMPLyOMh, sizeMin);
             Fuse.ShaderNode<float> sizeXMaxNode;
-            sizeXMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput12, sizeMax);
+            sizeXMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_KZ3CNPgubD2LRYaCMDIPmD, sizeMax);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> sizeAfterX;
             // This stage state is separate from the pose stages. Toggling a size switch never
             // touches pose state.
-            AdsrStageFour stageFour = CompilationHelper.Restore<AdsrStageFour>(this.StageFourState, context);
+            AdsrStageFour stageFour = CompilationHelper.Restore<AdsrStageFour>(this.__if_QcBYLHfSFYoLO5YN2pk7QM, context);
             if (sizeToX)
             {
                 if (stageFour is null)
                 {
-                    stageFour = new AdsrStageFour() {AddInputSpread = null};
+                    stageFour = new AdsrStageFour() {Inputs = null};
                     var newSum = stageFour.Sum;
                     newSum = Vector3Sum.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OVl8lt4EZMJTofFGLcDqqO"));
                     stageFour.Sum = newSum;
@@ -358,7 +358,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var swizzle = this.SwizzleYz4;
                 join = join.Update(mapped, swizzle, out var joined);
                 var sum = stageFour.Sum;
-                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageFour.AddInputSpread, 2);
+                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageFour.Inputs, 2);
                 builder.Add(Size_In);
                 builder.Add(joined);
                 var inputs = builder.Commit();
@@ -367,7 +367,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (this.__GetContext__().IsImmutable)
                 {
                     AdsrStageFour updated;
-                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageFour.Map) && EqualityComparer<JoinXPyz>.Default.Equals(join, stageFour.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageFour.AddInputSpread) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageFour.Sum))
+                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageFour.Map) && EqualityComparer<JoinXPyz>.Default.Equals(join, stageFour.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageFour.Inputs) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageFour.Sum))
                     {
                         updated = stageFour;
                     }
@@ -376,7 +376,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         updated = new AdsrStageFour(stageFour);
                         updated.Map = map;
                         updated.Join2 = join;
-                        updated.AddInputSpread = inputs;
+                        updated.Inputs = inputs;
                         updated.Sum = sum;
                     }
                     
@@ -386,7 +386,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     stageFour.Map = map;
                     stageFour.Join2 = join;
-                    stageFour.AddInputSpread = inputs;
+                    stageFour.Inputs = inputs;
                     stageFour.Sum = sum;
                 }
                 
@@ -400,18 +400,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // groups. Each still uses its own signal input, so the map receives the same roles
             // either way.
             Fuse.ShaderNode<float> sizeYMinNode;
-            sizeYMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput13, sizeMin);
+            sizeYMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_JiYJnABdHLcOJE3S20ISUZ, sizeMin);
             Fuse.ShaderNode<float> sizeYMaxNode;
-            sizeYMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput14, sizeMax);
+            sizeYMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_J0AAQYi6oeMPMTuHYYz6B8, sizeMax);
             Fuse.ShaderNode<float> sizeYAdsrNode;
-            sizeYAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput15, adsrSizeY);
+            sizeYAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_AFT6Gz4uRHhNP2gwbDnGGm, adsrSizeY);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> sizeAfterY;
-            AdsrStageFive stageFive = CompilationHelper.Restore<AdsrStageFive>(this.StageFiveState, context);
+            AdsrStageFive stageFive = CompilationHelper.Restore<AdsrStageFive>(this.__if_AqUAO5BHmBzLYQWCX1AuaQ, context);
             if (sizeToY)
             {
                 if (stageFive is null)
                 {
-                    stageFive = new AdsrStageFive() {AddInputSpread = null};
+                    stageFive = new AdsrStageFive() {Inputs = null};
                     var newMap = stageFive.Map;
                     newMap = FloatMap.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PQLa6eRukqrMDWjzuLQsQw"));
                     stageFive.Map = newMap;
@@ -431,7 +431,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var swizzle = this.SwizzleXz5;
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = stageFive.Sum;
-                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageFive.AddInputSpread, 2);
+                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageFive.Inputs, 2);
                 // The size Y stage adds onto sizeAfterX, not Size_In. Skipping X still feeds
                 // Size_In through via sizeAfterX.
                 builder.Add(sizeAfterX);
@@ -442,7 +442,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (this.__GetContext__().IsImmutable)
                 {
                     AdsrStageFive updated;
-                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageFive.Map) && EqualityComparer<JoinXzPy>.Default.Equals(join, stageFive.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageFive.AddInputSpread) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageFive.Sum))
+                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageFive.Map) && EqualityComparer<JoinXzPy>.Default.Equals(join, stageFive.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageFive.Inputs) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageFive.Sum))
                     {
                         updated = stageFive;
                     }
@@ -451,7 +451,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         updated = new AdsrStageFive(stageFive);
                         updated.Map = map;
                         updated.Join2 = join;
-                        updated.AddInputSpread = inputs;
+                        updated.Inputs = inputs;
                         updated.Sum = sum;
                     }
                     
@@ -461,7 +461,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     stageFive.Map = map;
                     stageFive.Join2 = join;
-                    stageFive.AddInputSpread = inputs;
+                    stageFive.Inputs = inputs;
                     stageFive.Sum = sum;
                 }
                 
@@ -473,18 +473,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             
             Fuse.ShaderNode<float> sizeZMinNode;
-            sizeZMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput16, sizeMin);
+            sizeZMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_CHR3383ES1YOZJV6wJaEBw, sizeMin);
             Fuse.ShaderNode<float> sizeZMaxNode;
-            sizeZMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput17, sizeMax);
+            sizeZMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_PMx5yWLBPI4NHDYawpQ8UD, sizeMax);
             Fuse.ShaderNode<float> sizeZAdsrNode;
-            sizeZAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput18, adsrSizeZ);
+            sizeZAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_JUZWwoHskjyPATW54NEibL, adsrSizeZ);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> sizeAfterZ;
-            AdsrStageSix stageSix = CompilationHelper.Restore<AdsrStageSix>(this.StageSixState, context);
+            AdsrStageSix stageSix = CompilationHelper.Restore<AdsrStageSix>(this.__if_EvmvcDp0Pc0MkHfM3EW9YD, context);
             if (sizeToZ)
             {
                 if (stageSix is null)
                 {
-                    stageSix = new AdsrStageSix() {AddInputSpread = null};
+                    stageSix = new AdsrStageSix() {Inputs = null};
                     var newMap = stageSix.Map;
                     newMap = FloatMap.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FiaaDleTMAKOD5eCEe0aX7"));
                     stageSix.Map = newMap;
@@ -504,7 +504,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var swizzle = this.SwizzleXy6;
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = stageSix.Sum;
-                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageSix.AddInputSpread, 2);
+                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageSix.Inputs, 2);
                 builder.Add(sizeAfterY);
                 builder.Add(joined);
                 var inputs = builder.Commit();
@@ -513,7 +513,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (this.__GetContext__().IsImmutable)
                 {
                     AdsrStageSix updated;
-                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageSix.Map) && EqualityComparer<JoinXyPz>.Default.Equals(join, stageSix.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageSix.AddInputSpread) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageSix.Sum))
+                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageSix.Map) && EqualityComparer<JoinXyPz>.Default.Equals(join, stageSix.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageSix.Inputs) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageSix.Sum))
                     {
                         updated = stageSix;
                     }
@@ -522,7 +522,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         updated = new AdsrStageSix(stageSix);
                         updated.Map = map;
                         updated.Join2 = join;
-                        updated.AddInputSpread = inputs;
+                        updated.Inputs = inputs;
                         updated.Sum = sum;
                     }
                     
@@ -532,7 +532,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     stageSix.Map = map;
                     stageSix.Join2 = join;
-                    stageSix.AddInputSpread = inputs;
+                    stageSix.Inputs = inputs;
                     stageSix.Sum = sum;
                 }
                 
@@ -547,18 +547,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // output range. The offset is added to the incoming rotation vector, so the units are
             // whatever Rotation_In uses.
             Fuse.ShaderNode<float> rotationXAdsrNode;
-            rotationXAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput19, adsrRotationX);
+            rotationXAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_T9bLZZG7BdWLXHefVSHlnI, adsrRotationX);
             Fuse.ShaderNode<float> rotationXMinNode;
-            rotationXMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput20, rotationMin);
+            rotationXMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_IXthEE9ZMtqMOaTnA1wFs0, rotationMin);
             Fuse.ShaderNode<float> rotationXMaxNode;
-            rotationXMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput21, rotationMax);
+            rotationXMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_BOfWOX1sQnELmjCQURzBkm, rotationMax);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> rotationAfterX;
-            AdsrStageSeven stageSeven = CompilationHelper.Restore<AdsrStageSeven>(this.StageSevenState, context);
+            AdsrStageSeven stageSeven = CompilationHelper.Restore<AdsrStageSeven>(this.__if_PkNOz4S5TxCOPJSSci0W9p, context);
             if (rotationToX)
             {
                 if (stageSeven is null)
                 {
-                    stageSeven = new AdsrStageSeven() {AddInputSpread = null};
+                    stageSeven = new AdsrStageSeven() {Inputs = null};
                     var newSum = stageSeven.Sum;
                     newSum = Vector3Sum.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "B9Ott5Xug8wSWsGVWzPaXr"));
                     stageSeven.Sum = newSum;
@@ -578,7 +578,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var swizzle = this.SwizzleYz7;
                 join = join.Update(mapped, swizzle, out var joined);
                 var sum = stageSeven.Sum;
-                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageSeven.AddInputSpread, 2);
+                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageSeven.Inputs, 2);
                 // The first rotation stage starts from Rotation_In. Stages Y and Z chain onto the
                 // previous stage's result.
                 builder.Add(Rotation_In);
@@ -589,7 +589,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (this.__GetContext__().IsImmutable)
                 {
                     AdsrStageSeven updated;
-                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageSeven.Map) && EqualityComparer<JoinXPyz>.Default.Equals(join, stageSeven.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageSeven.AddInputSpread) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageSeven.Sum))
+                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageSeven.Map) && EqualityComparer<JoinXPyz>.Default.Equals(join, stageSeven.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageSeven.Inputs) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageSeven.Sum))
                     {
                         updated = stageSeven;
                     }
@@ -598,7 +598,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         updated = new AdsrStageSeven(stageSeven);
                         updated.Map = map;
                         updated.Join2 = join;
-                        updated.AddInputSpread = inputs;
+                        updated.Inputs = inputs;
                         updated.Sum = sum;
                     }
                     
@@ -608,7 +608,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     stageSeven.Map = map;
                     stageSeven.Join2 = join;
-                    stageSeven.AddInputSpread = inputs;
+                    stageSeven.Inputs = inputs;
                     stageSeven.Sum = sum;
                 }
                 
@@ -619,18 +619,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             
             Fuse.ShaderNode<float> rotationYAdsrNode;
-            rotationYAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput22, adsrRotationY);
+            rotationYAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_T9RERYOcvyxL7FJbqb4Irt, adsrRotationY);
             Fuse.ShaderNode<float> rotationYMinNode;
-            rotationYMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput23, rotationMin);
+            rotationYMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_AqrlL8vkJXHPQMBfEX7STO, rotationMin);
             Fuse.ShaderNode<float> rotationYMaxNode;
-            rotationYMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput24, rotationMax);
+            rotationYMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_HFiJRjZOo6jND5eTdIg9Ux, rotationMax);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> rotationAfterY;
-            AdsrStageEight stageEight = CompilationHelper.Restore<AdsrStageEight>(this.StageEightState, context);
+            AdsrStageEight stageEight = CompilationHelper.Restore<AdsrStageEight>(this.__if_J1uxc1t1pCfNTVNLUx53JM, context);
             if (rotationToY)
             {
                 if (stageEight is null)
                 {
-                    stageEight = new AdsrStageEight() {AddInputSpread = null};
+                    stageEight = new AdsrStageEight() {Inputs = null};
                     var newMap = stageEight.Map;
                     newMap = FloatMap.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HBoanRUzhuVIjRUx2v10M2"));
                     stageEight.Map = newMap;
@@ -650,7 +650,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var swizzle = this.SwizzleXz8;
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = stageEight.Sum;
-                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageEight.AddInputSpread, 2);
+                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageEight.Inputs, 2);
                 builder.Add(rotationAfterX);
                 builder.Add(joined);
                 var inputs = builder.Commit();
@@ -659,7 +659,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (this.__GetContext__().IsImmutable)
                 {
                     AdsrStageEight updated;
-                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageEight.Map) && EqualityComparer<JoinXzPy>.Default.Equals(join, stageEight.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageEight.AddInputSpread) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageEight.Sum))
+                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageEight.Map) && EqualityComparer<JoinXzPy>.Default.Equals(join, stageEight.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageEight.Inputs) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageEight.Sum))
                     {
                         updated = stageEight;
                     }
@@ -668,7 +668,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         updated = new AdsrStageEight(stageEight);
                         updated.Map = map;
                         updated.Join2 = join;
-                        updated.AddInputSpread = inputs;
+                        updated.Inputs = inputs;
                         updated.Sum = sum;
                     }
                     
@@ -678,7 +678,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     stageEight.Map = map;
                     stageEight.Join2 = join;
-                    stageEight.AddInputSpread = inputs;
+                    stageEight.Inputs = inputs;
                     stageEight.Sum = sum;
                 }
                 
@@ -690,18 +690,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             
             Fuse.ShaderNode<float> rotationZAdsrNode;
-            rotationZAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput25, adsrRotationZ);
+            rotationZAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_VIV1YTZSvOCQc2K14L0lyi, adsrRotationZ);
             Fuse.ShaderNode<float> rotationZMinNode;
-            rotationZMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput26, rotationMin);
+            rotationZMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_NppnfZ6YyGSQRN6hZGNiZ6, rotationMin);
             Fuse.ShaderNode<float> rotationZMaxNode;
-            rotationZMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput27, rotationMax);
+            rotationZMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_Eu29Adqv9BHLKPhW8kjbd7, rotationMax);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> rotationAfterZ;
-            AdsrStageNine stageNine = CompilationHelper.Restore<AdsrStageNine>(this.StageNineState, context);
+            AdsrStageNine stageNine = CompilationHelper.Restore<AdsrStageNine>(this.__if_JZ0f9jBvZpCLbfVSNoyyHV, context);
             if (rotationToZ)
             {
                 if (stageNine is null)
                 {
-                    stageNine = new AdsrStageNine() {AddInputSpread = null};
+                    stageNine = new AdsrStageNine() {Inputs = null};
                     var newMap = stageNine.Map;
                     newMap = FloatMap.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JrTOa7QyV3mPvdCCKlqzbC"));
                     stageNine.Map = newMap;
@@ -721,7 +721,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var swizzle = this.SwizzleXy9;
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = stageNine.Sum;
-                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageNine.AddInputSpread, 2);
+                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageNine.Inputs, 2);
                 builder.Add(rotationAfterY);
                 builder.Add(joined);
                 var inputs = builder.Commit();
@@ -730,7 +730,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (this.__GetContext__().IsImmutable)
                 {
                     AdsrStageNine updated;
-                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageNine.Map) && EqualityComparer<JoinXyPz>.Default.Equals(join, stageNine.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageNine.AddInputSpread) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageNine.Sum))
+                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageNine.Map) && EqualityComparer<JoinXyPz>.Default.Equals(join, stageNine.Join2) && EqualityComparer<Vector3Inputs>.Default.Equals(inputs, stageNine.Inputs) && EqualityComparer<Vector3Sum>.Default.Equals(sum, stageNine.Sum))
                     {
                         updated = stageNine;
                     }
@@ -739,7 +739,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         updated = new AdsrStageNine(stageNine);
                         updated.Map = map;
                         updated.Join2 = join;
-                        updated.AddInputSpread = inputs;
+                        updated.Inputs = inputs;
                         updated.Sum = sum;
                     }
                     
@@ -749,7 +749,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     stageNine.Map = map;
                     stageNine.Join2 = join;
-                    stageNine.AddInputSpread = inputs;
+                    stageNine.Inputs = inputs;
                     stageNine.Sum = sum;
                 }
                 
@@ -767,20 +767,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The three parameters each get a scalar offset. There is no join step, because the
             // mapped float is added directly to the parameter.
             Fuse.ShaderNode<float> param1AdsrNode;
-            param1AdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput28, adsrParam1);
+            param1AdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_Fftqt0JRmDrOPs90M1DWF4, adsrParam1);
             Fuse.ShaderNode<float> param1MinNode;
-            param1MinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput29, paramMin);
+            param1MinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_R8MInBADSOYNnEQGdO9yIt, paramMin);
             Fuse.ShaderNode<float> param1MaxNode;
-            param1MaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput30, paramMax);
+            param1MaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_Cri0u1zdreuQJdEs1A3opv, paramMax);
             Fuse.ShaderNode<float> param1Result;
             // Param stages hold a map and a float sum. Their field names (MapNode, AddNode) differ
             // from the vector stages' (Map, Sum).
-            AdsrStageTen stageTen = CompilationHelper.Restore<AdsrStageTen>(this.StageTenState, context);
+            AdsrStageTen stageTen = CompilationHelper.Restore<AdsrStageTen>(this.__if_JmwOutnn6RlNRirskgyCKI, context);
             if (toParam1)
             {
                 if (stageTen is null)
                 {
-                    stageTen = new AdsrStageTen() {AddInputSpread = null};
+                    stageTen = new AdsrStageTen() {Inputs = null};
                     var newMap = stageTen.MapNode;
                     newMap = FloatMap.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VOTTwgBorIaFeDDnd4s35H"));
                     stageTen.MapNode = newMap;
@@ -799,7 +799,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var sum = stageTen.AddNode;
                 // The two items are the parameter first and the mapped offset second. Their sum
                 // becomes Param1_Out.
-                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<float>>(stageTen.AddInputSpread, 2);
+                var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<float>>(stageTen.Inputs, 2);
                 builder.Add(Param1_In);
                 builder.Add(mapped);
                 var inputs = builder.Commit();
@@ -808,7 +808,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (this.__GetContext__().IsImmutable)
                 {
                     AdsrStageTen updated;
-                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageTen.MapNode) && EqualityComparer<FloatInputs>.Default.Equals(inputs, stageTen.AddInputSpread) && EqualityComparer<FloatSum>.Default.Equals(sum, stageTen.AddNode))
+                    if (EqualityComparer<FloatMap>.Default.Equals(map, stageTen.MapNode) && EqualityComparer<FloatInputs>.Default.Equals(inputs, stageTen.Inputs) && EqualityComparer<FloatSum>.Default.Equals(sum, stageTen.AddNode))
                     {
                         updated = stageTen;
                     }
@@ -816,7 +816,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         updated = new AdsrStageTen(stageTen);
                         updated.MapNode = map;
-                        updated.AddInputSpread = inputs;
+                        updated.Inputs = inputs;
                         updated.AddNode = sum;
                     }
                     
@@ -825,7 +825,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 else
                 {
                     stageTen.MapNode = map;
-                    stageTen.AddInputSpread = inputs;
+                    stageTen.Inputs = inputs;
                     stageTen.AddNode = sum;
                 }
                 
@@ -838,15 +838,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             
             Fuse.ShaderNode<float> param2AdsrNode;
-            param2AdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput31, adsrParam2);
+            param2AdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_ATLUz2UmUYWObFcxqbPX0v, adsrParam2);
             Fuse.ShaderNode<float> param2MinNode;
-            param2MinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput32, paramMin);
+            param2MinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_ETDwdqltIRdNEf8Gc1nWF4, paramMin);
             Fuse.ShaderNode<float> param2MaxNode;
-            param2MaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput33, paramMax);
+            param2MaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_EuvlNjA7AsSLvxlo6noQj0, paramMax);
             Fuse.ShaderNode<float> param2Result;
             // Param 2 keeps its state in a FloatMapSumInputPins object rather than a numbered
             // stage type. Its update and immutable-copy rules match those of Param 1.
-            FloatMapSumInputPins paramTwoPins = CompilationHelper.Restore<FloatMapSumInputPins>(this.ParamTwoState, context);
+            FloatMapSumInputPins paramTwoPins = CompilationHelper.Restore<FloatMapSumInputPins>(this.__if_C9eTgvW5l74Msoa3znmuRT, context);
             if (toParam2)
             {
                 if (paramTwoPins is null)
@@ -903,15 +903,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             
             Fuse.ShaderNode<float> param3AdsrNode;
-            param3AdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput34, adsrParam3);
+            param3AdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_UZo6UMs76IDNv7KnSBJxq7, adsrParam3);
             Fuse.ShaderNode<float> param3MinNode;
-            param3MinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput35, paramMin);
+            param3MinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_VfHYpurSpMhLdH6OPXwe69, paramMin);
             Fuse.ShaderNode<float> param3MaxNode;
-            param3MaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput36, paramMax);
+            param3MaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_VvJRvUXKznrPbE1qtlgwuX, paramMax);
             Fuse.ShaderNode<float> param3Result;
             // Param 3 uses FloatMapSumSpreadPins for its state. Its behaviour matches the other
             // two parameter stages.
-            FloatMapSumSpreadPins paramThreePins = CompilationHelper.Restore<FloatMapSumSpreadPins>(this.ParamThreeState, context);
+            FloatMapSumSpreadPins paramThreePins = CompilationHelper.Restore<FloatMapSumSpreadPins>(this.__if_LNygR4OH0CPQUmVBMJAehV, context);
             if (toParam3)
             {
                 if (paramThreePins is null)
@@ -970,17 +970,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The side vector arrives as a plain Vector3, so it is first wrapped as a shader node
             // via signalInput37 so it can be summed like the other vectors.
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> sideVectorNode;
-            sideVectorNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(signalInput37, sideVector);
+            sideVectorNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(__monadicValue_MJJeed8TtjXLfChHkiOhPK, sideVector);
             Fuse.ShaderNode<float> sideXAdsrNode;
-            sideXAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput38, adsrSideX);
+            sideXAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_U4JWe2WJIV5LkkUFqIgS4M, adsrSideX);
             Fuse.ShaderNode<float> sideXMinNode;
-            sideXMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput39, sideMin);
+            sideXMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_B3gU3yFGiyGLWyGyz41KL6, sideMin);
             Fuse.ShaderNode<float> sideXMaxNode;
-            sideXMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput40, sideMax);
+            sideXMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_OHYWoxffbxoLWl6xPz8Evo, sideMax);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> sideAfterX;
             // The side stages keep their state in the SideX, SideY and SideZ instance fields,
             // following the same lazy creation and pass-through rules as the other stages.
-            SideXState sideXStage = CompilationHelper.Restore<SideXState>(this.SideXInstance, context);
+            SideXState sideXStage = CompilationHelper.Restore<SideXState>(this.__if_LmNyfWlV4PbNjcLBIW7x9S, context);
             if (sideToX)
             {
                 if (sideXStage is null)
@@ -1049,13 +1049,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             
             Fuse.ShaderNode<float> sideYAdsrNode;
-            sideYAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput41, adsrSideY);
+            sideYAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_MRpvS1x9w93LI0rHlYMWyf, adsrSideY);
             Fuse.ShaderNode<float> sideYMinNode;
-            sideYMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput42, sideMin);
+            sideYMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_CSD3zd0aesbOLnRXsYHsOW, sideMin);
             Fuse.ShaderNode<float> sideYMaxNode;
-            sideYMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput43, sideMax);
+            sideYMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_NRLTXWEvqNzOfmH1ysT9Rc, sideMax);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> sideAfterY;
-            SideYState sideYStage = CompilationHelper.Restore<SideYState>(this.SideYInstance, context);
+            SideYState sideYStage = CompilationHelper.Restore<SideYState>(this.__if_EoYw1yuHp5rPuqLe9He868, context);
             if (sideToY)
             {
                 if (sideYStage is null)
@@ -1120,13 +1120,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             
             Fuse.ShaderNode<float> sideZAdsrNode;
-            sideZAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput44, adsrSideZ);
+            sideZAdsrNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_PMxJD1RkjhyPSkoXcpIMIk, adsrSideZ);
             Fuse.ShaderNode<float> sideZMinNode;
-            sideZMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput45, sideMin);
+            sideZMinNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_LYCnCF7KC75Omj21JGwQyO, sideMin);
             Fuse.ShaderNode<float> sideZMaxNode;
-            sideZMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(signalInput46, sideMax);
+            sideZMaxNode = CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_SXIZ01IayYgNEk3N6emd4R, sideMax);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> sideAfterZ;
-            SideZState sideZStage = CompilationHelper.Restore<SideZState>(this.SideZInstance, context);
+            SideZState sideZStage = CompilationHelper.Restore<SideZState>(this.__if_AIvWPoEEWU1Ors3WuICeWG, context);
             if (sideToZ)
             {
                 if (sideZStage is null)
@@ -1208,7 +1208,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // field and every stage state is the same object or equal. A single difference,
                 // including a stage that was recreated or copied above, yields a new node. Keep
                 // this list in step with the assignments below when adding a field.
-                if (PtoX_In == this.PtoX && Ptoy_In == this.Ptoy && PtoZ_In == this.PtoZ && StoX_In == this.StoX && StoY_In == this.StoY && StoZ_In == this.StoZ && RtoX_In == this.RtoX && RtoY_In == this.RtoY && RtoZ_In == this.RtoZ && SDtoX_In == this.SDtoX && SDtoY_In == this.SDtoY && SDtoZ_In == this.SDtoZ && ToP1_In == this.ToP1 && toP2_In == this.ToP2 && ToP3_In == this.ToP3 && Adsr_In == this.Adsr && object.Equals(stageOne, this.StageOneState) && object.Equals(stageTwo, this.StageTwoState) && object.Equals(stageThree, this.StageThreeState) && PoseMin_In == this.PoseMin && PoseMAx_In == this.PoseMAx && object.Equals(stageFour, this.StageFourState) && object.Equals(stageFive, this.StageFiveState) && object.Equals(stageSix, this.StageSixState) && SizeMin_In == this.SizeMin && SizeMAx_In == this.SizeMAx && object.Equals(stageSeven, this.StageSevenState) && object.Equals(stageEight, this.StageEightState) && object.Equals(stageNine, this.StageNineState) && RotMin_In == this.RotMin && RotMAx_In == this.RotMAx && SideVector_In == this.SlotPosition && SDotMin_In == this.SDotMin && SDotMAx_In == this.SDotMAx && ParamotMin_In == this.ParamotMin && ParamotMAx_In == this.ParamotMAx && object.Equals(stageTen, this.StageTenState) && object.Equals(paramTwoPins, this.ParamTwoState) && object.Equals(paramThreePins, this.ParamThreeState) && object.Equals(sideXStage, this.SideXInstance) && object.Equals(sideYStage, this.SideYInstance) && object.Equals(sideZStage, this.SideZInstance))
+                if (PtoX_In == this.PtoX && Ptoy_In == this.Ptoy && PtoZ_In == this.PtoZ && StoX_In == this.StoX && StoY_In == this.StoY && StoZ_In == this.StoZ && RtoX_In == this.RtoX && RtoY_In == this.RtoY && RtoZ_In == this.RtoZ && SDtoX_In == this.SDtoX && SDtoY_In == this.SDtoY && SDtoZ_In == this.SDtoZ && ToP1_In == this.ToP1 && toP2_In == this.ToP2 && ToP3_In == this.ToP3 && Adsr_In == this.Adsr && object.Equals(stageOne, this.__if_DXDFYIjYVMWMa2Qz3hcQdn) && object.Equals(stageTwo, this.__if_F3gfaJm4SnKNsM9rVav3fU) && object.Equals(stageThree, this.__if_JMjZdo6YtpFLe3RVFF2exT) && PoseMin_In == this.PoseMin && PoseMAx_In == this.PoseMAx && object.Equals(stageFour, this.__if_QcBYLHfSFYoLO5YN2pk7QM) && object.Equals(stageFive, this.__if_AqUAO5BHmBzLYQWCX1AuaQ) && object.Equals(stageSix, this.__if_EvmvcDp0Pc0MkHfM3EW9YD) && SizeMin_In == this.SizeMin && SizeMAx_In == this.SizeMAx && object.Equals(stageSeven, this.__if_PkNOz4S5TxCOPJSSci0W9p) && object.Equals(stageEight, this.__if_J1uxc1t1pCfNTVNLUx53JM) && object.Equals(stageNine, this.__if_JZ0f9jBvZpCLbfVSNoyyHV) && RotMin_In == this.RotMin && RotMAx_In == this.RotMAx && SideVector_In == this.SlotPosition && SDotMin_In == this.SDotMin && SDotMAx_In == this.SDotMAx && ParamotMin_In == this.ParamotMin && ParamotMAx_In == this.ParamotMAx && object.Equals(stageTen, this.__if_JmwOutnn6RlNRirskgyCKI) && object.Equals(paramTwoPins, this.__if_C9eTgvW5l74Msoa3znmuRT) && object.Equals(paramThreePins, this.__if_LNygR4OH0CPQUmVBMJAehV) && object.Equals(sideXStage, this.__if_LmNyfWlV4PbNjcLBIW7x9S) && object.Equals(sideYStage, this.__if_EoYw1yuHp5rPuqLe9He868) && object.Equals(sideZStage, this.__if_AIvWPoEEWU1Ors3WuICeWG))
                 {
                     updatedNode = node;
                 }
@@ -1233,19 +1233,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     updatedNode.ToP2 = toP2_In;
                     updatedNode.ToP3 = ToP3_In;
                     updatedNode.Adsr = Adsr_In;
-                    updatedNode.StageOneState = stageOne;
-                    updatedNode.StageTwoState = stageTwo;
-                    updatedNode.StageThreeState = stageThree;
+                    updatedNode.__if_DXDFYIjYVMWMa2Qz3hcQdn = stageOne;
+                    updatedNode.__if_F3gfaJm4SnKNsM9rVav3fU = stageTwo;
+                    updatedNode.__if_JMjZdo6YtpFLe3RVFF2exT = stageThree;
                     updatedNode.PoseMin = PoseMin_In;
                     updatedNode.PoseMAx = PoseMAx_In;
-                    updatedNode.StageFourState = stageFour;
-                    updatedNode.StageFiveState = stageFive;
-                    updatedNode.StageSixState = stageSix;
+                    updatedNode.__if_QcBYLHfSFYoLO5YN2pk7QM = stageFour;
+                    updatedNode.__if_AqUAO5BHmBzLYQWCX1AuaQ = stageFive;
+                    updatedNode.__if_EvmvcDp0Pc0MkHfM3EW9YD = stageSix;
                     updatedNode.SizeMin = SizeMin_In;
                     updatedNode.SizeMAx = SizeMAx_In;
-                    updatedNode.StageSevenState = stageSeven;
-                    updatedNode.StageEightState = stageEight;
-                    updatedNode.StageNineState = stageNine;
+                    updatedNode.__if_PkNOz4S5TxCOPJSSci0W9p = stageSeven;
+                    updatedNode.__if_J1uxc1t1pCfNTVNLUx53JM = stageEight;
+                    updatedNode.__if_JZ0f9jBvZpCLbfVSNoyyHV = stageNine;
                     updatedNode.RotMin = RotMin_In;
                     updatedNode.RotMAx = RotMAx_In;
                     // The side vector input is stored under SlotPosition. That is the field
@@ -1255,12 +1255,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     updatedNode.SDotMAx = SDotMAx_In;
                     updatedNode.ParamotMin = ParamotMin_In;
                     updatedNode.ParamotMAx = ParamotMAx_In;
-                    updatedNode.StageTenState = stageTen;
-                    updatedNode.ParamTwoState = paramTwoPins;
-                    updatedNode.ParamThreeState = paramThreePins;
-                    updatedNode.SideXInstance = sideXStage;
-                    updatedNode.SideYInstance = sideYStage;
-                    updatedNode.SideZInstance = sideZStage;
+                    updatedNode.__if_JmwOutnn6RlNRirskgyCKI = stageTen;
+                    updatedNode.__if_C9eTgvW5l74Msoa3znmuRT = paramTwoPins;
+                    updatedNode.__if_LNygR4OH0CPQUmVBMJAehV = paramThreePins;
+                    updatedNode.__if_LmNyfWlV4PbNjcLBIW7x9S = sideXStage;
+                    updatedNode.__if_EoYw1yuHp5rPuqLe9He868 = sideYStage;
+                    updatedNode.__if_AIvWPoEEWU1Ors3WuICeWG = sideZStage;
                 }
                 
                 node = updatedNode;
@@ -1283,19 +1283,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.ToP2 = toP2_In;
                 this.ToP3 = ToP3_In;
                 this.Adsr = Adsr_In;
-                this.StageOneState = stageOne;
-                this.StageTwoState = stageTwo;
-                this.StageThreeState = stageThree;
+                this.__if_DXDFYIjYVMWMa2Qz3hcQdn = stageOne;
+                this.__if_F3gfaJm4SnKNsM9rVav3fU = stageTwo;
+                this.__if_JMjZdo6YtpFLe3RVFF2exT = stageThree;
                 this.PoseMin = PoseMin_In;
                 this.PoseMAx = PoseMAx_In;
-                this.StageFourState = stageFour;
-                this.StageFiveState = stageFive;
-                this.StageSixState = stageSix;
+                this.__if_QcBYLHfSFYoLO5YN2pk7QM = stageFour;
+                this.__if_AqUAO5BHmBzLYQWCX1AuaQ = stageFive;
+                this.__if_EvmvcDp0Pc0MkHfM3EW9YD = stageSix;
                 this.SizeMin = SizeMin_In;
                 this.SizeMAx = SizeMAx_In;
-                this.StageSevenState = stageSeven;
-                this.StageEightState = stageEight;
-                this.StageNineState = stageNine;
+                this.__if_PkNOz4S5TxCOPJSSci0W9p = stageSeven;
+                this.__if_J1uxc1t1pCfNTVNLUx53JM = stageEight;
+                this.__if_JZ0f9jBvZpCLbfVSNoyyHV = stageNine;
                 this.RotMin = RotMin_In;
                 this.RotMAx = RotMAx_In;
                 this.SlotPosition = SideVector_In;
@@ -1303,12 +1303,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.SDotMAx = SDotMAx_In;
                 this.ParamotMin = ParamotMin_In;
                 this.ParamotMAx = ParamotMAx_In;
-                this.StageTenState = stageTen;
-                this.ParamTwoState = paramTwoPins;
-                this.ParamThreeState = paramThreePins;
-                this.SideXInstance = sideXStage;
-                this.SideYInstance = sideYStage;
-                this.SideZInstance = sideZStage;
+                this.__if_JmwOutnn6RlNRirskgyCKI = stageTen;
+                this.__if_C9eTgvW5l74Msoa3znmuRT = paramTwoPins;
+                this.__if_LNygR4OH0CPQUmVBMJAehV = paramThreePins;
+                this.__if_LmNyfWlV4PbNjcLBIW7x9S = sideXStage;
+                this.__if_EoYw1yuHp5rPuqLe9He868 = sideYStage;
+                this.__if_AIvWPoEEWU1Ors3WuICeWG = sideZStage;
             }
             
             // In immutable mode the returned node may be a different instance from this one.

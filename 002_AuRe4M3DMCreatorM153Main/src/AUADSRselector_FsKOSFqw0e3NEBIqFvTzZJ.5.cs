@@ -119,7 +119,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
       // This key returns signalInput03, not a field named after the key. If the field is renamed,
       // the key must stay as it is, because callers pass the key.
       if (key == "__monadicValue_GqDTaNljTm0LgcDRQaJmRD")
-        return this.signalInput03;
+        return this.__monadicValue_GqDTaNljTm0LgcDRQaJmRD;
       
       if (key == "__if_DXDFYIjYVMWMa2Qz3hcQdn")
         return this.__if_DXDFYIjYVMWMa2Qz3hcQdn;
@@ -253,7 +253,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
       // As above, this key returns signalInput36, so the key and the field name differ on purpose
       // of lookup. Keep the key text if the field is renamed.
       if (key == "__monadicValue_VvJRvUXKznrPbE1qtlgwuX")
-        return this.signalInput36;
+        return this.__monadicValue_VvJRvUXKznrPbE1qtlgwuX;
       
       if (key == "__if_LNygR4OH0CPQUmVBMJAehV")
         return this.__if_LNygR4OH0CPQUmVBMJAehV;

@@ -14,7 +14,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var instance = this;
             // The input pin group starts null here and is only filled by the copy constructor from
             // another instance.
-            this.InputPinGroup = null;
+            this.InputTextures = null;
             // Each sampler slot gets a distinct second id under the same first id, so the eight
             // sub-contexts never share an identity; reusing an id would make two slots resolve to
             // the same context.
@@ -26,15 +26,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.SamplerNodeF = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(ctx.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","EfetFRkWdG2ZUi5VXa3Gwj"));
             this.SamplerNodeG = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(ctx.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","PTw7r9antCWBNhRgDKz5gt"));
             this.SamplerNodeH = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(ctx.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","BNXjuiygnmpKvz9WRnM2Zs"));
-            this.BlendAlphaNode = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(ctx.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","QaYp2bd143OHV3JFJycBfE"));
+            this.AlphaNode = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(ctx.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","QaYp2bd143OHV3JFJycBfE"));
             // Plain value slots start at zero or false, so a fresh node reads as no tint offset,
             // no flags set and fully transparent alpha until inputs arrive.
-            this.VectorSlot = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            this.FlagSlotA = false;
-            this.ValueSlot = 0f;
-            this.FlagSlotB = false;
-            this.FlagSlotC = false;
-            this.FlagSlotD = false;
+            this.Vector3Slot = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            this.BoolSlotA = false;
+            this.FloatSlot = 0f;
+            this.BoolSlotB = false;
+            this.BoolSlotC = false;
+            this.BoolSlotD = false;
             this.Alpha = 0f;
             this.PbrReaderDir = global::pbrDirectoryReader_C.CreateDefault();
             // The sampler state and its node start null; anything that reads them before the first
@@ -156,7 +156,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SamplerNodeF);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SamplerNodeG);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SamplerNodeH);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.BlendAlphaNode);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.AlphaNode);
             }
         }
         
@@ -195,12 +195,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public TextureSelector_DMIMSG8NPg3NqQcltJ44Rp(TextureSelector_DMIMSG8NPg3NqQcltJ44Rp other) : 
                 base(other)
         {
-            this.VectorSlot = other.VectorSlot;
-            this.FlagSlotA = other.FlagSlotA;
-            this.ValueSlot = other.ValueSlot;
-            this.FlagSlotB = other.FlagSlotB;
-            this.FlagSlotC = other.FlagSlotC;
-            this.FlagSlotD = other.FlagSlotD;
+            this.Vector3Slot = other.Vector3Slot;
+            this.BoolSlotA = other.BoolSlotA;
+            this.FloatSlot = other.FloatSlot;
+            this.BoolSlotB = other.BoolSlotB;
+            this.BoolSlotC = other.BoolSlotC;
+            this.BoolSlotD = other.BoolSlotD;
             this.Alpha = other.Alpha;
             // The directory reader and triplanar node are shared too, so a folder change seen
             // through one copy is seen through the other.
@@ -227,7 +227,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.TransformNodeG = other.TransformNodeG;
             this.TransformNodeH = other.TransformNodeH;
             // The pin group is copied here even though the default builder always sets it to null.
-            this.InputPinGroup = other.InputPinGroup;
+            this.InputTextures = other.InputTextures;
             this.TextureInputA = other.TextureInputA;
             this.SamplerNodeA = other.SamplerNodeA;
             this.SampleNodeA = other.SampleNodeA;
@@ -256,7 +256,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.SamplerNodeH = other.SamplerNodeH;
             this.SampleNodeH = other.SampleNodeH;
             this.EmissiveNode = other.EmissiveNode;
-            this.BlendAlphaNode = other.BlendAlphaNode;
+            this.AlphaNode = other.AlphaNode;
             this.BlendNode = other.BlendNode;
             this.SamplerStateNode = other.SamplerStateNode;
             this.TexCoordNode = other.TexCoordNode;

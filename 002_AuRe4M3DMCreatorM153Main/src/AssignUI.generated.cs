@@ -32,15 +32,15 @@ public sealed partial class AssignUI_ObSmU4bX5q5LeaThNlzp29 : VL.Core.PatchedObj
     /// </summary>
     public AssignUI_ObSmU4bX5q5LeaThNlzp29(AssignUI_ObSmU4bX5q5LeaThNlzp29 other) : base(other)
     {
-        SlotIndex = other.SlotIndex;
-        SlotPosition = other.SlotPosition;
+        IndexSlot = other.IndexSlot;
+        VectorSlot = other.VectorSlot;
         SlotTitle = other.SlotTitle;
         BaseStyle = other.BaseStyle;
         HoveredStyle = other.HoveredStyle;
         FocusedStyle = other.FocusedStyle;
-        PressedStyle = other.PressedStyle;
-        SlotLabelA = other.SlotLabelA;
-        SlotLabelB = other.SlotLabelB;
+        ExtraStyle = other.ExtraStyle;
+        BodyLabel = other.BodyLabel;
+        DetailLabel = other.DetailLabel;
         FooterLabel = other.FooterLabel;
         DropDownStyle = other.DropDownStyle;
         OnOpenInside = other.OnOpenInside;
@@ -95,15 +95,15 @@ public sealed partial class AssignUI_ObSmU4bX5q5LeaThNlzp29 : VL.Core.PatchedObj
         // The argument order must match the field order that __WITH__ expects; reordering these
         // lines would assign values to the wrong slots even though every key still resolves.
         return __WITH__(
-        values.GetValueOrExisting("__slot_UyBtmUCIVOpQAtL2vgOp4L", ref SlotIndex),
-        values.GetValueOrExisting("__slot_PcojXF2uNCINBOWNxzeKrp", ref SlotPosition),
+        values.GetValueOrExisting("__slot_UyBtmUCIVOpQAtL2vgOp4L", ref IndexSlot),
+        values.GetValueOrExisting("__slot_PcojXF2uNCINBOWNxzeKrp", ref VectorSlot),
         values.GetValueOrExisting("__slot_JlTSKvWXNDVNbB6ofGOXmY", ref SlotTitle),
         values.GetValueOrExisting("__slot_LX6lqYZnCURMF0dEZHutYY", ref BaseStyle),
         values.GetValueOrExisting("__slot_KJZ0QOjMljxPkFC2s62Ivq", ref HoveredStyle),
         values.GetValueOrExisting("__slot_Q8lBjFMC8AIMfqlu2NKrlC", ref FocusedStyle),
-        values.GetValueOrExisting("__slot_VKfoMT9M7JgLSUm7WBbY5B", ref PressedStyle),
-        values.GetValueOrExisting("__slot_SANtTqcyPw3ODAoA2WCOsR", ref SlotLabelA),
-        values.GetValueOrExisting("__slot_QbsrqGHI1YtOOFluq3ike9", ref SlotLabelB),
+        values.GetValueOrExisting("__slot_VKfoMT9M7JgLSUm7WBbY5B", ref ExtraStyle),
+        values.GetValueOrExisting("__slot_SANtTqcyPw3ODAoA2WCOsR", ref BodyLabel),
+        values.GetValueOrExisting("__slot_QbsrqGHI1YtOOFluq3ike9", ref DetailLabel),
         values.GetValueOrExisting("__slot_BzNZ7NIaajbP2zH00zGQ6J", ref FooterLabel),
         values.GetValueOrExisting("DropDownStyle", ref DropDownStyle),
         values.GetValueOrExisting("OnOpenInside", ref OnOpenInside),

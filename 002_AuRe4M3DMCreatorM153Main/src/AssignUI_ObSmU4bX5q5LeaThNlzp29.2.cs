@@ -42,47 +42,47 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // removed on its own. While it is true, every cached widget is rebuilt on every call,
             // whatever its inputs are.
             bool openA = this.OnOpenInside;
-            bool forceA = __slot_DqlIxOU8C7WPqoG9mrppsi;
+            bool forceA = DefaultToggleA;
             bool openB = this.OnOpenInside;
-            bool forceB = __slot_VX2bA7eFBKCNwnGD5pxM4O;
+            bool forceB = DefaultToggleB;
             bool openToggle = this.OnOpenInside;
-            bool forceToggle = __slot_AzY6svPO0cLMnil9VtbPxO;
+            bool forceToggle = DefaultEnabledA;
             bool updateToggle = this.Update;
             StyleRule_Spectral_R hoveredStyle = HoveredStyle;
             StyleRule_Spectral_R focusedStyle = FocusedStyle;
-            StyleRule_Spectral_R activeStyle = __slot_VKfoMT9M7JgLSUm7WBbY5B;
+            StyleRule_Spectral_R activeStyle = ExtraStyle;
             bool openC = this.OnOpenInside;
-            bool forceC = __slot_SAbQT2vh3CPLEiaX6ZbVi9;
+            bool forceC = DefaultToggleC;
             string textureLabel = TextureLabel;
-            StyleRule_Spectral_R baseStyle = __slot_LX6lqYZnCURMF0dEZHutYY;
+            StyleRule_Spectral_R baseStyle = BaseStyle;
             bool openValue = this.OnOpenInside;
-            bool forceValue = __slot_V4vm7iZOB8UPs2ZABv15LV;
+            bool forceValue = DefaultToggleG;
             bool updateValue = this.Update;
             bool openX = this.OnOpenInside;
             bool forceX = IsCollapsed;
             bool updateX = this.Update;
             bool openY = this.OnOpenInside;
-            bool forceY = __slot_B9Dwe2Y3HnqLP14h0dJKRJ;
+            bool forceY = DefaultToggleD;
             bool updateY = this.Update;
             bool openZ = this.OnOpenInside;
-            bool forceZ = __slot_DB54NCeCyoBNMldvVsEMe0;
+            bool forceZ = DefaultToggleE;
             bool updateZ = this.Update;
             bool openRadio = this.OnOpenInside;
-            bool forceRadio = __slot_Pph8Nwn8eY0PhNFNgaeyzz;
+            bool forceRadio = DefaultToggleF;
             bool updateRadio = this.Update;
-            Stride.Core.Mathematics.Vector2 groupSize = __slot_TgP9wT0Y25EP68AyjuyjGG;
-            Stride.Core.Mathematics.Vector3 storedPositionB = __slot_Cs9lXte1bAEM07o4pEmWf0;
-            Stride.Core.Mathematics.Vector3 storedPositionC = __slot_J224e9uazfFQHk7Irld8yh;
+            Stride.Core.Mathematics.Vector2 groupSize = PanelSize;
+            Stride.Core.Mathematics.Vector3 storedPositionB = ZeroVectorA;
+            Stride.Core.Mathematics.Vector3 storedPositionC = ZeroVectorB;
             Stride.Core.Mathematics.Vector3 translationOffset = TranslationOffset;
             float rotationAngle = RotationAngle;
-            float storedScale = __slot_TfPbbzHGS5TLUMmsPEOwEL;
+            float storedScale = ZeroScalar;
             // This is read before the toggle block runs. The tuple built near the end therefore
             // carries the toggle result stored by the previous call, and this call's result only
             // shows up on the next one.
             float activeObject = this.ActiveObject;
-            string headerText = __slot_TBnIptEGGGMNTrAWMrhc43;
+            string headerText = RotationHeader;
             string namesKey = LoadedObjectNamesKey;
-            VL.Lib.Collections.Spread<string> defaultNames = __slot_JaxLXV8gizEOwmNSKLLlpV;
+            VL.Lib.Collections.Spread<string> defaultNames = DefaultObjectNames;
             VL.Lib.Collections.Spread<float> padding = MarginSpread;
             // This is used as an index into the cell positions further down. An index the spread
             // cannot supply falls back to the default vector.
@@ -121,19 +121,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     // The two pin-group fields start as null so that the first collection builder
                     // has no previous spread to reuse.
-                    state = new Vector3DSlotA() { __pin_group_Style_Rule_In_OzT3LHYJdd7LIOctTXw83e = null, __pin_group_Component_In_DFysDthUztNNlC3r4ETT0C = null };
-                    var created = state.__p_DFysDthUztNNlC3r4ETT0C;
+                    state = new Vector3DSlotA() { StyleRuleInputs = null, ComponentInputs = null };
+                    var created = state.Vector3D;
                     // The sub-context ids tie each created widget to a fixed identity in the
                     // document, so they must stay unique within this node.
                     created = Vector3D_HaKx7797GaNNLKtPqezx4U.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DFgwMskNfsWDlC6q9LGR3D"));
-                    state.__p_DFysDthUztNNlC3r4ETT0C = created;
-                    var createdStyle = state.__p_OzT3LHYJdd7LIOctTXw83e;
+                    state.Vector3D = created;
+                    var createdStyle = state.LocalStyle;
                     createdStyle = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OzJ0RVQMxb3SBPliXIo69v"));
-                    state.__p_OzT3LHYJdd7LIOctTXw83e = createdStyle;
+                    state.LocalStyle = createdStyle;
                 }
-                Stride.Core.Mathematics.Vector2 size = __slot_BFOt83s2jdAPtestRvL07p;
-                var widget = state.__p_DFysDthUztNNlC3r4ETT0C;
-                Stride.Core.Mathematics.Vector2 position = __v_D3sUtbMEDbyOuzeLtYDN3I;
+                Stride.Core.Mathematics.Vector2 size = ToggleRowSize;
+                var widget = state.Vector3D;
+                Stride.Core.Mathematics.Vector2 position = PrimaryPosition;
                 VL.Lib.Mathematics.RectangleAnchor anchor = PrimaryAnchor;
                 // For this editor, bounds and orientation are set on every rebuild rather than
                 // only at creation. Changing the primary anchor or orientation fields therefore
@@ -145,11 +145,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Force is kept false, so the incoming vector is pushed into the editor only
                 // according to the update flag passed in.
                 widget = widget.SetValue(valueA, Update_In, forceSet);
-                var style = state.__p_OzT3LHYJdd7LIOctTXw83e;
+                var style = state.LocalStyle;
                 // The builder takes the previous rule spread and can hand back that same spread
                 // when the new contents match. This keeps the equality checks below from reporting
                 // a change every frame.
-                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_OzT3LHYJdd7LIOctTXw83e, 2);
+                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.StyleRuleInputs, 2);
                 // The order of the rules matters: the vector style is added first and the text
                 // style second.
                 rulesBuilder.Add(VectorStyle_In);
@@ -160,7 +160,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The hover component is attached to the widget itself. This is what lets the next
                 // call's hover query see the pointer over this editor.
                 IComponent_I hoverComponent = hoverA;
-                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Component_In_DFysDthUztNNlC3r4ETT0C, 2);
+                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.ComponentInputs, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverComponent);
                 VL.Lib.Collections.Spread<IComponent_I> components = componentsBuilder.Commit();
@@ -172,26 +172,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // stable when nothing did.
                 if (base.__GetContext__().IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.__p_DFysDthUztNNlC3r4ETT0C) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.__pin_group_Style_Rule_In_OzT3LHYJdd7LIOctTXw83e) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.__p_OzT3LHYJdd7LIOctTXw83e) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_DFysDthUztNNlC3r4ETT0C))
+                    if (global::System.Collections.Generic.EqualityComparer<Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.Vector3D) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.StyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.LocalStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.ComponentInputs))
                     {
                     }
                     else
                     {
                         var next = new Vector3DSlotA(state);
-                        next.__p_DFysDthUztNNlC3r4ETT0C = widget;
-                        next.__pin_group_Style_Rule_In_OzT3LHYJdd7LIOctTXw83e = rules;
-                        next.__p_OzT3LHYJdd7LIOctTXw83e = style;
-                        next.__pin_group_Component_In_DFysDthUztNNlC3r4ETT0C = components;
+                        next.Vector3D = widget;
+                        next.StyleRuleInputs = rules;
+                        next.LocalStyle = style;
+                        next.ComponentInputs = components;
                         state = next;
                     }
                 }
                 else
                 {
                     // Under a mutable context the same state object is updated in place.
-                    state.__p_DFysDthUztNNlC3r4ETT0C = widget;
-                    state.__pin_group_Style_Rule_In_OzT3LHYJdd7LIOctTXw83e = rules;
-                    state.__p_OzT3LHYJdd7LIOctTXw83e = style;
-                    state.__pin_group_Component_In_DFysDthUztNNlC3r4ETT0C = components;
+                    state.Vector3D = widget;
+                    state.StyleRuleInputs = rules;
+                    state.LocalStyle = style;
+                    state.ComponentInputs = components;
                 }
                 outputsA = new System.ValueTuple<IElementum_I, Vector3>(element, result);
                 // The new state and outputs are stored together, so the next call restores exactly
@@ -226,36 +226,36 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Vector3DSlotB state = VL.AppServices.CompilationHelper.Restore<Vector3DSlotB>((object)cacheB.State, context);
                 if (state is null)
                 {
-                    state = new Vector3DSlotB() { __pin_group_Style_Rule_In_JUWuHfuM85oMZsfBoDh6ED = null, __pin_group_Component_In_KIjjnxcBjLyNER0B0CMs57 = null };
+                    state = new Vector3DSlotB() { StyleRuleInputs = null, ComponentInputs = null };
                     // Unlike the first editor, this one gets its position, size and anchor only
                     // when it is created. Later changes to those fields do not move it until its
                     // cache state is lost.
-                    Stride.Core.Mathematics.Vector2 size = __slot_DetNFbH7FFBPAdx9dqZhu4;
-                    var created = state.__p_KIjjnxcBjLyNER0B0CMs57;
+                    Stride.Core.Mathematics.Vector2 size = SecondaryPadding;
+                    var created = state.Vector3D;
                     created = Vector3D_HaKx7797GaNNLKtPqezx4U.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KIrisbwJqOsDXH3G7EAv93"));
-                    state.__p_KIjjnxcBjLyNER0B0CMs57 = created;
+                    state.Vector3D = created;
                     Stride.Core.Mathematics.Vector2 position = SecondaryPosition;
                     VL.Lib.Mathematics.RectangleAnchor anchor = SecondaryAnchor;
                     created = created.SetBounds(position, size, anchor);
-                    state.__p_KIjjnxcBjLyNER0B0CMs57 = created;
-                    var createdStyle = state.__p_JUWuHfuM85oMZsfBoDh6ED;
+                    state.Vector3D = created;
+                    var createdStyle = state.LocalStyle;
                     createdStyle = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JUUjXlzA06qNWjxHsZq8OQ"));
-                    state.__p_JUWuHfuM85oMZsfBoDh6ED = createdStyle;
+                    state.LocalStyle = createdStyle;
                 }
-                var widget = state.__p_KIjjnxcBjLyNER0B0CMs57;
+                var widget = state.Vector3D;
                 Elementa.Orientation orientation = SecondaryOrientation;
                 widget = widget.SetOrientation(orientation);
                 bool forceSet = false;
                 widget = widget.SetValue(valueB, Update_In, forceSet);
-                var style = state.__p_JUWuHfuM85oMZsfBoDh6ED;
-                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_JUWuHfuM85oMZsfBoDh6ED, 2);
+                var style = state.LocalStyle;
+                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.StyleRuleInputs, 2);
                 rulesBuilder.Add(VectorStyle_In);
                 rulesBuilder.Add(TxtStyle_In);
                 VL.Lib.Collections.Spread<StyleRule_Spectral_R> rules = rulesBuilder.Commit();
                 style = style.SetStyleRules(rules);
                 style = style.GetComponent(out IComponent_I styleComponent);
                 IComponent_I hoverComponent = hoverB;
-                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Component_In_KIjjnxcBjLyNER0B0CMs57, 2);
+                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.ComponentInputs, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverComponent);
                 VL.Lib.Collections.Spread<IComponent_I> components = componentsBuilder.Commit();
@@ -264,25 +264,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 widget = widget.GetValue(out Stride.Core.Mathematics.Vector3 result);
                 if (base.__GetContext__().IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.__p_KIjjnxcBjLyNER0B0CMs57) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.__pin_group_Style_Rule_In_JUWuHfuM85oMZsfBoDh6ED) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.__p_JUWuHfuM85oMZsfBoDh6ED) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_KIjjnxcBjLyNER0B0CMs57))
+                    if (global::System.Collections.Generic.EqualityComparer<Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.Vector3D) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.StyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.LocalStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.ComponentInputs))
                     {
                     }
                     else
                     {
                         var next = new Vector3DSlotB(state);
-                        next.__p_KIjjnxcBjLyNER0B0CMs57 = widget;
-                        next.__pin_group_Style_Rule_In_JUWuHfuM85oMZsfBoDh6ED = rules;
-                        next.__p_JUWuHfuM85oMZsfBoDh6ED = style;
-                        next.__pin_group_Component_In_KIjjnxcBjLyNER0B0CMs57 = components;
+                        next.Vector3D = widget;
+                        next.StyleRuleInputs = rules;
+                        next.LocalStyle = style;
+                        next.ComponentInputs = components;
                         state = next;
                     }
                 }
                 else
                 {
-                    state.__p_KIjjnxcBjLyNER0B0CMs57 = widget;
-                    state.__pin_group_Style_Rule_In_JUWuHfuM85oMZsfBoDh6ED = rules;
-                    state.__p_JUWuHfuM85oMZsfBoDh6ED = style;
-                    state.__pin_group_Component_In_KIjjnxcBjLyNER0B0CMs57 = components;
+                    state.Vector3D = widget;
+                    state.StyleRuleInputs = rules;
+                    state.LocalStyle = style;
+                    state.ComponentInputs = components;
                 }
                 outputsB = new System.ValueTuple<IElementum_I, Vector3>(element, result);
                 cacheB = cacheB.Update(inputsB, context.IsImmutable, disposeB, (object)state, outputsB);
@@ -323,7 +323,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // is replaced by a new one with no stored items.
             VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager loopLifetime = this.LoopLifetime ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
             VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager.Iterator iterator = loopLifetime.GetIterator(context);
-            var labelComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(this.__cp_BESQ4i8gGXaNGoaz75VlT8, 16);
+            var labelComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(this.ComponentList, 16);
             VL.Lib.Collections.Spread<IComponent_I> labelComponents;
             var dropdownComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(this.ComponentListAlt, 16);
             VL.Lib.Collections.Spread<IComponent_I> dropdownComponents;
@@ -336,27 +336,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // and registered. Later calls then reuse it instead of creating it again.
                     if (!iterator.MoveNext<LocalStyleSlotPair>(out pair))
                     {
-                        LocalStyleSlotPair created = new LocalStyleSlotPair() { __pin_group_Style_Rule_In_GFFRVTK2xyUNotwNszwVPc = null, __pin_group_Style_Rule_In_TBq3jDn1rxUN0brqbyPsCd = null };
+                        LocalStyleSlotPair created = new LocalStyleSlotPair() { FirstStyleRuleInputs = null, SecondStyleRuleInputs = null };
                         pair = created;
                         iterator.Add((object)created);
-                        var createdTextStyle = pair.__p_GFFRVTK2xyUNotwNszwVPc;
+                        var createdTextStyle = pair.FirstLocalStyle;
                         createdTextStyle = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GFFRVTK2xyUNotwNszwVPc"));
-                        pair.__p_GFFRVTK2xyUNotwNszwVPc = createdTextStyle;
-                        var createdListStyle = pair.__p_TBq3jDn1rxUN0brqbyPsCd;
+                        pair.FirstLocalStyle = createdTextStyle;
+                        var createdListStyle = pair.SecondLocalStyle;
                         createdListStyle = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TBe6tVq1vpLD2dpxumTqOr"));
-                        pair.__p_TBq3jDn1rxUN0brqbyPsCd = createdListStyle;
+                        pair.SecondLocalStyle = createdListStyle;
                     }
-                    var textStyle = pair.__p_GFFRVTK2xyUNotwNszwVPc;
+                    var textStyle = pair.FirstLocalStyle;
                     // The label style uses only the text rule.
-                    var textRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(pair.__pin_group_Style_Rule_In_GFFRVTK2xyUNotwNszwVPc, 1);
+                    var textRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(pair.FirstStyleRuleInputs, 1);
                     textRulesBuilder.Add(TxtStyle_In);
                     VL.Lib.Collections.Spread<StyleRule_Spectral_R> textRules = textRulesBuilder.Commit();
                     textStyle = textStyle.SetStyleRules(textRules);
                     textStyle = textStyle.GetComponent(out IComponent_I textComponent);
-                    var listStyle = pair.__p_TBq3jDn1rxUN0brqbyPsCd;
+                    var listStyle = pair.SecondLocalStyle;
                     // The dropdown style layers the dropdown rule after the text rule, so the
                     // dropdown rule is applied second.
-                    var listRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(pair.__pin_group_Style_Rule_In_TBq3jDn1rxUN0brqbyPsCd, 2);
+                    var listRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(pair.SecondStyleRuleInputs, 2);
                     listRulesBuilder.Add(TxtStyle_In);
                     listRulesBuilder.Add(DropDownStyle_In);
                     VL.Lib.Collections.Spread<StyleRule_Spectral_R> listRules = listRulesBuilder.Commit();
@@ -364,25 +364,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     listStyle = listStyle.GetComponent(out IComponent_I listComponent);
                     if (base.__GetContext__().IsImmutable)
                     {
-                        if (global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(textRules, pair.__pin_group_Style_Rule_In_GFFRVTK2xyUNotwNszwVPc) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(textStyle, pair.__p_GFFRVTK2xyUNotwNszwVPc) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(listRules, pair.__pin_group_Style_Rule_In_TBq3jDn1rxUN0brqbyPsCd) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(listStyle, pair.__p_TBq3jDn1rxUN0brqbyPsCd))
+                        if (global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(textRules, pair.FirstStyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(textStyle, pair.FirstLocalStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(listRules, pair.SecondStyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(listStyle, pair.SecondLocalStyle))
                         {
                         }
                         else
                         {
                             var next = new LocalStyleSlotPair(pair);
-                            next.__pin_group_Style_Rule_In_GFFRVTK2xyUNotwNszwVPc = textRules;
-                            next.__p_GFFRVTK2xyUNotwNszwVPc = textStyle;
-                            next.__pin_group_Style_Rule_In_TBq3jDn1rxUN0brqbyPsCd = listRules;
-                            next.__p_TBq3jDn1rxUN0brqbyPsCd = listStyle;
+                            next.FirstStyleRuleInputs = textRules;
+                            next.FirstLocalStyle = textStyle;
+                            next.SecondStyleRuleInputs = listRules;
+                            next.SecondLocalStyle = listStyle;
                             pair = next;
                         }
                     }
                     else
                     {
-                        pair.__pin_group_Style_Rule_In_GFFRVTK2xyUNotwNszwVPc = textRules;
-                        pair.__p_GFFRVTK2xyUNotwNszwVPc = textStyle;
-                        pair.__pin_group_Style_Rule_In_TBq3jDn1rxUN0brqbyPsCd = listRules;
-                        pair.__p_TBq3jDn1rxUN0brqbyPsCd = listStyle;
+                        pair.FirstStyleRuleInputs = textRules;
+                        pair.FirstLocalStyle = textStyle;
+                        pair.SecondStyleRuleInputs = listRules;
+                        pair.SecondLocalStyle = listStyle;
                     }
                     // The possibly replaced pair is handed back to the iterator so that the next
                     // call restores this version.
@@ -411,7 +411,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(hoveredToggle, openToggle, out bool refreshToggle);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(refreshToggle, forceToggle, out refreshToggle);
             bool disposeToggle = false;
-            var cacheToggle = this.__cache_L5qfcAfykPuPAlWUmeTUYm;
+            var cacheToggle = this.HoverCacheC;
             if ((object)cacheToggle == null)
             {
                 cacheToggle = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>(new System.ValueTuple<IElementum_I, float>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -425,27 +425,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ToggleButtonState state = VL.AppServices.CompilationHelper.Restore<ToggleButtonState>((object)cacheToggle.State, context);
                 if (state is null)
                 {
-                    state = new ToggleButtonState() { __pin_group_Style_Rule_In_Qx0ZDLjixzwQQef28l1rwO = null, __pin_group_Component_In_Bh40LW51YEBLKQSNLuAKvX = null };
-                    var created = state.__p_Bh40LW51YEBLKQSNLuAKvX;
+                    state = new ToggleButtonState() { StyleRuleInputs = null, ComponentInputs = null };
+                    var created = state.Toggle;
                     created = Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Bh17LJ03GURLJBUNLeSRjV"));
-                    state.__p_Bh40LW51YEBLKQSNLuAKvX = created;
-                    var createdStyle = state.__p_Qx0ZDLjixzwQQef28l1rwO;
+                    state.Toggle = created;
+                    var createdStyle = state.LocalStyle;
                     createdStyle = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Qx8TLZbbpssUQhk21h4xoW"));
-                    state.__p_Qx0ZDLjixzwQQef28l1rwO = createdStyle;
+                    state.LocalStyle = createdStyle;
                 }
-                Stride.Core.Mathematics.Vector2 size = __slot_H9PiTvtOM5MMQrij9BaQYG;
+                Stride.Core.Mathematics.Vector2 size = LinkSize;
                 Stride.Core.Mathematics.Vector2 minimumSize = MinimumSize;
-                string displayText = __slot_QqFtWJKHBYuOntgs1K60fQ;
-                var widget = state.__p_Bh40LW51YEBLKQSNLuAKvX;
+                string displayText = LinkLabel;
+                var widget = state.Toggle;
                 VL.Lib.Mathematics.RectangleAnchor anchor = LinkAnchor;
                 // The position, size and anchor here are reapplied on every rebuild.
                 widget = widget.SetPositionSize(minimumSize, size, anchor);
                 widget = widget.SetDisplayText(displayText);
                 bool forceSet = false;
                 widget = widget.SetValue(toggleValue, updateToggle, forceSet);
-                var style = state.__p_Qx0ZDLjixzwQQef28l1rwO;
+                var style = state.LocalStyle;
                 // The rule list has room for four entries, and the rules are added in order.
-                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_Qx0ZDLjixzwQQef28l1rwO, 4);
+                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.StyleRuleInputs, 4);
                 rulesBuilder.Add(hoveredStyle);
                 rulesBuilder.Add(hoveredStyle);
                 rulesBuilder.Add(focusedStyle);
@@ -454,7 +454,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 style = style.SetStyleRules(rules);
                 style = style.GetComponent(out IComponent_I styleComponent);
                 IComponent_I hoverComponent = hoverToggle;
-                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Component_In_Bh40LW51YEBLKQSNLuAKvX, 2);
+                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.ComponentInputs, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverComponent);
                 VL.Lib.Collections.Spread<IComponent_I> components = componentsBuilder.Commit();
@@ -466,25 +466,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Primitive.Boolean._Operations_.ToFloat32(value, out float result);
                 if (base.__GetContext__().IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(widget, state.__p_Bh40LW51YEBLKQSNLuAKvX) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.__pin_group_Style_Rule_In_Qx0ZDLjixzwQQef28l1rwO) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.__p_Qx0ZDLjixzwQQef28l1rwO) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_Bh40LW51YEBLKQSNLuAKvX))
+                    if (global::System.Collections.Generic.EqualityComparer<Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(widget, state.Toggle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.StyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.LocalStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.ComponentInputs))
                     {
                     }
                     else
                     {
                         var next = new ToggleButtonState(state);
-                        next.__p_Bh40LW51YEBLKQSNLuAKvX = widget;
-                        next.__pin_group_Style_Rule_In_Qx0ZDLjixzwQQef28l1rwO = rules;
-                        next.__p_Qx0ZDLjixzwQQef28l1rwO = style;
-                        next.__pin_group_Component_In_Bh40LW51YEBLKQSNLuAKvX = components;
+                        next.Toggle = widget;
+                        next.StyleRuleInputs = rules;
+                        next.LocalStyle = style;
+                        next.ComponentInputs = components;
                         state = next;
                     }
                 }
                 else
                 {
-                    state.__p_Bh40LW51YEBLKQSNLuAKvX = widget;
-                    state.__pin_group_Style_Rule_In_Qx0ZDLjixzwQQef28l1rwO = rules;
-                    state.__p_Qx0ZDLjixzwQQef28l1rwO = style;
-                    state.__pin_group_Component_In_Bh40LW51YEBLKQSNLuAKvX = components;
+                    state.Toggle = widget;
+                    state.StyleRuleInputs = rules;
+                    state.LocalStyle = style;
+                    state.ComponentInputs = components;
                 }
                 outputsToggle = new System.ValueTuple<IElementum_I, float>(element, result);
                 cacheToggle = cacheToggle.Update(inputsToggle, context.IsImmutable, disposeToggle, (object)state, outputsToggle);
@@ -503,7 +503,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(hoveredC, openC, out bool refreshC);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(refreshC, forceC, out refreshC);
             bool disposeC = false;
-            var cacheC = this.__cache_Uh48f1qDVRmO8n8mVfZGDD;
+            var cacheC = this.HoverCacheD;
             if ((object)cacheC == null)
             {
                 cacheC = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Vector3, Hoverable_C>, System.ValueTuple<IElementum_I, Vector3>>(new System.ValueTuple<IElementum_I, Vector3>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -517,35 +517,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Vector3DSlotC state = VL.AppServices.CompilationHelper.Restore<Vector3DSlotC>((object)cacheC.State, context);
                 if (state is null)
                 {
-                    state = new Vector3DSlotC() { __pin_group_Style_Rule_In_MKsygIJFRKrMk9J4Z0y9qW = null, __pin_group_Component_In_PXA3fOllolOMz4kYw07szX = null };
+                    state = new Vector3DSlotC() { StyleRuleInputs = null, ComponentInputs = null };
                     // This editor's size is taken from the padding field at creation time and is
                     // not reapplied afterwards.
                     Stride.Core.Mathematics.Vector2 size = ThumbPadding;
-                    var created = state.__p_PXA3fOllolOMz4kYw07szX;
+                    var created = state.Vector3D;
                     created = Vector3D_HaKx7797GaNNLKtPqezx4U.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PXO2rDzervFXl5qSm40okK"));
-                    state.__p_PXA3fOllolOMz4kYw07szX = created;
-                    Stride.Core.Mathematics.Vector2 position = __v_Q02te4xaTXrOPcYmGlupLa;
+                    state.Vector3D = created;
+                    Stride.Core.Mathematics.Vector2 position = TertiaryPosition;
                     VL.Lib.Mathematics.RectangleAnchor anchor = TertiaryAnchor;
                     created = created.SetBounds(position, size, anchor);
-                    state.__p_PXA3fOllolOMz4kYw07szX = created;
-                    var createdStyle = state.__p_MKsygIJFRKrMk9J4Z0y9qW;
+                    state.Vector3D = created;
+                    var createdStyle = state.LocalStyle;
                     createdStyle = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MKuprFCIWGbNh8A7V8x9eU"));
-                    state.__p_MKsygIJFRKrMk9J4Z0y9qW = createdStyle;
+                    state.LocalStyle = createdStyle;
                 }
-                var widget = state.__p_PXA3fOllolOMz4kYw07szX;
+                var widget = state.Vector3D;
                 Elementa.Orientation orientation = TertiaryOrientation;
                 widget = widget.SetOrientation(orientation);
                 bool forceSet = false;
                 widget = widget.SetValue(valueC, Update_In, forceSet);
-                var style = state.__p_MKsygIJFRKrMk9J4Z0y9qW;
-                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_MKsygIJFRKrMk9J4Z0y9qW, 2);
+                var style = state.LocalStyle;
+                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.StyleRuleInputs, 2);
                 rulesBuilder.Add(VectorStyle_In);
                 rulesBuilder.Add(TxtStyle_In);
                 VL.Lib.Collections.Spread<StyleRule_Spectral_R> rules = rulesBuilder.Commit();
                 style = style.SetStyleRules(rules);
                 style = style.GetComponent(out IComponent_I styleComponent);
                 IComponent_I hoverComponent = hoverC;
-                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Component_In_PXA3fOllolOMz4kYw07szX, 2);
+                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.ComponentInputs, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverComponent);
                 VL.Lib.Collections.Spread<IComponent_I> components = componentsBuilder.Commit();
@@ -554,25 +554,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 widget = widget.GetValue(out Stride.Core.Mathematics.Vector3 result);
                 if (base.__GetContext__().IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.__p_PXA3fOllolOMz4kYw07szX) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.__pin_group_Style_Rule_In_MKsygIJFRKrMk9J4Z0y9qW) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.__p_MKsygIJFRKrMk9J4Z0y9qW) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_PXA3fOllolOMz4kYw07szX))
+                    if (global::System.Collections.Generic.EqualityComparer<Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.Vector3D) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.StyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.LocalStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.ComponentInputs))
                     {
                     }
                     else
                     {
                         var next = new Vector3DSlotC(state);
-                        next.__p_PXA3fOllolOMz4kYw07szX = widget;
-                        next.__pin_group_Style_Rule_In_MKsygIJFRKrMk9J4Z0y9qW = rules;
-                        next.__p_MKsygIJFRKrMk9J4Z0y9qW = style;
-                        next.__pin_group_Component_In_PXA3fOllolOMz4kYw07szX = components;
+                        next.Vector3D = widget;
+                        next.StyleRuleInputs = rules;
+                        next.LocalStyle = style;
+                        next.ComponentInputs = components;
                         state = next;
                     }
                 }
                 else
                 {
-                    state.__p_PXA3fOllolOMz4kYw07szX = widget;
-                    state.__pin_group_Style_Rule_In_MKsygIJFRKrMk9J4Z0y9qW = rules;
-                    state.__p_MKsygIJFRKrMk9J4Z0y9qW = style;
-                    state.__pin_group_Component_In_PXA3fOllolOMz4kYw07szX = components;
+                    state.Vector3D = widget;
+                    state.StyleRuleInputs = rules;
+                    state.LocalStyle = style;
+                    state.ComponentInputs = components;
                 }
                 outputsC = new System.ValueTuple<IElementum_I, Vector3>(element, result);
                 cacheC = cacheC.Update(inputsC, context.IsImmutable, disposeC, (object)state, outputsC);
@@ -586,7 +586,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             string suffix = "";
             _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(textureLabel, suffix, out string labelText);
             bool disposeLabel = false;
-            var cacheLabel = this.__cache_NUCz8OUAfHhP0VM2PCULUW;
+            var cacheLabel = this.TextCache;
             if ((object)cacheLabel == null)
             {
                 cacheLabel = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, System.ValueTuple<IElementum_I>>(System.ValueTuple.Create<IElementum_I>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault()));
@@ -597,28 +597,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             RectangleLabelState labelState = VL.AppServices.CompilationHelper.Restore<RectangleLabelState>((object)cacheLabel.State, context);
             if (labelState is null)
             {
-                labelState = new RectangleLabelState() { __pin_group_Style_Rule_In_B0PwKRksp3UMORmsNkK5pC = null, __pin_group_Component_In_Tkljz63WQymNuxsp1BG6jZ = null, __pin_group_Input_In_PcVNqSiyeSoMeHIsnd2n0J = null };
+                labelState = new RectangleLabelState() { StyleRuleInputs = null, ComponentInputs = null, ElementInputs = null };
                 Stride.Core.Mathematics.Vector2 bottomOffset = BottomOffset;
-                var createdBanner = labelState.__p_Tkljz63WQymNuxsp1BG6jZ;
+                var createdBanner = labelState.Rectangle;
                 createdBanner = Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Tkydv57ESmwEiwlg2JE3hN"));
-                labelState.__p_Tkljz63WQymNuxsp1BG6jZ = createdBanner;
+                labelState.Rectangle = createdBanner;
                 Stride.Core.Mathematics.Vector2 bannerSize = BannerSize;
                 VL.Lib.Mathematics.RectangleAnchor bannerAnchor = BannerAnchor;
                 // The banner's position and size are set only when it is created.
                 createdBanner = createdBanner.SetPositionSize(bottomOffset, bannerSize, bannerAnchor);
-                labelState.__p_Tkljz63WQymNuxsp1BG6jZ = createdBanner;
-                var createdBannerStyle = labelState.__p_B0PwKRksp3UMORmsNkK5pC;
+                labelState.Rectangle = createdBanner;
+                var createdBannerStyle = labelState.LocalStyle;
                 createdBannerStyle = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "B0IjOAijw8LDBPqfKkQ8qP"));
-                labelState.__p_B0PwKRksp3UMORmsNkK5pC = createdBannerStyle;
-                var createdLabel = labelState.__p_BJnGe01VyP6OFaOLeYvfyn;
+                labelState.LocalStyle = createdBannerStyle;
+                var createdLabel = labelState.TextLabel;
                 createdLabel = TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BJaXs62XnI8NYfBTfEahma"));
-                labelState.__p_BJnGe01VyP6OFaOLeYvfyn = createdLabel;
-                var createdGroup = labelState.__p_Io7IZ77RZoxMklnP8kEv7e;
+                labelState.TextLabel = createdLabel;
+                var createdGroup = labelState.Group;
                 createdGroup = Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Io0AR92FPnfXwqnM4vYw5o"));
-                labelState.__p_Io7IZ77RZoxMklnP8kEv7e = createdGroup;
+                labelState.Group = createdGroup;
             }
             Stride.Core.Mathematics.Vector2 rightOffset = RightOffset;
-            var textLabel = labelState.__p_BJnGe01VyP6OFaOLeYvfyn;
+            var textLabel = labelState.TextLabel;
             Stride.Core.Mathematics.Vector2 smallSize = SmallSize;
             // The text label's position, size, text and style components are applied on every
             // call. A change in label text therefore shows up immediately.
@@ -627,56 +627,56 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             textLabel = textLabel.SetExternalComponents(labelComponents);
             textLabel = textLabel.GetWidget(out TextLabel_Spectral_C labelWidget);
             IElementum_I labelWidgetElement = labelWidget;
-            var bannerStyle = labelState.__p_B0PwKRksp3UMORmsNkK5pC;
-            var bannerRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_B0PwKRksp3UMORmsNkK5pC, 1);
+            var bannerStyle = labelState.LocalStyle;
+            var bannerRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.StyleRuleInputs, 1);
             bannerRulesBuilder.Add(baseStyle);
             VL.Lib.Collections.Spread<StyleRule_Spectral_R> bannerRules = bannerRulesBuilder.Commit();
             bannerStyle = bannerStyle.SetStyleRules(bannerRules);
             bannerStyle = bannerStyle.GetComponent(out IComponent_I bannerStyleComponent);
-            var banner = labelState.__p_Tkljz63WQymNuxsp1BG6jZ;
-            var bannerComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(labelState.__pin_group_Component_In_Tkljz63WQymNuxsp1BG6jZ, 1);
+            var banner = labelState.Rectangle;
+            var bannerComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(labelState.ComponentInputs, 1);
             bannerComponentsBuilder.Add(bannerStyleComponent);
             VL.Lib.Collections.Spread<IComponent_I> bannerComponents = bannerComponentsBuilder.Commit();
             banner = banner.SetExternalComponents(bannerComponents);
             banner = banner.GetWidget(out IElementum_I bannerElement);
             // The banner is added before the text, which keeps it first among the group's
             // children.
-            var labelInputsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IElementum_I>(labelState.__pin_group_Input_In_PcVNqSiyeSoMeHIsnd2n0J, 2);
+            var labelInputsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IElementum_I>(labelState.ElementInputs, 2);
             labelInputsBuilder.Add(bannerElement);
             labelInputsBuilder.Add(labelWidgetElement);
             VL.Lib.Collections.Spread<IElementum_I> labelInputs = labelInputsBuilder.Commit();
             // The children are passed through a spread operation before being handed to the group.
             _VL_Collections_.Collections.Spread._Operations_.Cons<IElementum_I>(labelInputs, out VL.Lib.Collections.Spread<IElementum_I> labelChildren);
-            var labelGroup = labelState.__p_Io7IZ77RZoxMklnP8kEv7e;
+            var labelGroup = labelState.Group;
             labelGroup = labelGroup.SetInput(labelChildren);
             labelGroup = labelGroup.GetElementum(out IElementum_I labelGroupElement);
             if (base.__GetContext__().IsImmutable)
             {
-                if (global::System.Collections.Generic.EqualityComparer<TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(textLabel, labelState.__p_BJnGe01VyP6OFaOLeYvfyn) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(bannerRules, labelState.__pin_group_Style_Rule_In_B0PwKRksp3UMORmsNkK5pC) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(bannerStyle, labelState.__p_B0PwKRksp3UMORmsNkK5pC) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(bannerComponents, labelState.__pin_group_Component_In_Tkljz63WQymNuxsp1BG6jZ) && global::System.Collections.Generic.EqualityComparer<Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(banner, labelState.__p_Tkljz63WQymNuxsp1BG6jZ) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IElementum_I>>.Default.Equals(labelInputs, labelState.__pin_group_Input_In_PcVNqSiyeSoMeHIsnd2n0J) && global::System.Collections.Generic.EqualityComparer<Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(labelGroup, labelState.__p_Io7IZ77RZoxMklnP8kEv7e))
+                if (global::System.Collections.Generic.EqualityComparer<TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(textLabel, labelState.TextLabel) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(bannerRules, labelState.StyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(bannerStyle, labelState.LocalStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(bannerComponents, labelState.ComponentInputs) && global::System.Collections.Generic.EqualityComparer<Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(banner, labelState.Rectangle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IElementum_I>>.Default.Equals(labelInputs, labelState.ElementInputs) && global::System.Collections.Generic.EqualityComparer<Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(labelGroup, labelState.Group))
                 {
                 }
                 else
                 {
                     var nextLabelState = new RectangleLabelState(labelState);
-                    nextLabelState.__p_BJnGe01VyP6OFaOLeYvfyn = textLabel;
-                    nextLabelState.__pin_group_Style_Rule_In_B0PwKRksp3UMORmsNkK5pC = bannerRules;
-                    nextLabelState.__p_B0PwKRksp3UMORmsNkK5pC = bannerStyle;
-                    nextLabelState.__pin_group_Component_In_Tkljz63WQymNuxsp1BG6jZ = bannerComponents;
-                    nextLabelState.__p_Tkljz63WQymNuxsp1BG6jZ = banner;
-                    nextLabelState.__pin_group_Input_In_PcVNqSiyeSoMeHIsnd2n0J = labelInputs;
-                    nextLabelState.__p_Io7IZ77RZoxMklnP8kEv7e = labelGroup;
+                    nextLabelState.TextLabel = textLabel;
+                    nextLabelState.StyleRuleInputs = bannerRules;
+                    nextLabelState.LocalStyle = bannerStyle;
+                    nextLabelState.ComponentInputs = bannerComponents;
+                    nextLabelState.Rectangle = banner;
+                    nextLabelState.ElementInputs = labelInputs;
+                    nextLabelState.Group = labelGroup;
                     labelState = nextLabelState;
                 }
             }
             else
             {
-                labelState.__p_BJnGe01VyP6OFaOLeYvfyn = textLabel;
-                labelState.__pin_group_Style_Rule_In_B0PwKRksp3UMORmsNkK5pC = bannerRules;
-                labelState.__p_B0PwKRksp3UMORmsNkK5pC = bannerStyle;
-                labelState.__pin_group_Component_In_Tkljz63WQymNuxsp1BG6jZ = bannerComponents;
-                labelState.__p_Tkljz63WQymNuxsp1BG6jZ = banner;
-                labelState.__pin_group_Input_In_PcVNqSiyeSoMeHIsnd2n0J = labelInputs;
-                labelState.__p_Io7IZ77RZoxMklnP8kEv7e = labelGroup;
+                labelState.TextLabel = textLabel;
+                labelState.StyleRuleInputs = bannerRules;
+                labelState.LocalStyle = bannerStyle;
+                labelState.ComponentInputs = bannerComponents;
+                labelState.Rectangle = banner;
+                labelState.ElementInputs = labelInputs;
+                labelState.Group = labelGroup;
             }
             System.ValueTuple<IElementum_I> outputsLabel = System.ValueTuple.Create<IElementum_I>(labelGroupElement);
             // The state and outputs are always stored, whether or not the inputs changed.
@@ -687,7 +687,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(hoveredValue, openValue, out bool refreshValue);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(refreshValue, forceValue, out refreshValue);
             bool disposeValue = false;
-            var cacheValue = this.__cache_CqrFgcJHpNsNChK2qQm8o9;
+            var cacheValue = this.HoverCacheE;
             if ((object)cacheValue == null)
             {
                 cacheValue = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>(new System.ValueTuple<IElementum_I, float>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -700,34 +700,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ValueSliderState state = VL.AppServices.CompilationHelper.Restore<ValueSliderState>((object)cacheValue.State, context);
                 if (state is null)
                 {
-                    state = new ValueSliderState() { __pin_group_Style_Rule_In_NKm1vBwKswvPwBNgV0NeUv = null, __pin_group_Component_In_FJHrS5AFaAkQDc3J6iw84d = null };
-                    Stride.Core.Mathematics.Vector2 position = __slot_Lb3eC4uBZnSP26T1KITd0E;
-                    var created = state.__p_FJHrS5AFaAkQDc3J6iw84d;
+                    state = new ValueSliderState() { StyleRuleInputs = null, ComponentInputs = null };
+                    Stride.Core.Mathematics.Vector2 position = ButtonPadding;
+                    var created = state.Value;
                     created = Value_NueLpE0vRUlPJISdaygYBg.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FJXgH5WHtGoZZx0P3lb09s"));
-                    state.__p_FJHrS5AFaAkQDc3J6iw84d = created;
+                    state.Value = created;
                     Stride.Core.Mathematics.Vector2 size = WideButtonSize;
-                    VL.Lib.Mathematics.RectangleAnchor anchor = __v_AWEDgsscob3OB9TfttPx9z;
+                    VL.Lib.Mathematics.RectangleAnchor anchor = WideButtonAnchor;
                     // The slider's position and size are applied only when it is created.
                     created = created.SetPositionSize(position, size, anchor);
-                    state.__p_FJHrS5AFaAkQDc3J6iw84d = created;
-                    var createdStyle = state.__p_NKm1vBwKswvPwBNgV0NeUv;
+                    state.Value = created;
+                    var createdStyle = state.LocalStyle;
                     createdStyle = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NKy9gFiOirhJtUFnH6DdNe"));
-                    state.__p_NKm1vBwKswvPwBNgV0NeUv = createdStyle;
+                    state.LocalStyle = createdStyle;
                 }
-                var widget = state.__p_FJHrS5AFaAkQDc3J6iw84d;
+                var widget = state.Value;
                 bool forceSet = false;
                 // The slider result is cached but is neither placed in the layer nor included in
                 // the tuple.
                 widget = widget.SetValue(sliderValue, updateValue, forceSet);
-                var style = state.__p_NKm1vBwKswvPwBNgV0NeUv;
-                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_NKm1vBwKswvPwBNgV0NeUv, 2);
+                var style = state.LocalStyle;
+                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.StyleRuleInputs, 2);
                 rulesBuilder.Add(VectorStyle_In);
                 rulesBuilder.Add(TxtStyle_In);
                 VL.Lib.Collections.Spread<StyleRule_Spectral_R> rules = rulesBuilder.Commit();
                 style = style.SetStyleRules(rules);
                 style = style.GetComponent(out IComponent_I styleComponent);
                 IComponent_I hoverComponent = hoverValue;
-                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Component_In_FJHrS5AFaAkQDc3J6iw84d, 2);
+                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.ComponentInputs, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverComponent);
                 VL.Lib.Collections.Spread<IComponent_I> components = componentsBuilder.Commit();
@@ -736,25 +736,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 widget = widget.GetValue(out float result);
                 if (base.__GetContext__().IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(widget, state.__p_FJHrS5AFaAkQDc3J6iw84d) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.__pin_group_Style_Rule_In_NKm1vBwKswvPwBNgV0NeUv) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.__p_NKm1vBwKswvPwBNgV0NeUv) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_FJHrS5AFaAkQDc3J6iw84d))
+                    if (global::System.Collections.Generic.EqualityComparer<Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(widget, state.Value) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.StyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.LocalStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.ComponentInputs))
                     {
                     }
                     else
                     {
                         var next = new ValueSliderState(state);
-                        next.__p_FJHrS5AFaAkQDc3J6iw84d = widget;
-                        next.__pin_group_Style_Rule_In_NKm1vBwKswvPwBNgV0NeUv = rules;
-                        next.__p_NKm1vBwKswvPwBNgV0NeUv = style;
-                        next.__pin_group_Component_In_FJHrS5AFaAkQDc3J6iw84d = components;
+                        next.Value = widget;
+                        next.StyleRuleInputs = rules;
+                        next.LocalStyle = style;
+                        next.ComponentInputs = components;
                         state = next;
                     }
                 }
                 else
                 {
-                    state.__p_FJHrS5AFaAkQDc3J6iw84d = widget;
-                    state.__pin_group_Style_Rule_In_NKm1vBwKswvPwBNgV0NeUv = rules;
-                    state.__p_NKm1vBwKswvPwBNgV0NeUv = style;
-                    state.__pin_group_Component_In_FJHrS5AFaAkQDc3J6iw84d = components;
+                    state.Value = widget;
+                    state.StyleRuleInputs = rules;
+                    state.LocalStyle = style;
+                    state.ComponentInputs = components;
                 }
                 outputsValue = new System.ValueTuple<IElementum_I, float>(element, result);
                 cacheValue = cacheValue.Update(inputsValue, context.IsImmutable, disposeValue, (object)state, outputsValue);
@@ -773,7 +773,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(hoveredX, openX, out bool refreshX);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(refreshX, forceX, out refreshX);
             bool disposeX = false;
-            var cacheX = this.__cache_ME3rZvyqeZPMSSEYRMWav6;
+            var cacheX = this.HoverCacheF;
             if ((object)cacheX == null)
             {
                 cacheX = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>(new System.ValueTuple<IElementum_I, float>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -785,29 +785,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ToggleSlotB state = VL.AppServices.CompilationHelper.Restore<ToggleSlotB>((object)cacheX.State, context);
                 if (state is null)
                 {
-                    state = new ToggleSlotB() { __pin_group_Style_Rule_In_AKthBiyWUMYNTf8BlafhBE = null, __pin_group_Component_In_VQeuucM4pG0MIVFcpuHQrV = null };
+                    state = new ToggleSlotB() { StyleRuleInputs = null, ComponentInputs = null };
                     // Each axis toggle gets its position, size and text once, at creation.
-                    Stride.Core.Mathematics.Vector2 position = __slot_ErVdsgF8cgoOySVrz6t2l3;
-                    string displayText = __slot_Ry71OLXVTv0PI3VG1BZEKP;
-                    var created = state.__p_VQeuucM4pG0MIVFcpuHQrV;
+                    Stride.Core.Mathematics.Vector2 position = PoseOffset;
+                    string displayText = PoseLabel;
+                    var created = state.Toggle;
                     created = Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VQeuucM4pG0MIVFcpuHQrV"));
-                    state.__p_VQeuucM4pG0MIVFcpuHQrV = created;
+                    state.Toggle = created;
                     Stride.Core.Mathematics.Vector2 size = PoseSize;
                     VL.Lib.Mathematics.RectangleAnchor anchor = PoseAnchor;
                     created = created.SetPositionSize(position, size, anchor);
-                    state.__p_VQeuucM4pG0MIVFcpuHQrV = created;
+                    state.Toggle = created;
                     created = created.SetDisplayText(displayText);
-                    state.__p_VQeuucM4pG0MIVFcpuHQrV = created;
-                    var createdStyle = state.__p_AKthBiyWUMYNTf8BlafhBE;
+                    state.Toggle = created;
+                    var createdStyle = state.LocalStyle;
                     createdStyle = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AKwnEkkPEJUGEq7XdupdRP"));
-                    state.__p_AKthBiyWUMYNTf8BlafhBE = createdStyle;
+                    state.LocalStyle = createdStyle;
                 }
-                var widget = state.__p_VQeuucM4pG0MIVFcpuHQrV;
+                var widget = state.Toggle;
                 bool forceSet = false;
                 widget = widget.SetValue(toggleX, updateX, forceSet);
-                var style = state.__p_AKthBiyWUMYNTf8BlafhBE;
+                var style = state.LocalStyle;
                 // The style rules are added in the order base, hovered, focused, active.
-                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_AKthBiyWUMYNTf8BlafhBE, 4);
+                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.StyleRuleInputs, 4);
                 rulesBuilder.Add(baseStyle);
                 rulesBuilder.Add(hoveredStyle);
                 rulesBuilder.Add(focusedStyle);
@@ -816,7 +816,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 style = style.SetStyleRules(rules);
                 style = style.GetComponent(out IComponent_I styleComponent);
                 IComponent_I hoverComponent = hoverX;
-                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Component_In_VQeuucM4pG0MIVFcpuHQrV, 2);
+                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.ComponentInputs, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverComponent);
                 VL.Lib.Collections.Spread<IComponent_I> components = componentsBuilder.Commit();
@@ -826,25 +826,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Primitive.Boolean._Operations_.ToFloat32(value, out float result);
                 if (base.__GetContext__().IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(widget, state.__p_VQeuucM4pG0MIVFcpuHQrV) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.__pin_group_Style_Rule_In_AKthBiyWUMYNTf8BlafhBE) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.__p_AKthBiyWUMYNTf8BlafhBE) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_VQeuucM4pG0MIVFcpuHQrV))
+                    if (global::System.Collections.Generic.EqualityComparer<Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(widget, state.Toggle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.StyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.LocalStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.ComponentInputs))
                     {
                     }
                     else
                     {
                         var next = new ToggleSlotB(state);
-                        next.__p_VQeuucM4pG0MIVFcpuHQrV = widget;
-                        next.__pin_group_Style_Rule_In_AKthBiyWUMYNTf8BlafhBE = rules;
-                        next.__p_AKthBiyWUMYNTf8BlafhBE = style;
-                        next.__pin_group_Component_In_VQeuucM4pG0MIVFcpuHQrV = components;
+                        next.Toggle = widget;
+                        next.StyleRuleInputs = rules;
+                        next.LocalStyle = style;
+                        next.ComponentInputs = components;
                         state = next;
                     }
                 }
                 else
                 {
-                    state.__p_VQeuucM4pG0MIVFcpuHQrV = widget;
-                    state.__pin_group_Style_Rule_In_AKthBiyWUMYNTf8BlafhBE = rules;
-                    state.__p_AKthBiyWUMYNTf8BlafhBE = style;
-                    state.__pin_group_Component_In_VQeuucM4pG0MIVFcpuHQrV = components;
+                    state.Toggle = widget;
+                    state.StyleRuleInputs = rules;
+                    state.LocalStyle = style;
+                    state.ComponentInputs = components;
                 }
                 outputsX = new System.ValueTuple<IElementum_I, float>(element, result);
                 cacheX = cacheX.Update(inputsX, context.IsImmutable, disposeX, (object)state, outputsX);
@@ -874,27 +874,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ToggleFlagState state = VL.AppServices.CompilationHelper.Restore<ToggleFlagState>((object)cacheY.State, context);
                 if (state is null)
                 {
-                    state = new ToggleFlagState() { __pin_group_Style_Rule_In_AlQ89JTqbcRMaLwKG5u22w = null, __pin_group_Component_In_CBFr2KXjN51N5PVMcmAIC2 = null };
-                    Stride.Core.Mathematics.Vector2 position = __slot_NJiTcqhHeC3M6LPdojuh6W;
-                    string displayText = __slot_AIIN9Fw4LoPNc0MHAPQHEV;
-                    var created = state.__p_CBFr2KXjN51N5PVMcmAIC2;
+                    state = new ToggleFlagState() { StyleRuleInputs = null, ComponentInputs = null };
+                    Stride.Core.Mathematics.Vector2 position = SizeFieldOffset;
+                    string displayText = SizeFieldLabel;
+                    var created = state.Toggle;
                     created = Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CBRp8ASfC53P7URTpwTFA4"));
-                    state.__p_CBFr2KXjN51N5PVMcmAIC2 = created;
+                    state.Toggle = created;
                     Stride.Core.Mathematics.Vector2 size = SizeFieldSize;
                     VL.Lib.Mathematics.RectangleAnchor anchor = SizeFieldAnchor;
                     created = created.SetPositionSize(position, size, anchor);
-                    state.__p_CBFr2KXjN51N5PVMcmAIC2 = created;
+                    state.Toggle = created;
                     created = created.SetDisplayText(displayText);
-                    state.__p_CBFr2KXjN51N5PVMcmAIC2 = created;
-                    var createdStyle = state.__p_AlQ89JTqbcRMaLwKG5u22w;
+                    state.Toggle = created;
+                    var createdStyle = state.LocalStyle;
                     createdStyle = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AlD77PQuqiSSxCjML4i37g"));
-                    state.__p_AlQ89JTqbcRMaLwKG5u22w = createdStyle;
+                    state.LocalStyle = createdStyle;
                 }
-                var widget = state.__p_CBFr2KXjN51N5PVMcmAIC2;
+                var widget = state.Toggle;
                 bool forceSet = false;
                 widget = widget.SetValue(toggleY, updateY, forceSet);
-                var style = state.__p_AlQ89JTqbcRMaLwKG5u22w;
-                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_AlQ89JTqbcRMaLwKG5u22w, 4);
+                var style = state.LocalStyle;
+                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.StyleRuleInputs, 4);
                 rulesBuilder.Add(baseStyle);
                 rulesBuilder.Add(hoveredStyle);
                 rulesBuilder.Add(focusedStyle);
@@ -903,7 +903,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 style = style.SetStyleRules(rules);
                 style = style.GetComponent(out IComponent_I styleComponent);
                 IComponent_I hoverComponent = hoverY;
-                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Component_In_CBFr2KXjN51N5PVMcmAIC2, 2);
+                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.ComponentInputs, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverComponent);
                 VL.Lib.Collections.Spread<IComponent_I> components = componentsBuilder.Commit();
@@ -913,25 +913,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Primitive.Boolean._Operations_.ToFloat32(value, out float result);
                 if (base.__GetContext__().IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(widget, state.__p_CBFr2KXjN51N5PVMcmAIC2) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.__pin_group_Style_Rule_In_AlQ89JTqbcRMaLwKG5u22w) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.__p_AlQ89JTqbcRMaLwKG5u22w) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_CBFr2KXjN51N5PVMcmAIC2))
+                    if (global::System.Collections.Generic.EqualityComparer<Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(widget, state.Toggle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.StyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.LocalStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.ComponentInputs))
                     {
                     }
                     else
                     {
                         var next = new ToggleFlagState(state);
-                        next.__p_CBFr2KXjN51N5PVMcmAIC2 = widget;
-                        next.__pin_group_Style_Rule_In_AlQ89JTqbcRMaLwKG5u22w = rules;
-                        next.__p_AlQ89JTqbcRMaLwKG5u22w = style;
-                        next.__pin_group_Component_In_CBFr2KXjN51N5PVMcmAIC2 = components;
+                        next.Toggle = widget;
+                        next.StyleRuleInputs = rules;
+                        next.LocalStyle = style;
+                        next.ComponentInputs = components;
                         state = next;
                     }
                 }
                 else
                 {
-                    state.__p_CBFr2KXjN51N5PVMcmAIC2 = widget;
-                    state.__pin_group_Style_Rule_In_AlQ89JTqbcRMaLwKG5u22w = rules;
-                    state.__p_AlQ89JTqbcRMaLwKG5u22w = style;
-                    state.__pin_group_Component_In_CBFr2KXjN51N5PVMcmAIC2 = components;
+                    state.Toggle = widget;
+                    state.StyleRuleInputs = rules;
+                    state.LocalStyle = style;
+                    state.ComponentInputs = components;
                 }
                 outputsY = new System.ValueTuple<IElementum_I, float>(element, result);
                 cacheY = cacheY.Update(inputsY, context.IsImmutable, disposeY, (object)state, outputsY);
@@ -947,7 +947,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(hoveredZ, openZ, out bool refreshZ);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(refreshZ, forceZ, out refreshZ);
             bool disposeZ = false;
-            var cacheZ = this.__cache_U1mLg26uQEaNlt0b0oDpZ0;
+            var cacheZ = this.HoverCacheH;
             if ((object)cacheZ == null)
             {
                 cacheZ = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>(new System.ValueTuple<IElementum_I, float>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -959,9 +959,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ToggleOptionState state = VL.AppServices.CompilationHelper.Restore<ToggleOptionState>((object)cacheZ.State, context);
                 if (state is null)
                 {
-                    state = new ToggleOptionState() { __pin_group_Style_Rule_In_V7sG4oN9wntNkxnfpKF2Hw = null, __pin_group_Component_In_U2rdBQseslOMbLGMNfOfOG = null };
-                    Stride.Core.Mathematics.Vector2 position = __slot_JYGeJTh2mitMnlmq055sok;
-                    string displayText = __slot_G5lXeqk7DllNBP3OsroaKo;
+                    state = new ToggleOptionState() { StyleRuleInputs = null, ComponentInputs = null };
+                    Stride.Core.Mathematics.Vector2 position = RotationOffset;
+                    string displayText = RotationLabel;
                     var created = state.Toggle;
                     created = Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "U2yxRKkukzZSqNIXArFpZL"));
                     state.Toggle = created;
@@ -979,7 +979,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 bool forceSet = false;
                 widget = widget.SetValue(toggleZ, updateZ, forceSet);
                 var style = state.ToggleStyle;
-                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_V7sG4oN9wntNkxnfpKF2Hw, 4);
+                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.StyleRuleInputs, 4);
                 rulesBuilder.Add(baseStyle);
                 rulesBuilder.Add(hoveredStyle);
                 rulesBuilder.Add(focusedStyle);
@@ -988,7 +988,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 style = style.SetStyleRules(rules);
                 style = style.GetComponent(out IComponent_I styleComponent);
                 IComponent_I hoverComponent = hoverZ;
-                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Component_In_U2rdBQseslOMbLGMNfOfOG, 2);
+                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.ComponentInputs, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverComponent);
                 VL.Lib.Collections.Spread<IComponent_I> components = componentsBuilder.Commit();
@@ -998,25 +998,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Primitive.Boolean._Operations_.ToFloat32(value, out float result);
                 if (base.__GetContext__().IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(widget, state.Toggle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.__pin_group_Style_Rule_In_V7sG4oN9wntNkxnfpKF2Hw) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.ToggleStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_U2rdBQseslOMbLGMNfOfOG))
+                    if (global::System.Collections.Generic.EqualityComparer<Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(widget, state.Toggle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.StyleRuleInputs) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.ToggleStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.ComponentInputs))
                     {
                     }
                     else
                     {
                         var next = new ToggleOptionState(state);
                         next.Toggle = widget;
-                        next.__pin_group_Style_Rule_In_V7sG4oN9wntNkxnfpKF2Hw = rules;
+                        next.StyleRuleInputs = rules;
                         next.ToggleStyle = style;
-                        next.__pin_group_Component_In_U2rdBQseslOMbLGMNfOfOG = components;
+                        next.ComponentInputs = components;
                         state = next;
                     }
                 }
                 else
                 {
                     state.Toggle = widget;
-                    state.__pin_group_Style_Rule_In_V7sG4oN9wntNkxnfpKF2Hw = rules;
+                    state.StyleRuleInputs = rules;
                     state.ToggleStyle = style;
-                    state.__pin_group_Component_In_U2rdBQseslOMbLGMNfOfOG = components;
+                    state.ComponentInputs = components;
                 }
                 outputsZ = new System.ValueTuple<IElementum_I, float>(element, result);
                 cacheZ = cacheZ.Update(inputsZ, context.IsImmutable, disposeZ, (object)state, outputsZ);
@@ -1030,7 +1030,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(hoveredRadio, openRadio, out bool refreshRadio);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(refreshRadio, forceRadio, out refreshRadio);
             bool disposeRadio = false;
-            var cacheRadio = this.__cache_H4N3XfH1IQmNZNy1UlCyvF;
+            var cacheRadio = this.HoverCacheI;
             if ((object)cacheRadio == null)
             {
                 cacheRadio = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>(new System.ValueTuple<IElementum_I, float>(_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -1042,7 +1042,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 RadioGroupHolder state = VL.AppServices.CompilationHelper.Restore<RadioGroupHolder>((object)cacheRadio.State, context);
                 if (state is null)
                 {
-                    state = new RadioGroupHolder() { __pin_group_Style_Rule_In_GcSUmYrKfglOXUJpdPaFOA = null, __pin_group_Component_In_QoebJReB1YoP84T2uEZAxC = null };
+                    state = new RadioGroupHolder() { GroupStyleRules = null, GroupComponents = null };
                     Stride.Core.Mathematics.Vector2 position = RotationPadding;
                     // The element count and labels are set only at creation. A later change to the
                     // column count or the axis names needs a fresh state before it takes effect.
@@ -1052,7 +1052,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     created = RadioGroup.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QotaUGdG8BdH01O2kPGJjI"));
                     state.Group = created;
                     Stride.Core.Mathematics.Vector2 size = AxisSize;
-                    VL.Lib.Mathematics.RectangleAnchor anchor = __v_NEFoljddWRJOLwFXM3K0Rx;
+                    VL.Lib.Mathematics.RectangleAnchor anchor = AxisAnchor;
                     created = created.SetPositionSize(position, size, anchor);
                     state.Group = created;
                     created = created.SetElementCount(count);
@@ -1070,7 +1070,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 bool forceSet = false;
                 widget = widget.SetValue(radioIndex, updateRadio, forceSet);
                 var style = state.GroupStyle;
-                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_GcSUmYrKfglOXUJpdPaFOA, 4);
+                var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.GroupStyleRules, 4);
                 rulesBuilder.Add(baseStyle);
                 rulesBuilder.Add(hoveredStyle);
                 rulesBuilder.Add(focusedStyle);
@@ -1079,7 +1079,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 style = style.SetStyleRules(rules);
                 style = style.GetComponent(out IComponent_I styleComponent);
                 IComponent_I hoverComponent = hoverRadio;
-                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Component_In_QoebJReB1YoP84T2uEZAxC, 2);
+                var componentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IComponent_I>(state.GroupComponents, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverComponent);
                 VL.Lib.Collections.Spread<IComponent_I> components = componentsBuilder.Commit();
@@ -1090,25 +1090,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(selected, out float result);
                 if (base.__GetContext__().IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<RadioGroup>.Default.Equals(widget, state.Group) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.__pin_group_Style_Rule_In_GcSUmYrKfglOXUJpdPaFOA) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.GroupStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_QoebJReB1YoP84T2uEZAxC))
+                    if (global::System.Collections.Generic.EqualityComparer<RadioGroup>.Default.Equals(widget, state.Group) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<StyleRule_Spectral_R>>.Default.Equals(rules, state.GroupStyleRules) && global::System.Collections.Generic.EqualityComparer<LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.GroupStyle) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(components, state.GroupComponents))
                     {
                     }
                     else
                     {
                         var next = new RadioGroupHolder(state);
                         next.Group = widget;
-                        next.__pin_group_Style_Rule_In_GcSUmYrKfglOXUJpdPaFOA = rules;
+                        next.GroupStyleRules = rules;
                         next.GroupStyle = style;
-                        next.__pin_group_Component_In_QoebJReB1YoP84T2uEZAxC = components;
+                        next.GroupComponents = components;
                         state = next;
                     }
                 }
                 else
                 {
                     state.Group = widget;
-                    state.__pin_group_Style_Rule_In_GcSUmYrKfglOXUJpdPaFOA = rules;
+                    state.GroupStyleRules = rules;
                     state.GroupStyle = style;
-                    state.__pin_group_Component_In_QoebJReB1YoP84T2uEZAxC = components;
+                    state.GroupComponents = components;
                 }
                 outputsRadio = new System.ValueTuple<IElementum_I, float>(element, result);
                 cacheRadio = cacheRadio.Update(inputsRadio, context.IsImmutable, disposeRadio, (object)state, outputsRadio);
@@ -1146,7 +1146,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             IElementum_I empty9 = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             // The order in which children are added is their order inside the group: label,
             // toggle, dropdown, first vector editor, caption, header, then the fillers.
-            var groupInputsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd, 15);
+            var groupInputsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(InputElements, 15);
             groupInputsBuilder.Add(labelElement);
             groupInputsBuilder.Add(toggleElement);
             groupInputsBuilder.Add(dropdownElement);
@@ -1196,7 +1196,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // cache key never changes after the first call.
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(labelWidth, labelHeight, out Stride.Core.Mathematics.Vector2 labelSize);
             bool disposeTitle = false;
-            var cacheTitle = this.__cache_EhCzkbNCM2mP0Cj0HJi4ZC;
+            var cacheTitle = this.LabelCache;
             if ((object)cacheTitle == null)
             {
                 cacheTitle = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Vector2>, System.ValueTuple<TextLabel_Spectral_C>>(System.ValueTuple.Create<TextLabel_Spectral_C>(TextLabel_Spectral_C.CreateDefault()));
@@ -1211,34 +1211,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (state is null)
                 {
                     state = new LabelState();
-                    Stride.Core.Mathematics.Vector2 position = __slot_Ri6modpqDfeL4GelPnttL9;
-                    string text = __slot_Jh6x7zZ3dAYMbeSy58RT0L;
-                    var created = state.__p_ORlOUDgOLL9MulgSRB1C8I;
+                    Stride.Core.Mathematics.Vector2 position = LfoPadding;
+                    string text = LfoLabel;
+                    var created = state.TextLabel;
                     created = TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ORlDCWeMZY8MlijLOG8Z0H"));
-                    state.__p_ORlOUDgOLL9MulgSRB1C8I = created;
+                    state.TextLabel = created;
                     // The title's position, size and text are set only at creation.
                     created = created.SetPositionSize(position, labelSize);
-                    state.__p_ORlOUDgOLL9MulgSRB1C8I = created;
+                    state.TextLabel = created;
                     created = created.SetText(text);
-                    state.__p_ORlOUDgOLL9MulgSRB1C8I = created;
+                    state.TextLabel = created;
                 }
-                var widget = state.__p_ORlOUDgOLL9MulgSRB1C8I;
+                var widget = state.TextLabel;
                 widget = widget.GetWidget(out _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C titleWidget);
                 if (base.__GetContext__().IsImmutable)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(widget, state.__p_ORlOUDgOLL9MulgSRB1C8I))
+                    if (global::System.Collections.Generic.EqualityComparer<TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(widget, state.TextLabel))
                     {
                     }
                     else
                     {
                         var next = new LabelState(state);
-                        next.__p_ORlOUDgOLL9MulgSRB1C8I = widget;
+                        next.TextLabel = widget;
                         state = next;
                     }
                 }
                 else
                 {
-                    state.__p_ORlOUDgOLL9MulgSRB1C8I = widget;
+                    state.TextLabel = widget;
                 }
                 outputsTitle = System.ValueTuple.Create<TextLabel_Spectral_C>(titleWidget);
                 cacheTitle = cacheTitle.Update(inputsTitle, context.IsImmutable, disposeTitle, (object)state, outputsTitle);
@@ -1258,14 +1258,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // Every field written below has to appear in this comparison. If one is left out,
                 // a change to that field alone would be lost under an immutable context.
-                if (OnOpenInside_In == this.OnOpenInside && StartPose_In == this.__slot_UyBtmUCIVOpQAtL2vgOp4L && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverA, this.HoverTarget1) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Vector3, bool, Hoverable_C>, System.ValueTuple<IElementum_I, Vector3>>>.Default.Equals(cacheA, this.HoverCacheA) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverB, this.HoverTarget2) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Vector3, bool, Hoverable_C>, System.ValueTuple<IElementum_I, Vector3>>>.Default.Equals(cacheB, this.HoverCacheB) && global::System.Collections.Generic.EqualityComparer<_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(itemList, this.ItemList) && global::System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(dropdown, this.Dropdown) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(loopLifetime, this.LoopLifetime) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(labelComponents, this.__cp_BESQ4i8gGXaNGoaz75VlT8) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(dropdownComponents, this.ComponentListAlt) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverToggle, this.HoverTarget3) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheToggle, this.__cache_L5qfcAfykPuPAlWUmeTUYm) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverC, this.HoverTarget4) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Vector3, Hoverable_C>, System.ValueTuple<IElementum_I, Vector3>>>.Default.Equals(cacheC, this.__cache_Uh48f1qDVRmO8n8mVfZGDD) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, System.ValueTuple<IElementum_I>>>.Default.Equals(cacheLabel, this.__cache_NUCz8OUAfHhP0VM2PCULUW) && global::System.Collections.Generic.EqualityComparer<StyleRule_Spectral_R>.Default.Equals(DropDownStyle_In, this.DropDownStyle) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverValue, this.HoverTarget5) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheValue, this.__cache_CqrFgcJHpNsNChK2qQm8o9) && Update_In == this.Update && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverX, this.HoverTarget6) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheX, this.__cache_ME3rZvyqeZPMSSEYRMWav6) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverY, this.HoverTarget7) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheY, this.HoverCacheG) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverZ, this.HoverTarget8) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheZ, this.__cache_U1mLg26uQEaNlt0b0oDpZ0) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverRadio, this.HoverTarget9) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheRadio, this.__cache_H4N3XfH1IQmNZNy1UlCyvF) && global::System.Collections.Generic.EqualityComparer<TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(caption, this.CaptionLabel) && global::System.Collections.Generic.EqualityComparer<TextLabel_Spectral_C>.Default.Equals(captionWidget, this.__slot_SANtTqcyPw3ODAoA2WCOsR) && global::System.Collections.Generic.EqualityComparer<TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(header, this.HeaderLabel) && global::System.Collections.Generic.EqualityComparer<TextLabel_Spectral_C>.Default.Equals(headerWidget, this.__slot_QbsrqGHI1YtOOFluq3ike9) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IElementum_I>>.Default.Equals(groupInputs, this.__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd) && global::System.Collections.Generic.EqualityComparer<Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(layout, this.GroupWidget) && !(vectorValueA != this.__slot_PcojXF2uNCINBOWNxzeKrp) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Vector2>, System.ValueTuple<TextLabel_Spectral_C>>>.Default.Equals(cacheTitle, this.__cache_EhCzkbNCM2mP0Cj0HJi4ZC) && toggleResult == this.ActiveObject && global::System.Collections.Generic.EqualityComparer<TextLabel_Spectral_C>.Default.Equals(slotTitle, this.SlotTitle))
+                if (OnOpenInside_In == this.OnOpenInside && StartPose_In == this.IndexSlot && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverA, this.HoverTarget1) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Vector3, bool, Hoverable_C>, System.ValueTuple<IElementum_I, Vector3>>>.Default.Equals(cacheA, this.HoverCacheA) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverB, this.HoverTarget2) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Vector3, bool, Hoverable_C>, System.ValueTuple<IElementum_I, Vector3>>>.Default.Equals(cacheB, this.HoverCacheB) && global::System.Collections.Generic.EqualityComparer<_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(itemList, this.ItemList) && global::System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(dropdown, this.Dropdown) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(loopLifetime, this.LoopLifetime) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(labelComponents, this.ComponentList) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(dropdownComponents, this.ComponentListAlt) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverToggle, this.HoverTarget3) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheToggle, this.HoverCacheC) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverC, this.HoverTarget4) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Vector3, Hoverable_C>, System.ValueTuple<IElementum_I, Vector3>>>.Default.Equals(cacheC, this.HoverCacheD) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, System.ValueTuple<IElementum_I>>>.Default.Equals(cacheLabel, this.TextCache) && global::System.Collections.Generic.EqualityComparer<StyleRule_Spectral_R>.Default.Equals(DropDownStyle_In, this.DropDownStyle) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverValue, this.HoverTarget5) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheValue, this.HoverCacheE) && Update_In == this.Update && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverX, this.HoverTarget6) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheX, this.HoverCacheF) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverY, this.HoverTarget7) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheY, this.HoverCacheG) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverZ, this.HoverTarget8) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheZ, this.HoverCacheH) && global::System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(hoverRadio, this.HoverTarget9) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, Hoverable_C>, System.ValueTuple<IElementum_I, float>>>.Default.Equals(cacheRadio, this.HoverCacheI) && global::System.Collections.Generic.EqualityComparer<TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(caption, this.CaptionLabel) && global::System.Collections.Generic.EqualityComparer<TextLabel_Spectral_C>.Default.Equals(captionWidget, this.BodyLabel) && global::System.Collections.Generic.EqualityComparer<TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(header, this.HeaderLabel) && global::System.Collections.Generic.EqualityComparer<TextLabel_Spectral_C>.Default.Equals(headerWidget, this.DetailLabel) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IElementum_I>>.Default.Equals(groupInputs, this.InputElements) && global::System.Collections.Generic.EqualityComparer<Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(layout, this.GroupWidget) && !(vectorValueA != this.VectorSlot) && global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Vector2>, System.ValueTuple<TextLabel_Spectral_C>>>.Default.Equals(cacheTitle, this.LabelCache) && toggleResult == this.ActiveObject && global::System.Collections.Generic.EqualityComparer<TextLabel_Spectral_C>.Default.Equals(slotTitle, this.SlotTitle))
                 {
                 }
                 else
                 {
                     var copy = new AssignUI_ObSmU4bX5q5LeaThNlzp29(this);
                     copy.OnOpenInside = OnOpenInside_In;
-                    copy.__slot_UyBtmUCIVOpQAtL2vgOp4L = StartPose_In;
+                    copy.IndexSlot = StartPose_In;
                     copy.HoverTarget1 = hoverA;
                     copy.HoverCacheA = cacheA;
                     copy.HoverTarget2 = hoverB;
@@ -1273,33 +1273,33 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     copy.ItemList = itemList;
                     copy.Dropdown = dropdown;
                     copy.LoopLifetime = loopLifetime;
-                    copy.__cp_BESQ4i8gGXaNGoaz75VlT8 = labelComponents;
+                    copy.ComponentList = labelComponents;
                     copy.ComponentListAlt = dropdownComponents;
                     copy.HoverTarget3 = hoverToggle;
-                    copy.__cache_L5qfcAfykPuPAlWUmeTUYm = cacheToggle;
+                    copy.HoverCacheC = cacheToggle;
                     copy.HoverTarget4 = hoverC;
-                    copy.__cache_Uh48f1qDVRmO8n8mVfZGDD = cacheC;
-                    copy.__cache_NUCz8OUAfHhP0VM2PCULUW = cacheLabel;
+                    copy.HoverCacheD = cacheC;
+                    copy.TextCache = cacheLabel;
                     copy.DropDownStyle = DropDownStyle_In;
                     copy.HoverTarget5 = hoverValue;
-                    copy.__cache_CqrFgcJHpNsNChK2qQm8o9 = cacheValue;
+                    copy.HoverCacheE = cacheValue;
                     copy.Update = Update_In;
                     copy.HoverTarget6 = hoverX;
-                    copy.__cache_ME3rZvyqeZPMSSEYRMWav6 = cacheX;
+                    copy.HoverCacheF = cacheX;
                     copy.HoverTarget7 = hoverY;
                     copy.HoverCacheG = cacheY;
                     copy.HoverTarget8 = hoverZ;
-                    copy.__cache_U1mLg26uQEaNlt0b0oDpZ0 = cacheZ;
+                    copy.HoverCacheH = cacheZ;
                     copy.HoverTarget9 = hoverRadio;
-                    copy.__cache_H4N3XfH1IQmNZNy1UlCyvF = cacheRadio;
+                    copy.HoverCacheI = cacheRadio;
                     copy.CaptionLabel = caption;
-                    copy.__slot_SANtTqcyPw3ODAoA2WCOsR = captionWidget;
+                    copy.BodyLabel = captionWidget;
                     copy.HeaderLabel = header;
-                    copy.__slot_QbsrqGHI1YtOOFluq3ike9 = headerWidget;
-                    copy.__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd = groupInputs;
+                    copy.DetailLabel = headerWidget;
+                    copy.InputElements = groupInputs;
                     copy.GroupWidget = layout;
-                    copy.__slot_PcojXF2uNCINBOWNxzeKrp = vectorValueA;
-                    copy.__cache_EhCzkbNCM2mP0Cj0HJi4ZC = cacheTitle;
+                    copy.VectorSlot = vectorValueA;
+                    copy.LabelCache = cacheTitle;
                     // The toggle result becomes the active object that the next call places in its
                     // output tuple.
                     copy.ActiveObject = toggleResult;
@@ -1310,7 +1310,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             else
             {
                 this.OnOpenInside = OnOpenInside_In;
-                this.__slot_UyBtmUCIVOpQAtL2vgOp4L = StartPose_In;
+                this.IndexSlot = StartPose_In;
                 this.HoverTarget1 = hoverA;
                 this.HoverCacheA = cacheA;
                 this.HoverTarget2 = hoverB;
@@ -1318,33 +1318,33 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.ItemList = itemList;
                 this.Dropdown = dropdown;
                 this.LoopLifetime = loopLifetime;
-                this.__cp_BESQ4i8gGXaNGoaz75VlT8 = labelComponents;
+                this.ComponentList = labelComponents;
                 this.ComponentListAlt = dropdownComponents;
                 this.HoverTarget3 = hoverToggle;
-                this.__cache_L5qfcAfykPuPAlWUmeTUYm = cacheToggle;
+                this.HoverCacheC = cacheToggle;
                 this.HoverTarget4 = hoverC;
-                this.__cache_Uh48f1qDVRmO8n8mVfZGDD = cacheC;
-                this.__cache_NUCz8OUAfHhP0VM2PCULUW = cacheLabel;
+                this.HoverCacheD = cacheC;
+                this.TextCache = cacheLabel;
                 this.DropDownStyle = DropDownStyle_In;
                 this.HoverTarget5 = hoverValue;
-                this.__cache_CqrFgcJHpNsNChK2qQm8o9 = cacheValue;
+                this.HoverCacheE = cacheValue;
                 this.Update = Update_In;
                 this.HoverTarget6 = hoverX;
-                this.__cache_ME3rZvyqeZPMSSEYRMWav6 = cacheX;
+                this.HoverCacheF = cacheX;
                 this.HoverTarget7 = hoverY;
                 this.HoverCacheG = cacheY;
                 this.HoverTarget8 = hoverZ;
-                this.__cache_U1mLg26uQEaNlt0b0oDpZ0 = cacheZ;
+                this.HoverCacheH = cacheZ;
                 this.HoverTarget9 = hoverRadio;
-                this.__cache_H4N3XfH1IQmNZNy1UlCyvF = cacheRadio;
+                this.HoverCacheI = cacheRadio;
                 this.CaptionLabel = caption;
-                this.__slot_SANtTqcyPw3ODAoA2WCOsR = captionWidget;
+                this.BodyLabel = captionWidget;
                 this.HeaderLabel = header;
-                this.__slot_QbsrqGHI1YtOOFluq3ike9 = headerWidget;
-                this.__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd = groupInputs;
+                this.DetailLabel = headerWidget;
+                this.InputElements = groupInputs;
                 this.GroupWidget = layout;
-                this.__slot_PcojXF2uNCINBOWNxzeKrp = vectorValueA;
-                this.__cache_EhCzkbNCM2mP0Cj0HJi4ZC = cacheTitle;
+                this.VectorSlot = vectorValueA;
+                this.LabelCache = cacheTitle;
                 this.ActiveObject = toggleResult;
                 this.SlotTitle = slotTitle;
             }

@@ -16,19 +16,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			var instance = this;
 			var fallback = global::VL.Core.AppHost.Current;
-			var borderColor = instance.__slot_D4EtpDMVOfQNZjkIyoicoN;
-			var styleColor = instance.__slot_CUY5QXok3SPM7gBd0k2YBh;
-			var styleSpread = instance.__slot_Pti1jFPAMSnNtUpwXqRqFh;
-			var backgroundColor = instance.__slot_VxEeoq0aNcbOiNS3ydldXA;
-			var hoverBackgroundColor = instance.__slot_P2T4QJo8TvgNsmGwcHUexE;
+			var borderColor = instance.PurpleColor;
+			var styleColor = instance.OliveColor;
+			var styleSpread = instance.SmallPaddingSpread;
+			var backgroundColor = instance.TransparentOliveColor;
+			var hoverBackgroundColor = instance.FaintOliveColor;
 			var tintColor = instance.OliveTintColor;
 			var accentColor = instance.AccentColor;
 			var dropdownPosition = instance.ThinPadding;
-			var enableInteraction = instance.__slot_BUyPSxHorz4OKBc3fVJ9LC;
+			var enableInteraction = instance.DefaultEnabledB;
 			var entriesHeight = instance.BorderThickness;
 			var labelSize = instance.HandleSize;
-			var captionText = instance.__slot_VrDQiPocsu5M9dCw6i4u1V;
-			var titleText = instance.__slot_E5KydS4Go7OOXz6cc6DE3T;
+			var captionText = instance.CenterLabel;
+			var titleText = instance.RotationKey;
 			var update = instance.IsRotating;
 			var DropDownTitel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HcbK3ZTuCPsMQvPysRvSEr"));
 			var titlePosition = instance.QuaternaryPosition;
@@ -49,7 +49,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			// Normal text style. The out value DropdownTitelStyle is stored as HoveredStyle, while
 			// the setter node is kept as ForegroundSetters. styleColor is passed twice, once as
 			// the fill color and once as the stroke color.
-			vStyleTitel = vStyleTitel.Update(instance.SelectorFunc, true, instance.FillPaint, styleColor, borderColor, styleSpread, true, instance.__v_DracKIecp6ZMMREcS3KOzN, styleColor, out var DropdownTitelStyle);
+			vStyleTitel = vStyleTitel.Update(instance.SelectorFunc, true, instance.FillPaint, styleColor, borderColor, styleSpread, true, instance.FillStrokePaint, styleColor, out var DropdownTitelStyle);
 			var DropdownStyleWidget = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NTXyjPEXFbPRkk22WUrRou"));
 			// Normal background style, keyed on SecondarySelector. The resulting rule goes into an
 			// unnamed slot, and the setter node becomes BackgroundSetters.
@@ -71,7 +71,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 				}
 			});
 			var DropdownStyleWidgetHover = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TVsbNvRR4rkFa6yPwQmcUE"));
-			var hoverSpread = instance.__v_G2TIMX26A4CNYZWe3V6Vij;
+			var hoverSpread = instance.HighlightPaddingSpread;
 			// Hover background. It uses the same "Hovered" selector as the hover text style below,
 			// so both restyle together when the pointer enters. The rule lands in a slot, and the
 			// node becomes BackgroundSettersB.
@@ -125,16 +125,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			// From here on, fields are reset to the same defaults as __CreateDefault__. This
 			// happens after the children are built, so nothing built above depends on the old slot
 			// values.
-			instance.__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd = null;
+			instance.InputElements = null;
 			instance.GroupLabel = DropDownTitel;
 			instance.FooterLabel = DropdownTitelWidget;
 			instance.ForegroundSetters = vStyleTitel;
 			instance.HoveredStyle = DropdownTitelStyle;
 			instance.BackgroundSetters = DropdownStyleWidget;
-			instance.__slot_LX6lqYZnCURMF0dEZHutYY = DropdownStyleWidget1;
+			instance.BaseStyle = DropdownStyleWidget1;
 			instance.BackgroundSettersB = DropdownStyleWidgetHover;
-			instance.__slot_VKfoMT9M7JgLSUm7WBbY5B = DropdownStyleWidgetHover1;
-			instance.__p_SheObkJQJUCNTTs3ioifIE = DropdownStyleTextHover;
+			instance.ExtraStyle = DropdownStyleWidgetHover1;
+			instance.ForegroundSettersB = DropdownStyleTextHover;
 			instance.FocusedStyle = DropdownStyleTextHover1;
 			instance.Dropdown = Dropdown;
 			instance.ItemList = DropdownEntries;
@@ -150,11 +150,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			instance.HoverTarget8 = r_Dropdown_Posit_DopSize_TXT;
 			instance.HoverTarget9 = r_Drowpdown_Pos4xSize_TXT;
 			instance.HoverTarget5 = r_Dropdown_Pos_Widht_dSize_TXT;
-			instance.__slot_UyBtmUCIVOpQAtL2vgOp4L = 0;
-			instance.__slot_PcojXF2uNCINBOWNxzeKrp = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+			instance.IndexSlot = 0;
+			instance.VectorSlot = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
 			instance.SlotTitle = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
-			instance.__slot_SANtTqcyPw3ODAoA2WCOsR = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
-			instance.__slot_QbsrqGHI1YtOOFluq3ike9 = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+			instance.BodyLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+			instance.DetailLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
 			instance.DropDownStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
 			instance.OnOpenInside = false;
 			// ActiveObject is a float that starts at zero. Update and OnOpenInside also start
@@ -164,17 +164,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			instance.HoverCacheA = null;
 			instance.HoverCacheB = null;
 			instance.LoopLifetime = null;
-			instance.__cp_BESQ4i8gGXaNGoaz75VlT8 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+			instance.ComponentList = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
 			instance.ComponentListAlt = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-			instance.__cache_L5qfcAfykPuPAlWUmeTUYm = null;
-			instance.__cache_Uh48f1qDVRmO8n8mVfZGDD = null;
-			instance.__cache_NUCz8OUAfHhP0VM2PCULUW = null;
-			instance.__cache_CqrFgcJHpNsNChK2qQm8o9 = null;
-			instance.__cache_ME3rZvyqeZPMSSEYRMWav6 = null;
+			instance.HoverCacheC = null;
+			instance.HoverCacheD = null;
+			instance.TextCache = null;
+			instance.HoverCacheE = null;
+			instance.HoverCacheF = null;
 			instance.HoverCacheG = null;
-			instance.__cache_U1mLg26uQEaNlt0b0oDpZ0 = null;
-			instance.__cache_H4N3XfH1IQmNZNy1UlCyvF = null;
-			instance.__cache_EhCzkbNCM2mP0Cj0HJi4ZC = null;
+			instance.HoverCacheH = null;
+			instance.HoverCacheI = null;
+			instance.LabelCache = null;
 			return instance;
 		}
 
@@ -186,16 +186,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 		public AssignUI_ObSmU4bX5q5LeaThNlzp29 __CreateDefault__()
 		{
 			var instance = this;
-			__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd = null;
-			__slot_UyBtmUCIVOpQAtL2vgOp4L = 0;
-			__slot_PcojXF2uNCINBOWNxzeKrp = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+			InputElements = null;
+			IndexSlot = 0;
+			VectorSlot = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
 			SlotTitle = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
-			__slot_LX6lqYZnCURMF0dEZHutYY = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+			BaseStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
 			HoveredStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
 			FocusedStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-			__slot_VKfoMT9M7JgLSUm7WBbY5B = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-			__slot_SANtTqcyPw3ODAoA2WCOsR = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
-			__slot_QbsrqGHI1YtOOFluq3ike9 = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+			ExtraStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+			BodyLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+			DetailLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
 			FooterLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
 			DropDownStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
 			OnOpenInside = false;
@@ -208,32 +208,32 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			ItemList = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
 			Dropdown = global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.CreateDefault();
 			LoopLifetime = null;
-			__cp_BESQ4i8gGXaNGoaz75VlT8 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+			ComponentList = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
 			ComponentListAlt = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
 			HoverTarget3 = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			__cache_L5qfcAfykPuPAlWUmeTUYm = null;
+			HoverCacheC = null;
 			HoverTarget4 = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			__cache_Uh48f1qDVRmO8n8mVfZGDD = null;
-			__cache_NUCz8OUAfHhP0VM2PCULUW = null;
+			HoverCacheD = null;
+			TextCache = null;
 			HoverTarget5 = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			__cache_CqrFgcJHpNsNChK2qQm8o9 = null;
+			HoverCacheE = null;
 			HoverTarget6 = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			__cache_ME3rZvyqeZPMSSEYRMWav6 = null;
+			HoverCacheF = null;
 			HoverTarget7 = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
 			HoverCacheG = null;
 			HoverTarget8 = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			__cache_U1mLg26uQEaNlt0b0oDpZ0 = null;
+			HoverCacheH = null;
 			HoverTarget9 = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-			__cache_H4N3XfH1IQmNZNy1UlCyvF = null;
+			HoverCacheI = null;
 			CaptionLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.CreateDefault();
 			HeaderLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.CreateDefault();
 			GroupWidget = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
-			__cache_EhCzkbNCM2mP0Cj0HJi4ZC = null;
+			LabelCache = null;
 			GroupLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.CreateDefault();
 			ForegroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
 			BackgroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
 			BackgroundSettersB = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
-			__p_SheObkJQJUCNTTs3ioifIE = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
+			ForegroundSettersB = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
 			return instance;
 		}
 
@@ -259,20 +259,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(CaptionLabel);
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Dropdown);
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ItemList);
-			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SheObkJQJUCNTTs3ioifIE);
+			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ForegroundSettersB);
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BackgroundSettersB);
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BackgroundSetters);
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ForegroundSetters);
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GroupLabel);
-			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_EhCzkbNCM2mP0Cj0HJi4ZC);
-			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_H4N3XfH1IQmNZNy1UlCyvF);
-			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_U1mLg26uQEaNlt0b0oDpZ0);
+			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LabelCache);
+			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheI);
+			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheH);
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheG);
-			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_ME3rZvyqeZPMSSEYRMWav6);
-			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_CqrFgcJHpNsNChK2qQm8o9);
-			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_NUCz8OUAfHhP0VM2PCULUW);
-			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_Uh48f1qDVRmO8n8mVfZGDD);
-			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_L5qfcAfykPuPAlWUmeTUYm);
+			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheF);
+			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheE);
+			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextCache);
+			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheD);
+			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheC);
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetime);
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheB);
 			VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverCacheA);

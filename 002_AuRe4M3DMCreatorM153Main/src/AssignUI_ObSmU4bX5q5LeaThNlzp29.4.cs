@@ -101,15 +101,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // never equal to itself, so if ActiveObject is NaN a new instance is made on every
                 // call even when nothing else changed. On the other hand -0f == 0f, so switching
                 // ActiveObject between those two values alone does not count as a change.
-                if (__slot_UyBtmUCIVOpQAtL2vgOp4L == this.__slot_UyBtmUCIVOpQAtL2vgOp4L &&
-                    __slot_PcojXF2uNCINBOWNxzeKrp == this.__slot_PcojXF2uNCINBOWNxzeKrp &&
+                if (__slot_UyBtmUCIVOpQAtL2vgOp4L == this.IndexSlot &&
+                    __slot_PcojXF2uNCINBOWNxzeKrp == this.VectorSlot &&
                     EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(SlotTitle, this.SlotTitle) &&
-                    EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(__slot_LX6lqYZnCURMF0dEZHutYY, this.__slot_LX6lqYZnCURMF0dEZHutYY) &&
+                    EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(__slot_LX6lqYZnCURMF0dEZHutYY, this.BaseStyle) &&
                     EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(HoveredStyle, this.HoveredStyle) &&
                     EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(FocusedStyle, this.FocusedStyle) &&
-                    EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(__slot_VKfoMT9M7JgLSUm7WBbY5B, this.__slot_VKfoMT9M7JgLSUm7WBbY5B) &&
-                    EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(__slot_SANtTqcyPw3ODAoA2WCOsR, this.__slot_SANtTqcyPw3ODAoA2WCOsR) &&
-                    EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(__slot_QbsrqGHI1YtOOFluq3ike9, this.__slot_QbsrqGHI1YtOOFluq3ike9) &&
+                    EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(__slot_VKfoMT9M7JgLSUm7WBbY5B, this.ExtraStyle) &&
+                    EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(__slot_SANtTqcyPw3ODAoA2WCOsR, this.BodyLabel) &&
+                    EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(__slot_QbsrqGHI1YtOOFluq3ike9, this.DetailLabel) &&
                     EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(FooterLabel, this.FooterLabel) &&
                     EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle, this.DropDownStyle) &&
                     OnOpenInside == this.OnOpenInside &&
@@ -122,33 +122,33 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     EqualityComparer<global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(ItemList, this.ItemList) &&
                     EqualityComparer<global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(Dropdown, this.Dropdown) &&
                     EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(LoopLifetime, this.LoopLifetime) &&
-                    EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(__cp_BESQ4i8gGXaNGoaz75VlT8, this.__cp_BESQ4i8gGXaNGoaz75VlT8) &&
+                    EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(__cp_BESQ4i8gGXaNGoaz75VlT8, this.ComponentList) &&
                     EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentListAlt, this.ComponentListAlt) &&
                     EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverTarget3, this.HoverTarget3) &&
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool Down, bool ForceLeftClick, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(__cache_L5qfcAfykPuPAlWUmeTUYm, this.__cache_L5qfcAfykPuPAlWUmeTUYm) &&
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool Down, bool ForceLeftClick, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(__cache_L5qfcAfykPuPAlWUmeTUYm, this.HoverCacheC) &&
                     EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverTarget4, this.HoverTarget4) &&
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool Down_, Vector3 In, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, Vector3 In)>>.Default.Equals(__cache_Uh48f1qDVRmO8n8mVfZGDD, this.__cache_Uh48f1qDVRmO8n8mVfZGDD) &&
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, System.ValueTuple<IElementum_I>>>.Default.Equals(__cache_NUCz8OUAfHhP0VM2PCULUW, this.__cache_NUCz8OUAfHhP0VM2PCULUW) &&
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool Down_, Vector3 In, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, Vector3 In)>>.Default.Equals(__cache_Uh48f1qDVRmO8n8mVfZGDD, this.HoverCacheD) &&
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, System.ValueTuple<IElementum_I>>>.Default.Equals(__cache_NUCz8OUAfHhP0VM2PCULUW, this.TextCache) &&
                     EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverTarget5, this.HoverTarget5) &&
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float ObjIndex, bool ForceLeftClick, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(__cache_CqrFgcJHpNsNChK2qQm8o9, this.__cache_CqrFgcJHpNsNChK2qQm8o9) &&
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float ObjIndex, bool ForceLeftClick, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(__cache_CqrFgcJHpNsNChK2qQm8o9, this.HoverCacheE) &&
                     EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverTarget6, this.HoverTarget6) &&
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool Value_, bool ForceLeftClick, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(__cache_ME3rZvyqeZPMSSEYRMWav6, this.__cache_ME3rZvyqeZPMSSEYRMWav6) &&
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool Value_, bool ForceLeftClick, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(__cache_ME3rZvyqeZPMSSEYRMWav6, this.HoverCacheF) &&
                     EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverTarget7, this.HoverTarget7) &&
                     EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool Value, bool ForceLeftClick, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(HoverCacheG, this.HoverCacheG) &&
                     EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverTarget8, this.HoverTarget8) &&
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool Value, bool ForceLeftClick, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(__cache_U1mLg26uQEaNlt0b0oDpZ0, this.__cache_U1mLg26uQEaNlt0b0oDpZ0) &&
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool Value, bool ForceLeftClick, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(__cache_U1mLg26uQEaNlt0b0oDpZ0, this.HoverCacheH) &&
                     EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverTarget9, this.HoverTarget9) &&
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float Increment_, bool ForceLeftClick_, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(__cache_H4N3XfH1IQmNZNy1UlCyvF, this.__cache_H4N3XfH1IQmNZNy1UlCyvF) &&
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float Increment_, bool ForceLeftClick_, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C _this), (IElementum_I @out, float Value)>>.Default.Equals(__cache_H4N3XfH1IQmNZNy1UlCyvF, this.HoverCacheI) &&
                     EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(CaptionLabel, this.CaptionLabel) &&
                     EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(HeaderLabel, this.HeaderLabel) &&
-                    EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd, this.__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd) &&
+                    EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd, this.InputElements) &&
                     EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(GroupWidget, this.GroupWidget) &&
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Vector2>, System.ValueTuple<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(__cache_EhCzkbNCM2mP0Cj0HJi4ZC, this.__cache_EhCzkbNCM2mP0Cj0HJi4ZC) &&
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Vector2>, System.ValueTuple<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(__cache_EhCzkbNCM2mP0Cj0HJi4ZC, this.LabelCache) &&
                     EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(GroupLabel, this.GroupLabel) &&
                     EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(ForegroundSetters, this.ForegroundSetters) &&
                     EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>.Default.Equals(BackgroundSetters, this.BackgroundSetters) &&
                     EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>.Default.Equals(BackgroundSettersB, this.BackgroundSettersB) &&
-                    EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(__p_SheObkJQJUCNTTs3ioifIE, this.__p_SheObkJQJUCNTTs3ioifIE)
+                    EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(__p_SheObkJQJUCNTTs3ioifIE, this.ForegroundSettersB)
                     )
                 {
                     // Nothing differs, so the same reference is returned. Callers can test
@@ -167,15 +167,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     n = new AssignUI_ObSmU4bX5q5LeaThNlzp29(this);
                     // All fields are written, not only the ones that differed. This keeps the copy
                     // identical to the arguments without tracking which comparison failed.
-                    n.__slot_UyBtmUCIVOpQAtL2vgOp4L = __slot_UyBtmUCIVOpQAtL2vgOp4L;
-                    n.__slot_PcojXF2uNCINBOWNxzeKrp = __slot_PcojXF2uNCINBOWNxzeKrp;
+                    n.IndexSlot = __slot_UyBtmUCIVOpQAtL2vgOp4L;
+                    n.VectorSlot = __slot_PcojXF2uNCINBOWNxzeKrp;
                     n.SlotTitle = SlotTitle;
-                    n.__slot_LX6lqYZnCURMF0dEZHutYY = __slot_LX6lqYZnCURMF0dEZHutYY;
+                    n.BaseStyle = __slot_LX6lqYZnCURMF0dEZHutYY;
                     n.HoveredStyle = HoveredStyle;
                     n.FocusedStyle = FocusedStyle;
-                    n.__slot_VKfoMT9M7JgLSUm7WBbY5B = __slot_VKfoMT9M7JgLSUm7WBbY5B;
-                    n.__slot_SANtTqcyPw3ODAoA2WCOsR = __slot_SANtTqcyPw3ODAoA2WCOsR;
-                    n.__slot_QbsrqGHI1YtOOFluq3ike9 = __slot_QbsrqGHI1YtOOFluq3ike9;
+                    n.ExtraStyle = __slot_VKfoMT9M7JgLSUm7WBbY5B;
+                    n.BodyLabel = __slot_SANtTqcyPw3ODAoA2WCOsR;
+                    n.DetailLabel = __slot_QbsrqGHI1YtOOFluq3ike9;
                     n.FooterLabel = FooterLabel;
                     n.DropDownStyle = DropDownStyle;
                     n.OnOpenInside = OnOpenInside;
@@ -188,33 +188,33 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     n.ItemList = ItemList;
                     n.Dropdown = Dropdown;
                     n.LoopLifetime = LoopLifetime;
-                    n.__cp_BESQ4i8gGXaNGoaz75VlT8 = __cp_BESQ4i8gGXaNGoaz75VlT8;
+                    n.ComponentList = __cp_BESQ4i8gGXaNGoaz75VlT8;
                     n.ComponentListAlt = ComponentListAlt;
                     n.HoverTarget3 = HoverTarget3;
-                    n.__cache_L5qfcAfykPuPAlWUmeTUYm = __cache_L5qfcAfykPuPAlWUmeTUYm;
+                    n.HoverCacheC = __cache_L5qfcAfykPuPAlWUmeTUYm;
                     n.HoverTarget4 = HoverTarget4;
-                    n.__cache_Uh48f1qDVRmO8n8mVfZGDD = __cache_Uh48f1qDVRmO8n8mVfZGDD;
-                    n.__cache_NUCz8OUAfHhP0VM2PCULUW = __cache_NUCz8OUAfHhP0VM2PCULUW;
+                    n.HoverCacheD = __cache_Uh48f1qDVRmO8n8mVfZGDD;
+                    n.TextCache = __cache_NUCz8OUAfHhP0VM2PCULUW;
                     n.HoverTarget5 = HoverTarget5;
-                    n.__cache_CqrFgcJHpNsNChK2qQm8o9 = __cache_CqrFgcJHpNsNChK2qQm8o9;
+                    n.HoverCacheE = __cache_CqrFgcJHpNsNChK2qQm8o9;
                     n.HoverTarget6 = HoverTarget6;
-                    n.__cache_ME3rZvyqeZPMSSEYRMWav6 = __cache_ME3rZvyqeZPMSSEYRMWav6;
+                    n.HoverCacheF = __cache_ME3rZvyqeZPMSSEYRMWav6;
                     n.HoverTarget7 = HoverTarget7;
                     n.HoverCacheG = HoverCacheG;
                     n.HoverTarget8 = HoverTarget8;
-                    n.__cache_U1mLg26uQEaNlt0b0oDpZ0 = __cache_U1mLg26uQEaNlt0b0oDpZ0;
+                    n.HoverCacheH = __cache_U1mLg26uQEaNlt0b0oDpZ0;
                     n.HoverTarget9 = HoverTarget9;
-                    n.__cache_H4N3XfH1IQmNZNy1UlCyvF = __cache_H4N3XfH1IQmNZNy1UlCyvF;
+                    n.HoverCacheI = __cache_H4N3XfH1IQmNZNy1UlCyvF;
                     n.CaptionLabel = CaptionLabel;
                     n.HeaderLabel = HeaderLabel;
-                    n.__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd = __pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd;
+                    n.InputElements = __pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd;
                     n.GroupWidget = GroupWidget;
-                    n.__cache_EhCzkbNCM2mP0Cj0HJi4ZC = __cache_EhCzkbNCM2mP0Cj0HJi4ZC;
+                    n.LabelCache = __cache_EhCzkbNCM2mP0Cj0HJi4ZC;
                     n.GroupLabel = GroupLabel;
                     n.ForegroundSetters = ForegroundSetters;
                     n.BackgroundSetters = BackgroundSetters;
                     n.BackgroundSettersB = BackgroundSettersB;
-                    n.__p_SheObkJQJUCNTTs3ioifIE = __p_SheObkJQJUCNTTs3ioifIE;
+                    n.ForegroundSettersB = __p_SheObkJQJUCNTTs3ioifIE;
                 }
                 // The result is either the receiver itself (no change) or the updated copy. Either
                 // way the receiver's own fields are untouched in this branch.
@@ -225,15 +225,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // In the mutable branch there is no comparison. Every field is overwritten even
                 // when the value is the same, and no new instance is created. Anyone holding this
                 // reference sees the new state at once.
-                this.__slot_UyBtmUCIVOpQAtL2vgOp4L = __slot_UyBtmUCIVOpQAtL2vgOp4L;
-                this.__slot_PcojXF2uNCINBOWNxzeKrp = __slot_PcojXF2uNCINBOWNxzeKrp;
+                this.IndexSlot = __slot_UyBtmUCIVOpQAtL2vgOp4L;
+                this.VectorSlot = __slot_PcojXF2uNCINBOWNxzeKrp;
                 this.SlotTitle = SlotTitle;
-                this.__slot_LX6lqYZnCURMF0dEZHutYY = __slot_LX6lqYZnCURMF0dEZHutYY;
+                this.BaseStyle = __slot_LX6lqYZnCURMF0dEZHutYY;
                 this.HoveredStyle = HoveredStyle;
                 this.FocusedStyle = FocusedStyle;
-                this.__slot_VKfoMT9M7JgLSUm7WBbY5B = __slot_VKfoMT9M7JgLSUm7WBbY5B;
-                this.__slot_SANtTqcyPw3ODAoA2WCOsR = __slot_SANtTqcyPw3ODAoA2WCOsR;
-                this.__slot_QbsrqGHI1YtOOFluq3ike9 = __slot_QbsrqGHI1YtOOFluq3ike9;
+                this.ExtraStyle = __slot_VKfoMT9M7JgLSUm7WBbY5B;
+                this.BodyLabel = __slot_SANtTqcyPw3ODAoA2WCOsR;
+                this.DetailLabel = __slot_QbsrqGHI1YtOOFluq3ike9;
                 this.FooterLabel = FooterLabel;
                 this.DropDownStyle = DropDownStyle;
                 this.OnOpenInside = OnOpenInside;
@@ -246,33 +246,33 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.ItemList = ItemList;
                 this.Dropdown = Dropdown;
                 this.LoopLifetime = LoopLifetime;
-                this.__cp_BESQ4i8gGXaNGoaz75VlT8 = __cp_BESQ4i8gGXaNGoaz75VlT8;
+                this.ComponentList = __cp_BESQ4i8gGXaNGoaz75VlT8;
                 this.ComponentListAlt = ComponentListAlt;
                 this.HoverTarget3 = HoverTarget3;
-                this.__cache_L5qfcAfykPuPAlWUmeTUYm = __cache_L5qfcAfykPuPAlWUmeTUYm;
+                this.HoverCacheC = __cache_L5qfcAfykPuPAlWUmeTUYm;
                 this.HoverTarget4 = HoverTarget4;
-                this.__cache_Uh48f1qDVRmO8n8mVfZGDD = __cache_Uh48f1qDVRmO8n8mVfZGDD;
-                this.__cache_NUCz8OUAfHhP0VM2PCULUW = __cache_NUCz8OUAfHhP0VM2PCULUW;
+                this.HoverCacheD = __cache_Uh48f1qDVRmO8n8mVfZGDD;
+                this.TextCache = __cache_NUCz8OUAfHhP0VM2PCULUW;
                 this.HoverTarget5 = HoverTarget5;
-                this.__cache_CqrFgcJHpNsNChK2qQm8o9 = __cache_CqrFgcJHpNsNChK2qQm8o9;
+                this.HoverCacheE = __cache_CqrFgcJHpNsNChK2qQm8o9;
                 this.HoverTarget6 = HoverTarget6;
-                this.__cache_ME3rZvyqeZPMSSEYRMWav6 = __cache_ME3rZvyqeZPMSSEYRMWav6;
+                this.HoverCacheF = __cache_ME3rZvyqeZPMSSEYRMWav6;
                 this.HoverTarget7 = HoverTarget7;
                 this.HoverCacheG = HoverCacheG;
                 this.HoverTarget8 = HoverTarget8;
-                this.__cache_U1mLg26uQEaNlt0b0oDpZ0 = __cache_U1mLg26uQEaNlt0b0oDpZ0;
+                this.HoverCacheH = __cache_U1mLg26uQEaNlt0b0oDpZ0;
                 this.HoverTarget9 = HoverTarget9;
-                this.__cache_H4N3XfH1IQmNZNy1UlCyvF = __cache_H4N3XfH1IQmNZNy1UlCyvF;
+                this.HoverCacheI = __cache_H4N3XfH1IQmNZNy1UlCyvF;
                 this.CaptionLabel = CaptionLabel;
                 this.HeaderLabel = HeaderLabel;
-                this.__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd = __pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd;
+                this.InputElements = __pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd;
                 this.GroupWidget = GroupWidget;
-                this.__cache_EhCzkbNCM2mP0Cj0HJi4ZC = __cache_EhCzkbNCM2mP0Cj0HJi4ZC;
+                this.LabelCache = __cache_EhCzkbNCM2mP0Cj0HJi4ZC;
                 this.GroupLabel = GroupLabel;
                 this.ForegroundSetters = ForegroundSetters;
                 this.BackgroundSetters = BackgroundSetters;
                 this.BackgroundSettersB = BackgroundSettersB;
-                this.__p_SheObkJQJUCNTTs3ioifIE = __p_SheObkJQJUCNTTs3ioifIE;
+                this.ForegroundSettersB = __p_SheObkJQJUCNTTs3ioifIE;
             }
             // In the mutable case this is always the receiver. In the immutable case it is the
             // receiver only when every argument matched its field.

@@ -29,11 +29,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // unchanged, because callers look it up by the key and not by the member name.
             if(key == "__slot_UyBtmUCIVOpQAtL2vgOp4L")
             {
-                return this.__slot_UyBtmUCIVOpQAtL2vgOp4L;
+                return this.IndexSlot;
             }
             if(key == "__slot_PcojXF2uNCINBOWNxzeKrp")
             {
-                return this.__slot_PcojXF2uNCINBOWNxzeKrp;
+                return this.VectorSlot;
             }
             if(key == "__slot_JlTSKvWXNDVNbB6ofGOXmY")
             {
@@ -41,7 +41,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__slot_LX6lqYZnCURMF0dEZHutYY")
             {
-                return this.__slot_LX6lqYZnCURMF0dEZHutYY;
+                return this.BaseStyle;
             }
             if(key == "__slot_KJZ0QOjMljxPkFC2s62Ivq")
             {
@@ -53,15 +53,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__slot_VKfoMT9M7JgLSUm7WBbY5B")
             {
-                return this.__slot_VKfoMT9M7JgLSUm7WBbY5B;
+                return this.ExtraStyle;
             }
             if(key == "__slot_SANtTqcyPw3ODAoA2WCOsR")
             {
-                return this.__slot_SANtTqcyPw3ODAoA2WCOsR;
+                return this.BodyLabel;
             }
             if(key == "__slot_QbsrqGHI1YtOOFluq3ike9")
             {
-                return this.__slot_QbsrqGHI1YtOOFluq3ike9;
+                return this.DetailLabel;
             }
             if(key == "__slot_BzNZ7NIaajbP2zH00zGQ6J")
             {
@@ -120,7 +120,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__cp_BESQ4i8gGXaNGoaz75VlT8")
             {
-                return this.__cp_BESQ4i8gGXaNGoaz75VlT8;
+                return this.ComponentList;
             }
             if(key == "__cp_NvjAD63M4P0Mh28B025aFo")
             {
@@ -132,7 +132,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__cache_L5qfcAfykPuPAlWUmeTUYm")
             {
-                return this.__cache_L5qfcAfykPuPAlWUmeTUYm;
+                return this.HoverCacheC;
             }
             if(key == "__p_CDtlUCwVN3sLQcXGuPDs9e")
             {
@@ -140,14 +140,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__cache_Uh48f1qDVRmO8n8mVfZGDD")
             {
-                return this.__cache_Uh48f1qDVRmO8n8mVfZGDD;
+                return this.HoverCacheD;
             }
             // This cache key has no "__p_" partner next to it. It sits between the fourth and
             // fifth hover pairs, so do not assume every cache has a matching target key directly
             // before it.
             if(key == "__cache_NUCz8OUAfHhP0VM2PCULUW")
             {
-                return this.__cache_NUCz8OUAfHhP0VM2PCULUW;
+                return this.TextCache;
             }
             if(key == "__p_LqbdTXquzMDLdl5VQuEtNq")
             {
@@ -155,7 +155,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__cache_CqrFgcJHpNsNChK2qQm8o9")
             {
-                return this.__cache_CqrFgcJHpNsNChK2qQm8o9;
+                return this.HoverCacheE;
             }
             if(key == "__p_TwF0U7vX5zyM2Dh1jRdg8p")
             {
@@ -163,7 +163,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__cache_ME3rZvyqeZPMSSEYRMWav6")
             {
-                return this.__cache_ME3rZvyqeZPMSSEYRMWav6;
+                return this.HoverCacheF;
             }
             if(key == "__p_TR73nN3YkFtOIg6OQ28oNN")
             {
@@ -179,7 +179,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__cache_U1mLg26uQEaNlt0b0oDpZ0")
             {
-                return this.__cache_U1mLg26uQEaNlt0b0oDpZ0;
+                return this.HoverCacheH;
             }
             if(key == "__p_C48KuxFQLL9OhaCI72rDuR")
             {
@@ -187,7 +187,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__cache_H4N3XfH1IQmNZNy1UlCyvF")
             {
-                return this.__cache_H4N3XfH1IQmNZNy1UlCyvF;
+                return this.HoverCacheI;
             }
             if(key == "__p_CNn0ONyBOliOl51sfmgPMN")
             {
@@ -201,7 +201,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // renamed, the key has to be kept in step with it.
             if(key == "__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd")
             {
-                return this.__pin_group_Input_In_JrRN5yWo39KMhoagMkqYQd;
+                return this.InputElements;
             }
             if(key == "__p_VMQrZupqQPmMftTix9x223")
             {
@@ -209,7 +209,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__cache_EhCzkbNCM2mP0Cj0HJi4ZC")
             {
-                return this.__cache_EhCzkbNCM2mP0Cj0HJi4ZC;
+                return this.LabelCache;
             }
             if(key == "__p_HcfZ3XMuFSjPErLhfFaXUs")
             {
@@ -229,7 +229,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if(key == "__p_SheObkJQJUCNTTs3ioifIE")
             {
-                return this.__p_SheObkJQJUCNTTs3ioifIE;
+                return this.ForegroundSettersB;
             }
             // Returning null cannot tell an unknown key apart from a known member whose value is
             // currently null. Callers that need that difference must check the key themselves.

@@ -20,7 +20,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public static Au3DEmiterobj_QgtHfmcE3iNM2xUdGzGm3Z Create(global::VL.Core.NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "QgdIjegN8qBP0gYdTmPs6F");
-            var instance = new Au3DEmiterobj_QgtHfmcE3iNM2xUdGzGm3Z(Node_Context, NewIdentity());
+            var instance = new Au3DEmiterobj_QgtHfmcE3iNM2xUdGzGm3Z(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
             return instance.__Create__(Node_Context);
         }
         
@@ -38,7 +38,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             try
             {
-                return (__instanceBeingConstructed__ = new Au3DEmiterobj_QgtHfmcE3iNM2xUdGzGm3Z(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "QgdIjegN8qBP0gYdTmPs6F"), NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new Au3DEmiterobj_QgtHfmcE3iNM2xUdGzGm3Z(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "QgdIjegN8qBP0gYdTmPs6F"), global::VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

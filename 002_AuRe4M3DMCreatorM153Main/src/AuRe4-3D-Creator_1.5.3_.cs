@@ -93,25 +93,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // changed colour does.
                 if
                 (
-                    SelectedIndex == this.SelectedIndex &&
-                    ColorValue == this.ColorValue &&
-                    global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(HeaderLabel, this.HeaderLabel) &&
+                    SelectedIndex == this.IndexSlot &&
+                    ColorValue == this.ColorSlot &&
+                    global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(HeaderLabel, this.OffsetLabel) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(HoverStyle, this.HoverStyle) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(NormalStyle, this.NormalStyle) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(NormalStyle, this.SelectedStyle) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(ActiveStyle, this.ActiveStyle) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DisabledStyle, this.DisabledStyle) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<int>>.Default.Equals(Items, this.Items) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<int>>.Default.Equals(Items, this.IndexList) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(ValueLabel, this.ValueLabel) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(CaptionLabel, this.CaptionLabel) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(InfoLabel, this.InfoLabel) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(CaptionLabel, this.ValueLabelB) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(InfoLabel, this.ValueLabelC) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle, this.DropDownStyle) &&
                     OnOpenInside == this.OnOpenInside &&
                     ActiveObject == this.ActiveObject &&
                     Update == this.Update &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableA, this.HoverableA) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3 Foreground, bool IsHovered, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, global::Stride.Core.Mathematics.Vector3 ForegroundOrig)>>.Default.Equals(ForegroundHoverCache, this.ForegroundHoverCache) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3 Foreground, bool IsHovered, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, global::Stride.Core.Mathematics.Vector3 ForegroundOrig)>>.Default.Equals(ForegroundHoverCache, this.FillHoverCache) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableB, this.HoverableB) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3 Background, bool IsHovered, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, global::Stride.Core.Mathematics.Vector3 BackgroundOrig)>>.Default.Equals(BackgroundHoverCache, this.BackgroundHoverCache) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3 Background, bool IsHovered, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, global::Stride.Core.Mathematics.Vector3 BackgroundOrig)>>.Default.Equals(BackgroundHoverCache, this.BorderHoverCache) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(ItemDropdown, this.ItemDropdown) &&
                     global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(LoopLifetime, this.LoopLifetime) &&
                     global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsA, this.ComponentsA) &&
@@ -120,24 +120,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool IsOpen, bool IsHovered, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float Width)>>.Default.Equals(BoolHoverCache, this.BoolHoverCache) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableD, this.HoverableD) &&
                     global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool IsOpen, global::Stride.Core.Mathematics.Vector3 BackgroundOrig, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, global::Stride.Core.Mathematics.Vector3 Background)>>.Default.Equals(MixedHoverCache, this.MixedHoverCache) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<string>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(ElementCache, this.ElementCache) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<string>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(ElementCache, this.TextCache) &&
                     global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(LoopLifetimeB, this.LoopLifetimeB) &&
                     global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsC, this.ComponentsC) &&
                     global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsD, this.ComponentsD) &&
                     global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsE, this.ComponentsE) &&
                     global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsF, this.ComponentsF) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(LabelCache, this.LabelCache) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(LabelCache, this.TranslationCache) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableE, this.HoverableE) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float Width, bool IsOpen, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float Width)>>.Default.Equals(WidthHoverCache, this.WidthHoverCache) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float Width, bool IsOpen, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float Width)>>.Default.Equals(WidthHoverCache, this.OpacityHoverCache) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableF, this.HoverableF) &&
                     global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool Match, bool IsOpen, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float Width)>>.Default.Equals(BoolHoverCacheB, this.BoolHoverCacheB) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableG, this.HoverableG) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool IsInside, bool IsOpen, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float Width)>>.Default.Equals(InsideHoverCache, this.InsideHoverCache) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool IsInside, bool IsOpen, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float Width)>>.Default.Equals(InsideHoverCache, this.UpdateHoverCache) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableH, this.HoverableH) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool IsInside, bool IsOpen, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float Width)>>.Default.Equals(InsideHoverCacheB, this.InsideHoverCacheB) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool IsInside, bool IsOpen, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float Width)>>.Default.Equals(InsideHoverCacheB, this.UpdateHoverCacheB) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableI, this.HoverableI) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float Width, bool IsOpen, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float Width)>>.Default.Equals(WidthHoverCacheB, this.WidthHoverCacheB) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(GroupInput, this.GroupInput) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float Width, bool IsOpen, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I element, float Width)>>.Default.Equals(WidthHoverCacheB, this.OpacityHoverCacheB) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(GroupInput, this.GroupInputs) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(GroupPanel, this.GroupPanel) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(ItemSource, this.ItemSource) &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(LabelA, this.LabelA) &&
@@ -164,17 +164,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     s = new FxUiPanel(this);
                     // These assignments target the new instance only. The original stays as it
                     // was, so anyone still holding the previous panel sees its old values.
-                    s.SelectedIndex = SelectedIndex;
-                    s.ColorValue = ColorValue;
-                    s.HeaderLabel = HeaderLabel;
+                    s.IndexSlot = SelectedIndex;
+                    s.ColorSlot = ColorValue;
+                    s.OffsetLabel = HeaderLabel;
                     s.HoverStyle = HoverStyle;
-                    s.NormalStyle = NormalStyle;
+                    s.SelectedStyle = NormalStyle;
                     s.ActiveStyle = ActiveStyle;
                     s.DisabledStyle = DisabledStyle;
-                    s.Items = Items;
+                    s.IndexList = Items;
                     s.ValueLabel = ValueLabel;
-                    s.CaptionLabel = CaptionLabel;
-                    s.InfoLabel = InfoLabel;
+                    s.ValueLabelB = CaptionLabel;
+                    s.ValueLabelC = InfoLabel;
                     s.DropDownStyle = DropDownStyle;
                     s.OnOpenInside = OnOpenInside;
                     // Storing a NaN here means the next call with the same NaN will again fail the
@@ -182,9 +182,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     s.ActiveObject = ActiveObject;
                     s.Update = Update;
                     s.HoverableA = HoverableA;
-                    s.ForegroundHoverCache = ForegroundHoverCache;
+                    s.FillHoverCache = ForegroundHoverCache;
                     s.HoverableB = HoverableB;
-                    s.BackgroundHoverCache = BackgroundHoverCache;
+                    s.BorderHoverCache = BackgroundHoverCache;
                     s.ItemDropdown = ItemDropdown;
                     s.LoopLifetime = LoopLifetime;
                     s.ComponentsA = ComponentsA;
@@ -193,24 +193,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     s.BoolHoverCache = BoolHoverCache;
                     s.HoverableD = HoverableD;
                     s.MixedHoverCache = MixedHoverCache;
-                    s.ElementCache = ElementCache;
+                    s.TextCache = ElementCache;
                     s.LoopLifetimeB = LoopLifetimeB;
                     s.ComponentsC = ComponentsC;
                     s.ComponentsD = ComponentsD;
                     s.ComponentsE = ComponentsE;
                     s.ComponentsF = ComponentsF;
-                    s.LabelCache = LabelCache;
+                    s.TranslationCache = LabelCache;
                     s.HoverableE = HoverableE;
-                    s.WidthHoverCache = WidthHoverCache;
+                    s.OpacityHoverCache = WidthHoverCache;
                     s.HoverableF = HoverableF;
                     s.BoolHoverCacheB = BoolHoverCacheB;
                     s.HoverableG = HoverableG;
-                    s.InsideHoverCache = InsideHoverCache;
+                    s.UpdateHoverCache = InsideHoverCache;
                     s.HoverableH = HoverableH;
-                    s.InsideHoverCacheB = InsideHoverCacheB;
+                    s.UpdateHoverCacheB = InsideHoverCacheB;
                     s.HoverableI = HoverableI;
-                    s.WidthHoverCacheB = WidthHoverCacheB;
-                    s.GroupInput = GroupInput;
+                    s.OpacityHoverCacheB = WidthHoverCacheB;
+                    s.GroupInputs = GroupInput;
                     s.GroupPanel = GroupPanel;
                     s.ItemSource = ItemSource;
                     s.LabelA = LabelA;
@@ -231,25 +231,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // every call writes all of them even when the values are identical. The method
                 // then returns this instance. Anyone holding a reference to this panel sees the
                 // new values at once. No copy is made and no earlier state is kept.
-                this.SelectedIndex = SelectedIndex;
-                this.ColorValue = ColorValue;
-                this.HeaderLabel = HeaderLabel;
+                this.IndexSlot = SelectedIndex;
+                this.ColorSlot = ColorValue;
+                this.OffsetLabel = HeaderLabel;
                 this.HoverStyle = HoverStyle;
-                this.NormalStyle = NormalStyle;
+                this.SelectedStyle = NormalStyle;
                 this.ActiveStyle = ActiveStyle;
                 this.DisabledStyle = DisabledStyle;
-                this.Items = Items;
+                this.IndexList = Items;
                 this.ValueLabel = ValueLabel;
-                this.CaptionLabel = CaptionLabel;
-                this.InfoLabel = InfoLabel;
+                this.ValueLabelB = CaptionLabel;
+                this.ValueLabelC = InfoLabel;
                 this.DropDownStyle = DropDownStyle;
                 this.OnOpenInside = OnOpenInside;
                 this.ActiveObject = ActiveObject;
                 this.Update = Update;
                 this.HoverableA = HoverableA;
-                this.ForegroundHoverCache = ForegroundHoverCache;
+                this.FillHoverCache = ForegroundHoverCache;
                 this.HoverableB = HoverableB;
-                this.BackgroundHoverCache = BackgroundHoverCache;
+                this.BorderHoverCache = BackgroundHoverCache;
                 this.ItemDropdown = ItemDropdown;
                 this.LoopLifetime = LoopLifetime;
                 this.ComponentsA = ComponentsA;
@@ -258,24 +258,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.BoolHoverCache = BoolHoverCache;
                 this.HoverableD = HoverableD;
                 this.MixedHoverCache = MixedHoverCache;
-                this.ElementCache = ElementCache;
+                this.TextCache = ElementCache;
                 this.LoopLifetimeB = LoopLifetimeB;
                 this.ComponentsC = ComponentsC;
                 this.ComponentsD = ComponentsD;
                 this.ComponentsE = ComponentsE;
                 this.ComponentsF = ComponentsF;
-                this.LabelCache = LabelCache;
+                this.TranslationCache = LabelCache;
                 this.HoverableE = HoverableE;
-                this.WidthHoverCache = WidthHoverCache;
+                this.OpacityHoverCache = WidthHoverCache;
                 this.HoverableF = HoverableF;
                 this.BoolHoverCacheB = BoolHoverCacheB;
                 this.HoverableG = HoverableG;
-                this.InsideHoverCache = InsideHoverCache;
+                this.UpdateHoverCache = InsideHoverCache;
                 this.HoverableH = HoverableH;
-                this.InsideHoverCacheB = InsideHoverCacheB;
+                this.UpdateHoverCacheB = InsideHoverCacheB;
                 this.HoverableI = HoverableI;
-                this.WidthHoverCacheB = WidthHoverCacheB;
-                this.GroupInput = GroupInput;
+                this.OpacityHoverCacheB = WidthHoverCacheB;
+                this.GroupInputs = GroupInput;
                 this.GroupPanel = GroupPanel;
                 this.ItemSource = ItemSource;
                 this.LabelA = LabelA;

@@ -39,7 +39,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The definition ids tie the context to this node's definition. Line 88 derives the
             // sub-object's context from it.
             Node_Context = Node_Context.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "VTzAfn1V1xFTNpRcQBPQ1i");
-            var @this = new AudioSdfCreator(Node_Context, AudioSdfCreator.NewIdentity());
+            var @this = new AudioSdfCreator(Node_Context, VL.Core.PatchedObject.NewIdentity());
             return @this.__Create__(Node_Context);
         }
 
@@ -57,7 +57,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             try
             {
-                return (__instanceBeingConstructed__ = new AudioSdfCreator(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "VTzAfn1V1xFTNpRcQBPQ1i"), AudioSdfCreator.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new AudioSdfCreator(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "VTzAfn1V1xFTNpRcQBPQ1i"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

@@ -20,8 +20,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Slot indices into the modifier spreads. Each group reads its values from its own
             // index into the same seven spreads: secondary shape, primary shape, combined shape,
             // the repeat and combine operations, noise, and the three envelope routings.
-            var secondaryIndex = this.__slot_LCAshPnCl1lN2Vm0mY5EYI;
-            var scaleValue = this.__slot_UyxiN6s8rXwQBdZla2Z6WA;
+            var secondaryIndex = this.Index0;
+            var scaleValue = this.Scale;
             // Position, Rotation, VectorSize, adsr and Textures are read here from the stored
             // fields, which hold what the previous call passed in. The _In arguments are written
             // back only at the end of this method. A new position, rotation, size, envelope level
@@ -35,19 +35,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // controller or routing consumes them.
             var secondaryAdsr = adsr;
             var primaryIndex = this.ChannelIndex;
-            var primaryAdsrIndex = this.__slot_CwjWkAPEJqvQEt5F4g3ryL;
+            var primaryAdsrIndex = this.Index3;
             var primaryAdsr = adsr;
-            var combinedIndex = this.__slot_RU1eKreE0z8NEiIacIBvNw;
-            var combinedAdsrIndex = this.__slot_U1Wz3XlGzpONojcHpPiNxx;
+            var combinedIndex = this.Index4;
+            var combinedAdsrIndex = this.Index5;
             var combinedAdsr = adsr;
-            var operationIndex = this.__slot_JvxkyAd3PF4LbEOXIa9jwe;
-            var noiseIndex = this.__slot_CcARmqgfOFLOMoH4rQZffR;
+            var operationIndex = this.Index6;
+            var noiseIndex = this.Index7;
             var noiseAdsr = adsr;
             var framePosition = Position;
             var frameSize = VectorSize;
             var frameRotation = Rotation;
             var textures = Textures;
-            var samplerState = this.__slot_PpcIOUzVPzkPfY31x4ArWb;
+            var samplerState = this.SamplerStateValue;
             var rotation = Rotation;
             global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> poseSpread;
             global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> sizeSpread;
@@ -70,10 +70,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // the end. Every group therefore still gets a value when there is no modifier input or
             // too few slices.
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(poseSpread, defaultSecondaryPose, secondaryIndex, out secondaryPoseValue);
-            var SecondaryPose = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_Rlcyf93vkCfMgQKaIdkOIO, secondaryPoseValue);
+            var SecondaryPose = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(PoseInput, secondaryPoseValue);
             var rotationValue = rotation;
-            var Rotation2 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_DBawRzCNcNWObM0LxOC757, rotationValue);
-            var Scale = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_PMy63u47lALN00gs0Bs4iz, scaleValue);
+            var Rotation2 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(RotationInput, rotationValue);
+            var Scale = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(ScaleInput, scaleValue);
             var defaultRepeatSize = this.DefaultVector3B;
             global::Stride.Core.Mathematics.Vector3 repeatSizeValue;
             // The operation slot's rotation entry is read as the repeat cell size, not as a
@@ -96,7 +96,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::Fuse.Domain.DomainRepeat3D repeatDomain;
             global::_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<global::Fuse.Domain.DomainRepeat3D>(repeatAxis, out repeatDomain);
             var DomainRepeatPad = repeatDomain;
-            var Translation = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_EctNURflLYhNmDBtG11s2m, position);
+            var Translation = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(TranslationInput, position);
             global::System.Single noiseParam1Default = (float)0.0;
             global::System.Single noiseParam1;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.Single>(param1Spread, noiseParam1Default, noiseIndex, out noiseParam1);
@@ -111,7 +111,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // same instance when both values are unchanged. Without this, the equality check at
             // the end would see a new spread on every call and copy the object each time in an
             // immutable context.
-            var lfoRateBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh, 2);
+            var lfoRateBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<float>(InputPinGroup, 2);
             lfoRateBuilder.Add(lfoOffValue);
             lfoRateBuilder.Add(noiseAdsr);
             var lfoRateChoices = lfoRateBuilder.Commit();
@@ -143,7 +143,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::System.Single cycleCount = (float)lfoCycles;
             global::System.Single noiseTime;
             global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(lfoPhase, cycleCount, out noiseTime);
-            var Time = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(__monadicValue_IjwBrlykkldMqFqKSB8L1i, noiseTime);
+            var Time = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(TimeInput, noiseTime);
             var defaultNoiseMode = DefaultVector2B;
             global::Stride.Core.Mathematics.Vector2 noiseMode;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(modeSpread, defaultNoiseMode, noiseIndex, out noiseMode);
@@ -162,15 +162,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var defaultFrequency = DefaultVector3C;
             global::Stride.Core.Mathematics.Vector3 frequencyValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(poseSpread, defaultFrequency, noiseIndex, out frequencyValue);
-            var Frequency = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_NKXdDGqnWAPMsmEk0PW1in, frequencyValue);
+            var Frequency = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(FrequencyInput, frequencyValue);
             var defaultAmplitude = DefaultVector3D;
             global::Stride.Core.Mathematics.Vector3 amplitudeValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(sizeSpread, defaultAmplitude, noiseIndex, out amplitudeValue);
-            var Amplitude = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5, amplitudeValue);
+            var Amplitude = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(AmplitudeInput, amplitudeValue);
             var defaultBias = DefaultVector3E;
             global::Stride.Core.Mathematics.Vector3 biasValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(rotationSpread, defaultBias, noiseIndex, out biasValue);
-            var Bias = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_TKu1AodIFVMLPAi8NXglL7, biasValue);
+            var Bias = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(BiasInput, biasValue);
             var noiseRegion = RegionFunctionVector;
             // Captured now so the region callbacks can make this host current while they create or
             // update nodes. MakeCurrentIfNone leaves a host that is already current alone.
@@ -251,7 +251,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var defaultSecondaryRotation = DefaultVector3F;
             global::Stride.Core.Mathematics.Vector3 secondaryRotationValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(rotationSpread, defaultSecondaryRotation, secondaryIndex, out secondaryRotationValue);
-            var SecondaryRotation = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_BGgWHtLeDN2PQUGufQjj6O, secondaryRotationValue);
+            var SecondaryRotation = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(RotationInput2, secondaryRotationValue);
             var defaultCombineA = DefaultVector3G;
             global::Stride.Core.Mathematics.Vector3 combineAValue;
             // The operation slot's pose vector packs combine A: the whole part of X is the
@@ -272,18 +272,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Distortion strength is taken from the noise slot's result entry.
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(resultSpread, defaultStrength, noiseIndex, out strengthValue);
             var strengthCopy = strengthValue;
-            var Strength = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_Ea3g83UUPJdLWt1gx98dos, strengthCopy);
-            var defaultSecondaryResult = __v_Qtwf6Q79p09MAW0Llovhit;
+            var Strength = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(StrengthInput, strengthCopy);
+            var defaultSecondaryResult = DefaultVector3I;
             global::Stride.Core.Mathematics.Vector3 SecondaryResult;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(resultSpread, defaultSecondaryResult, secondaryIndex, out SecondaryResult);
             global::System.Single secondaryParam1Default = (float)0.0;
             global::System.Single secondaryParam1Value;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.Single>(param1Spread, secondaryParam1Default, secondaryIndex, out secondaryParam1Value);
-            var SecondaryParam1 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(__monadicValue_BYTN9if8UixPycNtdlaQHc, secondaryParam1Value);
+            var SecondaryParam1 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(Param1Input, secondaryParam1Value);
             global::System.Single secondaryParam2Default = (float)0.0;
             global::System.Single secondaryParam2Value;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.Single>(param2Spread, secondaryParam2Default, secondaryIndex, out secondaryParam2Value);
-            var SecondaryParam2 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(__monadicValue_OLeHQnAG0ELOslucM8JADM, secondaryParam2Value);
+            var SecondaryParam2 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(Param2Input, secondaryParam2Value);
             var defaultSecondaryPoseRouting = DefaultVector3J;
             global::Stride.Core.Mathematics.Vector3 secondaryPoseRouting;
             // Each envelope routing slot uses the whole part of X of its pose, size, rotation and
@@ -355,7 +355,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var defaultSecondarySize = DefaultVector3N;
             global::Stride.Core.Mathematics.Vector3 secondarySizeValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(sizeSpread, defaultSecondarySize, secondaryIndex, out secondarySizeValue);
-            var SecondarySize = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_EaZoiklugo2NN17eEYQaVN, secondarySizeValue);
+            var SecondarySize = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(SizeInput2, secondarySizeValue);
             var defaultPrimaryRotation = DefaultVector3O;
             global::Stride.Core.Mathematics.Vector3 primaryRotationValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(rotationSpread, defaultPrimaryRotation, primaryIndex, out primaryRotationValue);
@@ -391,7 +391,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::System.Int32 primarySizeTarget;
             global::System.Single primarySizeFraction;
             global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(primarySizeRoutingX, out primarySizeTarget, out primarySizeFraction);
-            var defaultPrimaryRotationRouting = __v_TkIonmnPRAQPRC2mqZh7gg;
+            var defaultPrimaryRotationRouting = DefaultVector3S;
             global::Stride.Core.Mathematics.Vector3 primaryRotationRouting;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(rotationSpread, defaultPrimaryRotationRouting, primaryAdsrIndex, out primaryRotationRouting);
             global::System.Single primaryRotationRoutingX;
@@ -432,26 +432,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var defaultPrimaryPose = DefaultVector3U;
             global::Stride.Core.Mathematics.Vector3 primaryPoseValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(poseSpread, defaultPrimaryPose, primaryIndex, out primaryPoseValue);
-            var PrimaryPose = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_VkvDgiZDwgROw3tU99CkMv, primaryPoseValue);
+            var PrimaryPose = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(PoseInput2, primaryPoseValue);
             var defaultPrimarySize = DefaultVector3V;
             global::Stride.Core.Mathematics.Vector3 primarySizeValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(sizeSpread, defaultPrimarySize, primaryIndex, out primarySizeValue);
-            var PrimarySize = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM, primarySizeValue);
+            var PrimarySize = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(SizeInput3, primarySizeValue);
             var defaultCombinedRotation = DefaultVector3W;
             global::Stride.Core.Mathematics.Vector3 combinedRotationValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(rotationSpread, defaultCombinedRotation, combinedIndex, out combinedRotationValue);
-            var CombinedRotation = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT, combinedRotationValue);
+            var CombinedRotation = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(RotationInput4, combinedRotationValue);
             var defaultCombinedResult = DefaultVector3X;
             global::Stride.Core.Mathematics.Vector3 CombinedResult;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(resultSpread, defaultCombinedResult, combinedIndex, out CombinedResult);
             global::System.Single combinedParam1Default = (float)0.0;
             global::System.Single combinedParam1Value;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.Single>(param1Spread, combinedParam1Default, combinedIndex, out combinedParam1Value);
-            var CombinedParam1 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(__monadicValue_LEfHIxZjMNYM5BKQguUSfw, combinedParam1Value);
+            var CombinedParam1 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(Param1Input3, combinedParam1Value);
             global::System.Single combinedParam2Default = (float)0.0;
             global::System.Single combinedParam2Value;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.Single>(param2Spread, combinedParam2Default, combinedIndex, out combinedParam2Value);
-            var CombinedParam2 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(__monadicValue_RMvtZUsiK2bPSbnNnp0aav, combinedParam2Value);
+            var CombinedParam2 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(Param2Input3, combinedParam2Value);
             var defaultCombinedPoseRouting = DefaultVector3Y;
             global::Stride.Core.Mathematics.Vector3 combinedPoseRouting;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(poseSpread, defaultCombinedPoseRouting, combinedAdsrIndex, out combinedPoseRouting);
@@ -472,7 +472,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::System.Int32 combinedSizeTarget;
             global::System.Single combinedSizeFraction;
             global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(combinedSizeRoutingX, out combinedSizeTarget, out combinedSizeFraction);
-            var defaultCombinedRotationRouting = __v_IxtoNJ2dmpuM4Iuqf3NBlI;
+            var defaultCombinedRotationRouting = DefaultVector3AA;
             global::Stride.Core.Mathematics.Vector3 combinedRotationRouting;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(rotationSpread, defaultCombinedRotationRouting, combinedAdsrIndex, out combinedRotationRouting);
             global::System.Single combinedRotationRoutingX;
@@ -507,18 +507,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::System.Single combinedLoopTarget = (float)1.0;
             global::System.Boolean combinedLooped;
             global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(combinedParamRoutingY, combinedLoopTarget, out combinedLooped);
-            var combinedController = __p_Jthve3MNkucLlVifwGPPxI;
+            var combinedController = AdsrControllerC;
             global::System.Int32 combinedMode = (int)0;
             combinedController = combinedController.Update(combinedPoseTarget, combinedSizeTarget, combinedRotationTarget, combinedMode, combinedResultTarget, combinedAdsr, combinedParamTarget, combinedAdsrParam, combinedLooped, out var CombinedPositionToX, out var CombinedPositionToY, out var CombinedPositionToZ, out var CombinedScaleToX, out var CombinedScaleToY, out var CombinedScaleToZ, out var CombinedRotationToX, out var CombinedRotationToY, out var CombinedRotationToZ, out var CombinedSignedDistanceToX, out var CombinedSignedDistanceToY, out var CombinedSignedDistanceToZ, out var CombinedToParam1, out var CombinedToParam2, out var CombinedToParam3, out var CombinedAdsrLfo);
             var defaultCombinedPose = DefaultVector3AC;
             global::Stride.Core.Mathematics.Vector3 combinedPoseValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(poseSpread, defaultCombinedPose, combinedIndex, out combinedPoseValue);
-            var CombinedPose = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_FPYcN7qItBTNTE0uUVbWrE, combinedPoseValue);
+            var CombinedPose = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(PoseInput3, combinedPoseValue);
             var defaultCombinedSize = DefaultVector3AD;
             global::Stride.Core.Mathematics.Vector3 combinedSizeValue;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(sizeSpread, defaultCombinedSize, combinedIndex, out combinedSizeValue);
-            var CombinedSize = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__monadicValue_OmFXm0HHN7VOgEDUyraWCe, combinedSizeValue);
-            var defaultPrimaryShape = __v_F5YKNfRMrStLCISI1yPJkL;
+            var CombinedSize = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(SizeInput4, combinedSizeValue);
+            var defaultPrimaryShape = DefaultVector2G;
             global::Stride.Core.Mathematics.Vector2 primaryShape;
             // The primary and combined shapes pick their primitive from the whole part of mode X
             // at their own slots.
@@ -529,7 +529,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::System.Int32 PrimaryShapeIndex;
             global::System.Single primaryShapeFraction;
             global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(primaryShapeX, out PrimaryShapeIndex, out primaryShapeFraction);
-            var defaultCombinedShape = __v_Sm3iPkS75w1PqktWEtlIco;
+            var defaultCombinedShape = DefaultVector2H;
             global::Stride.Core.Mathematics.Vector2 combinedShape;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(modeSpread, defaultCombinedShape, combinedIndex, out combinedShape);
             global::System.Single combinedShapeX;
@@ -539,8 +539,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::System.Single combinedShapeFraction;
             global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(combinedShapeX, out CombinedShapeIndex, out combinedShapeFraction);
             // Combine A's parameters are Y and Z of the operation slot's pose vector, split above.
-            var CombineParam1A = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(__monadicValue_AMTF4RpKBKwQZWOAsiXlTO, combineAParam1);
-            var CombineParam2A = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(__monadicValue_VIStvFOg4gkOJc9fJU01Tl, combineAParam2);
+            var CombineParam1A = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(CombinationParam1Input, combineAParam1);
+            var CombineParam2A = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(CombinationParam2Input, combineAParam2);
             var defaultCombineB = DefaultVector3AE;
             global::Stride.Core.Mathematics.Vector3 combineBValue;
             // Combine B is packed the same way in the operation slot's size vector: the whole part
@@ -555,8 +555,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(combineBMode, out combineBIndex, out combineBFraction);
             global::Fuse.SDF.CombineSDF CombineNodeB;
             global::_CoreLibBasics_.Primitive.Enum._Operations_.Ord2Enum<global::Fuse.SDF.CombineSDF>(combineBIndex, out CombineNodeB);
-            var CombineParam1B = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(__monadicValue_JUeUY8K5K47LCVhLcabAtJ, combineBParam1);
-            var CombineParam2B = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(__monadicValue_S49x2yLK4NbLkCXbs26tQi, combineBParam2);
+            var CombineParam1B = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(CombinationParam1Input2, combineBParam1);
+            var CombineParam2B = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(CombinationParam2Input2, combineBParam2);
             global::System.Single repeatEnabledTarget = (float)1.0;
             global::System.Boolean ResultFlagA;
             // Repeat is on only when the operation slot's mode Y is exactly 1.
@@ -950,7 +950,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::Stride.Engine.Entity emptyChild = null;
             // The group always gets two children: a null at index 0 and the raymarch entity, which
             // may be null, at index 1.
-            var childBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F, 2);
+            var childBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(ChildPinGroup, 2);
             childBuilder.Add(emptyChild);
             childBuilder.Add(rayMarchEntity);
             var children = childBuilder.Commit();
@@ -977,13 +977,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     &&
                     ((float)Radius_In) == ((float)Radius)
                     &&
-                    !(rotation != __slot_Bcirqc6WLXcNTuF4iffPNb)
+                    !(rotation != SlotVectorA)
                     &&
                     !(repeatSizeValue != ScaleOffset)
                     &&
-                    global::System.Collections.Generic.EqualityComparer<global::Fuse.Domain.DomainRepeat3D>.Default.Equals(repeatDomain, __slot_GIFCkSDo9bgN2BkTy6awoO)
+                    global::System.Collections.Generic.EqualityComparer<global::Fuse.Domain.DomainRepeat3D>.Default.Equals(repeatDomain, DomainRepeat)
                     &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<System.Single>>.Default.Equals(lfoRateChoices, __pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh)
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<System.Single>>.Default.Equals(lfoRateChoices, InputPinGroup)
                     &&
                     global::System.Collections.Generic.EqualityComparer<global::_CoreLibBasics_.Animation.Lfo>.Default.Equals(lfo, Lfo)
                     &&
@@ -997,7 +997,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     &&
                     global::System.Collections.Generic.EqualityComparer<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>.Default.Equals(primaryController, AdsrControllerB)
                     &&
-                    global::System.Collections.Generic.EqualityComparer<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>.Default.Equals(combinedController, __p_Jthve3MNkucLlVifwGPPxI)
+                    global::System.Collections.Generic.EqualityComparer<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>.Default.Equals(combinedController, AdsrControllerC)
                     &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<global::System.Object, global::Stride.Core.Mathematics.Vector3, global::System.Single>>.Default.Equals(sdfRegion, FloatDelegate)
                     &&
@@ -1005,7 +1005,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     &&
                     global::System.Collections.Generic.EqualityComparer<global::System.Object>.Default.Equals(entityCacheState, ConditionalOutput)
                     &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(children, __pin_group_Child_In_TKI4g2SPeozQaga09nFm3F)
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(children, ChildPinGroup)
                     &&
                     global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(group, GroupNode)
                     &&
@@ -1029,10 +1029,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     updatedObject.Rotation = Rotation_In;
                     updatedObject.VectorSize = VectorSize_In;
                     updatedObject.Radius = Radius_In;
-                    updatedObject.__slot_Bcirqc6WLXcNTuF4iffPNb = rotation;
+                    updatedObject.SlotVectorA = rotation;
                     updatedObject.ScaleOffset = repeatSizeValue;
-                    updatedObject.__slot_GIFCkSDo9bgN2BkTy6awoO = repeatDomain;
-                    updatedObject.__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh = lfoRateChoices;
+                    updatedObject.DomainRepeat = repeatDomain;
+                    updatedObject.InputPinGroup = lfoRateChoices;
                     updatedObject.Lfo = lfo;
                     updatedObject.RegionFunctionVector = noiseRegion;
                     // ShapeIndex stores the combine A mode index, and CombinedSdf below stores the
@@ -1041,11 +1041,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     updatedObject.SlotVectorC = strengthValue;
                     updatedObject.AdsrControllerA = secondaryController;
                     updatedObject.AdsrControllerB = primaryController;
-                    updatedObject.__p_Jthve3MNkucLlVifwGPPxI = combinedController;
+                    updatedObject.AdsrControllerC = combinedController;
                     updatedObject.FloatDelegate = sdfRegion;
                     updatedObject.CombinedSdf = CombineNodeB;
                     updatedObject.ConditionalOutput = entityCacheState;
-                    updatedObject.__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F = children;
+                    updatedObject.ChildPinGroup = children;
                     updatedObject.GroupNode = group;
                     updatedObject.NoiseBasis = NoiseBasis;
                     updatedObject.Textures = Texture_In;
@@ -1062,21 +1062,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.Rotation = Rotation_In;
                 this.VectorSize = VectorSize_In;
                 this.Radius = Radius_In;
-                this.__slot_Bcirqc6WLXcNTuF4iffPNb = rotation;
+                this.SlotVectorA = rotation;
                 this.ScaleOffset = repeatSizeValue;
-                this.__slot_GIFCkSDo9bgN2BkTy6awoO = repeatDomain;
-                this.__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh = lfoRateChoices;
+                this.DomainRepeat = repeatDomain;
+                this.InputPinGroup = lfoRateChoices;
                 this.Lfo = lfo;
                 this.RegionFunctionVector = noiseRegion;
                 this.ShapeIndex = combineAIndex;
                 this.SlotVectorC = strengthValue;
                 this.AdsrControllerA = secondaryController;
                 this.AdsrControllerB = primaryController;
-                this.__p_Jthve3MNkucLlVifwGPPxI = combinedController;
+                this.AdsrControllerC = combinedController;
                 this.FloatDelegate = sdfRegion;
                 this.CombinedSdf = CombineNodeB;
                 this.ConditionalOutput = entityCacheState;
-                this.__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F = children;
+                this.ChildPinGroup = children;
                 this.GroupNode = group;
                 this.NoiseBasis = NoiseBasis;
                 this.Textures = Texture_In;

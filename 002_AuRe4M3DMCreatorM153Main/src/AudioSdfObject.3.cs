@@ -72,44 +72,44 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Each shader input is a monadic value under its own sub-context id; __CreateDefault__
             // uses the same ids for the same inputs, so a renamed id has to change in both
             // methods.
-            PositionInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Rlgfd70odLgVoELoRufMXQ"));
+            PoseInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Rlgfd70odLgVoELoRufMXQ"));
             RotationInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DBvpHsGNaEMSlC6OzJC640"));
             ScaleInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PMi72o10oAZH90zl9Fo7ml"));
             SizeInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "B5ugEwsTd7FUlrGQRcWPSb"));
-            OffsetInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EchJJJnvCZgWsGZtF71i9k"));
+            TranslationInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EchJJJnvCZgWsGZtF71i9k"));
             // InputPinGroup is cleared here rather than built.
             InputPinGroup = null;
             
-            RadiusInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IjoExgyuqjkEfTgQXS8V8e"));
-            PositionInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NKNvNYokIWGYtkZq4KA4ai"));
-            RotationInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RIBGBhKuOTJIeSmjLZePA0"));
-            SizeInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TKv8IebCFFUWITb6MXpdR7"));
-            PositionInput3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BGpFKbKcTV8LXAEagCll9Y"));
-            SizeInput3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ea5e13OKNFzHAh9vd04ymb"));
+            TimeInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IjoExgyuqjkEfTgQXS8V8e"));
+            FrequencyInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NKNvNYokIWGYtkZq4KA4ai"));
+            AmplitudeInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RIBGBhKuOTJIeSmjLZePA0"));
+            BiasInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TKv8IebCFFUWITb6MXpdR7"));
+            RotationInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BGpFKbKcTV8LXAEagCll9Y"));
+            StrengthInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ea5e13OKNFzHAh9vd04ymb"));
             Param1Input = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BYPF0yg2EtsXwhEvcokNXw"));
             Param2Input = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OLsXStQL1DFWasylJ3BTXX"));
-            PositionInput4 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EaYrsfqcgp0FA72zHEBxJH"));
+            SizeInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EaYrsfqcgp0FA72zHEBxJH"));
             RotationInput3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UUHtbCAlGLATOM1YghWvqr"));
             Param1Input2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BEpQKqGFXSdQLJYOmmVnRE"));
             Param2Input2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Syxlgs7m2QqRTevwIdukFj"));
-            VectorInputA = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VkcPuwWYdjFEf5pV55RtJj"));
-            VectorInputB = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ft4WJJMa4pNE4oDEKC7BtQ"));
-            VectorInputC = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ra6gLDUB8LLTwoS9iGogEU"));
+            PoseInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VkcPuwWYdjFEf5pV55RtJj"));
+            SizeInput3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ft4WJJMa4pNE4oDEKC7BtQ"));
+            RotationInput4 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ra6gLDUB8LLTwoS9iGogEU"));
             Param1Input3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LEqDLfEcHKQU7HGEdiAWpo"));
             Param2Input3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RMmaAHuvQ0kEUqaVbq9qwh"));
-            VectorInputD = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FPXkA1aAaMHJRX9iMBrMeL"));
-            VectorInputE = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OmBTi7FPA5ZQmQVNaxiQJc"));
-            FloatInputA = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AMJI9TfLRQjDZZMOosHjFZ"));
-            FloatInputB = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VIAkvYEf8atUGo2pHV05Kw"));
-            FloatInputC = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JUrLU0Y5P24ZBNfTprwTlE"));
-            FloatInputD = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S42k5cQU6ImZgEDni60pPc"));
+            PoseInput3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FPXkA1aAaMHJRX9iMBrMeL"));
+            SizeInput4 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OmBTi7FPA5ZQmQVNaxiQJc"));
+            CombinationParam1Input = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AMJI9TfLRQjDZZMOosHjFZ"));
+            CombinationParam2Input = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VIAkvYEf8atUGo2pHV05Kw"));
+            CombinationParam1Input2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JUrLU0Y5P24ZBNfTprwTlE"));
+            CombinationParam2Input2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S42k5cQU6ImZgEDni60pPc"));
             // ChildPinGroup is cleared here as well, like InputPinGroup.
             ChildPinGroup = null;
             
             // Fields are assigned only after every child has been created, so if a creation step
             // throws, none of these fields is changed by that step.
             SamplerNode = samplerNode;
-            SamplerStateSlot = samplerState;
+            SamplerStateValue = samplerState;
             Lfo = lfo;
             RegionFunctionVector = regionFunction;
             AdsrControllerA = adsrControllerA;
@@ -163,35 +163,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             // Same sub-context ids as in __Create__, so each input keeps one identity across both
             // paths.
-            PositionInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Rlgfd70odLgVoELoRufMXQ"));
+            PoseInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Rlgfd70odLgVoELoRufMXQ"));
             RotationInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DBvpHsGNaEMSlC6OzJC640"));
             ScaleInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PMi72o10oAZH90zl9Fo7ml"));
             SizeInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "B5ugEwsTd7FUlrGQRcWPSb"));
-            OffsetInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EchJJJnvCZgWsGZtF71i9k"));
+            TranslationInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EchJJJnvCZgWsGZtF71i9k"));
             InputPinGroup = null;
-            RadiusInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IjoExgyuqjkEfTgQXS8V8e"));
-            PositionInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NKNvNYokIWGYtkZq4KA4ai"));
-            RotationInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RIBGBhKuOTJIeSmjLZePA0"));
-            SizeInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TKv8IebCFFUWITb6MXpdR7"));
-            PositionInput3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BGpFKbKcTV8LXAEagCll9Y"));
-            SizeInput3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ea5e13OKNFzHAh9vd04ymb"));
+            TimeInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IjoExgyuqjkEfTgQXS8V8e"));
+            FrequencyInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NKNvNYokIWGYtkZq4KA4ai"));
+            AmplitudeInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RIBGBhKuOTJIeSmjLZePA0"));
+            BiasInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TKv8IebCFFUWITb6MXpdR7"));
+            RotationInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BGpFKbKcTV8LXAEagCll9Y"));
+            StrengthInput = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ea5e13OKNFzHAh9vd04ymb"));
             Param1Input = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BYPF0yg2EtsXwhEvcokNXw"));
             Param2Input = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OLsXStQL1DFWasylJ3BTXX"));
-            PositionInput4 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EaYrsfqcgp0FA72zHEBxJH"));
+            SizeInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EaYrsfqcgp0FA72zHEBxJH"));
             RotationInput3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UUHtbCAlGLATOM1YghWvqr"));
             Param1Input2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BEpQKqGFXSdQLJYOmmVnRE"));
             Param2Input2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Syxlgs7m2QqRTevwIdukFj"));
-            VectorInputA = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VkcPuwWYdjFEf5pV55RtJj"));
-            VectorInputB = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ft4WJJMa4pNE4oDEKC7BtQ"));
-            VectorInputC = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ra6gLDUB8LLTwoS9iGogEU"));
+            PoseInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VkcPuwWYdjFEf5pV55RtJj"));
+            SizeInput3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ft4WJJMa4pNE4oDEKC7BtQ"));
+            RotationInput4 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ra6gLDUB8LLTwoS9iGogEU"));
             Param1Input3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LEqDLfEcHKQU7HGEdiAWpo"));
             Param2Input3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RMmaAHuvQ0kEUqaVbq9qwh"));
-            VectorInputD = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FPXkA1aAaMHJRX9iMBrMeL"));
-            VectorInputE = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OmBTi7FPA5ZQmQVNaxiQJc"));
-            FloatInputA = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AMJI9TfLRQjDZZMOosHjFZ"));
-            FloatInputB = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VIAkvYEf8atUGo2pHV05Kw"));
-            FloatInputC = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JUrLU0Y5P24ZBNfTprwTlE"));
-            FloatInputD = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S42k5cQU6ImZgEDni60pPc"));
+            PoseInput3 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FPXkA1aAaMHJRX9iMBrMeL"));
+            SizeInput4 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OmBTi7FPA5ZQmQVNaxiQJc"));
+            CombinationParam1Input = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AMJI9TfLRQjDZZMOosHjFZ"));
+            CombinationParam2Input = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VIAkvYEf8atUGo2pHV05Kw"));
+            CombinationParam1Input2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JUrLU0Y5P24ZBNfTprwTlE"));
+            CombinationParam2Input2 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S42k5cQU6ImZgEDni60pPc"));
             ChildPinGroup = null;
             SlotVectorA = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             ScaleOffset = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
@@ -202,7 +202,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             NoiseBasis = default(Fuse.Noise.NoiseBasisType);
             // With no sampler node created on this path, the sampler state slot is left null; code
             // that reads it must handle the missing sampler.
-            SamplerStateSlot = null;
+            SamplerStateValue = null;
             
             Position = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             

@@ -65,7 +65,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The two region delegates and all three ADSR controllers are released before the
                 // shader nodes they were built from.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.FloatDelegate);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_Jthve3MNkucLlVifwGPPxI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.AdsrControllerC);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.AdsrControllerB);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.AdsrControllerA);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.RegionFunctionVector);
@@ -76,37 +76,37 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.ConditionalOutput);
                 // The shader-node fields follow in a fixed order. When a new node field is added,
                 // it needs a matching line here, or it will never be released.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_Rlcyf93vkCfMgQKaIdkOIO);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_DBawRzCNcNWObM0LxOC757);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_PMy63u47lALN00gs0Bs4iz);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.PoseInput);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.RotationInput);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.ScaleInput);
                 // SizeInput, RotationInput3, Param1Input2 and Param2Input2 are shader nodes under
                 // readable names. The __With__ keys for them are the longer identifiers, not these
                 // names.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SizeInput);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_EctNURflLYhNmDBtG11s2m);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_IjwBrlykkldMqFqKSB8L1i);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_NKXdDGqnWAPMsmEk0PW1in);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_TKu1AodIFVMLPAi8NXglL7);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_BGgWHtLeDN2PQUGufQjj6O);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_Ea3g83UUPJdLWt1gx98dos);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_BYTN9if8UixPycNtdlaQHc);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_OLeHQnAG0ELOslucM8JADM);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_EaZoiklugo2NN17eEYQaVN);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.TranslationInput);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.TimeInput);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.FrequencyInput);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.AmplitudeInput);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.BiasInput);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.RotationInput2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.StrengthInput);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Param1Input);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Param2Input);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SizeInput2);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.RotationInput3);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Param1Input2);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Param2Input2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_VkvDgiZDwgROw3tU99CkMv);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_LEfHIxZjMNYM5BKQguUSfw);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_RMvtZUsiK2bPSbnNnp0aav);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_FPYcN7qItBTNTE0uUVbWrE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_OmFXm0HHN7VOgEDUyraWCe);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_AMTF4RpKBKwQZWOAsiXlTO);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_VIStvFOg4gkOJc9fJU01Tl);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_JUeUY8K5K47LCVhLcabAtJ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__monadicValue_S49x2yLK4NbLkCXbs26tQi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.PoseInput2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SizeInput3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.RotationInput4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Param1Input3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Param2Input3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.PoseInput3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SizeInput4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.CombinationParam1Input);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.CombinationParam2Input);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.CombinationParam1Input2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.CombinationParam2Input2);
             }
         }
 
@@ -145,14 +145,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             // Every field that __With__ can replace must also be copied here. Otherwise a copy
             // made through __With__ would silently reset that field to its default.
-            this.__slot_Bcirqc6WLXcNTuF4iffPNb = other.__slot_Bcirqc6WLXcNTuF4iffPNb;
+            this.SlotVectorA = other.SlotVectorA;
             this.ScaleOffset = other.ScaleOffset;
-            this.__slot_GIFCkSDo9bgN2BkTy6awoO = other.__slot_GIFCkSDo9bgN2BkTy6awoO;
+            this.DomainRepeat = other.DomainRepeat;
             this.CombinedSdf = other.CombinedSdf;
             this.ShapeIndex = other.ShapeIndex;
             this.SlotVectorC = other.SlotVectorC;
             this.NoiseBasis = other.NoiseBasis;
-            this.__slot_PpcIOUzVPzkPfY31x4ArWb = other.__slot_PpcIOUzVPzkPfY31x4ArWb;
+            this.SamplerStateValue = other.SamplerStateValue;
             this.Position = other.Position;
             this.Rotation = other.Rotation;
             this.VectorSize = other.VectorSize;
@@ -163,45 +163,45 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Textures is a spread that is shared with the source, not duplicated. An empty spread
             // stays empty in the copy.
             this.Textures = other.Textures;
-            this.__monadicValue_Rlcyf93vkCfMgQKaIdkOIO = other.__monadicValue_Rlcyf93vkCfMgQKaIdkOIO;
-            this.__monadicValue_DBawRzCNcNWObM0LxOC757 = other.__monadicValue_DBawRzCNcNWObM0LxOC757;
-            this.__monadicValue_PMy63u47lALN00gs0Bs4iz = other.__monadicValue_PMy63u47lALN00gs0Bs4iz;
+            this.PoseInput = other.PoseInput;
+            this.RotationInput = other.RotationInput;
+            this.ScaleInput = other.ScaleInput;
             this.SizeInput = other.SizeInput;
-            this.__monadicValue_EctNURflLYhNmDBtG11s2m = other.__monadicValue_EctNURflLYhNmDBtG11s2m;
+            this.TranslationInput = other.TranslationInput;
             // The pin-group spreads are copied like any other field. Dispose never releases them.
-            this.__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh = other.__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh;
+            this.InputPinGroup = other.InputPinGroup;
             this.Lfo = other.Lfo;
-            this.__monadicValue_IjwBrlykkldMqFqKSB8L1i = other.__monadicValue_IjwBrlykkldMqFqKSB8L1i;
-            this.__monadicValue_NKXdDGqnWAPMsmEk0PW1in = other.__monadicValue_NKXdDGqnWAPMsmEk0PW1in;
-            this.__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5 = other.__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5;
-            this.__monadicValue_TKu1AodIFVMLPAi8NXglL7 = other.__monadicValue_TKu1AodIFVMLPAi8NXglL7;
+            this.TimeInput = other.TimeInput;
+            this.FrequencyInput = other.FrequencyInput;
+            this.AmplitudeInput = other.AmplitudeInput;
+            this.BiasInput = other.BiasInput;
             this.RegionFunctionVector = other.RegionFunctionVector;
-            this.__monadicValue_BGgWHtLeDN2PQUGufQjj6O = other.__monadicValue_BGgWHtLeDN2PQUGufQjj6O;
-            this.__monadicValue_Ea3g83UUPJdLWt1gx98dos = other.__monadicValue_Ea3g83UUPJdLWt1gx98dos;
-            this.__monadicValue_BYTN9if8UixPycNtdlaQHc = other.__monadicValue_BYTN9if8UixPycNtdlaQHc;
-            this.__monadicValue_OLeHQnAG0ELOslucM8JADM = other.__monadicValue_OLeHQnAG0ELOslucM8JADM;
+            this.RotationInput2 = other.RotationInput2;
+            this.StrengthInput = other.StrengthInput;
+            this.Param1Input = other.Param1Input;
+            this.Param2Input = other.Param2Input;
             this.AdsrControllerA = other.AdsrControllerA;
-            this.__monadicValue_EaZoiklugo2NN17eEYQaVN = other.__monadicValue_EaZoiklugo2NN17eEYQaVN;
+            this.SizeInput2 = other.SizeInput2;
             this.RotationInput3 = other.RotationInput3;
             this.Param1Input2 = other.Param1Input2;
             this.Param2Input2 = other.Param2Input2;
             this.AdsrControllerB = other.AdsrControllerB;
-            this.__monadicValue_VkvDgiZDwgROw3tU99CkMv = other.__monadicValue_VkvDgiZDwgROw3tU99CkMv;
-            this.__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM = other.__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM;
-            this.__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT = other.__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT;
-            this.__monadicValue_LEfHIxZjMNYM5BKQguUSfw = other.__monadicValue_LEfHIxZjMNYM5BKQguUSfw;
-            this.__monadicValue_RMvtZUsiK2bPSbnNnp0aav = other.__monadicValue_RMvtZUsiK2bPSbnNnp0aav;
-            this.__p_Jthve3MNkucLlVifwGPPxI = other.__p_Jthve3MNkucLlVifwGPPxI;
-            this.__monadicValue_FPYcN7qItBTNTE0uUVbWrE = other.__monadicValue_FPYcN7qItBTNTE0uUVbWrE;
-            this.__monadicValue_OmFXm0HHN7VOgEDUyraWCe = other.__monadicValue_OmFXm0HHN7VOgEDUyraWCe;
-            this.__monadicValue_AMTF4RpKBKwQZWOAsiXlTO = other.__monadicValue_AMTF4RpKBKwQZWOAsiXlTO;
-            this.__monadicValue_VIStvFOg4gkOJc9fJU01Tl = other.__monadicValue_VIStvFOg4gkOJc9fJU01Tl;
-            this.__monadicValue_JUeUY8K5K47LCVhLcabAtJ = other.__monadicValue_JUeUY8K5K47LCVhLcabAtJ;
-            this.__monadicValue_S49x2yLK4NbLkCXbs26tQi = other.__monadicValue_S49x2yLK4NbLkCXbs26tQi;
+            this.PoseInput2 = other.PoseInput2;
+            this.SizeInput3 = other.SizeInput3;
+            this.RotationInput4 = other.RotationInput4;
+            this.Param1Input3 = other.Param1Input3;
+            this.Param2Input3 = other.Param2Input3;
+            this.AdsrControllerC = other.AdsrControllerC;
+            this.PoseInput3 = other.PoseInput3;
+            this.SizeInput4 = other.SizeInput4;
+            this.CombinationParam1Input = other.CombinationParam1Input;
+            this.CombinationParam2Input = other.CombinationParam2Input;
+            this.CombinationParam1Input2 = other.CombinationParam1Input2;
+            this.CombinationParam2Input2 = other.CombinationParam2Input2;
             this.FloatDelegate = other.FloatDelegate;
             this.ConditionalOutput = other.ConditionalOutput;
             this.GroupNode = other.GroupNode;
-            this.__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F = other.__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F;
+            this.ChildPinGroup = other.ChildPinGroup;
             this.SamplerNode = other.SamplerNode;
         }
 
@@ -216,14 +216,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // order of __WITH__. Swapping two arguments of the same type, for example two Vector3
             // slots, compiles without error but puts values in the wrong fields.
             return __WITH__(
-                VL.AppServices.CompilationHelper.GetValueOrExisting<Vector3>(values, "__slot_Bcirqc6WLXcNTuF4iffPNb", ref this.__slot_Bcirqc6WLXcNTuF4iffPNb),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<Vector3>(values, "__slot_Bcirqc6WLXcNTuF4iffPNb", ref this.SlotVectorA),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Vector3>(values, "__slot_TflAQsz5YUuPwQdq1JL7bI", ref this.ScaleOffset),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<DomainRepeat3D>(values, "__slot_GIFCkSDo9bgN2BkTy6awoO", ref this.__slot_GIFCkSDo9bgN2BkTy6awoO),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<DomainRepeat3D>(values, "__slot_GIFCkSDo9bgN2BkTy6awoO", ref this.DomainRepeat),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<CombineSDF>(values, "__slot_JmzC0UPnZbfMMgXGyUElan", ref this.CombinedSdf),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_Int32>(values, "__slot_FRrFZ3yvXOFPQJgUBHUlFz", ref this.ShapeIndex),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Vector3>(values, "__slot_OsjYGrSFM95NSGglpMfiFy", ref this.SlotVectorC),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<NoiseBasisType>(values, "__slot_NNwHatpUhWcLMPrkPEZTZM", ref this.NoiseBasis),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<SamplerState>(values, "__slot_PpcIOUzVPzkPfY31x4ArWb", ref this.__slot_PpcIOUzVPzkPfY31x4ArWb),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<SamplerState>(values, "__slot_PpcIOUzVPzkPfY31x4ArWb", ref this.SamplerStateValue),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Vector3>(values, "Position", ref this.Position),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Vector3>(values, "Rotation", ref this.Rotation),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Vector3>(values, "VectorSize", ref this.VectorSize),
@@ -231,44 +231,44 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Material_Fuse_C>(values, "Material", ref this.Material),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_Single>(values, "adsr", ref this.adsr),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Spread<Texture>>(values, "Textures", ref this.Textures),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_Rlcyf93vkCfMgQKaIdkOIO", ref this.__monadicValue_Rlcyf93vkCfMgQKaIdkOIO),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_DBawRzCNcNWObM0LxOC757", ref this.__monadicValue_DBawRzCNcNWObM0LxOC757),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_PMy63u47lALN00gs0Bs4iz", ref this.__monadicValue_PMy63u47lALN00gs0Bs4iz),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_Rlcyf93vkCfMgQKaIdkOIO", ref this.PoseInput),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_DBawRzCNcNWObM0LxOC757", ref this.RotationInput),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_PMy63u47lALN00gs0Bs4iz", ref this.ScaleInput),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_B5kxJvxVs7HLvbNNYmGJUz", ref this.SizeInput),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_EctNURflLYhNmDBtG11s2m", ref this.__monadicValue_EctNURflLYhNmDBtG11s2m),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<Spread<_Single>>(values, "__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh", ref this.__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_EctNURflLYhNmDBtG11s2m", ref this.TranslationInput),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<Spread<_Single>>(values, "__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh", ref this.InputPinGroup),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<global::_CoreLibBasics_.Animation.Lfo>(values, "__p_LS7nh0aKr15OKrnby5QsKW", ref this.Lfo),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_IjwBrlykkldMqFqKSB8L1i", ref this.__monadicValue_IjwBrlykkldMqFqKSB8L1i),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_NKXdDGqnWAPMsmEk0PW1in", ref this.__monadicValue_NKXdDGqnWAPMsmEk0PW1in),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5", ref this.__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_TKu1AodIFVMLPAi8NXglL7", ref this.__monadicValue_TKu1AodIFVMLPAi8NXglL7),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_IjwBrlykkldMqFqKSB8L1i", ref this.TimeInput),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_NKXdDGqnWAPMsmEk0PW1in", ref this.FrequencyInput),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5", ref this.AmplitudeInput),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_TKu1AodIFVMLPAi8NXglL7", ref this.BiasInput),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Delegate_Region_Fuse_1MG1_C<_Object, Vector3, Vector3>>(values, "__p_IJkIP8bhz4DPsPXvMcb3Hv", ref this.RegionFunctionVector),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_BGgWHtLeDN2PQUGufQjj6O", ref this.__monadicValue_BGgWHtLeDN2PQUGufQjj6O),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_Ea3g83UUPJdLWt1gx98dos", ref this.__monadicValue_Ea3g83UUPJdLWt1gx98dos),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_BYTN9if8UixPycNtdlaQHc", ref this.__monadicValue_BYTN9if8UixPycNtdlaQHc),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_OLeHQnAG0ELOslucM8JADM", ref this.__monadicValue_OLeHQnAG0ELOslucM8JADM),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_BGgWHtLeDN2PQUGufQjj6O", ref this.RotationInput2),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_Ea3g83UUPJdLWt1gx98dos", ref this.StrengthInput),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_BYTN9if8UixPycNtdlaQHc", ref this.Param1Input),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_OLeHQnAG0ELOslucM8JADM", ref this.Param2Input),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>(values, "__p_Bbe1ZMdBFRHOAKBU2ru50j", ref this.AdsrControllerA),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_EaZoiklugo2NN17eEYQaVN", ref this.__monadicValue_EaZoiklugo2NN17eEYQaVN),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_EaZoiklugo2NN17eEYQaVN", ref this.SizeInput2),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_UUPzmVDaVJIMAL4TqmKvih", ref this.RotationInput3),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_BEpQKqGFXSdQLJYOmmVnRE", ref this.Param1Input2),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_Sywzuz8w9WkPTtgkDjbzLt", ref this.Param2Input2),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>(values, "__p_BZMe2zFrcXwNwFO2MI8F0M", ref this.AdsrControllerB),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_VkvDgiZDwgROw3tU99CkMv", ref this.__monadicValue_VkvDgiZDwgROw3tU99CkMv),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM", ref this.__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT", ref this.__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_LEfHIxZjMNYM5BKQguUSfw", ref this.__monadicValue_LEfHIxZjMNYM5BKQguUSfw),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_RMvtZUsiK2bPSbnNnp0aav", ref this.__monadicValue_RMvtZUsiK2bPSbnNnp0aav),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>(values, "__p_Jthve3MNkucLlVifwGPPxI", ref this.__p_Jthve3MNkucLlVifwGPPxI),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_FPYcN7qItBTNTE0uUVbWrE", ref this.__monadicValue_FPYcN7qItBTNTE0uUVbWrE),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_OmFXm0HHN7VOgEDUyraWCe", ref this.__monadicValue_OmFXm0HHN7VOgEDUyraWCe),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_AMTF4RpKBKwQZWOAsiXlTO", ref this.__monadicValue_AMTF4RpKBKwQZWOAsiXlTO),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_VIStvFOg4gkOJc9fJU01Tl", ref this.__monadicValue_VIStvFOg4gkOJc9fJU01Tl),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_JUeUY8K5K47LCVhLcabAtJ", ref this.__monadicValue_JUeUY8K5K47LCVhLcabAtJ),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_S49x2yLK4NbLkCXbs26tQi", ref this.__monadicValue_S49x2yLK4NbLkCXbs26tQi),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_VkvDgiZDwgROw3tU99CkMv", ref this.PoseInput2),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM", ref this.SizeInput3),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT", ref this.RotationInput4),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_LEfHIxZjMNYM5BKQguUSfw", ref this.Param1Input3),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_RMvtZUsiK2bPSbnNnp0aav", ref this.Param2Input3),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>(values, "__p_Jthve3MNkucLlVifwGPPxI", ref this.AdsrControllerC),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_FPYcN7qItBTNTE0uUVbWrE", ref this.PoseInput3),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<Vector3>>(values, "__monadicValue_OmFXm0HHN7VOgEDUyraWCe", ref this.SizeInput4),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_AMTF4RpKBKwQZWOAsiXlTO", ref this.CombinationParam1Input),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_VIStvFOg4gkOJc9fJU01Tl", ref this.CombinationParam2Input),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_JUeUY8K5K47LCVhLcabAtJ", ref this.CombinationParam1Input2),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ShaderNode<_Single>>(values, "__monadicValue_S49x2yLK4NbLkCXbs26tQi", ref this.CombinationParam2Input2),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Delegate_Region_Fuse_1MG1_C<_Object, Vector3, _Single>>(values, "__p_Hsjd9ujvE7wNaHUsXHrZvx", ref this.FloatDelegate),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_Object>(values, "__if_L0i7UwN5RSdLss9Q4nhHAe", ref this.ConditionalOutput),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Group_TqwCZl6Gra4OmgvUg1POgm>(values, "__p_TKI4g2SPeozQaga09nFm3F", ref this.GroupNode),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<Spread<Entity>>(values, "__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F", ref this.__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<Spread<Entity>>(values, "__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F", ref this.ChildPinGroup),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_PhGJAtlSutQMzebvaUWqYK", ref this.SamplerNode));
         }
     }

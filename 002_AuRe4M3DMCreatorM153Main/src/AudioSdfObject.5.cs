@@ -83,14 +83,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // in the clone block and in the in-place block. If it is left out of this check, a
                 // change to that field alone returns the old instance and the new value is
                 // silently dropped.
-                if(!(__slot_Bcirqc6WLXcNTuF4iffPNb != c.__slot_Bcirqc6WLXcNTuF4iffPNb) && 
+                if(!(__slot_Bcirqc6WLXcNTuF4iffPNb != c.SlotVectorA) && 
                 !(ScaleOffset != c.ScaleOffset) && 
-                !(!global::System.Collections.Generic.EqualityComparer<global::Fuse.Domain.DomainRepeat3D>.Default.Equals(__slot_GIFCkSDo9bgN2BkTy6awoO, c.__slot_GIFCkSDo9bgN2BkTy6awoO)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<global::Fuse.Domain.DomainRepeat3D>.Default.Equals(__slot_GIFCkSDo9bgN2BkTy6awoO, c.DomainRepeat)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<global::Fuse.SDF.CombineSDF>.Default.Equals(CombinedSdf, c.CombinedSdf)) && 
                 !(ShapeIndex != c.ShapeIndex) && 
                 !(SlotVectorC != c.SlotVectorC) && 
                 !(!global::System.Collections.Generic.EqualityComparer<global::Fuse.Noise.NoiseBasisType>.Default.Equals(NoiseBasis, c.NoiseBasis)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<global::Stride.Graphics.SamplerState>.Default.Equals(__slot_PpcIOUzVPzkPfY31x4ArWb, c.__slot_PpcIOUzVPzkPfY31x4ArWb)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<global::Stride.Graphics.SamplerState>.Default.Equals(__slot_PpcIOUzVPzkPfY31x4ArWb, c.SamplerStateValue)) && 
                 !(Position != c.Position) && 
                 !(Rotation != c.Rotation) && 
                 !(VectorSize != c.VectorSize) && 
@@ -98,44 +98,44 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 !(!global::System.Collections.Generic.EqualityComparer<global::_Fuse_Material_.Fuse.Material.Material_Fuse_C>.Default.Equals(Material, c.Material)) && 
                 !(adsr != c.adsr) && 
                 !(!global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Graphics.Texture>>.Default.Equals(Textures, c.Textures)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_Rlcyf93vkCfMgQKaIdkOIO, c.__monadicValue_Rlcyf93vkCfMgQKaIdkOIO)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_DBawRzCNcNWObM0LxOC757, c.__monadicValue_DBawRzCNcNWObM0LxOC757)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_PMy63u47lALN00gs0Bs4iz, c.__monadicValue_PMy63u47lALN00gs0Bs4iz)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_Rlcyf93vkCfMgQKaIdkOIO, c.PoseInput)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_DBawRzCNcNWObM0LxOC757, c.RotationInput)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_PMy63u47lALN00gs0Bs4iz, c.ScaleInput)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(SizeInput, c.SizeInput)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_EctNURflLYhNmDBtG11s2m, c.__monadicValue_EctNURflLYhNmDBtG11s2m)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<System.Single>>.Default.Equals(__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh, c.__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_EctNURflLYhNmDBtG11s2m, c.TranslationInput)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<System.Single>>.Default.Equals(__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh, c.InputPinGroup)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<global::_CoreLibBasics_.Animation.Lfo>.Default.Equals(Lfo, c.Lfo)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_IjwBrlykkldMqFqKSB8L1i, c.__monadicValue_IjwBrlykkldMqFqKSB8L1i)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_NKXdDGqnWAPMsmEk0PW1in, c.__monadicValue_NKXdDGqnWAPMsmEk0PW1in)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5, c.__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_TKu1AodIFVMLPAi8NXglL7, c.__monadicValue_TKu1AodIFVMLPAi8NXglL7)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_IjwBrlykkldMqFqKSB8L1i, c.TimeInput)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_NKXdDGqnWAPMsmEk0PW1in, c.FrequencyInput)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5, c.AmplitudeInput)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_TKu1AodIFVMLPAi8NXglL7, c.BiasInput)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector3>>.Default.Equals(RegionFunctionVector, c.RegionFunctionVector)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_BGgWHtLeDN2PQUGufQjj6O, c.__monadicValue_BGgWHtLeDN2PQUGufQjj6O)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_Ea3g83UUPJdLWt1gx98dos, c.__monadicValue_Ea3g83UUPJdLWt1gx98dos)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_BYTN9if8UixPycNtdlaQHc, c.__monadicValue_BYTN9if8UixPycNtdlaQHc)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_OLeHQnAG0ELOslucM8JADM, c.__monadicValue_OLeHQnAG0ELOslucM8JADM)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_BGgWHtLeDN2PQUGufQjj6O, c.RotationInput2)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_Ea3g83UUPJdLWt1gx98dos, c.StrengthInput)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_BYTN9if8UixPycNtdlaQHc, c.Param1Input)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_OLeHQnAG0ELOslucM8JADM, c.Param2Input)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>.Default.Equals(AdsrControllerA, c.AdsrControllerA)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_EaZoiklugo2NN17eEYQaVN, c.__monadicValue_EaZoiklugo2NN17eEYQaVN)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_EaZoiklugo2NN17eEYQaVN, c.SizeInput2)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(RotationInput3, c.RotationInput3)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(Param1Input2, c.Param1Input2)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(Param2Input2, c.Param2Input2)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>.Default.Equals(AdsrControllerB, c.AdsrControllerB)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_VkvDgiZDwgROw3tU99CkMv, c.__monadicValue_VkvDgiZDwgROw3tU99CkMv)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM, c.__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT, c.__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_LEfHIxZjMNYM5BKQguUSfw, c.__monadicValue_LEfHIxZjMNYM5BKQguUSfw)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_RMvtZUsiK2bPSbnNnp0aav, c.__monadicValue_RMvtZUsiK2bPSbnNnp0aav)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>.Default.Equals(__p_Jthve3MNkucLlVifwGPPxI, c.__p_Jthve3MNkucLlVifwGPPxI)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_FPYcN7qItBTNTE0uUVbWrE, c.__monadicValue_FPYcN7qItBTNTE0uUVbWrE)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_OmFXm0HHN7VOgEDUyraWCe, c.__monadicValue_OmFXm0HHN7VOgEDUyraWCe)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_AMTF4RpKBKwQZWOAsiXlTO, c.__monadicValue_AMTF4RpKBKwQZWOAsiXlTO)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_VIStvFOg4gkOJc9fJU01Tl, c.__monadicValue_VIStvFOg4gkOJc9fJU01Tl)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_JUeUY8K5K47LCVhLcabAtJ, c.__monadicValue_JUeUY8K5K47LCVhLcabAtJ)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_S49x2yLK4NbLkCXbs26tQi, c.__monadicValue_S49x2yLK4NbLkCXbs26tQi)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_VkvDgiZDwgROw3tU99CkMv, c.PoseInput2)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM, c.SizeInput3)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT, c.RotationInput4)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_LEfHIxZjMNYM5BKQguUSfw, c.Param1Input3)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_RMvtZUsiK2bPSbnNnp0aav, c.Param2Input3)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF>.Default.Equals(__p_Jthve3MNkucLlVifwGPPxI, c.AdsrControllerC)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_FPYcN7qItBTNTE0uUVbWrE, c.PoseInput3)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<Vector3>>.Default.Equals(__monadicValue_OmFXm0HHN7VOgEDUyraWCe, c.SizeInput4)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_AMTF4RpKBKwQZWOAsiXlTO, c.CombinationParam1Input)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_VIStvFOg4gkOJc9fJU01Tl, c.CombinationParam2Input)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_JUeUY8K5K47LCVhLcabAtJ, c.CombinationParam1Input2)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<Fuse.ShaderNode<System.Single>>.Default.Equals(__monadicValue_S49x2yLK4NbLkCXbs26tQi, c.CombinationParam2Input2)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, global::Stride.Core.Mathematics.Vector3, System.Single>>.Default.Equals(FloatDelegate, c.FloatDelegate)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(ConditionalOutput, c.ConditionalOutput)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(GroupNode, c.GroupNode)) && 
-                !(!global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F, c.__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F)) && 
+                !(!global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F, c.ChildPinGroup)) && 
                 !(!global::System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(SamplerNode, c.SamplerNode)))
                 {
                     // Nothing differs, so the existing instance is handed back and nothing is
@@ -154,9 +154,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // nodes, the controllers and GroupNode become shared between the old instance and
                 // the clone rather than duplicated. Mutating one of those objects later is visible
                 // through both instances.
-                clone.__slot_Bcirqc6WLXcNTuF4iffPNb = __slot_Bcirqc6WLXcNTuF4iffPNb;
+                clone.SlotVectorA = __slot_Bcirqc6WLXcNTuF4iffPNb;
                 clone.ScaleOffset = ScaleOffset;
-                clone.__slot_GIFCkSDo9bgN2BkTy6awoO = __slot_GIFCkSDo9bgN2BkTy6awoO;
+                clone.DomainRepeat = __slot_GIFCkSDo9bgN2BkTy6awoO;
                 clone.CombinedSdf = CombinedSdf;
                 clone.ShapeIndex = ShapeIndex;
                 clone.SlotVectorC = SlotVectorC;
@@ -164,7 +164,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The sampler-state slot is compared with EqualityComparer.Default like the other
                 // reference fields. An equal but distinct SamplerState object therefore counts as
                 // unchanged only if that type defines its own Equals.
-                clone.__slot_PpcIOUzVPzkPfY31x4ArWb = __slot_PpcIOUzVPzkPfY31x4ArWb;  
+                clone.SamplerStateValue = __slot_PpcIOUzVPzkPfY31x4ArWb;  
                 clone.Position = Position;
                 clone.Rotation = Rotation;
                 clone.VectorSize = VectorSize;
@@ -175,43 +175,43 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // but a different instance counts as unchanged depends on the Equals that Spread
                 // provides.
                 clone.Textures = Textures;
-                clone.__monadicValue_Rlcyf93vkCfMgQKaIdkOIO = __monadicValue_Rlcyf93vkCfMgQKaIdkOIO;
-                clone.__monadicValue_DBawRzCNcNWObM0LxOC757 = __monadicValue_DBawRzCNcNWObM0LxOC757;
-                clone.__monadicValue_PMy63u47lALN00gs0Bs4iz = __monadicValue_PMy63u47lALN00gs0Bs4iz;
+                clone.PoseInput = __monadicValue_Rlcyf93vkCfMgQKaIdkOIO;
+                clone.RotationInput = __monadicValue_DBawRzCNcNWObM0LxOC757;
+                clone.ScaleInput = __monadicValue_PMy63u47lALN00gs0Bs4iz;
                 clone.SizeInput = SizeInput;
-                clone.__monadicValue_EctNURflLYhNmDBtG11s2m = __monadicValue_EctNURflLYhNmDBtG11s2m;
-                clone.__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh = __pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh;
+                clone.TranslationInput = __monadicValue_EctNURflLYhNmDBtG11s2m;
+                clone.InputPinGroup = __pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh;
                 clone.Lfo = Lfo;
-                clone.__monadicValue_IjwBrlykkldMqFqKSB8L1i = __monadicValue_IjwBrlykkldMqFqKSB8L1i;
-                clone.__monadicValue_NKXdDGqnWAPMsmEk0PW1in = __monadicValue_NKXdDGqnWAPMsmEk0PW1in;
-                clone.__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5 = __monadicValue_RIVJZrEaMBMPmHcaIMzTZ5;
-                clone.__monadicValue_TKu1AodIFVMLPAi8NXglL7 = __monadicValue_TKu1AodIFVMLPAi8NXglL7;
+                clone.TimeInput = __monadicValue_IjwBrlykkldMqFqKSB8L1i;
+                clone.FrequencyInput = __monadicValue_NKXdDGqnWAPMsmEk0PW1in;
+                clone.AmplitudeInput = __monadicValue_RIVJZrEaMBMPmHcaIMzTZ5;
+                clone.BiasInput = __monadicValue_TKu1AodIFVMLPAi8NXglL7;
                 clone.RegionFunctionVector = RegionFunctionVector;
-                clone.__monadicValue_BGgWHtLeDN2PQUGufQjj6O = __monadicValue_BGgWHtLeDN2PQUGufQjj6O;
-                clone.__monadicValue_Ea3g83UUPJdLWt1gx98dos = __monadicValue_Ea3g83UUPJdLWt1gx98dos;
-                clone.__monadicValue_BYTN9if8UixPycNtdlaQHc = __monadicValue_BYTN9if8UixPycNtdlaQHc;
-                clone.__monadicValue_OLeHQnAG0ELOslucM8JADM = __monadicValue_OLeHQnAG0ELOslucM8JADM;
+                clone.RotationInput2 = __monadicValue_BGgWHtLeDN2PQUGufQjj6O;
+                clone.StrengthInput = __monadicValue_Ea3g83UUPJdLWt1gx98dos;
+                clone.Param1Input = __monadicValue_BYTN9if8UixPycNtdlaQHc;
+                clone.Param2Input = __monadicValue_OLeHQnAG0ELOslucM8JADM;
                 // AdsrControllerA, AdsrControllerB and the third controller of the same type are
                 // each compared and assigned separately. Swapping two of them counts as a change
                 // even if the set of controllers is the same.
                 clone.AdsrControllerA = AdsrControllerA;
-                clone.__monadicValue_EaZoiklugo2NN17eEYQaVN = __monadicValue_EaZoiklugo2NN17eEYQaVN;
+                clone.SizeInput2 = __monadicValue_EaZoiklugo2NN17eEYQaVN;
                 clone.RotationInput3 = RotationInput3;
                 clone.Param1Input2 = Param1Input2;
                 clone.Param2Input2 = Param2Input2;
                 clone.AdsrControllerB = AdsrControllerB;
-                clone.__monadicValue_VkvDgiZDwgROw3tU99CkMv = __monadicValue_VkvDgiZDwgROw3tU99CkMv;
-                clone.__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM = __monadicValue_Ft1AZQHr8lEL8pTTKM8CoM;
-                clone.__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT = __monadicValue_Ra6kMBWS4HEOklJ0gJkyRT;
-                clone.__monadicValue_LEfHIxZjMNYM5BKQguUSfw = __monadicValue_LEfHIxZjMNYM5BKQguUSfw;
-                clone.__monadicValue_RMvtZUsiK2bPSbnNnp0aav = __monadicValue_RMvtZUsiK2bPSbnNnp0aav;
-                clone.__p_Jthve3MNkucLlVifwGPPxI = __p_Jthve3MNkucLlVifwGPPxI;
-                clone.__monadicValue_FPYcN7qItBTNTE0uUVbWrE = __monadicValue_FPYcN7qItBTNTE0uUVbWrE;
-                clone.__monadicValue_OmFXm0HHN7VOgEDUyraWCe = __monadicValue_OmFXm0HHN7VOgEDUyraWCe;
-                clone.__monadicValue_AMTF4RpKBKwQZWOAsiXlTO = __monadicValue_AMTF4RpKBKwQZWOAsiXlTO;
-                clone.__monadicValue_VIStvFOg4gkOJc9fJU01Tl = __monadicValue_VIStvFOg4gkOJc9fJU01Tl;
-                clone.__monadicValue_JUeUY8K5K47LCVhLcabAtJ = __monadicValue_JUeUY8K5K47LCVhLcabAtJ;
-                clone.__monadicValue_S49x2yLK4NbLkCXbs26tQi = __monadicValue_S49x2yLK4NbLkCXbs26tQi;
+                clone.PoseInput2 = __monadicValue_VkvDgiZDwgROw3tU99CkMv;
+                clone.SizeInput3 = __monadicValue_Ft1AZQHr8lEL8pTTKM8CoM;
+                clone.RotationInput4 = __monadicValue_Ra6kMBWS4HEOklJ0gJkyRT;
+                clone.Param1Input3 = __monadicValue_LEfHIxZjMNYM5BKQguUSfw;
+                clone.Param2Input3 = __monadicValue_RMvtZUsiK2bPSbnNnp0aav;
+                clone.AdsrControllerC = __p_Jthve3MNkucLlVifwGPPxI;
+                clone.PoseInput3 = __monadicValue_FPYcN7qItBTNTE0uUVbWrE;
+                clone.SizeInput4 = __monadicValue_OmFXm0HHN7VOgEDUyraWCe;
+                clone.CombinationParam1Input = __monadicValue_AMTF4RpKBKwQZWOAsiXlTO;
+                clone.CombinationParam2Input = __monadicValue_VIStvFOg4gkOJc9fJU01Tl;
+                clone.CombinationParam1Input2 = __monadicValue_JUeUY8K5K47LCVhLcabAtJ;
+                clone.CombinationParam2Input2 = __monadicValue_S49x2yLK4NbLkCXbs26tQi;
                 clone.FloatDelegate = FloatDelegate;
                 // ConditionalOutput is typed as object, so any value may arrive here. Null is
                 // accepted and compared like any other value.
@@ -219,7 +219,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 clone.GroupNode = GroupNode;
                 // The child entity spread is stored as given, and an empty spread is kept as is.
                 // This method does not copy the spread or check its items.
-                clone.__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F = __pin_group_Child_In_TKI4g2SPeozQaga09nFm3F;
+                clone.ChildPinGroup = __pin_group_Child_In_TKI4g2SPeozQaga09nFm3F;
                 clone.SamplerNode = SamplerNode;
                 // Switching c to the clone makes the final return hand out the new instance. this
                 // keeps its previous values, so any other holder of the old reference still sees
@@ -232,14 +232,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // even with an identical value, and the same instance is returned. Code that
                 // relies on a changed reference to notice updates will not see changes made
                 // through this branch.
-                this.__slot_Bcirqc6WLXcNTuF4iffPNb = __slot_Bcirqc6WLXcNTuF4iffPNb;
+                this.SlotVectorA = __slot_Bcirqc6WLXcNTuF4iffPNb;
                 this.ScaleOffset = ScaleOffset;
-                this.__slot_GIFCkSDo9bgN2BkTy6awoO = __slot_GIFCkSDo9bgN2BkTy6awoO;
+                this.DomainRepeat = __slot_GIFCkSDo9bgN2BkTy6awoO;
                 this.CombinedSdf = CombinedSdf;
                 this.ShapeIndex = ShapeIndex;
                 this.SlotVectorC = SlotVectorC;
                 this.NoiseBasis = NoiseBasis;
-                this.__slot_PpcIOUzVPzkPfY31x4ArWb = __slot_PpcIOUzVPzkPfY31x4ArWb;  
+                this.SamplerStateValue = __slot_PpcIOUzVPzkPfY31x4ArWb;  
                 this.Position = Position;
                 this.Rotation = Rotation;
                 this.VectorSize = VectorSize;
@@ -247,44 +247,44 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.Material = Material;
                 this.adsr = adsr;
                 this.Textures = Textures;
-                this.__monadicValue_Rlcyf93vkCfMgQKaIdkOIO = __monadicValue_Rlcyf93vkCfMgQKaIdkOIO;
-                this.__monadicValue_DBawRzCNcNWObM0LxOC757 = __monadicValue_DBawRzCNcNWObM0LxOC757;
-                this.__monadicValue_PMy63u47lALN00gs0Bs4iz = __monadicValue_PMy63u47lALN00gs0Bs4iz;
+                this.PoseInput = __monadicValue_Rlcyf93vkCfMgQKaIdkOIO;
+                this.RotationInput = __monadicValue_DBawRzCNcNWObM0LxOC757;
+                this.ScaleInput = __monadicValue_PMy63u47lALN00gs0Bs4iz;
                 this.SizeInput = SizeInput;
-                this.__monadicValue_EctNURflLYhNmDBtG11s2m = __monadicValue_EctNURflLYhNmDBtG11s2m;
-                this.__pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh = __pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh;
+                this.TranslationInput = __monadicValue_EctNURflLYhNmDBtG11s2m;
+                this.InputPinGroup = __pin_group_Input_In_QTdEJ7RG4jtLe1zgVP7fVh;
                 this.Lfo = Lfo;
-                this.__monadicValue_IjwBrlykkldMqFqKSB8L1i = __monadicValue_IjwBrlykkldMqFqKSB8L1i;
-                this.__monadicValue_NKXdDGqnWAPMsmEk0PW1in = __monadicValue_NKXdDGqnWAPMsmEk0PW1in;
-                this.__monadicValue_RIVJZrEaMBMPmHcaIMzTZ5 = __monadicValue_RIVJZrEaMBMPmHcaIMzTZ5;
-                this.__monadicValue_TKu1AodIFVMLPAi8NXglL7 = __monadicValue_TKu1AodIFVMLPAi8NXglL7;
+                this.TimeInput = __monadicValue_IjwBrlykkldMqFqKSB8L1i;
+                this.FrequencyInput = __monadicValue_NKXdDGqnWAPMsmEk0PW1in;
+                this.AmplitudeInput = __monadicValue_RIVJZrEaMBMPmHcaIMzTZ5;
+                this.BiasInput = __monadicValue_TKu1AodIFVMLPAi8NXglL7;
                 this.RegionFunctionVector = RegionFunctionVector;
-                this.__monadicValue_BGgWHtLeDN2PQUGufQjj6O = __monadicValue_BGgWHtLeDN2PQUGufQjj6O;
-                this.__monadicValue_Ea3g83UUPJdLWt1gx98dos = __monadicValue_Ea3g83UUPJdLWt1gx98dos;
-                this.__monadicValue_BYTN9if8UixPycNtdlaQHc = __monadicValue_BYTN9if8UixPycNtdlaQHc;
-                this.__monadicValue_OLeHQnAG0ELOslucM8JADM = __monadicValue_OLeHQnAG0ELOslucM8JADM;
+                this.RotationInput2 = __monadicValue_BGgWHtLeDN2PQUGufQjj6O;
+                this.StrengthInput = __monadicValue_Ea3g83UUPJdLWt1gx98dos;
+                this.Param1Input = __monadicValue_BYTN9if8UixPycNtdlaQHc;
+                this.Param2Input = __monadicValue_OLeHQnAG0ELOslucM8JADM;
                 this.AdsrControllerA = AdsrControllerA;
-                this.__monadicValue_EaZoiklugo2NN17eEYQaVN = __monadicValue_EaZoiklugo2NN17eEYQaVN;
+                this.SizeInput2 = __monadicValue_EaZoiklugo2NN17eEYQaVN;
                 this.RotationInput3 = RotationInput3;
                 this.Param1Input2 = Param1Input2;
                 this.Param2Input2 = Param2Input2;
                 this.AdsrControllerB = AdsrControllerB;
-                this.__monadicValue_VkvDgiZDwgROw3tU99CkMv = __monadicValue_VkvDgiZDwgROw3tU99CkMv;
-                this.__monadicValue_Ft1AZQHr8lEL8pTTKM8CoM = __monadicValue_Ft1AZQHr8lEL8pTTKM8CoM;
-                this.__monadicValue_Ra6kMBWS4HEOklJ0gJkyRT = __monadicValue_Ra6kMBWS4HEOklJ0gJkyRT;
-                this.__monadicValue_LEfHIxZjMNYM5BKQguUSfw = __monadicValue_LEfHIxZjMNYM5BKQguUSfw;
-                this.__monadicValue_RMvtZUsiK2bPSbnNnp0aav = __monadicValue_RMvtZUsiK2bPSbnNnp0aav;
-                this.__p_Jthve3MNkucLlVifwGPPxI = __p_Jthve3MNkucLlVifwGPPxI;
-                this.__monadicValue_FPYcN7qItBTNTE0uUVbWrE = __monadicValue_FPYcN7qItBTNTE0uUVbWrE;
-                this.__monadicValue_OmFXm0HHN7VOgEDUyraWCe = __monadicValue_OmFXm0HHN7VOgEDUyraWCe;
-                this.__monadicValue_AMTF4RpKBKwQZWOAsiXlTO = __monadicValue_AMTF4RpKBKwQZWOAsiXlTO;
-                this.__monadicValue_VIStvFOg4gkOJc9fJU01Tl = __monadicValue_VIStvFOg4gkOJc9fJU01Tl;
-                this.__monadicValue_JUeUY8K5K47LCVhLcabAtJ = __monadicValue_JUeUY8K5K47LCVhLcabAtJ;
-                this.__monadicValue_S49x2yLK4NbLkCXbs26tQi = __monadicValue_S49x2yLK4NbLkCXbs26tQi;
+                this.PoseInput2 = __monadicValue_VkvDgiZDwgROw3tU99CkMv;
+                this.SizeInput3 = __monadicValue_Ft1AZQHr8lEL8pTTKM8CoM;
+                this.RotationInput4 = __monadicValue_Ra6kMBWS4HEOklJ0gJkyRT;
+                this.Param1Input3 = __monadicValue_LEfHIxZjMNYM5BKQguUSfw;
+                this.Param2Input3 = __monadicValue_RMvtZUsiK2bPSbnNnp0aav;
+                this.AdsrControllerC = __p_Jthve3MNkucLlVifwGPPxI;
+                this.PoseInput3 = __monadicValue_FPYcN7qItBTNTE0uUVbWrE;
+                this.SizeInput4 = __monadicValue_OmFXm0HHN7VOgEDUyraWCe;
+                this.CombinationParam1Input = __monadicValue_AMTF4RpKBKwQZWOAsiXlTO;
+                this.CombinationParam2Input = __monadicValue_VIStvFOg4gkOJc9fJU01Tl;
+                this.CombinationParam1Input2 = __monadicValue_JUeUY8K5K47LCVhLcabAtJ;
+                this.CombinationParam2Input2 = __monadicValue_S49x2yLK4NbLkCXbs26tQi;
                 this.FloatDelegate = FloatDelegate;
                 this.ConditionalOutput = ConditionalOutput;
                 this.GroupNode = GroupNode;
-                this.__pin_group_Child_In_TKI4g2SPeozQaga09nFm3F = __pin_group_Child_In_TKI4g2SPeozQaga09nFm3F;
+                this.ChildPinGroup = __pin_group_Child_In_TKI4g2SPeozQaga09nFm3F;
                 this.SamplerNode = SamplerNode;
             }
             // This is either this instance (mutable context, or no difference found) or the fresh

@@ -33,24 +33,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // something else. Trust the right-hand field, not the local's name.
             var color = BorderColor;
             var ButtonToggle = PanelBackground;
-            var ButtonColors = __slot_NJ2yzFwaRC3QIEK3RglFlk;
-            var Flip_Colors = __slot_BUcunkUHSoPLu8bYeUZv56;
+            var ButtonColors = AccentColor;
+            var Flip_Colors = PressedState;
             var TextColor = WhiteColor;
-            var InvisibleRules = __slot_LLYQ9ZKhKizMAq3AbAgdsw;
-            var ResizeRules = __slot_SwQrgfsY8LLQbjpeUG5WAq;
-            var AnchorRules = __slot_JOF7cy2X3jIMMLYxQJLBIU;
-            var ButtonStyles = __slot_AFLCr3kTi6kN0w53N3MgTZ;
-            var ColliderStyle = __slot_QeWqs5zRjZiLe7Y8qeRSIK;
+            var InvisibleRules = ForegroundStrokeEnabledValue;
+            var ResizeRules = BackgroundEnabledValue;
+            var AnchorRules = BackgroundStrokeEnabledValue;
+            var ButtonStyles = BackgroundStrokeFlagValue;
+            var ColliderStyle = BackgroundToggleValue;
             var ButtonBackgroundOnly = SnapToGrid;
             var ButtonToggleColorStyle = IsDirty;
-            var ButtonToggleTextStyle = __slot_Q849HrJ40TnPa2SuBIcsM4;
-            var ButtonUnderlines = __slot_NOHRgdftA9ZOy0Hm4zZe91;
+            var ButtonToggleTextStyle = ForegroundEnabledValue;
+            var ButtonUnderlines = ForegroundPaddingValue;
             var ColliderState = UseSmoothing;
             var SpringSettings = ZoomSpeeds;
             var Cam_Rename_Res = DefaultAlignment;
-            var ClientSize = __slot_K5fd0XvUeLuNSMeUf2Hmtu;
-            var TXTHeight = __slot_LB7w5AeUEwRMsBEfglkmft;
-            var DemoText = __slot_BcRh0M8gcxyL0xknoVaWda;
+            var ClientSize = SmallSize;
+            var TXTHeight = LargeSize;
+            var DemoText = DefaultStyleName;
             var DropDown_Pos = HighlightOffset;
             var DropDown_Dims = LabelPosition;
 
@@ -70,7 +70,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _VL_Skia_.Graphics.Skia.SkiaPaint_R ShadowPaint;
             // The drop-shadow paint is built once here and then reused by every foreground and
             // background setter below. It must exist before any of those Update calls run.
-            Shadows = Shadows.Update(InputPaint, __v_G6PxD4o5e9NMebW6A7Axto, ShadowAmount, color, __v_DOvimb4L1h0PTO43LQuX7L, out ShadowPaint);
+            Shadows = Shadows.Update(InputPaint, ShadowOffset, ShadowAmount, color, ShadowMode, out ShadowPaint);
             Color4 StrokeColor;
             // Slice 2 gives the stroke colour. Slice 2 is read again further down as the frame
             // colour, each time with its own default, so the two values can differ only when the
@@ -104,7 +104,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     ValidationResult In_State;
                     // Reads the hover state of the element against the selector held in the slot
                     // field. The style rule then applies only while that query passes.
-                    _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.InState(Arg_In, __slot_TA6dedynnBkNKFbif6b5JP, out In_State);
+                    _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.InState(Arg_In, HoveredStateName, out In_State);
                     return In_State;
                 }
             };
@@ -157,7 +157,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             StyleRule Value_Rule;
             // The value text is larger at 0.13 than the title or subtitle at 0.09. Its rule is
             // stored as TextButtonStyle, not as a value style.
-            Value_Text = Value_Text.Update(SelectedSelector, true, ValueFontFamily, ValueFontStyle, 0.13f, TextColor, 1.5f, ValueHorizontalAlignment, __v_NhicIieXtGwMan1LN9MOP3, __v_Q9YnktDr1sWPlou2Cy7WZi, out Value_Rule);
+            Value_Text = Value_Text.Update(SelectedSelector, true, ValueFontFamily, ValueFontStyle, 0.13f, TextColor, 1.5f, ValueHorizontalAlignment, ValueVerticalAlignment, ValueTextPadding, out Value_Rule);
 
             // From here on, each property setter pairs one style property with one value taken
             // from the fields read at the top. Most pairings follow the right-hand field names
@@ -171,7 +171,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var Style_Label = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OONS84eG9i5IOBFeZLAzyL"));
             Style_Label = Style_Label.Update(BackgroundStrokeFlag, ButtonStyles);
             var Style_Slider_Number = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RtdEQpGMQ7nJ0Qcxj4YOaK"));
-            Style_Slider_Number = Style_Slider_Number.Update(__v_KediMX2EZe5PJa6C5KOpcB, ColliderStyle);
+            Style_Slider_Number = Style_Slider_Number.Update(BackgroundEnabledToggle, ColliderStyle);
             var Style_Slider_Cursor = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SJ77oGXoX7FS0MzQQOIqvM"));
             Style_Slider_Cursor = Style_Slider_Cursor.Update(BackgroundStrokeToggle, ButtonBackgroundOnly);
 
@@ -192,9 +192,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var Style_DropDown = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Spread<float>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F0vv1ElOfIfIVvqYxMoIKR"));
             Style_DropDown = Style_DropDown.Update(BackgroundPaddingProperty, SpringSettings);
             var Style_Rename = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<string>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PzTT0sSmAXYOedyKNyjU1A"));
-            Style_Rename = Style_Rename.Update(__v_SuTauiKl3bsLGMZ6nUwFr5, Cam_Rename_Res);
+            Style_Rename = Style_Rename.Update(TextHorizontalAlignmentProperty, Cam_Rename_Res);
             var Style_ClientSize = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<float>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MFsfQRfOO6gPqfmAHggvBc"));
-            Style_ClientSize = Style_ClientSize.Update(__v_HCnhRApauQuMPHNF70pIpo, ClientSize);
+            Style_ClientSize = Style_ClientSize.Update(TextSizeProperty, ClientSize);
             var Style_TextHeight = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<float>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JEfw29qPGVKUFbmQyqGmRy"));
             Style_TextHeight = Style_TextHeight.Update(TextSizeSetting, TXTHeight);
 
@@ -208,7 +208,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             StyleRule Panel_Rule;
             // Panel text uses size 0.11, which sits between the title and value sizes. This rule
             // is the only one in the local group style.
-            Panel_Text = Panel_Text.Update(PanelSelector, true, PanelFontFamily, PanelFontStyle, 0.11f, __v_ONEWnZCoKfWQa6v1WotpRu, 1.5f, PanelHorizontalAlignment, PanelVerticalAlignment, PanelTextPadding, out Panel_Rule);
+            Panel_Text = Panel_Text.Update(PanelSelector, true, PanelFontFamily, PanelFontStyle, 0.11f, PanelTextColor, 1.5f, PanelHorizontalAlignment, PanelVerticalAlignment, PanelTextPadding, out Panel_Rule);
             var Group_Rules = new StyleRule[] { Panel_Rule }.ToSpread();
             Style_Group = Style_Group.SetStyleRules(Group_Rules);
 
@@ -229,7 +229,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The camera tuple carries four Vector3 values, two floats and one Vector2. Its shape
             // matches the seven spreads used by SavedCams below. Change one and you must change
             // the other.
-            var Changed_1 = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<CameraTuple>.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QBHZBxxEve7C9PWsiTnP5f"), __v_B3D5T8POU4nPpZhcJrmelt);
+            var Changed_1 = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<CameraTuple>.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QBHZBxxEve7C9PWsiTnP5f"), InitialCameraState);
 
             var Style_InvisibleRule = LocalStyle.Create(Node_Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OT06Cyp4kmgGN3Exo85Thp"));
             Color4 HighlightColor;

@@ -41,12 +41,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			__pin_group_Style_Rule_In_BGH8B7ubXdFMpzsJWEFI8E = null;
 
 			// Initialize slots
-			ShowOnOpenSlot = false;
+			__slot_QGVsg3R2kJKNrPizcsIHZR = false;
 			// This slot starts as an empty string, not null, so string operations on it do not
 			// need a null check.
 			__slot_B4a53BSkYseNbSjr7ERAD0 = "";
 			__slot_BUOlCxx7BdsNCAM39SbSeT = false;
-			SaveSlot = false;
+			__slot_TEyu06XLPuWLf5YdVuoUa1 = false;
 			__slot_KAWfFg4r0fHL5FjlHn4mfN = false;
 			__slot_LaDM93QGJg0MMCx99GH3gq = ColorRgba._Operations_.CreateDefault();
 			__slot_GSM9NkFxhTcNEtVkDx9StE = ColorRgba._Operations_.CreateDefault();
@@ -108,24 +108,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			__loop_CwthuytowFIN2TbJsJ7Wlv = null;
 			// ImageSpread starts empty. Preview images are present only once the spread is filled,
 			// so code must not assume one entry per saved camera right after a reset.
-			ImageSpread = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Basics.Imaging.IImage>();
+			__cp_Cdle2phfrhmNjDRN88Jobx = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Basics.Imaging.IImage>();
 			// Each Delayed...Flag is a FrameDelay, so a flag raised in one frame is acted on in
 			// the next. The edit, save, remove and preview flags are each held back the same way,
 			// which keeps their relative order across frames.
-			DelayedEditFlag = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
+			__p_KEhwCT9Xv7IPFKWcQ3kAXi = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
 			__p_PEQ2dLCJfpeLrLoOPzj5rD = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
-			DelayedSaveFlag = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
-			DelayedRemoveFlag = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
-			DelayedPreviewFlag = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
+			__p_BXT7EfhlC8qOAj0SAlDDJi = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
+			__p_R5eBCEHxxZUOUfgcgNsYKe = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
+			__p_GG0nBRVBHudNOHotXIJymK = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
 			__loop_DrtiXKgPTlEPS7VR6Hkay0 = null;
 			__cp_JZ14diKcSh8QX8eeD8Us6F = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
 			__cp_Gh5zGzPPLIXQHqZubyydRE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
 			// The tuple type here must match one entry of SavedCams: four Vector3, two floats,
 			// then a Vector2, in that order. If SavedCams gains, loses or reorders a member, this
 			// delayed state has to change with it, or the two will no longer line up.
-			DelayedCamState = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>>.CreateDefault();
-			CameraManagerInstance = AU3DCameraManager_C1jdt7d6MXfMmrQy1Vy4Ij.CreateDefault();
-			CameraSourceSpread = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
+			__p_QBWYXieIxq7N3QUbbAhE6f = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>>.CreateDefault();
+			__p_AgqbybI4HT3LEoTln3dn7D = AU3DCameraManager_C1jdt7d6MXfMmrQy1Vy4Ij.CreateDefault();
+			__p_EbC5nShPaFRMxBrA6aMZGt = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
 			__p_JKuSYaSSl3MOXjKFLVJ4fv = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<int>.CreateDefault();
 			__cp_HYglZyzFm6iL8jQyLE1UYt = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
 			__p_OT70Dfb7ockPB5Mlg71Tap = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
@@ -133,7 +133,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			__p_D4Xp6h2hwuzN9entsbB3lI = Image.CreateDefault();
 			__p_ILNd7YSWRieQScFAkjCPXL = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.CreateDefault();
 			__p_AhZCLojlFm7PcMlc2IyAgS = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
-			CamParametersInstance = GUIcamParameters_BHuCKKpAJR6OvXQ6n5B63G.CreateDefault();
+			__p_PEF0yqa8RhCM067kFSDAop = GUIcamParameters_BHuCKKpAJR6OvXQ6n5B63G.CreateDefault();
 			__p_OkgqCs81NYqOzRXwljV9tM = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
 			__p_HnbrZUwpPtyMKgl8h7Ptdp = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
 			__p_Ui5ON52Q7NwPfgzEAaSUWw = DoControl.CreateDefault();
@@ -144,15 +144,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			__p_MsWnHu4GFzDN1DYeAeuvkq = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
 			__p_P90j8lQhls5Me1VWjVEcAI = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<int>.CreateDefault();
 			__p_E7cZNPxmFm5NYW2kg6Dft0 = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
-			RenderingManagerInstance = RenderingManager_NOuGPlw341kL6gHGCR1Ncw.CreateDefault();
-			RenderingGuiInstance = GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd.CreateDefault();
+			__p_UDkfxZQwLEDMM20UQ3RUgK = RenderingManager_NOuGPlw341kL6gHGCR1Ncw.CreateDefault();
+			__p_USEACVLZ4bXN71sTTNVgbq = GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd.CreateDefault();
 			__p_PRubA2zw9YQPNJOODIUHm1 = DoControl.CreateDefault();
 			// Same as the first DoControl: the node exists, but its custom region is null after a
 			// reset.
 			__customRegion_PRubA2zw9YQPNJOODIUHm1 = null;
 			// LayoutCache stays null, unlike most instance fields here, which get default objects.
 			// Code that reads it before it is filled must allow for null.
-			LayoutCache = null;
+			__cache_RwzVuGJXVQDNA1MLBqGTrL = null;
 			__p_Dz2QXcQbwp1PJQDD1S64id = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.CreateDefault();
 			__p_BOKkHWPtN3yOBURIOcqFC0 = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
 			__p_RNrO7gzqKOfQS76HINWINd = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL.CreateDefault();
@@ -161,16 +161,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			__p_Jy5EW0SJYx0QXDaJT72gXO = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.CreateDefault();
 			__p_BGH8B7ubXdFMpzsJWEFI8E = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
 			__p_NvJu4F3F5byPLwRbtd4tG9 = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu.CreateDefault();
-			ElementaInstance = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.CreateDefault();
+			__p_Q3dI1b4suW2PGiUKWXLx8k = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.CreateDefault();
 			__p_Vi34NGxAyIAPLewd3CTILM = _VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings._Operations_.CreateDefault();
-			CamGuiBackgroundInstance = CamGuiBackGround_P5hfDvB04rtM1cwlrV3AEG.CreateDefault();
+			__p_IELmXAvRDMzPORJwuIFHLx = CamGuiBackGround_P5hfDvB04rtM1cwlrV3AEG.CreateDefault();
 			__p_Oi720rp2pEzP8hNBaViVDr = _VL_Skia_.Graphics.Skia.Layers.ClientBounds_C.CreateDefault();
 			// ConsoleInstance is left null, unlike the other ...Instance fields, which are created
 			// here. Code that uses it must allow for it being unset.
-			ConsoleInstance = null;
+			__p_VGs7BAiDvoOO6Te297919S = null;
 			__p_L84PYgqu2kFPlntQE0PfTL = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.CreateDefault();
-			SkiaRendererInstance = _VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7.CreateDefault();
-			WindowStateSetter = _VL_CoreLib_Windows_.System.Windows.SetWindowState_NN7pI7FI1mWOUtJE7erhXK.CreateDefault();
+			__p_IYzyWjo9xPqLc8naUIldO8 = _VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7.CreateDefault();
+			__p_Fbl7UZSUUMvMNo1ogzPnLd = _VL_CoreLib_Windows_.System.Windows.SetWindowState_NN7pI7FI1mWOUtJE7erhXK.CreateDefault();
 			__p_MFglZZzMX7qOhekUYachQw = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<float>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
 			__p_UvoeO3JhMURPLSBhS19nAF = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL.CreateDefault();
 			__p_JEkm01qDMNOMNtdOknPdSe = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<float>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
@@ -200,9 +200,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			__p_UtSr8bAty00Nxv60nZUaph = OnOpenControl.CreateDefault();
 			__p_PjqV2iPSqayMbPE0IvpItR = Delay<bool>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
 			__p_HXchFjkf4kNPfR3evQ1rm1 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
-			DropShadowInstance = DropShadow.CreateDefault();
+			__p_QpekLcDW3j3O5RneDtoUNy = DropShadow.CreateDefault();
 			__p_F9WZWRYhS8dMtaxT0jvhTp = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
-			StyleSheetInstance = _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_SvgxTJZ3lXsOTfneTNceji.CreateDefault();
+			__p_My4rNt5SonOQRgbwLNdl92 = _VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_SvgxTJZ3lXsOTfneTNceji.CreateDefault();
 			__p_Sn2uoccOHqpMv2jNx6Zu9v = _VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
 			__p_TTncB3BsBh6QAQsILdcLsL = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
 			__p_Gu2XgyfRJzmMUPX8XiK9fl = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();

@@ -13,10 +13,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // A field that is left out of this list does not get other's value. It keeps its
             // initializer value, or the default for its type. Any field added to the class needs a
             // matching line here to be carried into the copy.
-            ShowOnOpenSlot = other.ShowOnOpenSlot;
+            __slot_QGVsg3R2kJKNrPizcsIHZR = other.__slot_QGVsg3R2kJKNrPizcsIHZR;
             __slot_B4a53BSkYseNbSjr7ERAD0 = other.__slot_B4a53BSkYseNbSjr7ERAD0;
             __slot_BUOlCxx7BdsNCAM39SbSeT = other.__slot_BUOlCxx7BdsNCAM39SbSeT;
-            SaveSlot = other.SaveSlot;
+            __slot_TEyu06XLPuWLf5YdVuoUa1 = other.__slot_TEyu06XLPuWLf5YdVuoUa1;
             __slot_KAWfFg4r0fHL5FjlHn4mfN = other.__slot_KAWfFg4r0fHL5FjlHn4mfN;
             __slot_LaDM93QGJg0MMCx99GH3gq = other.__slot_LaDM93QGJg0MMCx99GH3gq;
             __slot_GSM9NkFxhTcNEtVkDx9StE = other.__slot_GSM9NkFxhTcNEtVkDx9StE;
@@ -66,56 +66,56 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             RemoveCam = other.RemoveCam;
             PreviewOn = other.PreviewOn;
             __loop_CwthuytowFIN2TbJsJ7Wlv = other.__loop_CwthuytowFIN2TbJsJ7Wlv;
-            ImageSpread = other.ImageSpread;
+            __cp_Cdle2phfrhmNjDRN88Jobx = other.__cp_Cdle2phfrhmNjDRN88Jobx;
             // The Delayed fields are copied rather than reset. The copy starts with the same
             // values of them as other, not with cleared ones.
-            DelayedEditFlag = other.DelayedEditFlag;
+            __p_KEhwCT9Xv7IPFKWcQ3kAXi = other.__p_KEhwCT9Xv7IPFKWcQ3kAXi;
             __p_PEQ2dLCJfpeLrLoOPzj5rD = other.__p_PEQ2dLCJfpeLrLoOPzj5rD;
-            DelayedSaveFlag = other.DelayedSaveFlag;
-            DelayedRemoveFlag = other.DelayedRemoveFlag;
-            InterfaceSlotA = other.InterfaceSlotA;
-            DelayedPreviewFlag = other.DelayedPreviewFlag;
+            __p_BXT7EfhlC8qOAj0SAlDDJi = other.__p_BXT7EfhlC8qOAj0SAlDDJi;
+            __p_R5eBCEHxxZUOUfgcgNsYKe = other.__p_R5eBCEHxxZUOUfgcgNsYKe;
+            __if_LJfMzrlIxY9MmGtTN8uS1Y = other.__if_LJfMzrlIxY9MmGtTN8uS1Y;
+            __p_GG0nBRVBHudNOHotXIJymK = other.__p_GG0nBRVBHudNOHotXIJymK;
             __pin_group_Input_In_L1pkjCrFgPlPTsVsaIRUaG = other.__pin_group_Input_In_L1pkjCrFgPlPTsVsaIRUaG;
             __loop_DrtiXKgPTlEPS7VR6Hkay0 = other.__loop_DrtiXKgPTlEPS7VR6Hkay0;
             __cp_JZ14diKcSh8QX8eeD8Us6F = other.__cp_JZ14diKcSh8QX8eeD8Us6F;
             __cp_Gh5zGzPPLIXQHqZubyydRE = other.__cp_Gh5zGzPPLIXQHqZubyydRE;
             __pin_group_Input_In_IvUOZuT76CGL4yeIQ3S58Z = other.__pin_group_Input_In_IvUOZuT76CGL4yeIQ3S58Z;
-            DelayedCamState = other.DelayedCamState;
+            __p_QBWYXieIxq7N3QUbbAhE6f = other.__p_QBWYXieIxq7N3QUbbAhE6f;
             // Component links are assigned, not created anew. Where these are reference types, the
             // copy and other point at the same camera manager, renderer, console and other
             // instances. Work done on such an instance through either object affects both.
-            CameraManagerInstance = other.CameraManagerInstance;
-            CameraSourceSpread = other.CameraSourceSpread;
+            __p_AgqbybI4HT3LEoTln3dn7D = other.__p_AgqbybI4HT3LEoTln3dn7D;
+            __p_EbC5nShPaFRMxBrA6aMZGt = other.__p_EbC5nShPaFRMxBrA6aMZGt;
             __p_JKuSYaSSl3MOXjKFLVJ4fv = other.__p_JKuSYaSSl3MOXjKFLVJ4fv;
             __cp_HYglZyzFm6iL8jQyLE1UYt = other.__cp_HYglZyzFm6iL8jQyLE1UYt;
             __p_OT70Dfb7ockPB5Mlg71Tap = other.__p_OT70Dfb7ockPB5Mlg71Tap;
             __pin_group_Style_Rule_In_OT70Dfb7ockPB5Mlg71Tap = other.__pin_group_Style_Rule_In_OT70Dfb7ockPB5Mlg71Tap;
             __pin_group_Component_In_JKuSYaSSl3MOXjKFLVJ4fv = other.__pin_group_Component_In_JKuSYaSSl3MOXjKFLVJ4fv;
             __p_JwiV0EOlTyoPo8DnSZzpV8 = other.__p_JwiV0EOlTyoPo8DnSZzpV8;
-            InterfaceSlotB = other.InterfaceSlotB;
+            __if_Q9QeW6yIY01QQuLeNBT6vy = other.__if_Q9QeW6yIY01QQuLeNBT6vy;
             __p_D4Xp6h2hwuzN9entsbB3lI = other.__p_D4Xp6h2hwuzN9entsbB3lI;
             __p_ILNd7YSWRieQScFAkjCPXL = other.__p_ILNd7YSWRieQScFAkjCPXL;
             __p_AhZCLojlFm7PcMlc2IyAgS = other.__p_AhZCLojlFm7PcMlc2IyAgS;
             __pin_group_Style_Rule_In_AhZCLojlFm7PcMlc2IyAgS = other.__pin_group_Style_Rule_In_AhZCLojlFm7PcMlc2IyAgS;
             __pin_group_Component_In_ILNd7YSWRieQScFAkjCPXL = other.__pin_group_Component_In_ILNd7YSWRieQScFAkjCPXL;
-            CamParametersInstance = other.CamParametersInstance;
+            __p_PEF0yqa8RhCM067kFSDAop = other.__p_PEF0yqa8RhCM067kFSDAop;
             __p_OkgqCs81NYqOzRXwljV9tM = other.__p_OkgqCs81NYqOzRXwljV9tM;
             __p_HnbrZUwpPtyMKgl8h7Ptdp = other.__p_HnbrZUwpPtyMKgl8h7Ptdp;
             __p_Ui5ON52Q7NwPfgzEAaSUWw = other.__p_Ui5ON52Q7NwPfgzEAaSUWw;
             __customRegion_Ui5ON52Q7NwPfgzEAaSUWw = other.__customRegion_Ui5ON52Q7NwPfgzEAaSUWw;
             __p_N3mUwdFQXkDLCHBwYZIi7I = other.__p_N3mUwdFQXkDLCHBwYZIi7I;
-            InterfaceSlotC = other.InterfaceSlotC;
+            __if_PoU6qNFBDxzPgyTyn0b4Gu = other.__if_PoU6qNFBDxzPgyTyn0b4Gu;
             __p_MsWnHu4GFzDN1DYeAeuvkq = other.__p_MsWnHu4GFzDN1DYeAeuvkq;
             __pin_group_Input_In_ObUClwl7zHMQb4KFUoMbED = other.__pin_group_Input_In_ObUClwl7zHMQb4KFUoMbED;
             __p_P90j8lQhls5Me1VWjVEcAI = other.__p_P90j8lQhls5Me1VWjVEcAI;
             __p_E7cZNPxmFm5NYW2kg6Dft0 = other.__p_E7cZNPxmFm5NYW2kg6Dft0;
             // The rendering manager and rendering GUI are shared the same way as the camera
             // components above. The copy does not get its own instance.
-            RenderingManagerInstance = other.RenderingManagerInstance;
-            RenderingGuiInstance = other.RenderingGuiInstance;
+            __p_UDkfxZQwLEDMM20UQ3RUgK = other.__p_UDkfxZQwLEDMM20UQ3RUgK;
+            __p_USEACVLZ4bXN71sTTNVgbq = other.__p_USEACVLZ4bXN71sTTNVgbq;
             __p_PRubA2zw9YQPNJOODIUHm1 = other.__p_PRubA2zw9YQPNJOODIUHm1;
             __customRegion_PRubA2zw9YQPNJOODIUHm1 = other.__customRegion_PRubA2zw9YQPNJOODIUHm1;
-            LayoutCache = other.LayoutCache;
+            __cache_RwzVuGJXVQDNA1MLBqGTrL = other.__cache_RwzVuGJXVQDNA1MLBqGTrL;
             __p_Dz2QXcQbwp1PJQDD1S64id = other.__p_Dz2QXcQbwp1PJQDD1S64id;
             __p_BOKkHWPtN3yOBURIOcqFC0 = other.__p_BOKkHWPtN3yOBURIOcqFC0;
             __p_RNrO7gzqKOfQS76HINWINd = other.__p_RNrO7gzqKOfQS76HINWINd;
@@ -130,20 +130,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __pin_group_Component_In_Jy5EW0SJYx0QXDaJT72gXO = other.__pin_group_Component_In_Jy5EW0SJYx0QXDaJT72gXO;
             __pin_group_Input_In_JtJCPXiSaSOM0g9bOEdTqW = other.__pin_group_Input_In_JtJCPXiSaSOM0g9bOEdTqW;
             __p_NvJu4F3F5byPLwRbtd4tG9 = other.__p_NvJu4F3F5byPLwRbtd4tG9;
-            ElementaInstance = other.ElementaInstance;
+            __p_Q3dI1b4suW2PGiUKWXLx8k = other.__p_Q3dI1b4suW2PGiUKWXLx8k;
             __p_Vi34NGxAyIAPLewd3CTILM = other.__p_Vi34NGxAyIAPLewd3CTILM;
             __pin_group_Component_Processor_Settings_In_Q3dI1b4suW2PGiUKWXLx8k = other.__pin_group_Component_Processor_Settings_In_Q3dI1b4suW2PGiUKWXLx8k;
-            CamGuiBackgroundInstance = other.CamGuiBackgroundInstance;
+            __p_IELmXAvRDMzPORJwuIFHLx = other.__p_IELmXAvRDMzPORJwuIFHLx;
             __p_Oi720rp2pEzP8hNBaViVDr = other.__p_Oi720rp2pEzP8hNBaViVDr;
             // The console and the Skia renderer are also taken from other by reference where they
             // are reference types.
-            ConsoleInstance = other.ConsoleInstance;
+            __p_VGs7BAiDvoOO6Te297919S = other.__p_VGs7BAiDvoOO6Te297919S;
             __p_L84PYgqu2kFPlntQE0PfTL = other.__p_L84PYgqu2kFPlntQE0PfTL;
             __pin_group_Input_In_L84PYgqu2kFPlntQE0PfTL = other.__pin_group_Input_In_L84PYgqu2kFPlntQE0PfTL;
-            SkiaRendererInstance = other.SkiaRendererInstance;
+            __p_IYzyWjo9xPqLc8naUIldO8 = other.__p_IYzyWjo9xPqLc8naUIldO8;
             // The window state setter is assigned like the other members. The copy acts on
             // whatever other's setter refers to.
-            WindowStateSetter = other.WindowStateSetter;
+            __p_Fbl7UZSUUMvMNo1ogzPnLd = other.__p_Fbl7UZSUUMvMNo1ogzPnLd;
             __p_MFglZZzMX7qOhekUYachQw = other.__p_MFglZZzMX7qOhekUYachQw;
             __p_UvoeO3JhMURPLSBhS19nAF = other.__p_UvoeO3JhMURPLSBhS19nAF;
             __pin_group_Property_Setter_In_UvoeO3JhMURPLSBhS19nAF = other.__pin_group_Property_Setter_In_UvoeO3JhMURPLSBhS19nAF;
@@ -179,9 +179,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_UtSr8bAty00Nxv60nZUaph = other.__p_UtSr8bAty00Nxv60nZUaph;
             __p_PjqV2iPSqayMbPE0IvpItR = other.__p_PjqV2iPSqayMbPE0IvpItR;
             __p_HXchFjkf4kNPfR3evQ1rm1 = other.__p_HXchFjkf4kNPfR3evQ1rm1;
-            DropShadowInstance = other.DropShadowInstance;
+            __p_QpekLcDW3j3O5RneDtoUNy = other.__p_QpekLcDW3j3O5RneDtoUNy;
             __p_F9WZWRYhS8dMtaxT0jvhTp = other.__p_F9WZWRYhS8dMtaxT0jvhTp;
-            StyleSheetInstance = other.StyleSheetInstance;
+            __p_My4rNt5SonOQRgbwLNdl92 = other.__p_My4rNt5SonOQRgbwLNdl92;
             __p_Sn2uoccOHqpMv2jNx6Zu9v = other.__p_Sn2uoccOHqpMv2jNx6Zu9v;
             __p_TTncB3BsBh6QAQsILdcLsL = other.__p_TTncB3BsBh6QAQsILdcLsL;
             __p_Gu2XgyfRJzmMUPX8XiK9fl = other.__p_Gu2XgyfRJzmMUPX8XiK9fl;

@@ -63,7 +63,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 using (__fallback___100.MakeCurrentIfNone())
                 {
-                    return CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.__slot_OfMm0myBK45MpUFcbRSeKQ;
+                    return CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.DefaultPresetName;
                 }
             }
             
@@ -175,7 +175,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                             wNode_68 = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(NodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HK5jo7Mt0gkQVLLJ0o4ltz"));
                             w.Writer = wNode_68;
                         }
-                        fragments_379 = global::_AuRe4M3DMCreatorM1_5_3_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.__slot_EMqvON96X35O5HTLvbIoay;
+                        fragments_379 = global::_AuRe4M3DMCreatorM1_5_3_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.PreviewEnabled;
                         rNode_gen_379 = NodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OB0M1QLEU06GQIRvFfU2OO");
                         // Serialize is called with asFragments set, and the same fragments setting
                         // also goes to the writer's Update.
@@ -350,33 +350,33 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                             _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R wNode_494;
                             // In SpreadWriterHolder the writer lives in this oddly named field and
                             // not in a Writer property.
-                            wNode_494 = w.__p_TgSAfinkrscLnfv49SWMqL;
+                            wNode_494 = w.Writer;
                             wNode_494 = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(NodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TgMKanslhvnEydk11ORBqE"));
-                            w.__p_TgSAfinkrscLnfv49SWMqL = wNode_494;
+                            w.Writer = wNode_494;
                         }
-                        fragments_491 = global::_AuRe4M3DMCreatorM1_5_3_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.__slot_OVQZonOJSX1NfUHncM2vrd;
+                        fragments_491 = global::_AuRe4M3DMCreatorM1_5_3_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.IsEnabled;
                         rNode_gen_491 = NodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CHo3QH4vfsdSFVy8q34lUS");
                         asFragments_491 = true;
                         _System_Serialization_.System.Serialization._Operations_.Serialize<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>(In_530, rNode_gen_491, asFragments_491, out doc_1);
-                        k_gen_490 = w.__p_TgSAfinkrscLnfv49SWMqL;
+                        k_gen_490 = w.Writer;
                         k_gen_490 = k_gen_490.Update(path_488, doc_1, fragments_491);
                         if (Owner.__GetContext__().IsImmutable)
                         {
                             _AuRe4M3DMCreatorM1_5_3_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.SpreadWriterHolder l_gen_490;
-                            if (global::System.Collections.Generic.EqualityComparer<_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R>.Default.Equals(k_gen_490, w.__p_TgSAfinkrscLnfv49SWMqL))
+                            if (global::System.Collections.Generic.EqualityComparer<_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R>.Default.Equals(k_gen_490, w.Writer))
                             {
                                 l_gen_490 = w;
                             }
                             else
                             {
                                 l_gen_490 = new _AuRe4M3DMCreatorM1_5_3_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.SpreadWriterHolder(w);
-                                l_gen_490.__p_TgSAfinkrscLnfv49SWMqL = k_gen_490;
+                                l_gen_490.Writer = k_gen_490;
                             }
                             w = l_gen_490;
                         }
                         else
                         {
-                            w.__p_TgSAfinkrscLnfv49SWMqL = k_gen_490;
+                            w.Writer = k_gen_490;
                         }
                         // The empty spread built here is discarded and has no effect.
                         _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>();
@@ -444,7 +444,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 using (__fallback___70.MakeCurrentIfNone())
                 {
                     string InstanceName_74;
-                    InstanceName_74 = global::_AuRe4M3DMCreatorM1_5_3_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.__slot_TA6dedynnBkNKFbif6b5JP;
+                    InstanceName_74 = global::_AuRe4M3DMCreatorM1_5_3_.Main.CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.HoveredStateName;
                     global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R return_out_73;
                     // InState compares the element against InstanceName and reports the result as
                     // a Validation_R, without throwing.

@@ -52,13 +52,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var internalRefreshDelay = InternalRefreshdelay;
             var removeCam = RemoveCam;
             var actionItems = ActionItems;
-            var actionPositions = __slot_A8JY8oeHUaILKVwySN2LFt;
-            var saveEnabled = __slot_DJ2o8jgXStrPL355L7ZGyD;
+            var actionPositions = HeaderOutlinePoints;
+            var saveEnabled = ShowPanel;
             var showBorders = ShowBorders;
             var cameraCount = CameraCount;
-            var forceButtonRefresh = __slot_Iad8yKeRNnKO3rUgGcwR4r;
+            var forceButtonRefresh = OutlineClosed;
             var camerasVisible = CamerasVisible;
-            var renderingFileName = __slot_PL8pOBups2HM3XhLcsNbT6;
+            var renderingFileName = RenderingFileName;
             var autoRefresh = AutoRefresh;
             var titleStyle = TitleStyle;
             var mousePose = MousePose;
@@ -66,19 +66,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var editOn = EditOn;
             var gradientColors = GradientColors;
             var viewportSize = Viewport_Size_In_World_Space;
-            var camerasFileName = __slot_V2Y8Tk8927INYIiAo0RYlA;
-            var reloadCameras = __slot_SyATlY3Q1kHNt46f7YgUqH;
+            var camerasFileName = CamerasFileName;
+            var reloadCameras = HoverFlag;
             var savedCams = SavedCams;
             var savedRendering = SavedRendering;
             var globalUIBounds = GlobalUIBounds;
-            var previewPosition = __slot_N6KtP1a47LuMWrtLJ4jRGy;
-            var previewSize = __slot_AKJrMzJUNESMCPGls2Stdh;
+            var previewPosition = ButtonPosition;
+            var previewSize = PreviewAreaSize;
             var buttonBackgroundColor = __slot_LaDM93QGJg0MMCx99GH3gq;
             var txtStyle = Txtstyle;
             var dropDownStyle = DropDownStyleRule;
             var columnSize = ColumnSize;
             var tierSize = TierSize;
-            var previewBorderColor = __slot_Iaj5lOHco18PJOf5iTjzmD;
+            var previewBorderColor = BlackColor;
 
             //camera textures as images for the preview
             var textureLoop = __loop_CwthuytowFIN2TbJsJ7Wlv ?? new LifetimeManager(default(VL.Lib.Collections.Spread<object>));
@@ -185,7 +185,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     cameraParametersState = new CameraParametersState();
                     cameraParametersState.Sph = _CoreLibBasics_.Control.SampleAndHold<CamSpreadsTuple>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GKdYVWYGJy0ZIL6RI1IEeE"), InitialStateValues);
                 }
-                var loadCache = cameraParametersState.__cache_CUhlJT2tMoJMI2s5nMW4GZ;
+                var loadCache = cameraParametersState.Cache;
                 if (loadCache is null)
                 {
                     loadCache = new(System.ValueTuple.Create(_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.CreateDefault<Vector3Spread, Vector3Spread, Vector3Spread, Vector3Spread, FloatSpread, FloatSpread, Vector2Spread, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>()));
@@ -204,7 +204,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         fileLoadState.Try = _CoreLibBasics_.Control.TryControl.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QFnFUY1faqwZpRjFT4TrOF"));
                     }
                     var tryLoad = fileLoadState.Try;
-                    var loadRegion = fileLoadState.__customRegion_QFlQYN6kvblPfSuLK8UsPK ?? new PatchRegion();
+                    var loadRegion = fileLoadState.TryRegion ?? new PatchRegion();
                     loadRegion.newPatchSymbol = 21069951;
                     loadRegion.BeginChanges();
                     loadRegion.AddIncomingLink(typeof(VL.Lib.IO.Path), 0);
@@ -222,13 +222,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     tryLoad = tryLoad.Update(loadRegion, false, false, out _, out _, out _, out _);
                     var camerasXml = (System.Xml.Linq.XElement)((System.Collections.Generic.IReadOnlyList<object>)loadRegion.OutputValues)[0];
                     _System_Serialization_.System.Serialization._Operations_.Deserialize<CamSpreadsTuple>(camerasXml, context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FPB4KWBYdoZQVCHhfgiDox"), out var deserializedCams);
-                    if (!context.IsImmutable || !(Same(loadRegion, fileLoadState.__customRegion_QFlQYN6kvblPfSuLK8UsPK) && Same(tryLoad, fileLoadState.Try)))
+                    if (!context.IsImmutable || !(Same(loadRegion, fileLoadState.TryRegion) && Same(tryLoad, fileLoadState.Try)))
                     {
                         if (context.IsImmutable)
                         {
                             fileLoadState = new(fileLoadState);
                         }
-                        fileLoadState.__customRegion_QFlQYN6kvblPfSuLK8UsPK = loadRegion;
+                        fileLoadState.TryRegion = loadRegion;
                         fileLoadState.Try = tryLoad;
                     }
                     loadOutputs = System.ValueTuple.Create(deserializedCams);
@@ -247,13 +247,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // changes.
                 camsHold = camsHold.SetValue(loadOutputs.Item1, loadRequestedLastFrame);
                 camsHold = camsHold.GetValue(out loadedCams);
-                if (!context.IsImmutable || !(Same(loadCache, cameraParametersState.__cache_CUhlJT2tMoJMI2s5nMW4GZ) && Same(camsHold, cameraParametersState.Sph)))
+                if (!context.IsImmutable || !(Same(loadCache, cameraParametersState.Cache) && Same(camsHold, cameraParametersState.Sph)))
                 {
                     if (context.IsImmutable)
                     {
                         cameraParametersState = new(cameraParametersState);
                     }
-                    cameraParametersState.__cache_CUhlJT2tMoJMI2s5nMW4GZ = loadCache;
+                    cameraParametersState.Cache = loadCache;
                     cameraParametersState.Sph = camsHold;
                 }
             }
@@ -328,15 +328,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var buttonOutputs = buttonCache.Outputs;
                     if (rebuild || buttonCache.InputsChanged(buttonInputs))
                     {
-                        var buttonState = VL.AppServices.CompilationHelper.Restore<__IGGLBIT2affMamOYtCAvbg>(buttonCache.State, context);
+                        var buttonState = VL.AppServices.CompilationHelper.Restore<BangState>(buttonCache.State, context);
                         if (buttonState == null)
                         {
-                            buttonState = new __IGGLBIT2affMamOYtCAvbg { __pin_group_Style_Rule_In_OAODIVuhfMsMwmTWmbhXLg = null, __pin_group_Component_In_OMa8SZHHMfFNmjj5b78rbM = null };
+                            buttonState = new BangState { StyleRulesIn = null, ComponentsIn = null };
                             buttonState.Style = ElementaLocalStyle.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OAODIVuhfMsMwmTWmbhXLg"));
                             buttonState.Bang = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OMu1TAXEFtHIenj3h71awT"));
                         }
                         var style = buttonState.Style;
-                        var styleRules = Builders.GetBuilder<ElementaStyleRule>(buttonState.__pin_group_Style_Rule_In_OAODIVuhfMsMwmTWmbhXLg, 2);
+                        var styleRules = Builders.GetBuilder<ElementaStyleRule>(buttonState.StyleRulesIn, 2);
                         styleRules.Add(buttonStyle);
                         styleRules.Add(textButtonStyle);
                         var styleRuleSpread = styleRules.Commit();
@@ -346,23 +346,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         bang = bang.SetPositionSize(position, quarterSize, TopLeftAnchor);
                         bang = bang.SetDisplayText(label);
                         bang = bang.SetEnableInteraction(enabled);
-                        var components = Builders.GetBuilder<ElementaComponent>(buttonState.__pin_group_Component_In_OMa8SZHHMfFNmjj5b78rbM, 2);
+                        var components = Builders.GetBuilder<ElementaComponent>(buttonState.ComponentsIn, 2);
                         components.Add(styleComponent);
                         components.Add(hoverable);
                         var componentSpread = components.Commit();
                         bang = bang.SetExternalComponents(componentSpread);
                         bang = bang.GetOutput(out var buttonElement);
                         bang = bang.GetValue(out var pressed);
-                        if (!context.IsImmutable || !(Same(styleRuleSpread, buttonState.__pin_group_Style_Rule_In_OAODIVuhfMsMwmTWmbhXLg) && Same(style, buttonState.Style) && Same(bang, buttonState.Bang) && Same(componentSpread, buttonState.__pin_group_Component_In_OMa8SZHHMfFNmjj5b78rbM)))
+                        if (!context.IsImmutable || !(Same(styleRuleSpread, buttonState.StyleRulesIn) && Same(style, buttonState.Style) && Same(bang, buttonState.Bang) && Same(componentSpread, buttonState.ComponentsIn)))
                         {
                             if (context.IsImmutable)
                             {
                                 buttonState = new(buttonState);
                             }
-                            buttonState.__pin_group_Style_Rule_In_OAODIVuhfMsMwmTWmbhXLg = styleRuleSpread;
+                            buttonState.StyleRulesIn = styleRuleSpread;
                             buttonState.Style = style;
                             buttonState.Bang = bang;
-                            buttonState.__pin_group_Component_In_OMa8SZHHMfFNmjj5b78rbM = componentSpread;
+                            buttonState.ComponentsIn = componentSpread;
                         }
                         buttonOutputs = new System.ValueTuple<ElementaElement, bool>(buttonElement, pressed);
                         buttonCache = buttonCache.Update(buttonInputs, context.IsImmutable, false, buttonState, buttonOutputs);
@@ -421,7 +421,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 for (int i = 0; i < indices.Length; i++)
                 {
                     var index = indices[i];
-                    var prefix = __slot_BSsHhB3icPvO2nPDvG6sHD;
+                    var prefix = CameraLabelPrefix;
                     _CoreLibBasics_.Primitive.Object._Operations_.ToString(index, out var indexText);
                     _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(prefix, indexText, out var entryLabel);
                     labelBuilder.Add(entryLabel);
@@ -464,14 +464,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 if (previewSceneState == null)
                 {
-                    previewSceneState = new PreviewSceneState { __pin_group_Child_In_J6G6VOF4wKEQKdVevIgYuW = null };
+                    previewSceneState = new PreviewSceneState { ChildrenIn = null };
                     previewSceneState.Root = _VL_Stride_Engine_.Stride.RootScene.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "J6L2AUA2oILVRgUijHfDxJ"));
                     previewSceneState.Entity = _VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DoVY7bgaU4AU8dUV5pwZlh"));
                     previewSceneState.Quad = _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RwkhrwNBiGjJTYtZMr8u6v"));
-                    previewSceneState.Window = _VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Kl3ZX9dKS94Le63T4z8M2V"), __v_SYcF47xyALEL3SL9IRDXCT, false, false, true, BackBufferFormat, DepthBufferFormat);
+                    previewSceneState.Window = _VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Kl3ZX9dKS94Le63T4z8M2V"), PreviewWindowBounds, false, false, true, BackBufferFormat, DepthBufferFormat);
                     previewSceneState.WindowState = _VL_Stride_Engine_.Stride.Windowing.SetWindowState_CQ3b19fgqbALCHnftJDcxp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "P8cImv5VGH9Qyfjc4zjqgP"));
                 }
-                var previewTitle = __slot_Kh1of4sJxZ7Mce6lsqkrmA;
+                var previewTitle = PreviewWindowTitle;
                 var canvasSize = CanvasSize;
                 var renderTargetSize = RenderTargetSize;
                 VL.Stride.Shaders.ShaderFX.DeclSampler sampler = null;
@@ -485,7 +485,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 entity = entity.SetupRendering(quadRenderer, RenderStage, false);
                 entity = entity.Update(out var quadEntity);
                 var root = previewSceneState.Root;
-                var children = Builders.GetBuilder<Stride.Engine.Entity>(previewSceneState.__pin_group_Child_In_J6G6VOF4wKEQKdVevIgYuW, 2);
+                var children = Builders.GetBuilder<Stride.Engine.Entity>(previewSceneState.ChildrenIn, 2);
                 children.Add(quadEntity);
                 // The null slot is a second, unused child that is passed along as is.
                 children.Add(null);
@@ -498,7 +498,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Visibility follows previewOn, and the negated value is passed as the second
                 // state flag.
                 windowState = windowState.Update(gameWindow, true, true, previewTitle, false, canvasSize, false, renderTargetSize, true, previewOn, previewOff, out _);
-                if (!context.IsImmutable || !(Same(quad, previewSceneState.Quad) && Same(entity, previewSceneState.Entity) && Same(childSpread, previewSceneState.__pin_group_Child_In_J6G6VOF4wKEQKdVevIgYuW) && Same(root, previewSceneState.Root) && Same(window, previewSceneState.Window) && Same(windowState, previewSceneState.WindowState)))
+                if (!context.IsImmutable || !(Same(quad, previewSceneState.Quad) && Same(entity, previewSceneState.Entity) && Same(childSpread, previewSceneState.ChildrenIn) && Same(root, previewSceneState.Root) && Same(window, previewSceneState.Window) && Same(windowState, previewSceneState.WindowState)))
                 {
                     if (context.IsImmutable)
                     {
@@ -506,7 +506,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     }
                     previewSceneState.Quad = quad;
                     previewSceneState.Entity = entity;
-                    previewSceneState.__pin_group_Child_In_J6G6VOF4wKEQKdVevIgYuW = childSpread;
+                    previewSceneState.ChildrenIn = childSpread;
                     previewSceneState.Root = root;
                     previewSceneState.Window = window;
                     previewSceneState.WindowState = windowState;
@@ -522,7 +522,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             previewImage = previewImage.GetWidget(out var previewImageElement);
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(3f, 0f, out var helpersPosition);
             var helpersToggle = __p_ILNd7YSWRieQScFAkjCPXL;
-            helpersToggle = helpersToggle.SetPositionSize(helpersPosition, quarterSize, __v_CM5L3Pnr3YhLlufT2LeYPF);
+            helpersToggle = helpersToggle.SetPositionSize(helpersPosition, quarterSize, LabelAnchor);
             helpersToggle = helpersToggle.SetDisplayText("HELPERS");
             var helpersStyle = __p_AhZCLojlFm7PcMlc2IyAgS;
             var helpersRules = Builders.GetBuilder<ElementaStyleRule>(__pin_group_Style_Rule_In_AhZCLojlFm7PcMlc2IyAgS, 2);
@@ -602,7 +602,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     renderingLoadState = new BoolCacheState();
                 }
-                var renderingCache = renderingLoadState.__cache_HpjGKZDQrSwOBaxcE3IXuc;
+                var renderingCache = renderingLoadState.Cache;
                 if (renderingCache is null)
                 {
                     renderingCache = new(new System.ValueTuple<RenderingSpread3, bool>(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>(), false));
@@ -615,11 +615,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (storeState == null)
                     {
                         storeState = new CameraStoreState();
-                        storeState.Sph = _CoreLibBasics_.Control.SampleAndHold<RenderingSpread3>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IIHR5TBLNs6K4wDTebQpJq"), __v_AGdXAdfiA73MtkzZa5AuV8);
+                        storeState.Sph = _CoreLibBasics_.Control.SampleAndHold<RenderingSpread3>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IIHR5TBLNs6K4wDTebQpJq"), InitialCameraData);
                         storeState.Try = _CoreLibBasics_.Control.TryControl.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "J0rrdSG4GT4M8cInUxl1DV"));
                     }
                     var tryRead = storeState.Try;
-                    var readRegion = storeState.__customRegion_J0vwgDV7UL5M0sSdNdp2IN ?? new PatchRegion();
+                    var readRegion = storeState.TryRegion ?? new PatchRegion();
                     readRegion.newPatchSymbol = 36656737;
                     readRegion.BeginChanges();
                     readRegion.AddIncomingLink(typeof(VL.Lib.IO.Path), 0);
@@ -639,13 +639,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // flag is set.
                     renderingHold = renderingHold.SetValue(deserializedRendering, loadRendering);
                     renderingHold = renderingHold.GetValue(out var heldRendering);
-                    if (!context.IsImmutable || !(Same(readRegion, storeState.__customRegion_J0vwgDV7UL5M0sSdNdp2IN) && Same(tryRead, storeState.Try) && Same(renderingHold, storeState.Sph)))
+                    if (!context.IsImmutable || !(Same(readRegion, storeState.TryRegion) && Same(tryRead, storeState.Try) && Same(renderingHold, storeState.Sph)))
                     {
                         if (context.IsImmutable)
                         {
                             storeState = new(storeState);
                         }
-                        storeState.__customRegion_J0vwgDV7UL5M0sSdNdp2IN = readRegion;
+                        storeState.TryRegion = readRegion;
                         storeState.Try = tryRead;
                         storeState.Sph = renderingHold;
                     }
@@ -660,13 +660,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 }
                 loadedRendering = renderingOutputs.Item1;
                 renderingLoaded = renderingOutputs.Item2;
-                if (!context.IsImmutable || !Same(renderingCache, renderingLoadState.__cache_HpjGKZDQrSwOBaxcE3IXuc))
+                if (!context.IsImmutable || !Same(renderingCache, renderingLoadState.Cache))
                 {
                     if (context.IsImmutable)
                     {
                         renderingLoadState = new(renderingLoadState);
                     }
-                    renderingLoadState.__cache_HpjGKZDQrSwOBaxcE3IXuc = renderingCache;
+                    renderingLoadState.Cache = renderingCache;
                 }
             }
             else
@@ -738,12 +738,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var headerState = VL.AppServices.CompilationHelper.Restore<HeaderState>(headerCache.State, context);
                 if (headerState == null)
                 {
-                    headerState = new HeaderState { __pin_group_Style_Rule_In_IHUEXtYJlaIMuolf6htO6H = null, __pin_group_Component_In_NFYIFsGsocdMCFsAPgCbZr = null };
+                    headerState = new HeaderState { StyleRulesIn = null, ComponentsIn = null };
                     headerState.RoundRectangle = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.RoundRectangle_FQNXXzR0OPWOIkQrnkmgge.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OTQ7bMsgsZAQv5XUTj07rD"));
                     headerState.Text = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NFYIFsGsocdMCFsAPgCbZr"));
                     headerState.Style = ElementaLocalStyle.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IHTYNzRUqnECmgkx0fiE9D"));
                 }
-                var headerPosition = __slot_BDbfuD4gQtILeNmtMYgD88;
+                var headerPosition = ZeroOffset;
                 // The header width is the column width divided by 1.24. For example, a column of
                 // 124 gives a header 100 wide, and the height is taken from the tier's Y.
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(columnSize, 1.24f, out var headerWidth);
@@ -757,17 +757,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 headerText = headerText.SetPositionSize(headerPosition, headerSize, IconAnchor);
                 headerText = headerText.SetTextAttributes("CAMERAS", false);
                 var headerStyle = headerState.Style;
-                var headerRules = Builders.GetBuilder<ElementaStyleRule>(headerState.__pin_group_Style_Rule_In_IHUEXtYJlaIMuolf6htO6H, 1);
+                var headerRules = Builders.GetBuilder<ElementaStyleRule>(headerState.StyleRulesIn, 1);
                 headerRules.Add(titleStyle);
                 var headerRuleSpread = headerRules.Commit();
                 headerStyle = headerStyle.SetStyleRules(headerRuleSpread);
                 headerStyle = headerStyle.GetComponent(out var headerStyleComponent);
-                var headerComponents = Builders.GetBuilder<ElementaComponent>(headerState.__pin_group_Component_In_NFYIFsGsocdMCFsAPgCbZr, 1);
+                var headerComponents = Builders.GetBuilder<ElementaComponent>(headerState.ComponentsIn, 1);
                 headerComponents.Add(headerStyleComponent);
                 var headerComponentSpread = headerComponents.Commit();
                 headerText = headerText.SetExternalComponents(headerComponentSpread);
                 headerText = headerText.GetWidget(out var headerTextElement);
-                if (!context.IsImmutable || !(Same(headerFrame, headerState.RoundRectangle) && Same(headerText, headerState.Text) && Same(headerRuleSpread, headerState.__pin_group_Style_Rule_In_IHUEXtYJlaIMuolf6htO6H) && Same(headerStyle, headerState.Style) && Same(headerComponentSpread, headerState.__pin_group_Component_In_NFYIFsGsocdMCFsAPgCbZr)))
+                if (!context.IsImmutable || !(Same(headerFrame, headerState.RoundRectangle) && Same(headerText, headerState.Text) && Same(headerRuleSpread, headerState.StyleRulesIn) && Same(headerStyle, headerState.Style) && Same(headerComponentSpread, headerState.ComponentsIn)))
                 {
                     if (context.IsImmutable)
                     {
@@ -775,9 +775,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     }
                     headerState.RoundRectangle = headerFrame;
                     headerState.Text = headerText;
-                    headerState.__pin_group_Style_Rule_In_IHUEXtYJlaIMuolf6htO6H = headerRuleSpread;
+                    headerState.StyleRulesIn = headerRuleSpread;
                     headerState.Style = headerStyle;
-                    headerState.__pin_group_Component_In_NFYIFsGsocdMCFsAPgCbZr = headerComponentSpread;
+                    headerState.ComponentsIn = headerComponentSpread;
                 }
                 headerOutputs = new System.ValueTuple<ElementaElement, ElementaElement>(headerFrameElement, headerTextElement);
                 headerCache = headerCache.Update(headerInputs, context.IsImmutable, false, headerState, headerOutputs);

@@ -64,7 +64,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         case "__cp_CD9cJjFeVPXQJOmDgtYok6":
           return ComponentsA;
         case "__cp_Rc1KryeEseWMOSUTugnOtl":
-          return __cp_Rc1KryeEseWMOSUTugnOtl;
+          return ComponentsB;
         case "__p_Ma4HmjCctHENfOunymBODH":
           return HoverTargetD;
         case "__cache_IqlTUzdNKXCMvgrfsj3IY1":
@@ -72,11 +72,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         case "__cache_FIsWx2BQCAsMDqPk8LBLTc":
           return ElementCache;
         case "__loop_P0ME7I1g0m2PJbr1INigja":
-          return __loop_P0ME7I1g0m2PJbr1INigja;
+          return ContentLoopLifetime;
         case "__cp_PaLAtRBNU2VLDxGGTfb0mq":
           return ChildrenA;
         case "__cp_JKeew8RDw6CP8Mw3EGBamu":
-          return __cp_JKeew8RDw6CP8Mw3EGBamu;
+          return ChildrenB;
         case "__cp_DNkP7AIkeI5PzczEImjjjU":
           return ChildrenC;
         case "__cp_FUvoAAtedpFLFhpXWgjxYk":
@@ -100,7 +100,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         // Pin-group keys return the collected input values of a pin group rather than a single
         // value.
         case "__pin_group_Input_In_CwuhYmfbRdnO9abLAnExh6":
-          return __pin_group_Input_In_CwuhYmfbRdnO9abLAnExh6;
+          return LabelGroupInput;
         case "__p_Em9SkXFbfRXOm1ijgXCtx0":
           return ContentGroup;
         case "__p_C5bqP5LVkQ2PDCssFZZqyT":
@@ -120,7 +120,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         case "__p_I5zfexUZCcgOCQeUI0HO4E":
           return HintLabel;
         case "__pin_group_Input_In_VOOqhyY4BrdOfXSHnreFYG":
-          return __pin_group_Input_In_VOOqhyY4BrdOfXSHnreFYG;
+          return ContentGroupInput;
       }
       // Null is also what a matched key returns when its member is unset, so callers cannot tell
       // an unknown key from an empty value.

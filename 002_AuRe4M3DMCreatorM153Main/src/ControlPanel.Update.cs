@@ -57,12 +57,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // This reads the stored value from before this call. It is the same field that Store
             // overwrites with activeToggle at the end.
             float activeObject = ActiveObject;
-            var padding = Padding;
-            string titleText = TitleText;
+            var padding = __slot_Gh7Z6UxkyU0PE8bBUo1mVd;
+            string titleText = __slot_IKjvcxgIvirPhtvSFOAOvf;
             int startPose = StartPose_In;
 
             var header = HeaderHoverable.GetHovered(out bool headerHovered);
-            bool toggleForced = headerHovered || openInside || ToggleRefresh;
+            bool toggleForced = headerHovered || openInside || __slot_LznFRHKUUAQLJagOYtNvjt;
 
             // The incoming tuple supplies, in order: four vectors, the radio value, the numeric
             // value, and a Vector2 holding the dropdown index in X and the toggle state in Y.
@@ -74,7 +74,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Float32Ops.OperatorEquals(selection.Y, 1f, out bool toggleInput);
 
             // On/off toggle
-            var toggleCache = ToggleCache ?? new CacheManager<(bool, bool, Hoverable), (IElementum, float)>((ElementumOps.CreateDefault(), 0f));
+            var toggleCache = HeaderHoverCache ?? new CacheManager<(bool, bool, Hoverable), (IElementum, float)>((ElementumOps.CreateDefault(), 0f));
             var toggleKey = (toggleInput, update, header);
             var toggleResult = toggleCache.Outputs;
             // The widget is rebuilt when the header is hovered, the panel was opened inside, the
@@ -88,7 +88,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var state = CompilationHelper.Restore<ToggleState>(toggleCache.State, context);
                 if (state == null)
                 {
-                    state = new ToggleState { StyleRules = null, Components = null };
+                    state = new ToggleState { StyleRules = null, ToggleComponents = null };
                     state.Toggle = ToggleWidget.Create(context.CreateSubContext(documentId, "DijDbODhw1NMMqPmtojUbf"));
                     state.Style = LocalStyle.Create(context.CreateSubContext(documentId, "CBkheKRV5ucMEAvbxb8QnR"));
                 }
@@ -96,7 +96,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // gives (50,50).
                 var toggleSize = new Vector2(QuarterSize_In.X * 0.5f, QuarterSize_In.Y);
                 var toggle = state.Toggle
-                    .SetPositionSize(TogglePosition, toggleSize, ToggleAnchor)
+                    .SetPositionSize(__slot_H2owKNDq2XfQR5b9T0U0KC, toggleSize, __v_GNu4n1mEwyKNNxt7Ho8M4J)
                     .SetDisplayText("ON")
                     .SetValue(toggleInput, update, false);
                 var rulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(state.StyleRules, 4);
@@ -109,7 +109,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The resulting style component and the header hoverable are attached to the
                 // toggle as its external components.
                 var style = state.Style.SetStyleRules(styleRules).GetComponent(out IComponent styleComponent);
-                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.Components, 2);
+                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.ToggleComponents, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(header);
                 var components = componentsBuilder.Commit();
@@ -126,11 +126,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.Toggle = toggle;
                     state.StyleRules = styleRules;
                     state.Style = style;
-                    state.Components = components;
+                    state.ToggleComponents = components;
                 }
-                else if (!(Same(toggle, state.Toggle) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components)))
+                else if (!(Same(toggle, state.Toggle) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.ToggleComponents)))
                 {
-                    state = new ToggleState(state) { Toggle = toggle, StyleRules = styleRules, Style = style, Components = components };
+                    state = new ToggleState(state) { Toggle = toggle, StyleRules = styleRules, Style = style, ToggleComponents = components };
                 }
                 toggleResult = (element, toggleNumber);
                 // Update returns the cache to store. In immutable mode this can be a new instance,
@@ -148,8 +148,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // First vector
             var body = BodyHoverable.GetHovered(out bool bodyHovered);
-            bool firstVectorForced = bodyHovered || openInside || FirstVectorRefresh;
-            var firstVectorCache = FirstVectorCache ?? new CacheManager<(Vector3, bool, Hoverable), (IElementum, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
+            bool firstVectorForced = bodyHovered || openInside || __slot_Q1t9iDl3ajoMXznnNcxnBy;
+            var firstVectorCache = BodyHoverCache ?? new CacheManager<(Vector3, bool, Hoverable), (IElementum, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
             var firstVectorKey = (firstVector, update, body);
             var firstVectorResult = firstVectorCache.Outputs;
             if (firstVectorForced || firstVectorCache.InputsChanged(firstVectorKey))
@@ -157,23 +157,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var state = CompilationHelper.Restore<Vector3DState>(firstVectorCache.State, context);
                 if (state == null)
                 {
-                    state = new Vector3DState { StyleRules = null, Components = null };
+                    state = new Vector3DState { StyleRules = null, WidgetComponents = null };
                     // Bounds are set only at creation. Later changes to the position, size or
                     // anchor fields have no effect until the state is recreated, whereas the
                     // orientation is reapplied on every rebuild.
                     state.Vector3DWidget = Vector3DControl.Create(context.CreateSubContext(documentId, "PlwgWFRMnlkL5n9fl9gtKZ"))
-                        .SetBounds(FirstVectorPosition, FirstVectorSize, FirstVectorAnchor);
+                        .SetBounds(__v_M2N7kLntgTGPa6JdNuLXKd, __slot_CdTCEa75RJmL8irqNlqDeY, __v_THwqFJISWL8LkXQziY3Zka);
                     state.Style = LocalStyle.Create(context.CreateSubContext(documentId, "EZ5OvBJbGDfNX8Ew3ykGNh"));
                 }
                 var widget = state.Vector3DWidget
-                    .SetOrientation(FirstVectorOrientation)
+                    .SetOrientation(__v_UHLAN1a0F38PI79QwHa1pb)
                     .SetValue(firstVector, update, false);
                 var rulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(state.StyleRules, 2);
                 rulesBuilder.Add(VectorStyle_In);
                 rulesBuilder.Add(TxtStyle_In);
                 var styleRules = rulesBuilder.Commit();
                 var style = state.Style.SetStyleRules(styleRules).GetComponent(out IComponent styleComponent);
-                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.Components, 2);
+                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.WidgetComponents, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(body);
                 var components = componentsBuilder.Commit();
@@ -185,11 +185,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.Vector3DWidget = widget;
                     state.StyleRules = styleRules;
                     state.Style = style;
-                    state.Components = components;
+                    state.WidgetComponents = components;
                 }
-                else if (!(Same(widget, state.Vector3DWidget) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components)))
+                else if (!(Same(widget, state.Vector3DWidget) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.WidgetComponents)))
                 {
-                    state = new Vector3DState(state) { Vector3DWidget = widget, StyleRules = styleRules, Style = style, Components = components };
+                    state = new Vector3DState(state) { Vector3DWidget = widget, StyleRules = styleRules, Style = style, WidgetComponents = components };
                 }
                 firstVectorResult = (element, value);
                 firstVectorCache = firstVectorCache.Update(firstVectorKey, context.IsImmutable, false, state, firstVectorResult);
@@ -202,8 +202,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Second vector
             var footer = FooterHoverable.GetHovered(out bool footerHovered);
-            bool secondVectorForced = footerHovered || openInside || SecondVectorRefresh;
-            var secondVectorCache = SecondVectorCache ?? new CacheManager<(Vector3, bool, Hoverable), (IElementum, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
+            bool secondVectorForced = footerHovered || openInside || __slot_HaBsAnAq6KnNCKGfXq4akl;
+            var secondVectorCache = FooterHoverCache ?? new CacheManager<(Vector3, bool, Hoverable), (IElementum, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
             // The key uses Update_In rather than the stored flag, unlike the first vector's key.
             var secondVectorKey = (secondVector, Update_In, footer);
             var secondVectorResult = secondVectorCache.Outputs;
@@ -212,20 +212,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var state = CompilationHelper.Restore<Vector3DSecondState>(secondVectorCache.State, context);
                 if (state == null)
                 {
-                    state = new Vector3DSecondState { StyleRules = null, Components = null };
+                    state = new Vector3DSecondState { StyleRules = null, WidgetComponents = null };
                     state.Vector3DWidget = Vector3DControl.Create(context.CreateSubContext(documentId, "CnzBx3LXusIL3ZQMZ9gkZC"))
-                        .SetBounds(SecondVectorPosition, SecondVectorSize, SecondVectorAnchor);
+                        .SetBounds(__v_HD0rZ2aRUQGQV50DmfmXR6, __slot_CFDd0W8ycL6NJ88htatNbi, __v_UlmigEqNaVSL740cXUZSA5);
                     state.Style = LocalStyle.Create(context.CreateSubContext(documentId, "EwmZSkVLsNBMNCrRBMooEH"));
                 }
                 var widget = state.Vector3DWidget
-                    .SetOrientation(SecondVectorOrientation)
+                    .SetOrientation(__v_Vt5GCV7nPwQNtE0MMeZZVj)
                     .SetValue(secondVector, Update_In, false);
                 var rulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(state.StyleRules, 2);
                 rulesBuilder.Add(VectorStyle_In);
                 rulesBuilder.Add(TxtStyle_In);
                 var styleRules = rulesBuilder.Commit();
                 var style = state.Style.SetStyleRules(styleRules).GetComponent(out IComponent styleComponent);
-                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.Components, 2);
+                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.WidgetComponents, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(footer);
                 var components = componentsBuilder.Commit();
@@ -237,11 +237,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.Vector3DWidget = widget;
                     state.StyleRules = styleRules;
                     state.Style = style;
-                    state.Components = components;
+                    state.WidgetComponents = components;
                 }
-                else if (!(Same(widget, state.Vector3DWidget) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components)))
+                else if (!(Same(widget, state.Vector3DWidget) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.WidgetComponents)))
                 {
-                    state = new Vector3DSecondState(state) { Vector3DWidget = widget, StyleRules = styleRules, Style = style, Components = components };
+                    state = new Vector3DSecondState(state) { Vector3DWidget = widget, StyleRules = styleRules, Style = style, WidgetComponents = components };
                 }
                 secondVectorResult = (element, value);
                 secondVectorCache = secondVectorCache.Update(secondVectorKey, context.IsImmutable, false, state, secondVectorResult);
@@ -269,30 +269,30 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     if (!dropdownIterator.MoveNext<RowStyleState>(out var row))
                     {
-                        row = new RowStyleState { TextStyleRules = null, DropdownStyleRules = null };
+                        row = new RowStyleState { FirstStyleRules = null, SecondStyleRules = null };
                         dropdownIterator.Add(row);
-                        row.TextStyle = LocalStyle.Create(context.CreateSubContext(documentId, "KCR5ILhtPFHNgYiguB7O5A"));
-                        row.DropdownStyle = LocalStyle.Create(context.CreateSubContext(documentId, "MlB3UKZ3jCkOxLE1DpGKax"));
+                        row.FirstStyle = LocalStyle.Create(context.CreateSubContext(documentId, "KCR5ILhtPFHNgYiguB7O5A"));
+                        row.SecondStyle = LocalStyle.Create(context.CreateSubContext(documentId, "MlB3UKZ3jCkOxLE1DpGKax"));
                     }
-                    var textRulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(row.TextStyleRules, 1);
+                    var textRulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(row.FirstStyleRules, 1);
                     textRulesBuilder.Add(TxtStyle_In);
                     var textRules = textRulesBuilder.Commit();
-                    var textStyle = row.TextStyle.SetStyleRules(textRules).GetComponent(out IComponent textComponent);
-                    var dropdownRulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(row.DropdownStyleRules, 2);
+                    var textStyle = row.FirstStyle.SetStyleRules(textRules).GetComponent(out IComponent textComponent);
+                    var dropdownRulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(row.SecondStyleRules, 2);
                     dropdownRulesBuilder.Add(TxtStyle_In);
                     dropdownRulesBuilder.Add(DropDownStyle_In);
                     var dropdownRules = dropdownRulesBuilder.Commit();
-                    var dropdownStyle = row.DropdownStyle.SetStyleRules(dropdownRules).GetComponent(out IComponent itemComponent);
+                    var dropdownStyle = row.SecondStyle.SetStyleRules(dropdownRules).GetComponent(out IComponent itemComponent);
                     if (!context.IsImmutable)
                     {
-                        row.TextStyleRules = textRules;
-                        row.TextStyle = textStyle;
-                        row.DropdownStyleRules = dropdownRules;
-                        row.DropdownStyle = dropdownStyle;
+                        row.FirstStyleRules = textRules;
+                        row.FirstStyle = textStyle;
+                        row.SecondStyleRules = dropdownRules;
+                        row.SecondStyle = dropdownStyle;
                     }
-                    else if (!(Same(textRules, row.TextStyleRules) && Same(textStyle, row.TextStyle) && Same(dropdownRules, row.DropdownStyleRules) && Same(dropdownStyle, row.DropdownStyle)))
+                    else if (!(Same(textRules, row.FirstStyleRules) && Same(textStyle, row.FirstStyle) && Same(dropdownRules, row.SecondStyleRules) && Same(dropdownStyle, row.SecondStyle)))
                     {
-                        row = new RowStyleState(row) { TextStyleRules = textRules, TextStyle = textStyle, DropdownStyleRules = dropdownRules, DropdownStyle = dropdownStyle };
+                        row = new RowStyleState(row) { FirstStyleRules = textRules, FirstStyle = textStyle, SecondStyleRules = dropdownRules, SecondStyle = dropdownStyle };
                     }
                     dropdownIterator.Update(row);
                     textComponentsBuilder.Add(textComponent);
@@ -313,7 +313,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Third vector
             var hoverTargetD = HoverTargetD.GetHovered(out bool hoverTargetDHovered);
-            bool thirdVectorForced = hoverTargetDHovered || openInside || ThirdVectorRefresh;
+            bool thirdVectorForced = hoverTargetDHovered || openInside || __slot_JcMg6pI93OOPeaZ4R5lKA6;
             var thirdVectorCache = HoverTargetDCache ?? new CacheManager<(bool, Vector3, Hoverable), (IElementum, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
             // The update flag comes first in this key. Only equality matters, so the order just
             // has to match the cache's type.
@@ -324,20 +324,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var state = CompilationHelper.Restore<Vector3DThirdState>(thirdVectorCache.State, context);
                 if (state == null)
                 {
-                    state = new Vector3DThirdState { StyleRules = null, Components = null };
+                    state = new Vector3DThirdState { StyleRules = null, WidgetComponents = null };
                     state.Vector3DWidget = Vector3DControl.Create(context.CreateSubContext(documentId, "MLDLPMavKdvM1Wv0ziDbnK"))
-                        .SetBounds(ThirdVectorPosition, ThirdVectorSize, ThirdVectorAnchor);
+                        .SetBounds(__v_JBBA5OINpEPPOhZ5fVcji9, __slot_RyyqsqQcxK2LgnACjrm6mQ, __v_VFMtuXt4kOhNQ0oajgbnmz);
                     state.Style = LocalStyle.Create(context.CreateSubContext(documentId, "CuO9sP89IwJN8R8DVAErSj"));
                 }
                 var widget = state.Vector3DWidget
-                    .SetOrientation(ThirdVectorOrientation)
+                    .SetOrientation(__v_TLjn78DJN7aOoiymRL43GZ)
                     .SetValue(thirdVector, Update_In, false);
                 var rulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(state.StyleRules, 2);
                 rulesBuilder.Add(VectorStyle_In);
                 rulesBuilder.Add(TxtStyle_In);
                 var styleRules = rulesBuilder.Commit();
                 var style = state.Style.SetStyleRules(styleRules).GetComponent(out IComponent styleComponent);
-                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.Components, 2);
+                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.WidgetComponents, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverTargetD);
                 var components = componentsBuilder.Commit();
@@ -349,11 +349,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.Vector3DWidget = widget;
                     state.StyleRules = styleRules;
                     state.Style = style;
-                    state.Components = components;
+                    state.WidgetComponents = components;
                 }
-                else if (!(Same(widget, state.Vector3DWidget) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components)))
+                else if (!(Same(widget, state.Vector3DWidget) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.WidgetComponents)))
                 {
-                    state = new Vector3DThirdState(state) { Vector3DWidget = widget, StyleRules = styleRules, Style = style, Components = components };
+                    state = new Vector3DThirdState(state) { Vector3DWidget = widget, StyleRules = styleRules, Style = style, WidgetComponents = components };
                 }
                 thirdVectorResult = (element, value);
                 thirdVectorCache = thirdVectorCache.Update(thirdVectorKey, context.IsImmutable, false, state, thirdVectorResult);
@@ -365,7 +365,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var (thirdVectorLayer, thirdVectorValue) = thirdVectorResult;
 
             // Label with background
-            var labelCache = LabelCache ?? new CacheManager<ValueTuple, ValueTuple<IElementum>>(ValueTuple.Create<IElementum>(ElementumOps.CreateDefault()));
+            var labelCache = ElementCache ?? new CacheManager<ValueTuple, ValueTuple<IElementum>>(ValueTuple.Create<IElementum>(ElementumOps.CreateDefault()));
             // The key is an empty tuple, so it never changes. The label is built once and rebuilt
             // afterwards only while openInside is set.
             var labelKey = ValueTuple.Create();
@@ -375,20 +375,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var state = CompilationHelper.Restore<LabelState>(labelCache.State, context);
                 if (state == null)
                 {
-                    state = new LabelState { StyleRules = null, BackgroundComponents = null, LayoutInputs = null };
+                    state = new LabelState { StyleRules = null, BackgroundComponents = null, GroupInputs = null };
                     // Position, size and text are applied once at creation. After that only the
                     // components and the layout are refreshed.
-                    state.Label = TextLabelControl.Create(context.CreateSubContext(documentId, "CxEIYHYgXqfNgeNBGasyY9"))
-                        .SetPositionSize(LabelPosition, LabelSize)
-                        .SetText(LabelText);
+                    state.TextLabel = TextLabelControl.Create(context.CreateSubContext(documentId, "CxEIYHYgXqfNgeNBGasyY9"))
+                        .SetPositionSize(__slot_Q7l8jQCRdSdO269KCGcC9Y, __v_QxGzBuq4eIHMvLX7CDcbg7)
+                        .SetText(__slot_F9Vg9BjIkXRNKcGHKxvdTb);
                     state.Background = RectangleControl.Create(context.CreateSubContext(documentId, "U9sZUfHEFBLMCSpc9YFLsS"))
-                        .SetPositionSize(LabelBackgroundPosition, LabelBackgroundSize, LabelBackgroundAnchor);
+                        .SetPositionSize(__slot_S5G8JT2PNV8MYUPJTmqEly, __v_L4Ea6lVcIDjMnpfZLskrjN, __v_PJHCIo0JT97NbhgooIHJA9);
                     state.Style = LocalStyle.Create(context.CreateSubContext(documentId, "H6px0TsDHisQFmY4sDMUhO"));
-                    state.Layout = GroupControl.Create(context.CreateSubContext(documentId, "SOjUc7gjYaMLynlz5GXRXt"));
+                    state.Group = GroupControl.Create(context.CreateSubContext(documentId, "SOjUc7gjYaMLynlz5GXRXt"));
                 }
                 // Label text styles come from the first component spread built in the dropdown
                 // loop, so the label depends on that loop running first.
-                var label = state.Label.SetExternalComponents(textComponents).GetWidget(out var labelWidget);
+                var label = state.TextLabel.SetExternalComponents(textComponents).GetWidget(out var labelWidget);
                 var rulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(state.StyleRules, 1);
                 rulesBuilder.Add(itemStyle);
                 var styleRules = rulesBuilder.Commit();
@@ -399,35 +399,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var background = state.Background
                     .SetExternalComponents(backgroundComponents)
                     .GetWidget(out IElementum backgroundElement);
-                var layoutInputsBuilder = CollectionBuilders.GetBuilder<IElementum>(state.LayoutInputs, 2);
+                var layoutInputsBuilder = CollectionBuilders.GetBuilder<IElementum>(state.GroupInputs, 2);
                 layoutInputsBuilder.Add(backgroundElement);
                 layoutInputsBuilder.Add(labelWidget);
                 var layoutInputs = layoutInputsBuilder.Commit();
                 // Cons wraps the two layer elements into the single input the group expects. The
                 // background is added first and the label second.
                 SpreadOps.Cons<IElementum>(layoutInputs, out var groupInputs);
-                var layout = state.Layout.SetInput(groupInputs).GetElementum(out IElementum element);
+                var layout = state.Group.SetInput(groupInputs).GetElementum(out IElementum element);
                 if (!context.IsImmutable)
                 {
-                    state.Label = label;
+                    state.TextLabel = label;
                     state.StyleRules = styleRules;
                     state.Style = style;
                     state.BackgroundComponents = backgroundComponents;
                     state.Background = background;
-                    state.LayoutInputs = layoutInputs;
-                    state.Layout = layout;
+                    state.GroupInputs = layoutInputs;
+                    state.Group = layout;
                 }
-                else if (!(Same(label, state.Label) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(backgroundComponents, state.BackgroundComponents) && Same(background, state.Background) && Same(layoutInputs, state.LayoutInputs) && Same(layout, state.Layout)))
+                else if (!(Same(label, state.TextLabel) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(backgroundComponents, state.BackgroundComponents) && Same(background, state.Background) && Same(layoutInputs, state.GroupInputs) && Same(layout, state.Group)))
                 {
                     state = new LabelState(state)
                     {
-                        Label = label,
+                        TextLabel = label,
                         StyleRules = styleRules,
                         Style = style,
                         BackgroundComponents = backgroundComponents,
                         Background = background,
-                        LayoutInputs = layoutInputs,
-                        Layout = layout
+                        GroupInputs = layoutInputs,
+                        Group = layout
                     };
                 }
                 labelResult = ValueTuple.Create<IElementum>(element);
@@ -440,7 +440,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var labelLayer = labelResult.Item1;
 
             // Button styles of the grid
-            var gridLifetime = GridLoopLifetime ?? new ImmutableLifetimeManager(default(Spread<object>));
+            var gridLifetime = ContentLoopLifetime ?? new ImmutableLifetimeManager(default(Spread<object>));
             var gridIterator = gridLifetime.GetIterator(context);
             var childrenABuilder = CollectionBuilders.GetBuilder<IComponent>(ChildrenA, 16);
             var childrenBBuilder = CollectionBuilders.GetBuilder<IComponent>(ChildrenB, 16);
@@ -455,66 +455,66 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     if (!gridIterator.MoveNext<GridStyleState>(out var cell))
                     {
-                        cell = new GridStyleState { StyleRulesA = null, StyleRulesB = null, StyleRulesC = null, StyleRulesD = null };
+                        cell = new GridStyleState { FirstStyleRules = null, SecondStyleRules = null, ThirdStyleRules = null, FourthStyleRules = null };
                         gridIterator.Add(cell);
-                        cell.StyleA = LocalStyle.Create(context.CreateSubContext(documentId, "AReX2aqfX8AM4nHIDzLM3q"));
-                        cell.StyleB = LocalStyle.Create(context.CreateSubContext(documentId, "SEVWs6tcnYkM3EPUXhqIYQ"));
-                        cell.StyleC = LocalStyle.Create(context.CreateSubContext(documentId, "OqYj99mK1BIQZJ0hiQKeem"));
-                        cell.StyleD = LocalStyle.Create(context.CreateSubContext(documentId, "TmDEhnTVxKxNwLUncw3qHM"));
+                        cell.FirstStyle = LocalStyle.Create(context.CreateSubContext(documentId, "AReX2aqfX8AM4nHIDzLM3q"));
+                        cell.SecondStyle = LocalStyle.Create(context.CreateSubContext(documentId, "SEVWs6tcnYkM3EPUXhqIYQ"));
+                        cell.ThirdStyle = LocalStyle.Create(context.CreateSubContext(documentId, "OqYj99mK1BIQZJ0hiQKeem"));
+                        cell.FourthStyle = LocalStyle.Create(context.CreateSubContext(documentId, "TmDEhnTVxKxNwLUncw3qHM"));
                     }
-                    var rulesABuilder = CollectionBuilders.GetBuilder<StyleRule>(cell.StyleRulesA, 2);
+                    var rulesABuilder = CollectionBuilders.GetBuilder<StyleRule>(cell.FirstStyleRules, 2);
                     rulesABuilder.Add(ButonStyle_In);
                     rulesABuilder.Add(TxtStyle_In);
                     var rulesA = rulesABuilder.Commit();
-                    var styleA = cell.StyleA.SetStyleRules(rulesA).GetComponent(out IComponent componentA);
+                    var styleA = cell.FirstStyle.SetStyleRules(rulesA).GetComponent(out IComponent componentA);
 
-                    var rulesBBuilder = CollectionBuilders.GetBuilder<StyleRule>(cell.StyleRulesB, 3);
+                    var rulesBBuilder = CollectionBuilders.GetBuilder<StyleRule>(cell.SecondStyleRules, 3);
                     rulesBBuilder.Add(ButonStyle_In);
                     rulesBBuilder.Add(TxtStyle_In);
-                    rulesBBuilder.Add(GridStyleB);
+                    rulesBBuilder.Add(__v_Qv27jPVAV65MLJLjgwYyRo);
                     var rulesB = rulesBBuilder.Commit();
-                    var styleB = cell.StyleB.SetStyleRules(rulesB).GetComponent(out IComponent componentB);
+                    var styleB = cell.SecondStyle.SetStyleRules(rulesB).GetComponent(out IComponent componentB);
 
-                    var rulesCBuilder = CollectionBuilders.GetBuilder<StyleRule>(cell.StyleRulesC, 3);
+                    var rulesCBuilder = CollectionBuilders.GetBuilder<StyleRule>(cell.ThirdStyleRules, 3);
                     rulesCBuilder.Add(ButonStyle_In);
                     rulesCBuilder.Add(TxtStyle_In);
-                    rulesCBuilder.Add(GridStyleC);
+                    rulesCBuilder.Add(__v_OCslZZ2aV0tPOGfgnQgpvT);
                     var rulesC = rulesCBuilder.Commit();
-                    var styleC = cell.StyleC.SetStyleRules(rulesC).GetComponent(out IComponent componentC);
+                    var styleC = cell.ThirdStyle.SetStyleRules(rulesC).GetComponent(out IComponent componentC);
 
                     // The rule order here differs from the A to C sets. ButonStyle_In comes last,
                     // after the text style and GridStyleD. The style rules are applied in this
                     // order, so reordering can change which values win.
-                    var rulesDBuilder = CollectionBuilders.GetBuilder<StyleRule>(cell.StyleRulesD, 3);
+                    var rulesDBuilder = CollectionBuilders.GetBuilder<StyleRule>(cell.FourthStyleRules, 3);
                     rulesDBuilder.Add(TxtStyle_In);
-                    rulesDBuilder.Add(GridStyleD);
+                    rulesDBuilder.Add(__v_AW8NVtBcGtAK9XFiw4DbA3);
                     rulesDBuilder.Add(ButonStyle_In);
                     var rulesD = rulesDBuilder.Commit();
-                    var styleD = cell.StyleD.SetStyleRules(rulesD).GetComponent(out IComponent componentD);
+                    var styleD = cell.FourthStyle.SetStyleRules(rulesD).GetComponent(out IComponent componentD);
 
                     if (!context.IsImmutable)
                     {
-                        cell.StyleRulesA = rulesA;
-                        cell.StyleA = styleA;
-                        cell.StyleRulesB = rulesB;
-                        cell.StyleB = styleB;
-                        cell.StyleRulesC = rulesC;
-                        cell.StyleC = styleC;
-                        cell.StyleRulesD = rulesD;
-                        cell.StyleD = styleD;
+                        cell.FirstStyleRules = rulesA;
+                        cell.FirstStyle = styleA;
+                        cell.SecondStyleRules = rulesB;
+                        cell.SecondStyle = styleB;
+                        cell.ThirdStyleRules = rulesC;
+                        cell.ThirdStyle = styleC;
+                        cell.FourthStyleRules = rulesD;
+                        cell.FourthStyle = styleD;
                     }
-                    else if (!(Same(rulesA, cell.StyleRulesA) && Same(styleA, cell.StyleA) && Same(rulesB, cell.StyleRulesB) && Same(styleB, cell.StyleB) && Same(rulesC, cell.StyleRulesC) && Same(styleC, cell.StyleC) && Same(rulesD, cell.StyleRulesD) && Same(styleD, cell.StyleD)))
+                    else if (!(Same(rulesA, cell.FirstStyleRules) && Same(styleA, cell.FirstStyle) && Same(rulesB, cell.SecondStyleRules) && Same(styleB, cell.SecondStyle) && Same(rulesC, cell.ThirdStyleRules) && Same(styleC, cell.ThirdStyle) && Same(rulesD, cell.FourthStyleRules) && Same(styleD, cell.FourthStyle)))
                     {
                         cell = new GridStyleState(cell)
                         {
-                            StyleRulesA = rulesA,
-                            StyleA = styleA,
-                            StyleRulesB = rulesB,
-                            StyleB = styleB,
-                            StyleRulesC = rulesC,
-                            StyleC = styleC,
-                            StyleRulesD = rulesD,
-                            StyleD = styleD
+                            FirstStyleRules = rulesA,
+                            FirstStyle = styleA,
+                            SecondStyleRules = rulesB,
+                            SecondStyle = styleB,
+                            ThirdStyleRules = rulesC,
+                            ThirdStyle = styleC,
+                            FourthStyleRules = rulesD,
+                            FourthStyle = styleD
                         };
                     }
                     gridIterator.Update(cell);
@@ -537,8 +537,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Numeric value
             var hoverTargetE = HoverTargetE.GetHovered(out bool hoverTargetEHovered);
-            bool valueForced = hoverTargetEHovered || openInside || ValueRefresh;
-            var valueCache = ValueCache ?? new CacheManager<(float, bool, Hoverable), (IElementum, float)>((ElementumOps.CreateDefault(), 0f));
+            bool valueForced = hoverTargetEHovered || openInside || __slot_OdChuy05hCMLSN2Pxebpdl;
+            var valueCache = HoverTargetECache ?? new CacheManager<(float, bool, Hoverable), (IElementum, float)>((ElementumOps.CreateDefault(), 0f));
             var valueKey = (valueInput, update, hoverTargetE);
             var valueOutputs = valueCache.Outputs;
             if (valueForced || valueCache.InputsChanged(valueKey))
@@ -546,20 +546,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var state = CompilationHelper.Restore<ValueState>(valueCache.State, context);
                 if (state == null)
                 {
-                    state = new ValueState { StyleRules = null, Components = null };
+                    state = new ValueState { StyleRules = null, ValueComponents = null };
                     // Position and size are fixed at creation, while the value is pushed on each
                     // rebuild.
-                    state.ValueWidget = ValueControl.Create(context.CreateSubContext(documentId, "EOSPLBuweBMQVdUasfWFar"))
-                        .SetPositionSize(ValuePosition, ValueSize, ValueAnchor);
+                    state.Value = ValueControl.Create(context.CreateSubContext(documentId, "EOSPLBuweBMQVdUasfWFar"))
+                        .SetPositionSize(__slot_AOLj1mNQwE9LfhlHq74wtv, __v_ToXIT78errHNjdxVZO5KRf, __v_EfSXuEx0qbeOVhx91KfRee);
                     state.Style = LocalStyle.Create(context.CreateSubContext(documentId, "FlCmvsFY7OpPfkVLIHgNqc"));
                 }
-                var widget = state.ValueWidget.SetValue(valueInput, update, false);
+                var widget = state.Value.SetValue(valueInput, update, false);
                 var rulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(state.StyleRules, 2);
                 rulesBuilder.Add(VectorStyle_In);
                 rulesBuilder.Add(TxtStyle_In);
                 var styleRules = rulesBuilder.Commit();
                 var style = state.Style.SetStyleRules(styleRules).GetComponent(out IComponent styleComponent);
-                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.Components, 2);
+                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.ValueComponents, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverTargetE);
                 var components = componentsBuilder.Commit();
@@ -568,14 +568,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     .GetValue(out float value);
                 if (!context.IsImmutable)
                 {
-                    state.ValueWidget = widget;
+                    state.Value = widget;
                     state.StyleRules = styleRules;
                     state.Style = style;
-                    state.Components = components;
+                    state.ValueComponents = components;
                 }
-                else if (!(Same(widget, state.ValueWidget) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components)))
+                else if (!(Same(widget, state.Value) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.ValueComponents)))
                 {
-                    state = new ValueState(state) { ValueWidget = widget, StyleRules = styleRules, Style = style, Components = components };
+                    state = new ValueState(state) { Value = widget, StyleRules = styleRules, Style = style, ValueComponents = components };
                 }
                 valueOutputs = (element, value);
                 valueCache = valueCache.Update(valueKey, context.IsImmutable, false, state, valueOutputs);
@@ -588,8 +588,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Fourth vector
             var hoverTargetF = HoverTargetF.GetHovered(out bool hoverTargetFHovered);
-            bool fourthVectorForced = hoverTargetFHovered || openInside || FourthVectorRefresh;
-            var fourthVectorCache = FourthVectorCache ?? new CacheManager<(bool, Vector3, Hoverable), (IElementum, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
+            bool fourthVectorForced = hoverTargetFHovered || openInside || __slot_M3nZQ94PXIONJ4x0zNFqzW;
+            var fourthVectorCache = HoverTargetFCache ?? new CacheManager<(bool, Vector3, Hoverable), (IElementum, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
             // As with the third vector, this key uses Update_In.
             var fourthVectorKey = (Update_In, fourthVector, hoverTargetF);
             var fourthVectorResult = fourthVectorCache.Outputs;
@@ -598,20 +598,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var state = CompilationHelper.Restore<Vector3DFourthState>(fourthVectorCache.State, context);
                 if (state == null)
                 {
-                    state = new Vector3DFourthState { StyleRules = null, Components = null };
+                    state = new Vector3DFourthState { StyleRules = null, WidgetComponents = null };
                     state.Vector3DWidget = Vector3DControl.Create(context.CreateSubContext(documentId, "A0oyB2JzLCoP9lPyuIrxwA"))
-                        .SetBounds(FourthVectorPosition, FourthVectorSize, FourthVectorAnchor);
+                        .SetBounds(__v_Bz8M1Omj48ZMSmOM3JhKBc, __slot_B6SkrNHocbCO08CzDVt3Hv, __v_OCPzpDOuho9O8VeyzNJDN5);
                     state.Style = LocalStyle.Create(context.CreateSubContext(documentId, "SBSrTGFSy2zOdNgQymrWRv"));
                 }
                 var widget = state.Vector3DWidget
-                    .SetOrientation(FourthVectorOrientation)
+                    .SetOrientation(__v_JDp9z3IKgViMmbmJkfOVQ3)
                     .SetValue(fourthVector, Update_In, false);
                 var rulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(state.StyleRules, 2);
                 rulesBuilder.Add(VectorStyle_In);
                 rulesBuilder.Add(TxtStyle_In);
                 var styleRules = rulesBuilder.Commit();
                 var style = state.Style.SetStyleRules(styleRules).GetComponent(out IComponent styleComponent);
-                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.Components, 2);
+                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.WidgetComponents, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(hoverTargetF);
                 var components = componentsBuilder.Commit();
@@ -623,11 +623,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.Vector3DWidget = widget;
                     state.StyleRules = styleRules;
                     state.Style = style;
-                    state.Components = components;
+                    state.WidgetComponents = components;
                 }
-                else if (!(Same(widget, state.Vector3DWidget) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components)))
+                else if (!(Same(widget, state.Vector3DWidget) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.WidgetComponents)))
                 {
-                    state = new Vector3DFourthState(state) { Vector3DWidget = widget, StyleRules = styleRules, Style = style, Components = components };
+                    state = new Vector3DFourthState(state) { Vector3DWidget = widget, StyleRules = styleRules, Style = style, WidgetComponents = components };
                 }
                 fourthVectorResult = (element, value);
                 fourthVectorCache = fourthVectorCache.Update(fourthVectorKey, context.IsImmutable, false, state, fourthVectorResult);
@@ -640,8 +640,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Radio choice
             var caption = CaptionHoverable.GetHovered(out bool captionHovered);
-            bool radioForced = captionHovered || openInside || RadioRefresh;
-            var radioCache = RadioCache ?? new CacheManager<(float, bool, Hoverable), (IElementum, float)>((ElementumOps.CreateDefault(), 0f));
+            bool radioForced = captionHovered || openInside || __slot_RDQL3lDp5YRO0Zs1dcfP2h;
+            var radioCache = CaptionHoverCache ?? new CacheManager<(float, bool, Hoverable), (IElementum, float)>((ElementumOps.CreateDefault(), 0f));
             // The radio key uses the raw float, so 1.2 and 1.8 count as different inputs even
             // though both select element 1.
             var radioKey = (radioInput, update, caption);
@@ -651,27 +651,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var state = CompilationHelper.Restore<RadioGroupHolder>(radioCache.State, context);
                 if (state == null)
                 {
-                    state = new RadioGroupHolder { StyleRules = null, Components = null };
+                    state = new RadioGroupHolder { StyleRuleInputs = null, ComponentInputs = null };
                     // The position, element count and labels are fixed at creation. Only the value
                     // and the styles are applied again on each rebuild.
                     state.Group = RadioGroupControl.Create(context.CreateSubContext(documentId, "LcggH330sMANPOOcJwuh9o"))
-                        .SetPositionSize(RadioPosition, RadioSize, RadioAnchor)
-                        .SetElementCount(RadioCount)
-                        .SetLabels(RadioLabels);
+                        .SetPositionSize(__slot_GfOxcFAnRR6M9VGUOqeQzF, __v_PPSbhJIqn9QNM7HA06ggDV, __v_FLgGdlgq3IuOUqZJNIvZrK)
+                        .SetElementCount(__slot_V0cHG80q7gxPj8o2a2lRKE)
+                        .SetLabels(__slot_VLuQ3sLVU4nO5lqYJlaK1x);
                     state.Style = LocalStyle.Create(context.CreateSubContext(documentId, "Ni6vqYe7sfIO5a5zLm2FGL"));
                 }
                 // The radio choice is the whole part of the float input. For example, 1.9 selects
                 // element 1.
                 Float32Ops.Frac(radioInput, out int radioWhole, out _);
                 var group = state.Group.SetValue(radioWhole, update, false);
-                var rulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(state.StyleRules, 4);
+                var rulesBuilder = CollectionBuilders.GetBuilder<StyleRule>(state.StyleRuleInputs, 4);
                 rulesBuilder.Add(itemStyle);
                 rulesBuilder.Add(itemHoverStyle);
                 rulesBuilder.Add(itemPressStyle);
                 rulesBuilder.Add(itemFocusStyle);
                 var styleRules = rulesBuilder.Commit();
                 var style = state.Style.SetStyleRules(styleRules).GetComponent(out IComponent styleComponent);
-                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.Components, 2);
+                var componentsBuilder = CollectionBuilders.GetBuilder<IComponent>(state.ComponentInputs, 2);
                 componentsBuilder.Add(styleComponent);
                 componentsBuilder.Add(caption);
                 var components = componentsBuilder.Commit();
@@ -684,13 +684,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (!context.IsImmutable)
                 {
                     state.Group = group;
-                    state.StyleRules = styleRules;
+                    state.StyleRuleInputs = styleRules;
                     state.Style = style;
-                    state.Components = components;
+                    state.ComponentInputs = components;
                 }
-                else if (!(Same(group, state.Group) && Same(styleRules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components)))
+                else if (!(Same(group, state.Group) && Same(styleRules, state.StyleRuleInputs) && Same(style, state.Style) && Same(components, state.ComponentInputs)))
                 {
-                    state = new RadioGroupHolder(state) { Group = group, StyleRules = styleRules, Style = style, Components = components };
+                    state = new RadioGroupHolder(state) { Group = group, StyleRuleInputs = styleRules, Style = style, ComponentInputs = components };
                 }
                 radioOutputs = (element, selectedNumber);
                 radioCache = radioCache.Update(radioKey, context.IsImmutable, false, state, radioOutputs);
@@ -707,11 +707,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // is placed in the content.
             IElementum dropdownLayer = dropdown;
             var titleLabel = TitleLabel.SetText(titleText);
-            var titleGroup = TitleGroup.GetElementum(out IElementum titleLayer);
+            var titleGroup = LabelGroup.GetElementum(out IElementum titleLayer);
             // The group takes 15 entries in a fixed order. The default elements are empty
             // placeholders between the real layers. Their order sets the order in which the group
             // receives its children, so moving one shifts every element after it.
-            var inputsBuilder = CollectionBuilders.GetBuilder<IElementum>(ContentInputs, 15);
+            var inputsBuilder = CollectionBuilders.GetBuilder<IElementum>(ContentGroupInput, 15);
             inputsBuilder.Add(labelLayer);
             inputsBuilder.Add(toggleLayer);
             inputsBuilder.Add(dropdownLayer);
@@ -733,14 +733,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // startPose picks which cell position to use. By VL spread rules, DefaultCellPosition
             // is returned when CellsPositions_In is empty, and the index wraps around the spread's
             // count, so the default of 240 does not need 241 cells.
-            SpreadOps.GetSlice<Vector2>(CellsPositions_In, DefaultCellPosition, startPose, out var cellPosition);
+            SpreadOps.GetSlice<Vector2>(CellsPositions_In, __v_VYcpUYOdgBUNjPIkTWCF7d, startPose, out var cellPosition);
             // The cell position is shifted by CellOffset before placing the content. For example,
             // a cell at (400,300) with an offset of (20,10) anchors the panel at (380,290).
             content = content
-                .SetPositionSize(cellPosition - CellOffset, contentSize, ContentAnchor)
-                .SetAlignmentWithinBounds(true, ContentAlignment)
+                .SetPositionSize(cellPosition - __v_QqQbejBuvBOLQSkDBR6IMP, contentSize, __v_GT0QKObd9cGOyByrQeUatb)
+                .SetAlignmentWithinBounds(true, __v_Lb6atBVarEKNQg5vxLrHsE)
                 .SetPadding(padding)
-                .SetHelper(false, HelperColor, true)
+                .SetHelper(false, __v_F8daT9bEP7PQU67ZCHNzkr, true)
                 .GetElementum(out IElementum layer);
 
             // The dropdown index is written back into X as a float. Reading it in with Frac then
@@ -763,34 +763,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 target.OnOpenInside = OnOpenInside_In;
                 target.SlotIndex = StartPose_In;
                 target.HeaderHoverable = header;
-                target.ToggleCache = toggleCache;
+                target.HeaderHoverCache = toggleCache;
                 target.BodyHoverable = body;
-                target.FirstVectorCache = firstVectorCache;
+                target.BodyHoverCache = firstVectorCache;
                 target.FooterHoverable = footer;
-                target.SecondVectorCache = secondVectorCache;
+                target.FooterHoverCache = secondVectorCache;
                 target.DropdownList = dropdown;
                 target.DropdownLoopLifetime = dropdownLifetime;
                 target.ComponentsA = textComponents;
                 target.ComponentsB = itemComponents;
                 target.HoverTargetD = hoverTargetD;
                 target.HoverTargetDCache = thirdVectorCache;
-                target.LabelCache = labelCache;
+                target.ElementCache = labelCache;
                 target.DropDownStyle = DropDownStyle_In;
-                target.GridLoopLifetime = gridLifetime;
+                target.ContentLoopLifetime = gridLifetime;
                 target.ChildrenA = childrenA;
                 target.ChildrenB = childrenB;
                 target.ChildrenC = childrenC;
                 target.ChildrenD = childrenD;
                 target.HoverTargetE = hoverTargetE;
-                target.ValueCache = valueCache;
+                target.HoverTargetECache = valueCache;
                 target.HoverTargetF = hoverTargetF;
-                target.FourthVectorCache = fourthVectorCache;
+                target.HoverTargetFCache = fourthVectorCache;
                 target.Update = Update_In;
                 target.CaptionHoverable = caption;
-                target.RadioCache = radioCache;
+                target.CaptionHoverCache = radioCache;
                 target.TitleLabel = titleLabel;
-                target.TitleGroup = titleGroup;
-                target.ContentInputs = contentInputs;
+                target.LabelGroup = titleGroup;
+                target.ContentGroupInput = contentInputs;
                 target.ContentGroup = content;
                 // SlotOffset receives the first vector's value from this call.
                 target.SlotOffset = firstVectorValue;
@@ -806,34 +806,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 bool unchanged = OnOpenInside_In == OnOpenInside
                     && StartPose_In == SlotIndex
                     && Same(header, HeaderHoverable)
-                    && Same(toggleCache, ToggleCache)
+                    && Same(toggleCache, HeaderHoverCache)
                     && Same(body, BodyHoverable)
-                    && Same(firstVectorCache, FirstVectorCache)
+                    && Same(firstVectorCache, BodyHoverCache)
                     && Same(footer, FooterHoverable)
-                    && Same(secondVectorCache, SecondVectorCache)
+                    && Same(secondVectorCache, FooterHoverCache)
                     && Same(dropdown, DropdownList)
                     && Same(dropdownLifetime, DropdownLoopLifetime)
                     && Same(textComponents, ComponentsA)
                     && Same(itemComponents, ComponentsB)
                     && Same(hoverTargetD, HoverTargetD)
                     && Same(thirdVectorCache, HoverTargetDCache)
-                    && Same(labelCache, LabelCache)
+                    && Same(labelCache, ElementCache)
                     && Same(DropDownStyle_In, DropDownStyle)
-                    && Same(gridLifetime, GridLoopLifetime)
+                    && Same(gridLifetime, ContentLoopLifetime)
                     && Same(childrenA, ChildrenA)
                     && Same(childrenB, ChildrenB)
                     && Same(childrenC, ChildrenC)
                     && Same(childrenD, ChildrenD)
                     && Same(hoverTargetE, HoverTargetE)
-                    && Same(valueCache, ValueCache)
+                    && Same(valueCache, HoverTargetECache)
                     && Same(hoverTargetF, HoverTargetF)
-                    && Same(fourthVectorCache, FourthVectorCache)
+                    && Same(fourthVectorCache, HoverTargetFCache)
                     && Update_In == Update
                     && Same(caption, CaptionHoverable)
-                    && Same(radioCache, RadioCache)
+                    && Same(radioCache, CaptionHoverCache)
                     && Same(titleLabel, TitleLabel)
-                    && Same(titleGroup, TitleGroup)
-                    && Same(contentInputs, ContentInputs)
+                    && Same(titleGroup, LabelGroup)
+                    && Same(contentInputs, ContentGroupInput)
                     && Same(content, ContentGroup)
                     && firstVectorValue == SlotOffset
                     && activeToggle == ActiveObject;

@@ -11,21 +11,21 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
         // Inputs are read from the instance's current fields. They must be assigned before
         // __Create__ runs, and every step below uses these local copies.
-        var entryLabels = EntryLabels;
-        var itemOutlineColor = ItemOutlineColor;
-        var itemForegroundColor = ItemForegroundColor;
-        var itemBackgroundColor = ItemBackgroundColor;
-        var foregroundValues = ForegroundValues;
-        var hoverOutlineColor = HoverOutlineColor;
-        var hoverForegroundColor = HoverForegroundColor;
-        var hoverBackgroundColor = HoverBackgroundColor;
-        var dropdownPosition = DropdownPosition;
-        var entryHeight = EntryHeight;
-        var enableInteraction = EnableInteraction;
-        var titleText = TitleText;
-        var descriptionText = DescriptionText;
-        var hintText = HintText;
-        var updateLabels = UpdateLabels;
+        var entryLabels = __slot_LIvZ479qscsMWnZ84aRqvS;
+        var itemOutlineColor = __slot_JBvvcMbLgBsM5R3mpswfL7;
+        var itemForegroundColor = __slot_TXmwzI0CbtAPOoyxRuyTzi;
+        var itemBackgroundColor = __slot_TL5f7siuNCgOsKkPFSXF6B;
+        var foregroundValues = __slot_NbQByXrvDLzPmUbWefbngS;
+        var hoverOutlineColor = __slot_I5qkj4Z985eMZQycdkOima;
+        var hoverForegroundColor = __slot_JIjXyEuCAtYPKCiGpJ7Iv2;
+        var hoverBackgroundColor = __slot_U39bysQWukKPLetEtUOfcd;
+        var dropdownPosition = __slot_HQCYdBPRlRMMft4vaH5zx7;
+        var entryHeight = __slot_U1N9T1KX6kmLWQF8TJQBig;
+        var enableInteraction = __slot_MV49yXOxlNVQTVIrJEeRaY;
+        var titleText = __slot_IKjvcxgIvirPhtvSFOAOvf;
+        var descriptionText = __slot_NYs2lCoCNO9L6xqloUz1pm;
+        var hintText = __slot_C5uSCUayb40OxWfwx66Pxk;
+        var updateLabels = __slot_HhQJ7NkuVrfOWAr3HAcNgj;
         var contentList = ContentList;
         contentList = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C5fjH8FBqR9MBHfuBCPbwU" ));
         var first = 0;
@@ -41,8 +41,8 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         var dropdownName = "Dropdown";
         // The type argument int matches the Spread<int> produced by contentList.Update.
         dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.Create(dropdownContext, dropdownName);
-        var dropdownSize = DropdownSize;
-        var dropdownAnchor = DropdownAnchor;
+        var dropdownSize = __v_Ipu3fTLcBfXM8bFVyjcoex;
+        var dropdownAnchor = __v_R2hxj5aDgQ4LO9H4X2biQR;
         // Each setter's result is assigned back, so the chain must keep the returned instance for
         // the next call.
         dropdown = dropdown.SetPositionSize(dropdownPosition, dropdownSize, dropdownAnchor);
@@ -67,9 +67,9 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
                 return _VL_Elementa_Query_.Elementa.Query.Validation.Validation._Operations_.CreateDefault();
         }});
         var foregroundEnabled = true;
-        var foregroundPaint = ItemForegroundPaint;
+        var foregroundPaint = __v_VvHGS1tn3DyOMLObslGDW4;
         var strokeEnabled = true;
-        var strokePaint = ItemForegroundStrokePaint;
+        var strokePaint = __v_GqMYP1AGr4gQWm9XcXE4rl;
         _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R itemStyle;
         // itemForegroundColor is passed twice, once after foregroundPaint and again after
         // strokePaint. Changing the color there affects both places.
@@ -77,12 +77,12 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         var backgroundSetters = BackgroundSetters;
         backgroundSetters = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BqRNJ08TBMnOKAmnVPBn3F" ));
         var backgroundEnabled = true;
-        var backgroundPaint = ItemBackgroundPaint;
-        var cornerRadius = ItemCornerRadius;
+        var backgroundPaint = __v_BIKErrGwlevMSQ98vUBica;
+        var cornerRadius = __v_VozKcaotl9cOrqiO4Pr87N;
         // The stroke is switched off for the background, so backgroundStrokePaint and the trailing
         // color are passed but not enabled.
         var backgroundStrokeEnabled = false;
-        var backgroundStrokePaint = ItemBackgroundStrokePaint;
+        var backgroundStrokePaint = __v_ALsDJMJ1doAONh1cYhCVki;
         _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R itemHoverStyle;
         // Gated by alwaysValid like the foreground rule above, not by isHovered, even though its
         // output is named itemHoverStyle.
@@ -101,9 +101,9 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
                 return validation;
         }});
         var hoverForegroundEnabled = true;
-        var hoverForegroundPaint = HoverForegroundPaint;
+        var hoverForegroundPaint = __v_F2oOLUw5op7N4XpOk6U0dh;
         var hoverStrokeEnabled = true;
-        var hoverStrokePaint = HoverForegroundStrokePaint;
+        var hoverStrokePaint = __v_NUo88LxYWtZNKBMH4JIPCR;
         _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R itemHoverForegroundStyle;
         // Same setter type as the base foreground rule, but gated by isHovered. The hover colors
         // are used both in the color position and in the trailing color position.
@@ -111,11 +111,11 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         var backgroundSettersB = BackgroundSettersB;
         backgroundSettersB = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TSFVsRNqVgbGACNfNoHx6x" ));
         var hoverBackgroundEnabled = true;
-        var hoverBackgroundPaint = HoverBackgroundPaint;
-        var hoverCornerRadius = HoverCornerRadius;
+        var hoverBackgroundPaint = __v_C3ZXBItwmPDQKxDB9mXWaX;
+        var hoverCornerRadius = __v_MxxtGRqY3TVP029sy8ZSJL;
         // As with the base background rule, the stroke is disabled in the hovered state.
         var hoverBackgroundStrokeEnabled = false;
-        var hoverBackgroundStrokePaint = HoverBackgroundStrokePaint;
+        var hoverBackgroundStrokePaint = __v_RXorUQ4kQI0PRfX2z4vOre;
         _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R itemFocusStyle;
         backgroundSettersB = backgroundSettersB.Update(isHovered, hoverBackgroundEnabled, hoverBackgroundPaint, hoverBackgroundColor, hoverCornerRadius, hoverBackgroundStrokeEnabled, hoverBackgroundStrokePaint, hoverForegroundColor, out itemFocusStyle);
         // One size is shared by all four labels. For example, 0.56 by 0.35 becomes labelSize
@@ -126,7 +126,7 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(labelWidth, labelHeight, out labelSize);
         var titleLabel = TitleLabel;
         titleLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "U5usjD2V09OJANSCea8zLe" ));
-        var titlePosition = TitlePosition;
+        var titlePosition = __v_KwyX4ku1cTAQSHQWJ2VXKv;
         titleLabel = titleLabel.SetPositionSize(titlePosition, labelSize);
         titleLabel = titleLabel.SetText(titleText);
         // Title, description and hint are updated only when updateLabels is true. Otherwise they
@@ -139,7 +139,7 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         titleLabel = titleLabel.GetWidget(out titleWidget);
         var descriptionLabel = DescriptionLabel;
         descriptionLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UeVGx9bWrItNJj8VQumSJr" ));
-        var descriptionPosition = DescriptionPosition;
+        var descriptionPosition = __v_SubiwMw9lyCOCEU80nLvFM;
         descriptionLabel = descriptionLabel.SetPositionSize(descriptionPosition, labelSize);
         descriptionLabel = descriptionLabel.SetText(descriptionText);
         if (updateLabels)
@@ -150,7 +150,7 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         descriptionLabel = descriptionLabel.GetWidget(out descriptionWidget);
         var hintLabel = HintLabel;
         hintLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "I5tnjbITPenCPPtLZ2ID3T" ));
-        var hintPosition = HintPosition;
+        var hintPosition = __v_ITNKGJtiIAFQGd44iizeQF;
         hintLabel = hintLabel.SetPositionSize(hintPosition, labelSize);
         hintLabel = hintLabel.SetText(hintText);
         if (updateLabels)
@@ -161,7 +161,7 @@ public sealed partial class ControlPanel : global::VL.Core.PatchedObject<Control
         hintLabel = hintLabel.GetWidget(out hintWidget);
         var captionLabel = CaptionLabel;
         captionLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UPQHZaguagML1w0vdhutN2" ));
-        var captionPosition = CaptionPosition;
+        var captionPosition = __v_VuJMoU3AJqKL4h4oIchUYb;
         // The caption gets position and size only. It has no SetText and no Update call, unlike
         // the other three labels.
         captionLabel = captionLabel.SetPositionSize(captionPosition, labelSize);

@@ -165,6 +165,187 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			
             VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BottomLabel) /* BottomLabel */, ref this.BottomLabel) /* TextLabel */
         );
+
+        /// <summary>
+        /// Returns the node holding the given values. In an immutable context an unchanged set of
+        /// values gives back this instance and any change gives a copy made by the copy
+        /// constructor; in a mutable context this instance is updated in place and returned.
+        /// </summary>
+        internal DropDownNode __WITH__(
+            global::System.Int32 SelectedIndex,
+            global::Stride.Core.Mathematics.Vector3 OffsetVector,
+            global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C CachedLabel,
+            global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R BaseStyle,
+            global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R OptionStyle,
+            global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R ArrowStyle,
+            global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R TextStyle,
+            global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C TopTextLabel,
+            global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C MiddleTextLabel,
+            global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C BottomTextLabel,
+            global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R DropDownStyle,
+            global::System.Boolean OnOpenInside,
+            global::System.Single ActiveObject,
+            global::System.Boolean Update,
+            global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager HeaderLoop,
+            global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> HeaderComponents,
+            global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> ItemComponents,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>> RootCache,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C HeaderHoverable,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Boolean, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>> HeaderOpacityCache,
+            global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<global::System.Int32> DropdownWidget,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C ItemHoverable,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3>> ItemOffsetCache,
+            global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<global::System.Int32> OptionDropdown,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C OptionHoverable,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3>> OptionOffsetCache,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C ArrowHoverable,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Boolean, global::Stride.Core.Mathematics.Vector3, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3>> ArrowOffsetCache,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C FooterHoverable,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Boolean, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>> FooterOpacityCache,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C ScrollHoverable,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Boolean, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>> ScrollOpacityCache,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C PanelHoverable,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Boolean, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>> PanelOpacityCache,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C ShadowHoverable,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Single, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>> ShadowCache,
+            global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager ChildLoop,
+            global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> ChildComponents,
+            global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> PanelComponents,
+            global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> ShadowComponents,
+            global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> FooterComponents,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>> LabelCache,
+            global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C BadgeHoverable,
+            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Single, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>> BadgeCache,
+            global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> InputElements,
+            global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 LayoutGroup,
+            global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt ItemSpread,
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT ForegroundSetters,
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb BackgroundSetters,
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT HoverForegroundSetters,
+            global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb HoverBackgroundSetters,
+            global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt OptionSpread,
+            global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 TopLabel,
+            global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 MiddleLabel,
+            global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57 BottomLabel)
+        {
+            bool immutable = __GetContext__().IsImmutable;
+            if (immutable
+                && global::System.Collections.Generic.EqualityComparer<global::System.Int32>.Default.Equals(SelectedIndex, this.SelectedIndex)
+                && global::System.Collections.Generic.EqualityComparer<global::Stride.Core.Mathematics.Vector3>.Default.Equals(OffsetVector, this.OffsetVector)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(CachedLabel, this.CachedLabel)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(BaseStyle, this.BaseStyle)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(OptionStyle, this.OptionStyle)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(ArrowStyle, this.ArrowStyle)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(TextStyle, this.TextStyle)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(TopTextLabel, this.TopTextLabel)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(MiddleTextLabel, this.MiddleTextLabel)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(BottomTextLabel, this.BottomTextLabel)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle, this.DropDownStyle)
+                && global::System.Collections.Generic.EqualityComparer<global::System.Boolean>.Default.Equals(OnOpenInside, this.OnOpenInside)
+                && global::System.Collections.Generic.EqualityComparer<global::System.Single>.Default.Equals(ActiveObject, this.ActiveObject)
+                && global::System.Collections.Generic.EqualityComparer<global::System.Boolean>.Default.Equals(Update, this.Update)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(HeaderLoop, this.HeaderLoop)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(HeaderComponents, this.HeaderComponents)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ItemComponents, this.ItemComponents)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(RootCache, this.RootCache)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HeaderHoverable, this.HeaderHoverable)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Boolean, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>>>.Default.Equals(HeaderOpacityCache, this.HeaderOpacityCache)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<global::System.Int32>>.Default.Equals(DropdownWidget, this.DropdownWidget)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ItemHoverable, this.ItemHoverable)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(ItemOffsetCache, this.ItemOffsetCache)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<global::System.Int32>>.Default.Equals(OptionDropdown, this.OptionDropdown)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(OptionHoverable, this.OptionHoverable)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(OptionOffsetCache, this.OptionOffsetCache)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ArrowHoverable, this.ArrowHoverable)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Boolean, global::Stride.Core.Mathematics.Vector3, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(ArrowOffsetCache, this.ArrowOffsetCache)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(FooterHoverable, this.FooterHoverable)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Boolean, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>>>.Default.Equals(FooterOpacityCache, this.FooterOpacityCache)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ScrollHoverable, this.ScrollHoverable)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Boolean, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>>>.Default.Equals(ScrollOpacityCache, this.ScrollOpacityCache)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(PanelHoverable, this.PanelHoverable)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Boolean, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>>>.Default.Equals(PanelOpacityCache, this.PanelOpacityCache)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ShadowHoverable, this.ShadowHoverable)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Single, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>>>.Default.Equals(ShadowCache, this.ShadowCache)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(ChildLoop, this.ChildLoop)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ChildComponents, this.ChildComponents)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(PanelComponents, this.PanelComponents)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ShadowComponents, this.ShadowComponents)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(FooterComponents, this.FooterComponents)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(LabelCache, this.LabelCache)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(BadgeHoverable, this.BadgeHoverable)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::System.Single, global::System.Boolean, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::System.Single>>>.Default.Equals(BadgeCache, this.BadgeCache)
+                && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(InputElements, this.InputElements)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(LayoutGroup, this.LayoutGroup)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(ItemSpread, this.ItemSpread)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(ForegroundSetters, this.ForegroundSetters)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>.Default.Equals(BackgroundSetters, this.BackgroundSetters)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(HoverForegroundSetters, this.HoverForegroundSetters)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>.Default.Equals(HoverBackgroundSetters, this.HoverBackgroundSetters)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(OptionSpread, this.OptionSpread)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(TopLabel, this.TopLabel)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(MiddleLabel, this.MiddleLabel)
+                && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(BottomLabel, this.BottomLabel))
+            {
+                return this;
+            }
+            var target = immutable ? new DropDownNode(this) : this;
+            target.SelectedIndex = SelectedIndex;
+            target.OffsetVector = OffsetVector;
+            target.CachedLabel = CachedLabel;
+            target.BaseStyle = BaseStyle;
+            target.OptionStyle = OptionStyle;
+            target.ArrowStyle = ArrowStyle;
+            target.TextStyle = TextStyle;
+            target.TopTextLabel = TopTextLabel;
+            target.MiddleTextLabel = MiddleTextLabel;
+            target.BottomTextLabel = BottomTextLabel;
+            target.DropDownStyle = DropDownStyle;
+            target.OnOpenInside = OnOpenInside;
+            target.ActiveObject = ActiveObject;
+            target.Update = Update;
+            target.HeaderLoop = HeaderLoop;
+            target.HeaderComponents = HeaderComponents;
+            target.ItemComponents = ItemComponents;
+            target.RootCache = RootCache;
+            target.HeaderHoverable = HeaderHoverable;
+            target.HeaderOpacityCache = HeaderOpacityCache;
+            target.DropdownWidget = DropdownWidget;
+            target.ItemHoverable = ItemHoverable;
+            target.ItemOffsetCache = ItemOffsetCache;
+            target.OptionDropdown = OptionDropdown;
+            target.OptionHoverable = OptionHoverable;
+            target.OptionOffsetCache = OptionOffsetCache;
+            target.ArrowHoverable = ArrowHoverable;
+            target.ArrowOffsetCache = ArrowOffsetCache;
+            target.FooterHoverable = FooterHoverable;
+            target.FooterOpacityCache = FooterOpacityCache;
+            target.ScrollHoverable = ScrollHoverable;
+            target.ScrollOpacityCache = ScrollOpacityCache;
+            target.PanelHoverable = PanelHoverable;
+            target.PanelOpacityCache = PanelOpacityCache;
+            target.ShadowHoverable = ShadowHoverable;
+            target.ShadowCache = ShadowCache;
+            target.ChildLoop = ChildLoop;
+            target.ChildComponents = ChildComponents;
+            target.PanelComponents = PanelComponents;
+            target.ShadowComponents = ShadowComponents;
+            target.FooterComponents = FooterComponents;
+            target.LabelCache = LabelCache;
+            target.BadgeHoverable = BadgeHoverable;
+            target.BadgeCache = BadgeCache;
+            target.InputElements = InputElements;
+            target.LayoutGroup = LayoutGroup;
+            target.ItemSpread = ItemSpread;
+            target.ForegroundSetters = ForegroundSetters;
+            target.BackgroundSetters = BackgroundSetters;
+            target.HoverForegroundSetters = HoverForegroundSetters;
+            target.HoverBackgroundSetters = HoverBackgroundSetters;
+            target.OptionSpread = OptionSpread;
+            target.TopLabel = TopLabel;
+            target.MiddleLabel = MiddleLabel;
+            target.BottomLabel = BottomLabel;
+            return target;
+        }
     }
     
     #endregion PatchType

@@ -212,7 +212,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // once here, and their position and size are set only now, never on later calls.
                 if (titleState is null)
                 {
-                    titleState = new LabelState() { LabelStyleRules = null, BackdropComponents = null, __pin_group_Input_In_QdpxnsPE45DONmY53JVLXg = null };
+                    titleState = new LabelState() { LabelStyleRules = null, BackdropComponents = null, LabelGroupInputs = null };
                     var handleOffset = HandleOffsetA;
                     var backdropPosition = HandleOffsetB;
                     var newLabel = @_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Mybs1Kx9hmLSMTbHIVvOct"));
@@ -252,7 +252,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 backdrop = backdrop.GetWidget(out var backdropElement);
                 // The backdrop is added before the label so it sits first in the group; swapping
                 // them changes which one is drawn over the other.
-                var titleElementsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>(titleState.__pin_group_Input_In_QdpxnsPE45DONmY53JVLXg, 2);
+                var titleElementsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>(titleState.LabelGroupInputs, 2);
                 titleElementsBuilder.Add(backdropElement);
                 titleElementsBuilder.Add(titleLabelElement);
                 var titleElements = titleElementsBuilder.Commit();
@@ -265,7 +265,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     LabelState updatedTitleState;
-                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(titleLabel, titleState.Label) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(titleRules, titleState.LabelStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(titleStyle, titleState.LabelStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(backdropComponents, titleState.BackdropComponents) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(backdrop, titleState.Backdrop) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(titleElements, titleState.__pin_group_Input_In_QdpxnsPE45DONmY53JVLXg) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(titleGroup, titleState.LabelGroup))
+                    if (System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(titleLabel, titleState.Label) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(titleRules, titleState.LabelStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(titleStyle, titleState.LabelStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(backdropComponents, titleState.BackdropComponents) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(backdrop, titleState.Backdrop) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(titleElements, titleState.LabelGroupInputs) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(titleGroup, titleState.LabelGroup))
                     {
                         updatedTitleState = titleState;
                     }
@@ -277,7 +277,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         updatedTitleState.LabelStyle = titleStyle;
                         updatedTitleState.BackdropComponents = backdropComponents;
                         updatedTitleState.Backdrop = backdrop;
-                        updatedTitleState.__pin_group_Input_In_QdpxnsPE45DONmY53JVLXg = titleElements;
+                        updatedTitleState.LabelGroupInputs = titleElements;
                         updatedTitleState.LabelGroup = titleGroup;
                     }
                     titleState = updatedTitleState;
@@ -289,7 +289,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     titleState.LabelStyle = titleStyle;
                     titleState.BackdropComponents = backdropComponents;
                     titleState.Backdrop = backdrop;
-                    titleState.__pin_group_Input_In_QdpxnsPE45DONmY53JVLXg = titleElements;
+                    titleState.LabelGroupInputs = titleElements;
                     titleState.LabelGroup = titleGroup;
                 }
                 titleOutputs = System.ValueTuple.Create<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(titleGroupElement);
@@ -341,7 +341,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 TogglePins toggleState = VL.AppServices.CompilationHelper.Restore<TogglePins>(toggleCache.State, c);
                 if (toggleState is null)
                 {
-                    toggleState = new TogglePins() { __pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h = null, ToggleStyleRules = null, ToggleComponents = null };
+                    toggleState = new TogglePins() { ToggleInputs = null, ToggleStyleRules = null, ToggleComponents = null };
                     var toggleSize = ButtonOffset;
                     var togglePosition = TextOffset;
                     var newToggle = @_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C1TejTetvK8VF7DpJNJZJN"));
@@ -358,7 +358,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(delayedToggleValue, out var delayedIndex, out var delayedFraction);
                 // Off label comes first, on label second; this order is what lets index 0 or 1 map
                 // to off or on.
-                var displayTextsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(toggleState.__pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h, 2);
+                var displayTextsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<string>(toggleState.ToggleInputs, 2);
                 displayTextsBuilder.Add(offLabel);
                 displayTextsBuilder.Add(onLabel);
                 var displayTexts = displayTextsBuilder.Commit();
@@ -398,14 +398,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     TogglePins updatedToggleState;
-                    if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(displayTexts, toggleState.__pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(toggle, toggleState.Toggle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(toggleRules, toggleState.ToggleStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(toggleStyle, toggleState.ToggleStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(toggleComponents, toggleState.ToggleComponents))
+                    if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(displayTexts, toggleState.ToggleInputs) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(toggle, toggleState.Toggle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(toggleRules, toggleState.ToggleStyleRules) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(toggleStyle, toggleState.ToggleStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(toggleComponents, toggleState.ToggleComponents))
                     {
                         updatedToggleState = toggleState;
                     }
                     else
                     {
                         updatedToggleState = new TogglePins(toggleState);
-                        updatedToggleState.__pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h = displayTexts;
+                        updatedToggleState.ToggleInputs = displayTexts;
                         updatedToggleState.Toggle = toggle;
                         updatedToggleState.ToggleStyleRules = toggleRules;
                         updatedToggleState.ToggleStyle = toggleStyle;
@@ -415,7 +415,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 }
                 else
                 {
-                    toggleState.__pin_group_Input_In_F0wV570bVdqK9wgiTrUX0h = displayTexts;
+                    toggleState.ToggleInputs = displayTexts;
                     toggleState.Toggle = toggle;
                     toggleState.ToggleStyleRules = toggleRules;
                     toggleState.ToggleStyle = toggleStyle;
@@ -894,7 +894,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(buttonLabelWidth, buttonLabelHeight, out Stride.Core.Mathematics.Vector2 buttonLabelSize);
             // Two passes again. Each of the four component spreads ends with two entries.
             const int buttonCount = 2;
-            var buttonLifetime = __loop_PRxWotY81zWOjs1ovnJXZF ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)(null));
+            var buttonLifetime = LoopLifetime ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)(null));
             var buttonIterator = buttonLifetime.GetIterator(c);
             var firstButtonComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>(ComponentsThree, 16);
             var firstButtonComponents = default(VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>);
@@ -1167,7 +1167,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var emptySlotD = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             // Fifteen fixed slots. Order matters for layout and drawing, so insert or remove only
             // with matching placeholders.
-            var panelElementsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1, 15);
+            var panelElementsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>(GroupOneInput, 15);
             panelElementsBuilder.Add(titleLayer);
             panelElementsBuilder.Add(toggleLayer);
             panelElementsBuilder.Add(dropdownElement);
@@ -1230,7 +1230,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The instance is kept only if every stored field equals its new value. Any
                 // difference, including a changed edited vector or toggle float, yields a copy
                 // instead.
-                if (OnOpenInside_In == OnOpenInside && StartPose_In == SelectedIndex && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(itemLifetime, ItemLifetime) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(labelComponents, ComponentsOne) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(dropdownComponents, ComponentsTwo) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(titleCache, PageTextCache) && System.Collections.Generic.EqualityComparer<@_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>>.Default.Equals(frameDelay, FrameDelay) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(toggleHoverable, HoverableFirst) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, float>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(toggleCache, ActiveObjectCache) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(dropdown, IntDropdown) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorAHoverable, HoverableSecond) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorACache, PositionCacheOne) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorLocalHoverable, HoverableThird) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorLocalCache, PositionCacheTwo) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorBHoverable, HoverableFourth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorBCache, PositionCacheThree) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorCHoverable, HoverableFifth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorCCache, PositionCacheFour) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(valueHoverable, HoverableSixth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(valueCache, ValueCacheOne) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(buttonLifetime, __loop_PRxWotY81zWOjs1ovnJXZF) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(firstButtonComponents, ComponentsThree) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(secondButtonComponents, ComponentsFour) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(thirdButtonComponents, ComponentsFive) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(buttonLabelComponents, ComponentsSix) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(buttonLabelCache, TextLabelCache) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(buttonLabelResult, TextLabel) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(secondValueHoverable, HoverableSeventh) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(secondValueCache, ValueCacheTwo) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(panelElements, __pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(group, GroupOne) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle_In, DropDownStyle) && Update_In == Update && !(vectorAEdited != Position) && toggleFloat == ActiveObject)
+                if (OnOpenInside_In == OnOpenInside && StartPose_In == SelectedIndex && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(itemLifetime, ItemLifetime) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(labelComponents, ComponentsOne) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(dropdownComponents, ComponentsTwo) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(titleCache, PageTextCache) && System.Collections.Generic.EqualityComparer<@_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>>.Default.Equals(frameDelay, FrameDelay) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(toggleHoverable, HoverableFirst) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, float>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(toggleCache, ActiveObjectCache) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(dropdown, IntDropdown) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorAHoverable, HoverableSecond) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorACache, PositionCacheOne) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorLocalHoverable, HoverableThird) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector3, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorLocalCache, PositionCacheTwo) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorBHoverable, HoverableFourth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorBCache, PositionCacheThree) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(vectorCHoverable, HoverableFifth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool, Stride.Core.Mathematics.Vector3, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>>>.Default.Equals(vectorCCache, PositionCacheFour) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(valueHoverable, HoverableSixth) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(valueCache, ValueCacheOne) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(buttonLifetime, LoopLifetime) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(firstButtonComponents, ComponentsThree) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(secondButtonComponents, ComponentsFour) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(thirdButtonComponents, ComponentsFive) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(buttonLabelComponents, ComponentsSix) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(buttonLabelCache, TextLabelCache) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(buttonLabelResult, TextLabel) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(secondValueHoverable, HoverableSeventh) && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float, bool, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(secondValueCache, ValueCacheTwo) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<@_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(panelElements, GroupOneInput) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(group, GroupOne) && System.Collections.Generic.EqualityComparer<@_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle_In, DropDownStyle) && Update_In == Update && !(vectorAEdited != Position) && toggleFloat == ActiveObject)
                 {
                     updated = result;
                 }
@@ -1259,7 +1259,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     updated.PositionCacheFour = vectorCCache;
                     updated.HoverableSixth = valueHoverable;
                     updated.ValueCacheOne = valueCache;
-                    updated.__loop_PRxWotY81zWOjs1ovnJXZF = buttonLifetime;
+                    updated.LoopLifetime = buttonLifetime;
                     updated.ComponentsThree = firstButtonComponents;
                     updated.ComponentsFour = secondButtonComponents;
                     updated.ComponentsFive = thirdButtonComponents;
@@ -1268,7 +1268,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     updated.TextLabel = buttonLabelResult;
                     updated.HoverableSeventh = secondValueHoverable;
                     updated.ValueCacheTwo = secondValueCache;
-                    updated.__pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1 = panelElements;
+                    updated.GroupOneInput = panelElements;
                     updated.GroupOne = group;
                     updated.DropDownStyle = DropDownStyle_In;
                     updated.Update = Update_In;
@@ -1305,7 +1305,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 PositionCacheFour = vectorCCache;
                 HoverableSixth = valueHoverable;
                 ValueCacheOne = valueCache;
-                __loop_PRxWotY81zWOjs1ovnJXZF = buttonLifetime;
+                LoopLifetime = buttonLifetime;
                 ComponentsThree = firstButtonComponents;
                 ComponentsFour = secondButtonComponents;
                 ComponentsFive = thirdButtonComponents;
@@ -1314,7 +1314,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 TextLabel = buttonLabelResult;
                 HoverableSeventh = secondValueHoverable;
                 ValueCacheTwo = secondValueCache;
-                __pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1 = panelElements;
+                GroupOneInput = panelElements;
                 GroupOne = group;
                 DropDownStyle = DropDownStyle_In;
                 Update = Update_In;

@@ -53,13 +53,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Every Set call below returns the dropdown, and each result is chained into the next
             // call; only the final value is stored in IntDropdown.
             intDropdown = global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CqFuSWVd4RMShThNGMgbRg"), "Dropdown");
-            intDropdown = intDropdown.SetPositionSize(DropdownPosition, ButtonSize, TopLeftAnchor);
-            intDropdown = intDropdown.SetEnableInteraction(IsInteractionEnabled);
+            intDropdown = intDropdown.SetPositionSize(LineSize, ButtonSize, TopLeftAnchor);
+            intDropdown = intDropdown.SetEnableInteraction(IsLineVisible);
             // The entries must be set before their labels and height, so that the labels line up
             // one by one with the 17 entries.
             intDropdown = intDropdown.SetEntries(entries);
-            intDropdown = intDropdown.SetEntriesLabels(EntryLabels);
-            intDropdown = intDropdown.SetEntriesHeight(EntriesHeight);
+            intDropdown = intDropdown.SetEntriesLabels(ObjectTypeNames);
+            intDropdown = intDropdown.SetEntriesHeight(TextSize);
             var foregroundSettersOne = ForegroundSettersOne;
             
             foregroundSettersOne = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EJBfuhpkyAuOMoqoR3PNeJ"));
@@ -106,7 +106,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             // The hover rule uses the same setter layout as the default rule, with the header
             // paints, GlowColor and HoverColor in their place.
-            foregroundSettersTwo = foregroundSettersTwo.Update(hoveredElement, true, HeaderPaint, GlowColor, HoverColor, OutlineWidths, true, HeaderStrokePaint, GlowColor, out global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R activeStyle);
+            foregroundSettersTwo = foregroundSettersTwo.Update(hoveredElement, true, HeaderPaint, GlowColor, HighlightColor, OutlineWidths, true, HeaderStrokePaint, GlowColor, out global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R activeStyle);
             var backgroundSettersTwo = BackgroundSettersTwo;
             
             backgroundSettersTwo = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "O0EpjmKvSY6TFscJw2mi1A"));
@@ -119,7 +119,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The three labels are built the same way and differ only in their sub-context id,
             // position and text; they all share LabelSize.
             labelOne = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Fhdhc4aF0QcQnTYpPLWkrI"));
-            labelOne = labelOne.SetPositionSize(CenterLabelPosition, LabelSize);
+            labelOne = labelOne.SetPositionSize(CenterLabelOffset, LabelSize);
             labelOne = labelOne.SetText(CenterLabel);
             // The label's Update is run only when IsRotationEnabled is true; otherwise the widget
             // is read straight after its position and text are set.
@@ -134,7 +134,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var labelTwo = LabelTwo;
             
             labelTwo = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VDmJaPOBoJ1JpFypA8gZoY"));
-            labelTwo = labelTwo.SetPositionSize(SizeLabelPosition, LabelSize);
+            labelTwo = labelTwo.SetPositionSize(SizeLabelOffset, LabelSize);
             labelTwo = labelTwo.SetText(SizeLabel);
             if (IsRotationEnabled == true)
             {
@@ -145,7 +145,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var labelThree = LabelThree;
             
             labelThree = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CmNuqTlltoELG3oIuwAgKH"));
-            labelThree = labelThree.SetPositionSize(RotationLabelPosition, LabelSize);
+            labelThree = labelThree.SetPositionSize(RotationLabelOffset, LabelSize);
             labelThree = labelThree.SetText(RotationLabel);
             if (IsRotationEnabled == true)
             {
@@ -210,13 +210,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             // All fields are assigned together here, after every node has been built and
             // configured.
-            this.LabelInputPin = null;
+            this.GroupOneInput = null;
             // LabelInputs keeps the same spread that feeds the group.
-            this.LabelInputs = labelElements;
+            this.GroupTwoInput = labelElements;
             this.ItemSpread = itemSpread;
             this.IntDropdown = intDropdown;
             this.ForegroundSettersOne = foregroundSettersOne;
-            this.DefaultStyle = defaultStyle;
+            this.BaseStyle = defaultStyle;
             this.BackgroundSettersOne = backgroundSettersOne;
             this.FocusStyle = focusStyle;
             this.ForegroundSettersTwo = foregroundSettersTwo;
@@ -244,7 +244,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // construction.
             this.SelectedIndex = 0;
             this.Position = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            this.LabelWidget = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            this.TextLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
             this.DropDownStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             this.OnOpenInside = false;
             this.ActiveObject = 0f;
@@ -253,19 +253,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.ComponentsOne = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsTwo = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.PageTextCache = null;
-            this.HoverCacheFirst = null;
-            this.HoverCacheSecond = null;
-            this.HoverCacheThird = null;
-            this.HoverCacheFourth = null;
-            this.HoverCacheFifth = null;
-            this.HoverCacheSixth = null;
-            this.ItemLifetimeTwo = null;
+            this.ActiveObjectCache = null;
+            this.PositionCacheOne = null;
+            this.PositionCacheTwo = null;
+            this.PositionCacheThree = null;
+            this.PositionCacheFour = null;
+            this.ValueCacheOne = null;
+            this.LoopLifetime = null;
             this.ComponentsThree = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsFour = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsFive = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsSix = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-            this.PageTextCacheTwo = null;
-            this.HoverCacheSeventh = null;
+            this.TextLabelCache = null;
+            this.ValueCacheTwo = null;
             return this;
         }
 
@@ -278,12 +278,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public DropdownPanel __CreateDefault__()
         {
             // Initialize
-            this.LabelInputPin = null;
-            this.LabelInputs = null;
+            this.GroupOneInput = null;
+            this.GroupTwoInput = null;
             this.SelectedIndex = 0;
             this.Position = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            this.LabelWidget = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
-            this.DefaultStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            this.TextLabel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            this.BaseStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             this.FocusStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             this.ActiveStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             this.DisabledStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
@@ -298,26 +298,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.PageTextCache = null;
             this.FrameDelay = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>.CreateDefault();
             this.HoverableFirst = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.HoverCacheFirst = null;
+            this.ActiveObjectCache = null;
             this.IntDropdown = global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.CreateDefault();
             this.HoverableSecond = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.HoverCacheSecond = null;
+            this.PositionCacheOne = null;
             this.HoverableThird = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.HoverCacheThird = null;
+            this.PositionCacheTwo = null;
             this.HoverableFourth = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.HoverCacheFourth = null;
+            this.PositionCacheThree = null;
             this.HoverableFifth = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.HoverCacheFifth = null;
+            this.PositionCacheFour = null;
             this.HoverableSixth = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.HoverCacheSixth = null;
-            this.ItemLifetimeTwo = null;
+            this.ValueCacheOne = null;
+            this.LoopLifetime = null;
             this.ComponentsThree = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsFour = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsFive = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsSix = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-            this.PageTextCacheTwo = null;
+            this.TextLabelCache = null;
             this.HoverableSeventh = global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.HoverCacheSeventh = null;
+            this.ValueCacheTwo = null;
             this.GroupOne = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
             this.ItemSpread = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
             this.ForegroundSettersOne = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();

@@ -45,15 +45,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // fields that follow them in the copy constructor.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(IntDropdown);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ItemSpread);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FloatCacheTwo);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LabelCache);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GroupLifetime);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FloatCacheOne);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Vector3CacheFour);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Vector3CacheThree);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Vector3CacheTwo);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Vector3CacheOne);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DropdownCache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ValueCacheTwo);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextLabelCache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetime);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ValueCacheOne);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PositionCacheFour);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PositionCacheThree);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PositionCacheTwo);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PositionCacheOne);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ActiveObjectCache);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PageTextCache);
                 // ItemLifetime is released last, after everything listed above.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ItemLifetime);
@@ -97,7 +97,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // lists in the same position.
             SelectedIndex = other.SelectedIndex;
             Position = other.Position;
-            OutputLabel = other.OutputLabel;
+            TextLabel = other.TextLabel;
             BaseStyle = other.BaseStyle;
             FocusStyle = other.FocusStyle;
             ActiveStyle = other.ActiveStyle;
@@ -115,27 +115,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             PageTextCache = other.PageTextCache;
             FrameDelay = other.FrameDelay;
             HoverableFirst = other.HoverableFirst;
-            DropdownCache = other.DropdownCache;
+            ActiveObjectCache = other.ActiveObjectCache;
             IntDropdown = other.IntDropdown;
             HoverableSecond = other.HoverableSecond;
-            Vector3CacheOne = other.Vector3CacheOne;
+            PositionCacheOne = other.PositionCacheOne;
             HoverableThird = other.HoverableThird;
-            Vector3CacheTwo = other.Vector3CacheTwo;
+            PositionCacheTwo = other.PositionCacheTwo;
             HoverableFourth = other.HoverableFourth;
-            Vector3CacheThree = other.Vector3CacheThree;
+            PositionCacheThree = other.PositionCacheThree;
             HoverableFifth = other.HoverableFifth;
-            Vector3CacheFour = other.Vector3CacheFour;
+            PositionCacheFour = other.PositionCacheFour;
             HoverableSixth = other.HoverableSixth;
-            FloatCacheOne = other.FloatCacheOne;
-            GroupLifetime = other.GroupLifetime;
+            ValueCacheOne = other.ValueCacheOne;
+            LoopLifetime = other.LoopLifetime;
             ComponentsThree = other.ComponentsThree;
             ComponentsFour = other.ComponentsFour;
             ComponentsFive = other.ComponentsFive;
             ComponentsSix = other.ComponentsSix;
-            LabelCache = other.LabelCache;
+            TextLabelCache = other.TextLabelCache;
             HoverableSeventh = other.HoverableSeventh;
-            FloatCacheTwo = other.FloatCacheTwo;
-            GroupOneInputs = other.GroupOneInputs;
+            ValueCacheTwo = other.ValueCacheTwo;
+            GroupOneInput = other.GroupOneInput;
             GroupOne = other.GroupOne;
             ItemSpread = other.ItemSpread;
             ForegroundSettersOne = other.ForegroundSettersOne;
@@ -145,7 +145,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             LabelOne = other.LabelOne;
             LabelTwo = other.LabelTwo;
             LabelThree = other.LabelThree;
-            GroupTwoInputs = other.GroupTwoInputs;
+            GroupTwoInput = other.GroupTwoInput;
             GroupTwo = other.GroupTwo;
         }
         
@@ -163,7 +163,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             return __WITH__(
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(SelectedIndex), ref this.SelectedIndex),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(Position), ref this.Position),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OutputLabel), ref this.OutputLabel),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(TextLabel), ref this.TextLabel),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(BaseStyle), ref this.BaseStyle),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(FocusStyle), ref this.FocusStyle),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ActiveStyle), ref this.ActiveStyle),
@@ -179,27 +179,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(PageTextCache), ref this.PageTextCache),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(FrameDelay), ref this.FrameDelay),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HoverableFirst), ref this.HoverableFirst),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(DropdownCache), ref this.DropdownCache),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ActiveObjectCache), ref this.ActiveObjectCache),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(IntDropdown), ref this.IntDropdown),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HoverableSecond), ref this.HoverableSecond),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(Vector3CacheOne), ref this.Vector3CacheOne),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(PositionCacheOne), ref this.PositionCacheOne),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HoverableThird), ref this.HoverableThird),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(Vector3CacheTwo), ref this.Vector3CacheTwo),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(PositionCacheTwo), ref this.PositionCacheTwo),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HoverableFourth), ref this.HoverableFourth),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(Vector3CacheThree), ref this.Vector3CacheThree),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(PositionCacheThree), ref this.PositionCacheThree),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HoverableFifth), ref this.HoverableFifth),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(Vector3CacheFour), ref this.Vector3CacheFour),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(PositionCacheFour), ref this.PositionCacheFour),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HoverableSixth), ref this.HoverableSixth),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(FloatCacheOne), ref this.FloatCacheOne),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(GroupLifetime), ref this.GroupLifetime),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ValueCacheOne), ref this.ValueCacheOne),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(LoopLifetime), ref this.LoopLifetime),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ComponentsThree), ref this.ComponentsThree),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ComponentsFour), ref this.ComponentsFour),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ComponentsFive), ref this.ComponentsFive),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ComponentsSix), ref this.ComponentsSix),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(LabelCache), ref this.LabelCache),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(TextLabelCache), ref this.TextLabelCache),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(HoverableSeventh), ref this.HoverableSeventh),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(FloatCacheTwo), ref this.FloatCacheTwo),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(GroupOneInputs), ref this.GroupOneInputs),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ValueCacheTwo), ref this.ValueCacheTwo),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(GroupOneInput), ref this.GroupOneInput),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(GroupOne), ref this.GroupOne),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ItemSpread), ref this.ItemSpread),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(ForegroundSettersOne), ref this.ForegroundSettersOne),
@@ -209,7 +209,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(LabelOne), ref this.LabelOne),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(LabelTwo), ref this.LabelTwo),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(LabelThree), ref this.LabelThree),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(GroupTwoInputs), ref this.GroupTwoInputs),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(GroupTwoInput), ref this.GroupTwoInput),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(GroupTwo), ref this.GroupTwo)
             );
         }

@@ -34,7 +34,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // otherwise uses the type's own Equals. For types that do not override Equals,
                 // only the very same instance counts as unchanged.
                 if (SelectedIndex == c.SelectedIndex && Position == c.Position
-                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(HeaderLabel, c.HeaderLabel)
+                    && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(HeaderLabel, c.TextLabel)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(BaseStyle, c.BaseStyle)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(FocusStyle, c.FocusStyle)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(ActiveStyle, c.ActiveStyle)
@@ -48,27 +48,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(PageTextCache, c.PageTextCache)
                     && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>>.Default.Equals(FrameDelay, c.FrameDelay)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableFirst, c.HoverableFirst)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool @Effect, bool @OutlineEffect, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @HoverableFirst, float @ActiveObject),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @Widget, float @__tup)>>.Default.Equals(EffectCache, c.EffectCache)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool @Effect, bool @OutlineEffect, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @HoverableFirst, float @ActiveObject),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @Widget, float @__tup)>>.Default.Equals(EffectCache, c.ActiveObjectCache)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(IntDropdown, c.IntDropdown)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableSecond, c.HoverableSecond)
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.Vector3 @value, bool @DropDownStyle, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @Sicherheit),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @Widget, Stride.Core.Mathematics.Vector3 @__tup)>>.Default.Equals(PositionCacheOne, c.PositionCacheOne)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableThird, c.HoverableThird)
                     && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.Vector3 @value, bool @DropDownStyle, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @Sicherheit),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @Widget, Stride.Core.Mathematics.Vector3 @__tup)>>.Default.Equals(PositionCacheTwo, c.PositionCacheTwo)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableFourth, c.HoverableFourth)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool @value, Stride.Core.Mathematics.Vector3 @YesOloordy, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @Sicherheit),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @Widget, Stride.Core.Mathematics.Vector3 @__tup)>>.Default.Equals(YesColorCache, c.YesColorCache)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool @value, Stride.Core.Mathematics.Vector3 @YesOloordy, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @Sicherheit),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @Widget, Stride.Core.Mathematics.Vector3 @__tup)>>.Default.Equals(YesColorCache, c.PositionCacheThree)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableFifth, c.HoverableFifth)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool @value, Stride.Core.Mathematics.Vector3 @NooOloordy, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @Sicherheit),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @Widget, Stride.Core.Mathematics.Vector3 @__tup)>>.Default.Equals(NoColorCache, c.NoColorCache)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(bool @value, Stride.Core.Mathematics.Vector3 @NooOloordy, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @Sicherheit),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @Widget, Stride.Core.Mathematics.Vector3 @__tup)>>.Default.Equals(NoColorCache, c.PositionCacheFour)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableSixth, c.HoverableSixth)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float @value, bool @DropDownStyle, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @Sicherheit),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @DropText, float @__tup)>>.Default.Equals(DropTextCache, c.DropTextCache)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(LabelLifetime, c.LabelLifetime)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float @value, bool @DropDownStyle, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @Sicherheit),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @DropText, float @__tup)>>.Default.Equals(DropTextCache, c.ValueCacheOne)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(LabelLifetime, c.LoopLifetime)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsThree, c.ComponentsThree)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsFour, c.ComponentsFour)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsFive, c.ComponentsFive)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ComponentsSix, c.ComponentsSix)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(ContentLabelCache, c.ContentLabelCache)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(ContentLabelCache, c.TextLabelCache)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableSeventh, c.HoverableSeventh)
-                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float @value, bool @DropDownStyle, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @Sicherheit),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @DropListRect, float @__tup)>>.Default.Equals(DropListCache, c.DropListCache)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(GroupOneInputs, c.GroupOneInputs)
+                    && System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float @value, bool @DropDownStyle, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C @Sicherheit),(_VL_Elementa_Core_.Elementa.Core.IElementum_I @DropListRect, float @__tup)>>.Default.Equals(DropListCache, c.ValueCacheTwo)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(GroupOneInputs, c.GroupOneInput)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(GroupOne, c.GroupOne)
                     && System.Collections.Generic.EqualityComparer<_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(ItemSpread, c.ItemSpread)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(ForegroundSettersOne, c.ForegroundSettersOne)
@@ -78,7 +78,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(LabelOne, c.LabelOne)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(LabelTwo, c.LabelTwo)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(LabelThree, c.LabelThree)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(GroupTwoInputs, c.GroupTwoInputs)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(GroupTwoInputs, c.GroupTwoInput)
                     && System.Collections.Generic.EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(GroupTwo, c.GroupTwo))
                     s = c;
                 else
@@ -93,7 +93,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // lists has to go into the other two as well.
                     s.SelectedIndex = SelectedIndex;
                     s.Position = Position;
-                    s.HeaderLabel = HeaderLabel;
+                    s.TextLabel = HeaderLabel;
                     s.BaseStyle = BaseStyle;
                     s.FocusStyle = FocusStyle;
                     s.ActiveStyle = ActiveStyle;
@@ -109,27 +109,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     s.PageTextCache = PageTextCache;
                     s.FrameDelay = FrameDelay;
                     s.HoverableFirst = HoverableFirst;
-                    s.EffectCache = EffectCache;
+                    s.ActiveObjectCache = EffectCache;
                     s.IntDropdown = IntDropdown;
                     s.HoverableSecond = HoverableSecond;
                     s.PositionCacheOne = PositionCacheOne;
                     s.HoverableThird = HoverableThird;
                     s.PositionCacheTwo = PositionCacheTwo;
                     s.HoverableFourth = HoverableFourth;
-                    s.YesColorCache = YesColorCache;
+                    s.PositionCacheThree = YesColorCache;
                     s.HoverableFifth = HoverableFifth;
-                    s.NoColorCache = NoColorCache;
+                    s.PositionCacheFour = NoColorCache;
                     s.HoverableSixth = HoverableSixth;
-                    s.DropTextCache = DropTextCache;
-                    s.LabelLifetime = LabelLifetime;
+                    s.ValueCacheOne = DropTextCache;
+                    s.LoopLifetime = LabelLifetime;
                     s.ComponentsThree = ComponentsThree;
                     s.ComponentsFour = ComponentsFour;
                     s.ComponentsFive = ComponentsFive;
                     s.ComponentsSix = ComponentsSix;
-                    s.ContentLabelCache = ContentLabelCache;
+                    s.TextLabelCache = ContentLabelCache;
                     s.HoverableSeventh = HoverableSeventh;
-                    s.DropListCache = DropListCache;
-                    s.GroupOneInputs = GroupOneInputs;
+                    s.ValueCacheTwo = DropListCache;
+                    s.GroupOneInput = GroupOneInputs;
                     s.GroupOne = GroupOne;
                     s.ItemSpread = ItemSpread;
                     s.ForegroundSettersOne = ForegroundSettersOne;
@@ -139,7 +139,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     s.LabelOne = LabelOne;
                     s.LabelTwo = LabelTwo;
                     s.LabelThree = LabelThree;
-                    s.GroupTwoInputs = GroupTwoInputs;
+                    s.GroupTwoInput = GroupTwoInputs;
                     s.GroupTwo = GroupTwo;
                 }
                 // This is either c itself, when nothing differed, or the fresh copy. In an
@@ -154,7 +154,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // current value.
                 c.SelectedIndex = SelectedIndex;
                 c.Position = Position;
-                c.HeaderLabel = HeaderLabel;
+                c.TextLabel = HeaderLabel;
                 c.BaseStyle = BaseStyle;
                 c.FocusStyle = FocusStyle;
                 c.ActiveStyle = ActiveStyle;
@@ -170,27 +170,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 c.PageTextCache = PageTextCache;
                 c.FrameDelay = FrameDelay;
                 c.HoverableFirst = HoverableFirst;
-                c.EffectCache = EffectCache;
+                c.ActiveObjectCache = EffectCache;
                 c.IntDropdown = IntDropdown;
                 c.HoverableSecond = HoverableSecond;
                 c.PositionCacheOne = PositionCacheOne;
                 c.HoverableThird = HoverableThird;
                 c.PositionCacheTwo = PositionCacheTwo;
                 c.HoverableFourth = HoverableFourth;
-                c.YesColorCache = YesColorCache;
+                c.PositionCacheThree = YesColorCache;
                 c.HoverableFifth = HoverableFifth;
-                c.NoColorCache = NoColorCache;
+                c.PositionCacheFour = NoColorCache;
                 c.HoverableSixth = HoverableSixth;
-                c.DropTextCache = DropTextCache;
-                c.LabelLifetime = LabelLifetime;
+                c.ValueCacheOne = DropTextCache;
+                c.LoopLifetime = LabelLifetime;
                 c.ComponentsThree = ComponentsThree;
                 c.ComponentsFour = ComponentsFour;
                 c.ComponentsFive = ComponentsFive;
                 c.ComponentsSix = ComponentsSix;
-                c.ContentLabelCache = ContentLabelCache;
+                c.TextLabelCache = ContentLabelCache;
                 c.HoverableSeventh = HoverableSeventh;
-                c.DropListCache = DropListCache;
-                c.GroupOneInputs = GroupOneInputs;
+                c.ValueCacheTwo = DropListCache;
+                c.GroupOneInput = GroupOneInputs;
                 c.GroupOne = GroupOne;
                 c.ItemSpread = ItemSpread;
                 c.ForegroundSettersOne = ForegroundSettersOne;
@@ -200,7 +200,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 c.LabelOne = LabelOne;
                 c.LabelTwo = LabelTwo;
                 c.LabelThree = LabelThree;
-                c.GroupTwoInputs = GroupTwoInputs;
+                c.GroupTwoInput = GroupTwoInputs;
                 c.GroupTwo = GroupTwo;
                 // In a mutable context the returned object is always this instance.
                 return c;

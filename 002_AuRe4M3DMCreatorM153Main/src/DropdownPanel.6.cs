@@ -81,7 +81,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    if (key == "__cache_Aaqr3153KTHQOJT7Erv5WJ")
 		        return ValueCacheOne;
 		    if (key == "__loop_PRxWotY81zWOjs1ovnJXZF")
-		        return __loop_PRxWotY81zWOjs1ovnJXZF;
+		        return LoopLifetime;
 		    if (key == "__cp_GqwQJdiIIr2OAPXAiF4AHa")
 		        return ComponentsThree;
 		    if (key == "__cp_EDrJRGUwwPiNdj3KAX6yUV")
@@ -97,7 +97,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    if (key == "__cache_SOindFQkcotLCvOuE3Dw7R")
 		        return ValueCacheTwo;
 		    if (key == "__pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1")
-		        return __pin_group_Input_In_I8NpL8EGWVPN49IgndX1U1;
+		        return GroupOneInput;
 		    if (key == "__p_PEry59F7WDbP4YJmOW2X01")
 		        return GroupOne;
 		    if (key == "__p_RGInmcuw48EQSe9tefXO1q")
@@ -117,7 +117,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    if (key == "__p_CmOvlViiibEOP6iIbfYoKZ")
 		        return LabelThree;
 		    if (key == "__pin_group_Input_In_JkpF5cJb57fMqiPuwYn6yx")
-		        return __pin_group_Input_In_JkpF5cJb57fMqiPuwYn6yx;
+		        return GroupTwoInput;
 		    if (key == "__p_B8ugb9GjTCQQNIzRcqlHRs")
 		        return GroupTwo;
 		    

@@ -56,26 +56,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // the fields are written only at the end.
             VL.Core.NodeContext context = base.__GetContext__();
             bool openInside = OnOpenInside;
-            bool firstEnabled = IsFirstEnabled;
-            bool secondEnabled = IsSecondEnabled;
+            bool firstEnabled = IsBypassed;
+            bool secondEnabled = UseOriginalCodeA;
             bool update = Update;
-            StyleRule baseStyle = BaseStyleRule;
+            StyleRule baseStyle = __slot_Ah4FbQXHK0UOXHMOc0wjYC;
             bool thirdEnabled = IsThirdEnabled;
             bool fifthEnabled = IsFifthEnabled;
-            bool fourthEnabled = IsFourthEnabled;
-            bool sixthEnabled = IsSixthEnabled;
-            StyleRule toggleRuleA = ToggleStyleRuleA;
-            StyleRule toggleRuleB = ToggleStyleRuleB;
-            StyleRule toggleRuleC = ToggleStyleRuleC;
-            Vector3 passThroughVector = PassThroughVector;
+            bool fourthEnabled = UseOriginalCodeB;
+            bool sixthEnabled = IsWrapActive;
+            StyleRule toggleRuleA = __slot_DugRKLn6FQZQTJP19NhG9A;
+            StyleRule toggleRuleB = __slot_MXuPfqA7cLLOSkKjM7G8RQ;
+            StyleRule toggleRuleC = __slot_RjOmuUD6GkZLPvTjk3Hnp7;
+            Vector3 passThroughVector = OffsetVector;
             float floatOne = FloatOne;
             float floatTwo = FloatTwo;
             // ActiveObject is written only at the end of this method, from the toggle result. Here
             // it still holds the value from the previous call, so the second component of the
             // returned selection always lags the on/off toggle by one call.
             float activeObject = ActiveObject;
-            Elementum extraElement = ExtraElement;
-            Spread<float> padding = Padding;
+            Elementum extraElement = __slot_NMDb8QTmKXOQdhYdairSyc;
+            Spread<float> padding = ModeValues;
 
             // Panel position: the chosen grid cell shifted by the panel offset
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(CellsPositions_In, DefaultOffset, StartPose_In, out Vector2 cellPosition);
@@ -83,7 +83,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_._2D.Vector2._Operations_.OperatorMinus(cellPosition, SecondInput, out Vector2 position);
 
             // Shared text styles for the label and the popup
-            var styleLifetime = StyleLoopLifetime ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
+            var styleLifetime = __loop_Th62NBZfKBqLC3IPuzy28d ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
             var styleIterator = styleLifetime.GetIterator(context);
             var childBuilder = Builders.GetBuilder<ElementComponent>(ChildComponents, 16);
             var popupChildBuilder = Builders.GetBuilder<ElementComponent>(PopupChildComponents, 16);
@@ -164,7 +164,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     labelState = new LabelBoxState { LabelStyleRules = null, BoxComponents = null, GroupInputs = null };
                     labelState.LabelText = TextLabelNode.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ERe5mfl36yBX2eXHJaEeQ3"))
                         .SetPositionSize(LabelPosition, InputSize)
-                        .SetText(LabelCaption);
+                        .SetText(PanelName);
                     labelState.BoxRectangle = RectangleWidget.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OlrKgZdBUzNVMDUvAlvd3D"))
                         .SetPositionSize(OffsetB, BoundsSize, DefaultAnchor);
                     labelState.LabelStyle = LocalStyle.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GdTL4JMutgYYmtsPOXO97C"));
@@ -244,7 +244,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     toggleState = new ToggleState { ToggleStyleRules = null, ToggleComponents = null };
                     toggleState.ToggleControl = ToggleWidget.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "E3zKMabhEWsDPRFF3bXkHH"))
-                        .SetPositionSize(TogglePosition, ToggleSize, ContentAnchor)
+                        .SetPositionSize(OnLabelPosition, OnLabelSize, ContentAnchor)
                         .SetDisplayText(OnLabel);
                     toggleState.ToggleStyle = LocalStyle.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TzUDnVcv5kjLPRdp2faT2L"));
                 }
@@ -304,12 +304,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // is kept unless the widget takes the new value. The selected index is read back after
             // Update.
             mainDropdown = mainDropdown.SetValue(mainIndex, false, false);
-            var buttonRulesBuilder = Builders.GetBuilder<StyleRule>(ButtonStyleRules, 2);
+            var buttonRulesBuilder = Builders.GetBuilder<StyleRule>(__pin_group_Style_Rule_In_JrNePbcdaK4Mq4maY6ezHa, 2);
             buttonRulesBuilder.Add(TxtStyle_In);
             buttonRulesBuilder.Add(DropDownStyle_In);
             var buttonRules = buttonRulesBuilder.Commit();
             var buttonStyle = ButtonLocalStyle.SetStyleRules(buttonRules).GetComponent(out ElementComponent buttonStyleComponent);
-            var mainComponentsBuilder = Builders.GetBuilder<ElementComponent>(MainDropdownComponents, 1);
+            var mainComponentsBuilder = Builders.GetBuilder<ElementComponent>(__pin_group_Input_In_GUYd0EYLOxHO3co4z7ecj4, 1);
             mainComponentsBuilder.Add(buttonStyleComponent);
             var mainDropdownComponents = mainComponentsBuilder.Commit();
             // Cons wraps the built components into a spread for the dropdown. Both the main and
@@ -324,7 +324,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // flag: header first, item third, list second, arrow fifth, vector fourth.
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(headerHovered, openInside, out bool forceHeader);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceHeader, firstEnabled, out forceHeader);
-            var headerCache = HeaderValueCache;
+            var headerCache = __cache_JUr7e2pKtInL7EriGVSuUW;
             headerCache ??= new((_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
             // mainY feeds the header field and mainZ feeds the item field. Their results go back
             // into Y and Z of the first vector.
@@ -381,7 +381,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var itemHover = ItemHover.GetHovered(out bool itemHovered);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(itemHovered, openInside, out bool forceItem);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceItem, thirdEnabled, out forceItem);
-            var itemCache = ItemValueCache;
+            var itemCache = __cache_QEyK6Twbav4QAfqVeOROyo;
             itemCache ??= new((_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
             var itemInputs = (mainZ, update, itemHover);
             var itemOutputs = itemCache.Outputs;
@@ -390,17 +390,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var itemState = VL.AppServices.CompilationHelper.Restore<ValueGroupState>(itemCache.State, context);
                 if (itemState is null)
                 {
-                    itemState = new ValueGroupState { GroupValueStyleRules = null, GroupValueComponents = null };
+                    itemState = new ValueGroupState { GroupStyleRules = null, GroupValueComponents = null };
                     itemState.GroupValue = ValueWidget.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VSIzKiG4hAbKO9B5xTACgT"))
                         .SetPositionSize(EdgeOffsetA, EdgeOffsetB, HandleAnchor);
-                    itemState.GroupValueStyle = LocalStyle.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SnLtkmoy74UOWumI32opir"));
+                    itemState.GroupStyle = LocalStyle.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SnLtkmoy74UOWumI32opir"));
                 }
                 var itemValue = itemState.GroupValue.SetValue(mainZ, update, false);
-                var itemRulesBuilder = Builders.GetBuilder<StyleRule>(itemState.GroupValueStyleRules, 2);
+                var itemRulesBuilder = Builders.GetBuilder<StyleRule>(itemState.GroupStyleRules, 2);
                 itemRulesBuilder.Add(VectorStyle_In);
                 itemRulesBuilder.Add(TxtStyle_In);
                 var itemRules = itemRulesBuilder.Commit();
-                var itemStyle = itemState.GroupValueStyle.SetStyleRules(itemRules).GetComponent(out ElementComponent itemStyleComponent);
+                var itemStyle = itemState.GroupStyle.SetStyleRules(itemRules).GetComponent(out ElementComponent itemStyleComponent);
                 var itemComponentsBuilder = Builders.GetBuilder<ElementComponent>(itemState.GroupValueComponents, 2);
                 itemComponentsBuilder.Add(itemStyleComponent);
                 itemComponentsBuilder.Add(itemHover);
@@ -408,16 +408,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 itemValue = itemValue.SetExternalComponents(itemComponents).GetWidget(out Elementum itemElement).GetValue(out float itemResult);
                 if (context.IsImmutable)
                 {
-                    if (!(Same(itemValue, itemState.GroupValue) && Same(itemRules, itemState.GroupValueStyleRules) && Same(itemStyle, itemState.GroupValueStyle) && Same(itemComponents, itemState.GroupValueComponents)))
+                    if (!(Same(itemValue, itemState.GroupValue) && Same(itemRules, itemState.GroupStyleRules) && Same(itemStyle, itemState.GroupStyle) && Same(itemComponents, itemState.GroupValueComponents)))
                     {
-                        itemState = new ValueGroupState(itemState) { GroupValue = itemValue, GroupValueStyleRules = itemRules, GroupValueStyle = itemStyle, GroupValueComponents = itemComponents };
+                        itemState = new ValueGroupState(itemState) { GroupValue = itemValue, GroupStyleRules = itemRules, GroupStyle = itemStyle, GroupValueComponents = itemComponents };
                     }
                 }
                 else
                 {
                     itemState.GroupValue = itemValue;
-                    itemState.GroupValueStyleRules = itemRules;
-                    itemState.GroupValueStyle = itemStyle;
+                    itemState.GroupStyleRules = itemRules;
+                    itemState.GroupStyle = itemStyle;
                     itemState.GroupValueComponents = itemComponents;
                 }
                 itemOutputs = (itemElement, itemResult);
@@ -431,7 +431,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             float itemValueResult = itemOutputs.Item2;
 
             // First row: main dropdown with its two values
-            var rootBuilder = Builders.GetBuilder<Elementum>(RootInputs, 3);
+            var rootBuilder = Builders.GetBuilder<Elementum>(__pin_group_Input_In_UCM8wWXAeRAOyueoYXLL9X, 3);
             rootBuilder.Add(mainElement);
             rootBuilder.Add(headerValueElement);
             rootBuilder.Add(itemValueElement);
@@ -446,12 +446,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(listVector, out float listX, out float listY, out float listZ);
             _CoreLibBasics_.Primitive.Float32._Operations_.Frac(listX, out int overlayIndex, out float _);
             overlayDropdown = overlayDropdown.SetValue(overlayIndex, false, false);
-            var headerStyleRulesBuilder = Builders.GetBuilder<StyleRule>(HeaderStyleRules, 2);
+            var headerStyleRulesBuilder = Builders.GetBuilder<StyleRule>(__pin_group_Style_Rule_In_F2YvUD7QJLuNuKk45sMeJN, 2);
             headerStyleRulesBuilder.Add(TxtStyle_In);
             headerStyleRulesBuilder.Add(DropDownStyle_In);
             var headerStyleRules = headerStyleRulesBuilder.Commit();
             var headerLocalStyle = HeaderLocalStyle.SetStyleRules(headerStyleRules).GetComponent(out ElementComponent headerLocalComponent);
-            var overlayComponentsBuilder = Builders.GetBuilder<ElementComponent>(OverlayDropdownComponents, 1);
+            var overlayComponentsBuilder = Builders.GetBuilder<ElementComponent>(__pin_group_Input_In_SyGBJVICp15MOyvOg5Oovh, 1);
             overlayComponentsBuilder.Add(headerLocalComponent);
             var overlayDropdownComponents = overlayComponentsBuilder.Commit();
             _VL_Collections_.Collections.Spread._Operations_.Cons<ElementComponent>(overlayDropdownComponents, out var overlayComponentSpread);
@@ -462,7 +462,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var listHover = ListHover.GetHovered(out bool listHovered);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(listHovered, openInside, out bool forceList);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceList, secondEnabled, out forceList);
-            var listCache = ListValueCache;
+            var listCache = __cache_TzMb8SL87iJPYCYomVj17L;
             listCache ??= new((_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
             // listY feeds this field and listZ feeds the arrow field.
             var listInputs = (listY, update, listHover);
@@ -516,7 +516,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var arrowHover = ArrowHover.GetHovered(out bool arrowHovered);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(arrowHovered, openInside, out bool forceArrow);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceArrow, fifthEnabled, out forceArrow);
-            var arrowCache = ArrowValueCache;
+            var arrowCache = __cache_IqAi1DKd19SOK3me1IS8xX;
             arrowCache ??= new((_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
             var arrowInputs = (listZ, update, arrowHover);
             var arrowOutputs = arrowCache.Outputs;
@@ -566,7 +566,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             float arrowValueResult = arrowOutputs.Item2;
 
             // Second row: overlay dropdown with its two values
-            var contentBuilder = Builders.GetBuilder<Elementum>(ContentInputs, 3);
+            var contentBuilder = Builders.GetBuilder<Elementum>(__pin_group_Input_In_C5u8sRJOl8pL9XpaAFNNcm, 3);
             contentBuilder.Add(overlayElement);
             contentBuilder.Add(listValueElement);
             contentBuilder.Add(arrowValueElement);
@@ -578,7 +578,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var borderHover = BorderHover.GetHovered(out bool borderHovered);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(borderHovered, openInside, out bool forceVector);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(forceVector, fourthEnabled, out forceVector);
-            var vectorCache = VectorCache;
+            var vectorCache = __cache_RsAA7ZtSEqtPRuvNQjas08;
             // The default cached vector is the Vector3 default, so before the first build the
             // returned third slot is that default.
             vectorCache ??= new((_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -591,38 +591,38 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var vectorState = VL.AppServices.CompilationHelper.Restore<Vector3DState>(vectorCache.State, context);
                 if (vectorState is null)
                 {
-                    vectorState = new Vector3DState { VectorStyleRules = null, VectorWidgetComponents = null };
-                    vectorState.VectorWidget = Vector3DWidget.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BQlFoNPUDMlNgKDsbOttil"))
-                        .SetBounds(OriginPosition, VectorWidgetSize, MarkerAnchor);
+                    vectorState = new Vector3DState { VectorStyleRules = null, VectorValueComponents = null };
+                    vectorState.VectorValue = Vector3DWidget.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BQlFoNPUDMlNgKDsbOttil"))
+                        .SetBounds(OriginPosition, MinMaxLabelSize, MarkerAnchor);
                     vectorState.VectorStyle = LocalStyle.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CBLWZZGuo9sLq8lDJcGTvF"));
                 }
                 // Orientation is set on every rebuild, so changing LayoutOrientation takes effect
                 // on the next forced or input-driven rebuild.
                 Elementa.Orientation orientation = LayoutOrientation;
-                var vectorWidget = vectorState.VectorWidget.SetOrientation(orientation).SetValue(vectorValue, update, false);
+                var vectorWidget = vectorState.VectorValue.SetOrientation(orientation).SetValue(vectorValue, update, false);
                 var vectorRulesBuilder = Builders.GetBuilder<StyleRule>(vectorState.VectorStyleRules, 2);
                 vectorRulesBuilder.Add(VectorStyle_In);
                 vectorRulesBuilder.Add(TxtStyle_In);
                 var vectorRules = vectorRulesBuilder.Commit();
                 var vectorStyle = vectorState.VectorStyle.SetStyleRules(vectorRules).GetComponent(out ElementComponent vectorStyleComponent);
-                var vectorComponentsBuilder = Builders.GetBuilder<ElementComponent>(vectorState.VectorWidgetComponents, 2);
+                var vectorComponentsBuilder = Builders.GetBuilder<ElementComponent>(vectorState.VectorValueComponents, 2);
                 vectorComponentsBuilder.Add(vectorStyleComponent);
                 vectorComponentsBuilder.Add(borderHover);
                 var vectorComponents = vectorComponentsBuilder.Commit();
                 vectorWidget = vectorWidget.SetExternalComponents(vectorComponents).GetWidget(out Elementum vectorElement).GetValue(out Vector3 vectorResult);
                 if (context.IsImmutable)
                 {
-                    if (!(Same(vectorWidget, vectorState.VectorWidget) && Same(vectorRules, vectorState.VectorStyleRules) && Same(vectorStyle, vectorState.VectorStyle) && Same(vectorComponents, vectorState.VectorWidgetComponents)))
+                    if (!(Same(vectorWidget, vectorState.VectorValue) && Same(vectorRules, vectorState.VectorStyleRules) && Same(vectorStyle, vectorState.VectorStyle) && Same(vectorComponents, vectorState.VectorValueComponents)))
                     {
-                        vectorState = new Vector3DState(vectorState) { VectorWidget = vectorWidget, VectorStyleRules = vectorRules, VectorStyle = vectorStyle, VectorWidgetComponents = vectorComponents };
+                        vectorState = new Vector3DState(vectorState) { VectorValue = vectorWidget, VectorStyleRules = vectorRules, VectorStyle = vectorStyle, VectorValueComponents = vectorComponents };
                     }
                 }
                 else
                 {
-                    vectorState.VectorWidget = vectorWidget;
+                    vectorState.VectorValue = vectorWidget;
                     vectorState.VectorStyleRules = vectorRules;
                     vectorState.VectorStyle = vectorStyle;
-                    vectorState.VectorWidgetComponents = vectorComponents;
+                    vectorState.VectorValueComponents = vectorComponents;
                 }
                 vectorOutputs = (vectorElement, vectorResult);
                 vectorCache = vectorCache.Update(vectorInputs, context.IsImmutable, false, vectorState, vectorOutputs);
@@ -637,12 +637,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Popup dropdown
             _CoreLibBasics_.Primitive.Float32._Operations_.Frac(popupValue, out int popupIndex, out float _);
             var popupDropdown = PopupDropdown.SetValue(popupIndex, false, false);
-            var listStyleRulesBuilder = Builders.GetBuilder<StyleRule>(ListStyleRules, 2);
+            var listStyleRulesBuilder = Builders.GetBuilder<StyleRule>(__pin_group_Style_Rule_In_DsjjZWDajeeLj0LCXpcSr5, 2);
             listStyleRulesBuilder.Add(TxtStyle_In);
             listStyleRulesBuilder.Add(DropDownStyle_In);
             var listStyleRules = listStyleRulesBuilder.Commit();
             var listLocalStyle = ListLocalStyle.SetStyleRules(listStyleRules).GetComponent(out ElementComponent listLocalComponent);
-            var popupComponentsBuilder = Builders.GetBuilder<ElementComponent>(PopupDropdownComponents, 1);
+            var popupComponentsBuilder = Builders.GetBuilder<ElementComponent>(__pin_group_Input_In_VcErlw4iApoLIcaj4ngOjh, 1);
             popupComponentsBuilder.Add(listLocalComponent);
             var popupDropdownComponents = popupComponentsBuilder.Commit();
             _VL_Collections_.Collections.Spread._Operations_.Cons<ElementComponent>(popupDropdownComponents, out var popupComponentSpread);
@@ -650,7 +650,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Elementum popupElement = popupDropdown;
 
             // Whole panel
-            var layerBuilder = Builders.GetBuilder<Elementum>(LayerInputs, 7);
+            var layerBuilder = Builders.GetBuilder<Elementum>(__pin_group_Input_In_R30gI2MvrIjNNnopitnGAE, 7);
             layerBuilder.Add(labelLayer);
             layerBuilder.Add(toggleLayer);
             layerBuilder.Add(rootElement);
@@ -701,47 +701,47 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // field would change; if one is left out here, a change to it could be lost when
                 // the context is immutable.
                 bool unchanged = OnOpenInside_In == OnOpenInside
-                    && StartPose_In == StartPose
-                    && Same(styleLifetime, StyleLoopLifetime)
+                    && StartPose_In == __slot_DCgki2itspvLtKY2gNlDoj
+                    && Same(styleLifetime, __loop_Th62NBZfKBqLC3IPuzy28d)
                     && Same(childComponents, ChildComponents)
                     && Same(popupChildComponents, PopupChildComponents)
                     && Same(elementCache, ElementCache)
                     && Same(buttonHover, ButtonHover)
                     && Same(hoverCache, HoverCache)
                     && Same(mainDropdown, MainDropdown)
-                    && Same(buttonRules, ButtonStyleRules)
+                    && Same(buttonRules, __pin_group_Style_Rule_In_JrNePbcdaK4Mq4maY6ezHa)
                     && Same(buttonStyle, ButtonLocalStyle)
-                    && Same(mainDropdownComponents, MainDropdownComponents)
+                    && Same(mainDropdownComponents, __pin_group_Input_In_GUYd0EYLOxHO3co4z7ecj4)
                     && Same(headerHover, HeaderHover)
-                    && Same(headerCache, HeaderValueCache)
+                    && Same(headerCache, __cache_JUr7e2pKtInL7EriGVSuUW)
                     && Same(itemHover, ItemHover)
-                    && Same(itemCache, ItemValueCache)
-                    && Same(rootInputs, RootInputs)
+                    && Same(itemCache, __cache_QEyK6Twbav4QAfqVeOROyo)
+                    && Same(rootInputs, __pin_group_Input_In_UCM8wWXAeRAOyueoYXLL9X)
                     && Same(rootLayout, RootLayout)
                     && Same(overlayDropdown, OverlayDropdown)
-                    && Same(headerStyleRules, HeaderStyleRules)
+                    && Same(headerStyleRules, __pin_group_Style_Rule_In_F2YvUD7QJLuNuKk45sMeJN)
                     && Same(headerLocalStyle, HeaderLocalStyle)
-                    && Same(overlayDropdownComponents, OverlayDropdownComponents)
+                    && Same(overlayDropdownComponents, __pin_group_Input_In_SyGBJVICp15MOyvOg5Oovh)
                     && Same(listHover, ListHover)
-                    && Same(listCache, ListValueCache)
+                    && Same(listCache, __cache_TzMb8SL87iJPYCYomVj17L)
                     && Same(arrowHover, ArrowHover)
-                    && Same(arrowCache, ArrowValueCache)
-                    && Same(contentInputs, ContentInputs)
+                    && Same(arrowCache, __cache_IqAi1DKd19SOK3me1IS8xX)
+                    && Same(contentInputs, __pin_group_Input_In_C5u8sRJOl8pL9XpaAFNNcm)
                     && Same(contentLayout, ContentLayout)
                     && Same(borderHover, BorderHover)
-                    && Same(vectorCache, VectorCache)
+                    && Same(vectorCache, __cache_RsAA7ZtSEqtPRuvNQjas08)
                     && Same(popupDropdown, PopupDropdown)
-                    && Same(listStyleRules, ListStyleRules)
+                    && Same(listStyleRules, __pin_group_Style_Rule_In_DsjjZWDajeeLj0LCXpcSr5)
                     && Same(listLocalStyle, ListLocalStyle)
-                    && Same(popupDropdownComponents, PopupDropdownComponents)
-                    && Same(layerInputs, LayerInputs)
+                    && Same(popupDropdownComponents, __pin_group_Input_In_VcErlw4iApoLIcaj4ngOjh)
+                    && Same(layerInputs, __pin_group_Input_In_R30gI2MvrIjNNnopitnGAE)
                     && Same(listLayout, ListLayout)
                     && Same(DropDownStyle_In, DropDownStyle)
                     && Update_In == Update
-                    && headerOut == FirstVector
-                    && listOut == SecondVector
-                    && vectorValueResult == ThirdVector
-                    && popupIndexFloat == SelectedPopupIndex
+                    && headerOut == __slot_IOJYOPdjApFLZVYytKvJSm
+                    && listOut == __slot_FPo4L9TAO0kOi6yS3Vl5b0
+                    && vectorValueResult == __slot_BDguG8AvuEIPX5ECfgj4FK
+                    && popupIndexFloat == __slot_OdTd0VnjQHbP4eO2iE1vHe
                     && toggleResult == ActiveObject;
                 // With an immutable context, an unchanged state returns the same instance, so the
                 // caller can spot "no change" by reference. Otherwise a copy carries the new
@@ -751,47 +751,47 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     result = new DropdownPanel2(this)
                     {
                         OnOpenInside = OnOpenInside_In,
-                        StartPose = StartPose_In,
-                        StyleLoopLifetime = styleLifetime,
+                        __slot_DCgki2itspvLtKY2gNlDoj = StartPose_In,
+                        __loop_Th62NBZfKBqLC3IPuzy28d = styleLifetime,
                         ChildComponents = childComponents,
                         PopupChildComponents = popupChildComponents,
                         ElementCache = elementCache,
                         ButtonHover = buttonHover,
                         HoverCache = hoverCache,
                         MainDropdown = mainDropdown,
-                        ButtonStyleRules = buttonRules,
+                        __pin_group_Style_Rule_In_JrNePbcdaK4Mq4maY6ezHa = buttonRules,
                         ButtonLocalStyle = buttonStyle,
-                        MainDropdownComponents = mainDropdownComponents,
+                        __pin_group_Input_In_GUYd0EYLOxHO3co4z7ecj4 = mainDropdownComponents,
                         HeaderHover = headerHover,
-                        HeaderValueCache = headerCache,
+                        __cache_JUr7e2pKtInL7EriGVSuUW = headerCache,
                         ItemHover = itemHover,
-                        ItemValueCache = itemCache,
-                        RootInputs = rootInputs,
+                        __cache_QEyK6Twbav4QAfqVeOROyo = itemCache,
+                        __pin_group_Input_In_UCM8wWXAeRAOyueoYXLL9X = rootInputs,
                         RootLayout = rootLayout,
                         OverlayDropdown = overlayDropdown,
-                        HeaderStyleRules = headerStyleRules,
+                        __pin_group_Style_Rule_In_F2YvUD7QJLuNuKk45sMeJN = headerStyleRules,
                         HeaderLocalStyle = headerLocalStyle,
-                        OverlayDropdownComponents = overlayDropdownComponents,
+                        __pin_group_Input_In_SyGBJVICp15MOyvOg5Oovh = overlayDropdownComponents,
                         ListHover = listHover,
-                        ListValueCache = listCache,
+                        __cache_TzMb8SL87iJPYCYomVj17L = listCache,
                         ArrowHover = arrowHover,
-                        ArrowValueCache = arrowCache,
-                        ContentInputs = contentInputs,
+                        __cache_IqAi1DKd19SOK3me1IS8xX = arrowCache,
+                        __pin_group_Input_In_C5u8sRJOl8pL9XpaAFNNcm = contentInputs,
                         ContentLayout = contentLayout,
                         BorderHover = borderHover,
-                        VectorCache = vectorCache,
+                        __cache_RsAA7ZtSEqtPRuvNQjas08 = vectorCache,
                         PopupDropdown = popupDropdown,
-                        ListStyleRules = listStyleRules,
+                        __pin_group_Style_Rule_In_DsjjZWDajeeLj0LCXpcSr5 = listStyleRules,
                         ListLocalStyle = listLocalStyle,
-                        PopupDropdownComponents = popupDropdownComponents,
-                        LayerInputs = layerInputs,
+                        __pin_group_Input_In_VcErlw4iApoLIcaj4ngOjh = popupDropdownComponents,
+                        __pin_group_Input_In_R30gI2MvrIjNNnopitnGAE = layerInputs,
                         ListLayout = listLayout,
                         DropDownStyle = DropDownStyle_In,
                         Update = Update_In,
-                        FirstVector = headerOut,
-                        SecondVector = listOut,
-                        ThirdVector = vectorValueResult,
-                        SelectedPopupIndex = popupIndexFloat,
+                        __slot_IOJYOPdjApFLZVYytKvJSm = headerOut,
+                        __slot_FPo4L9TAO0kOi6yS3Vl5b0 = listOut,
+                        __slot_BDguG8AvuEIPX5ECfgj4FK = vectorValueResult,
+                        __slot_OdTd0VnjQHbP4eO2iE1vHe = popupIndexFloat,
                         ActiveObject = toggleResult,
                     };
                 }
@@ -801,47 +801,47 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // With a mutable context, fields are overwritten in place and the method returns
                 // this.
                 OnOpenInside = OnOpenInside_In;
-                StartPose = StartPose_In;
-                StyleLoopLifetime = styleLifetime;
+                __slot_DCgki2itspvLtKY2gNlDoj = StartPose_In;
+                __loop_Th62NBZfKBqLC3IPuzy28d = styleLifetime;
                 ChildComponents = childComponents;
                 PopupChildComponents = popupChildComponents;
                 ElementCache = elementCache;
                 ButtonHover = buttonHover;
                 HoverCache = hoverCache;
                 MainDropdown = mainDropdown;
-                ButtonStyleRules = buttonRules;
+                __pin_group_Style_Rule_In_JrNePbcdaK4Mq4maY6ezHa = buttonRules;
                 ButtonLocalStyle = buttonStyle;
-                MainDropdownComponents = mainDropdownComponents;
+                __pin_group_Input_In_GUYd0EYLOxHO3co4z7ecj4 = mainDropdownComponents;
                 HeaderHover = headerHover;
-                HeaderValueCache = headerCache;
+                __cache_JUr7e2pKtInL7EriGVSuUW = headerCache;
                 ItemHover = itemHover;
-                ItemValueCache = itemCache;
-                RootInputs = rootInputs;
+                __cache_QEyK6Twbav4QAfqVeOROyo = itemCache;
+                __pin_group_Input_In_UCM8wWXAeRAOyueoYXLL9X = rootInputs;
                 RootLayout = rootLayout;
                 OverlayDropdown = overlayDropdown;
-                HeaderStyleRules = headerStyleRules;
+                __pin_group_Style_Rule_In_F2YvUD7QJLuNuKk45sMeJN = headerStyleRules;
                 HeaderLocalStyle = headerLocalStyle;
-                OverlayDropdownComponents = overlayDropdownComponents;
+                __pin_group_Input_In_SyGBJVICp15MOyvOg5Oovh = overlayDropdownComponents;
                 ListHover = listHover;
-                ListValueCache = listCache;
+                __cache_TzMb8SL87iJPYCYomVj17L = listCache;
                 ArrowHover = arrowHover;
-                ArrowValueCache = arrowCache;
-                ContentInputs = contentInputs;
+                __cache_IqAi1DKd19SOK3me1IS8xX = arrowCache;
+                __pin_group_Input_In_C5u8sRJOl8pL9XpaAFNNcm = contentInputs;
                 ContentLayout = contentLayout;
                 BorderHover = borderHover;
-                VectorCache = vectorCache;
+                __cache_RsAA7ZtSEqtPRuvNQjas08 = vectorCache;
                 PopupDropdown = popupDropdown;
-                ListStyleRules = listStyleRules;
+                __pin_group_Style_Rule_In_DsjjZWDajeeLj0LCXpcSr5 = listStyleRules;
                 ListLocalStyle = listLocalStyle;
-                PopupDropdownComponents = popupDropdownComponents;
-                LayerInputs = layerInputs;
+                __pin_group_Input_In_VcErlw4iApoLIcaj4ngOjh = popupDropdownComponents;
+                __pin_group_Input_In_R30gI2MvrIjNNnopitnGAE = layerInputs;
                 ListLayout = listLayout;
                 DropDownStyle = DropDownStyle_In;
                 Update = Update_In;
-                FirstVector = headerOut;
-                SecondVector = listOut;
-                ThirdVector = vectorValueResult;
-                SelectedPopupIndex = popupIndexFloat;
+                __slot_IOJYOPdjApFLZVYytKvJSm = headerOut;
+                __slot_FPo4L9TAO0kOi6yS3Vl5b0 = listOut;
+                __slot_BDguG8AvuEIPX5ECfgj4FK = vectorValueResult;
+                __slot_OdTd0VnjQHbP4eO2iE1vHe = popupIndexFloat;
                 ActiveObject = toggleResult;
             }
             return result;

@@ -39,21 +39,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // non-null as different. For reference types without their own Equals it compares
                 // identity. A new Spread or cache object with the same contents therefore counts
                 // as a change unless that type defines value equality.
-                if (IndexSlot == this.IndexSlot
-                    && VectorSlot1 == this.VectorSlot1
-                    && VectorSlot2 == this.VectorSlot2
-                    && VectorSlot3 == this.VectorSlot3
-                    && FloatSlot == this.FloatSlot
-                    && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(StyleRuleSlot1, this.StyleRuleSlot1)
-                    && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(StyleRuleSlot2, this.StyleRuleSlot2)
-                    && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(StyleRuleSlot3, this.StyleRuleSlot3)
-                    && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(StyleRuleSlot4, this.StyleRuleSlot4)
-                    && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(ElementSlot, this.ElementSlot)
+                if (IndexSlot == this.__slot_DCgki2itspvLtKY2gNlDoj
+                    && VectorSlot1 == this.__slot_IOJYOPdjApFLZVYytKvJSm
+                    && VectorSlot2 == this.__slot_FPo4L9TAO0kOi6yS3Vl5b0
+                    && VectorSlot3 == this.__slot_BDguG8AvuEIPX5ECfgj4FK
+                    && FloatSlot == this.__slot_OdTd0VnjQHbP4eO2iE1vHe
+                    && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(StyleRuleSlot1, this.__slot_Ah4FbQXHK0UOXHMOc0wjYC)
+                    && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(StyleRuleSlot2, this.__slot_DugRKLn6FQZQTJP19NhG9A)
+                    && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(StyleRuleSlot3, this.__slot_MXuPfqA7cLLOSkKjM7G8RQ)
+                    && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(StyleRuleSlot4, this.__slot_RjOmuUD6GkZLPvTjk3Hnp7)
+                    && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>.Default.Equals(ElementSlot, this.__slot_NMDb8QTmKXOQdhYdairSyc)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle, this.DropDownStyle)
                     && OnOpenInside == this.OnOpenInside
                     && ActiveObject == this.ActiveObject
                     && Update == this.Update
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(LoopLifetime, this.LoopLifetime)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(LoopLifetime, this.__loop_Th62NBZfKBqLC3IPuzy28d)
                     && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ChildComponents, this.ChildComponents)
                     && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(PopupChildComponents, this.PopupChildComponents)
                     && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(ElementCache, this.ElementCache)
@@ -61,37 +61,37 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<bool, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(HoverCache, this.HoverCache)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(MainDropdown, this.MainDropdown)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ButtonLocalStyle, this.ButtonLocalStyle)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ButtonStyleRules, this.ButtonStyleRules)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ButtonStyleInputs, this.ButtonStyleInputs)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ButtonStyleRules, this.__pin_group_Style_Rule_In_JrNePbcdaK4Mq4maY6ezHa)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ButtonStyleInputs, this.__pin_group_Input_In_GUYd0EYLOxHO3co4z7ecj4)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HeaderHover, this.HeaderHover)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(HeaderHoverCache, this.HeaderHoverCache)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(HeaderHoverCache, this.__cache_JUr7e2pKtInL7EriGVSuUW)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ItemHover, this.ItemHover)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(ItemHoverCache, this.ItemHoverCache)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(RootLayoutInputs, this.RootLayoutInputs)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(ItemHoverCache, this.__cache_QEyK6Twbav4QAfqVeOROyo)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(RootLayoutInputs, this.__pin_group_Input_In_UCM8wWXAeRAOyueoYXLL9X)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(RootLayout, this.RootLayout)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(OverlayDropdown, this.OverlayDropdown)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(HeaderLocalStyle, this.HeaderLocalStyle)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(HeaderStyleRules, this.HeaderStyleRules)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(HeaderStyleInputs, this.HeaderStyleInputs)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(HeaderStyleRules, this.__pin_group_Style_Rule_In_F2YvUD7QJLuNuKk45sMeJN)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(HeaderStyleInputs, this.__pin_group_Input_In_SyGBJVICp15MOyvOg5Oovh)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ListHover, this.ListHover)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(ListHoverCache, this.ListHoverCache)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(ListHoverCache, this.__cache_TzMb8SL87iJPYCYomVj17L)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(ArrowHover, this.ArrowHover)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(ArrowHoverCache, this.ArrowHoverCache)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(ContentLayoutInputs, this.ContentLayoutInputs)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>>.Default.Equals(ArrowHoverCache, this.__cache_IqAi1DKd19SOK3me1IS8xX)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(ContentLayoutInputs, this.__pin_group_Input_In_C5u8sRJOl8pL9XpaAFNNcm)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(ContentLayout, this.ContentLayout)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(BorderHover, this.BorderHover)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector3, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(BorderHoverCache, this.BorderHoverCache)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector3, bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(BorderHoverCache, this.__cache_RsAA7ZtSEqtPRuvNQjas08)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>>.Default.Equals(PopupDropdown, this.PopupDropdown)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ListLocalStyle, this.ListLocalStyle)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ListStyleRules, this.ListStyleRules)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ListStyleInputs, this.ListStyleInputs)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(ListLayoutInputs, this.ListLayoutInputs)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ListStyleRules, this.__pin_group_Style_Rule_In_DsjjZWDajeeLj0LCXpcSr5)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ListStyleInputs, this.__pin_group_Input_In_VcErlw4iApoLIcaj4ngOjh)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(ListLayoutInputs, this.__pin_group_Input_In_R30gI2MvrIjNNnopitnGAE)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(ListLayout, this.ListLayout)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(TitleLabel, this.TitleLabel)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(SubtitleLabel, this.SubtitleLabel)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(HintLabel, this.HintLabel)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(ValueLabel, this.ValueLabel)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(FooterLayoutInputs, this.FooterLayoutInputs)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(FooterLayoutInputs, this.__pin_group_Input_In_G5K22p9MRh6OWhJojzkK7Z)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(FooterLayout, this.FooterLayout)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(ItemSource, this.ItemSource)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>.Default.Equals(SelectionSource, this.SelectionSource)
@@ -116,21 +116,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // anyone still holding it sees the previous state. This matches what an
                     // immutable context requires. The assignments are independent of each other,
                     // and their order carries no meaning.
-                    clone.IndexSlot = IndexSlot;
-                    clone.VectorSlot1 = VectorSlot1;
-                    clone.VectorSlot2 = VectorSlot2;
-                    clone.VectorSlot3 = VectorSlot3;
-                    clone.FloatSlot = FloatSlot;
-                    clone.StyleRuleSlot1 = StyleRuleSlot1;
-                    clone.StyleRuleSlot2 = StyleRuleSlot2;
-                    clone.StyleRuleSlot3 = StyleRuleSlot3;
-                    clone.StyleRuleSlot4 = StyleRuleSlot4;
-                    clone.ElementSlot = ElementSlot;
+                    clone.__slot_DCgki2itspvLtKY2gNlDoj = IndexSlot;
+                    clone.__slot_IOJYOPdjApFLZVYytKvJSm = VectorSlot1;
+                    clone.__slot_FPo4L9TAO0kOi6yS3Vl5b0 = VectorSlot2;
+                    clone.__slot_BDguG8AvuEIPX5ECfgj4FK = VectorSlot3;
+                    clone.__slot_OdTd0VnjQHbP4eO2iE1vHe = FloatSlot;
+                    clone.__slot_Ah4FbQXHK0UOXHMOc0wjYC = StyleRuleSlot1;
+                    clone.__slot_DugRKLn6FQZQTJP19NhG9A = StyleRuleSlot2;
+                    clone.__slot_MXuPfqA7cLLOSkKjM7G8RQ = StyleRuleSlot3;
+                    clone.__slot_RjOmuUD6GkZLPvTjk3Hnp7 = StyleRuleSlot4;
+                    clone.__slot_NMDb8QTmKXOQdhYdairSyc = ElementSlot;
                     clone.DropDownStyle = DropDownStyle;
                     clone.OnOpenInside = OnOpenInside;
                     clone.ActiveObject = ActiveObject;
                     clone.Update = Update;
-                    clone.LoopLifetime = LoopLifetime;
+                    clone.__loop_Th62NBZfKBqLC3IPuzy28d = LoopLifetime;
                     clone.ChildComponents = ChildComponents;
                     clone.PopupChildComponents = PopupChildComponents;
                     // Cache managers and lifetime managers are stored by reference. The copy and
@@ -143,37 +143,37 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     clone.HoverCache = HoverCache;
                     clone.MainDropdown = MainDropdown;
                     clone.ButtonLocalStyle = ButtonLocalStyle;
-                    clone.ButtonStyleRules = ButtonStyleRules;
-                    clone.ButtonStyleInputs = ButtonStyleInputs;
+                    clone.__pin_group_Style_Rule_In_JrNePbcdaK4Mq4maY6ezHa = ButtonStyleRules;
+                    clone.__pin_group_Input_In_GUYd0EYLOxHO3co4z7ecj4 = ButtonStyleInputs;
                     clone.HeaderHover = HeaderHover;
-                    clone.HeaderHoverCache = HeaderHoverCache;
+                    clone.__cache_JUr7e2pKtInL7EriGVSuUW = HeaderHoverCache;
                     clone.ItemHover = ItemHover;
-                    clone.ItemHoverCache = ItemHoverCache;
-                    clone.RootLayoutInputs = RootLayoutInputs;
+                    clone.__cache_QEyK6Twbav4QAfqVeOROyo = ItemHoverCache;
+                    clone.__pin_group_Input_In_UCM8wWXAeRAOyueoYXLL9X = RootLayoutInputs;
                     clone.RootLayout = RootLayout;
                     clone.OverlayDropdown = OverlayDropdown;
                     clone.HeaderLocalStyle = HeaderLocalStyle;
-                    clone.HeaderStyleRules = HeaderStyleRules;
-                    clone.HeaderStyleInputs = HeaderStyleInputs;
+                    clone.__pin_group_Style_Rule_In_F2YvUD7QJLuNuKk45sMeJN = HeaderStyleRules;
+                    clone.__pin_group_Input_In_SyGBJVICp15MOyvOg5Oovh = HeaderStyleInputs;
                     clone.ListHover = ListHover;
-                    clone.ListHoverCache = ListHoverCache;
+                    clone.__cache_TzMb8SL87iJPYCYomVj17L = ListHoverCache;
                     clone.ArrowHover = ArrowHover;
-                    clone.ArrowHoverCache = ArrowHoverCache;
-                    clone.ContentLayoutInputs = ContentLayoutInputs;
+                    clone.__cache_IqAi1DKd19SOK3me1IS8xX = ArrowHoverCache;
+                    clone.__pin_group_Input_In_C5u8sRJOl8pL9XpaAFNNcm = ContentLayoutInputs;
                     clone.ContentLayout = ContentLayout;
                     clone.BorderHover = BorderHover;
-                    clone.BorderHoverCache = BorderHoverCache;
+                    clone.__cache_RsAA7ZtSEqtPRuvNQjas08 = BorderHoverCache;
                     clone.PopupDropdown = PopupDropdown;
                     clone.ListLocalStyle = ListLocalStyle;
-                    clone.ListStyleRules = ListStyleRules;
-                    clone.ListStyleInputs = ListStyleInputs;
-                    clone.ListLayoutInputs = ListLayoutInputs;
+                    clone.__pin_group_Style_Rule_In_DsjjZWDajeeLj0LCXpcSr5 = ListStyleRules;
+                    clone.__pin_group_Input_In_VcErlw4iApoLIcaj4ngOjh = ListStyleInputs;
+                    clone.__pin_group_Input_In_R30gI2MvrIjNNnopitnGAE = ListLayoutInputs;
                     clone.ListLayout = ListLayout;
                     clone.TitleLabel = TitleLabel;
                     clone.SubtitleLabel = SubtitleLabel;
                     clone.HintLabel = HintLabel;
                     clone.ValueLabel = ValueLabel;
-                    clone.FooterLayoutInputs = FooterLayoutInputs;
+                    clone.__pin_group_Input_In_G5K22p9MRh6OWhJojzkK7Z = FooterLayoutInputs;
                     clone.FooterLayout = FooterLayout;
                     clone.ItemSource = ItemSource;
                     clone.SelectionSource = SelectionSource;
@@ -194,23 +194,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // every holder of this reference sees the new values immediately. The writes
                 // happen one after another, not as a single step. Code that reads this object from
                 // another thread during the update may see some members new and some old.
-                this.IndexSlot = IndexSlot;
-                this.VectorSlot1 = VectorSlot1;
-                this.VectorSlot2 = VectorSlot2;
-                this.VectorSlot3 = VectorSlot3;
-                this.FloatSlot = FloatSlot;
-                this.StyleRuleSlot1 = StyleRuleSlot1;
-                this.StyleRuleSlot2 = StyleRuleSlot2;
-                this.StyleRuleSlot3 = StyleRuleSlot3;
-                this.StyleRuleSlot4 = StyleRuleSlot4;
-                this.ElementSlot = ElementSlot;
+                this.__slot_DCgki2itspvLtKY2gNlDoj = IndexSlot;
+                this.__slot_IOJYOPdjApFLZVYytKvJSm = VectorSlot1;
+                this.__slot_FPo4L9TAO0kOi6yS3Vl5b0 = VectorSlot2;
+                this.__slot_BDguG8AvuEIPX5ECfgj4FK = VectorSlot3;
+                this.__slot_OdTd0VnjQHbP4eO2iE1vHe = FloatSlot;
+                this.__slot_Ah4FbQXHK0UOXHMOc0wjYC = StyleRuleSlot1;
+                this.__slot_DugRKLn6FQZQTJP19NhG9A = StyleRuleSlot2;
+                this.__slot_MXuPfqA7cLLOSkKjM7G8RQ = StyleRuleSlot3;
+                this.__slot_RjOmuUD6GkZLPvTjk3Hnp7 = StyleRuleSlot4;
+                this.__slot_NMDb8QTmKXOQdhYdairSyc = ElementSlot;
                 this.DropDownStyle = DropDownStyle;
                 this.OnOpenInside = OnOpenInside;
                 this.ActiveObject = ActiveObject;
                 this.Update = Update;
                 // The lifetime manager is replaced by reference, like the caches below. Whatever
                 // the previous manager tracked is not released by this method.
-                this.LoopLifetime = LoopLifetime;
+                this.__loop_Th62NBZfKBqLC3IPuzy28d = LoopLifetime;
                 this.ChildComponents = ChildComponents;
                 this.PopupChildComponents = PopupChildComponents;
                 // The caches are swapped for the passed instances rather than merged. Entries in
@@ -220,37 +220,37 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.HoverCache = HoverCache;
                 this.MainDropdown = MainDropdown;
                 this.ButtonLocalStyle = ButtonLocalStyle;
-                this.ButtonStyleRules = ButtonStyleRules;
-                this.ButtonStyleInputs = ButtonStyleInputs;
+                this.__pin_group_Style_Rule_In_JrNePbcdaK4Mq4maY6ezHa = ButtonStyleRules;
+                this.__pin_group_Input_In_GUYd0EYLOxHO3co4z7ecj4 = ButtonStyleInputs;
                 this.HeaderHover = HeaderHover;
-                this.HeaderHoverCache = HeaderHoverCache;
+                this.__cache_JUr7e2pKtInL7EriGVSuUW = HeaderHoverCache;
                 this.ItemHover = ItemHover;
-                this.ItemHoverCache = ItemHoverCache;
-                this.RootLayoutInputs = RootLayoutInputs;
+                this.__cache_QEyK6Twbav4QAfqVeOROyo = ItemHoverCache;
+                this.__pin_group_Input_In_UCM8wWXAeRAOyueoYXLL9X = RootLayoutInputs;
                 this.RootLayout = RootLayout;
                 this.OverlayDropdown = OverlayDropdown;
                 this.HeaderLocalStyle = HeaderLocalStyle;
-                this.HeaderStyleRules = HeaderStyleRules;
-                this.HeaderStyleInputs = HeaderStyleInputs;
+                this.__pin_group_Style_Rule_In_F2YvUD7QJLuNuKk45sMeJN = HeaderStyleRules;
+                this.__pin_group_Input_In_SyGBJVICp15MOyvOg5Oovh = HeaderStyleInputs;
                 this.ListHover = ListHover;
-                this.ListHoverCache = ListHoverCache;
+                this.__cache_TzMb8SL87iJPYCYomVj17L = ListHoverCache;
                 this.ArrowHover = ArrowHover;
-                this.ArrowHoverCache = ArrowHoverCache;
-                this.ContentLayoutInputs = ContentLayoutInputs;
+                this.__cache_IqAi1DKd19SOK3me1IS8xX = ArrowHoverCache;
+                this.__pin_group_Input_In_C5u8sRJOl8pL9XpaAFNNcm = ContentLayoutInputs;
                 this.ContentLayout = ContentLayout;
                 this.BorderHover = BorderHover;
-                this.BorderHoverCache = BorderHoverCache;
+                this.__cache_RsAA7ZtSEqtPRuvNQjas08 = BorderHoverCache;
                 this.PopupDropdown = PopupDropdown;
                 this.ListLocalStyle = ListLocalStyle;
-                this.ListStyleRules = ListStyleRules;
-                this.ListStyleInputs = ListStyleInputs;
-                this.ListLayoutInputs = ListLayoutInputs;
+                this.__pin_group_Style_Rule_In_DsjjZWDajeeLj0LCXpcSr5 = ListStyleRules;
+                this.__pin_group_Input_In_VcErlw4iApoLIcaj4ngOjh = ListStyleInputs;
+                this.__pin_group_Input_In_R30gI2MvrIjNNnopitnGAE = ListLayoutInputs;
                 this.ListLayout = ListLayout;
                 this.TitleLabel = TitleLabel;
                 this.SubtitleLabel = SubtitleLabel;
                 this.HintLabel = HintLabel;
                 this.ValueLabel = ValueLabel;
-                this.FooterLayoutInputs = FooterLayoutInputs;
+                this.__pin_group_Input_In_G5K22p9MRh6OWhJojzkK7Z = FooterLayoutInputs;
                 this.FooterLayout = FooterLayout;
                 this.ItemSource = ItemSource;
                 this.SelectionSource = SelectionSource;

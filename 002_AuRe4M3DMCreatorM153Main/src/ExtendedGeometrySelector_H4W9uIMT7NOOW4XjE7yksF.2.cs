@@ -25,12 +25,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::VL.Lib.Collections.Spread<global::VL.Lib.IO.Path> modelFiles = this.ModelFiles;
             // DefaultModelScale, DefaultModelOffset and DefaultModelLabel make up the settings
             // used when no XML file sits beside the model.
-            float defaultScale = this.DefaultModelScale;
-            global::Stride.Core.Mathematics.Vector3 defaultOffset = this.DefaultModelOffset;
-            string defaultLabel = this.DefaultModelLabel;
+            float defaultScale = DefaultSize;
+            global::Stride.Core.Mathematics.Vector3 defaultOffset = DefaultPosition;
+            string defaultLabel = NoFileText;
             int ausdfIndex = this.OptionIndex9;
             string previewChannel = this.PreviewTexturesLabel;
-            global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture> previewDefault = this.PreviewTexturesDefault;
+            global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture> previewDefault = EmptyTextures;
             int textIndex = this.OptionIndex7;
             // This reads the index stored by the previous call. FontIndex_In is written to
             // FontIndex only at the end, so a new font index reaches the font selector one call
@@ -84,7 +84,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::Stride.Core.Mathematics.Vector3 fxOffset;
             fxMulti = fxMulti.Update(fxMultiMode, Input_In, FilterTime_In, ModifierInput_In, ADSRinput_In, out matrices, out instanceCount, out fxOffset);
             global::Stride.Core.Mathematics.Vector3 secondOffset = this.SecondInputOffset;
-            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Core.Mathematics.Vector3> offsetBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Core.Mathematics.Vector3>(this.OffsetGroup, 2);
+            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Core.Mathematics.Vector3> offsetBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Core.Mathematics.Vector3>(this.PositionsInput, 2);
             offsetBuilder.Add(fxOffset);
             offsetBuilder.Add(secondOffset);
             global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> offsets = offsetBuilder.Commit();
@@ -106,7 +106,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::Stride.Graphics.Texture previewTexture;
             global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture> textures;
             textureSelector = textureSelector.Update(refresh, ProjectName_In, systemPath, TextureIndex_In, BangInput_In, ADSRinput_In, inputVectorD, selectedOffset, controlIndex, out selectedTexture, out selectedMaterial, out fuseMaterial, out previewTexture, out textures);
-            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Rendering.Material> materialBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Rendering.Material>(this.MaterialGroup, 2);
+            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Rendering.Material> materialBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Rendering.Material>(this.MaterialsInput, 2);
             materialBuilder.Add(selectedMaterial);
             materialBuilder.Add(PreviewPBR_In);
             global::VL.Lib.Collections.Spread<global::Stride.Rendering.Material> materials = materialBuilder.Commit();
@@ -133,7 +133,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             boxInstancing = boxInstancing.SetModelTransformUsage(boxUsage);
             global::Stride.Engine.InstancingComponent boxInstancingComponent;
             boxInstancing = boxInstancing.GetComponent(out boxInstancingComponent);
-            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> boxComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.BoxComponentsGroup, 1);
+            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> boxComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.CylinderComponentsInput, 1);
             boxComponentBuilder.Add(boxInstancingComponent);
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> boxComponentList = boxComponentBuilder.Commit();
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> boxComponents;
@@ -170,7 +170,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             cylinderInstancing = cylinderInstancing.SetModelTransformUsage(cylinderUsage);
             global::Stride.Engine.InstancingComponent cylinderInstancingComponent;
             cylinderInstancing = cylinderInstancing.GetComponent(out cylinderInstancingComponent);
-            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> cylinderComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.CylinderComponentsGroup, 1);
+            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> cylinderComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.SphereComponentsInput, 1);
             cylinderComponentBuilder.Add(cylinderInstancingComponent);
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> cylinderComponentList = cylinderComponentBuilder.Commit();
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> cylinderComponents;
@@ -194,7 +194,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             sphereInstancing = sphereInstancing.SetModelTransformUsage(sphereUsage);
             global::Stride.Engine.InstancingComponent sphereInstancingComponent;
             sphereInstancing = sphereInstancing.GetComponent(out sphereInstancingComponent);
-            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> sphereComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.SphereComponentsGroup, 1);
+            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> sphereComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.ConeComponentsInput, 1);
             sphereComponentBuilder.Add(sphereInstancingComponent);
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> sphereComponentList = sphereComponentBuilder.Commit();
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> sphereComponents;
@@ -226,7 +226,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             coneInstancing = coneInstancing.SetModelTransformUsage(coneUsage);
             global::Stride.Engine.InstancingComponent coneInstancingComponent;
             coneInstancing = coneInstancing.GetComponent(out coneInstancingComponent);
-            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> coneComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.ConeComponentsGroup, 1);
+            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> coneComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.TorusComponentsInput, 1);
             coneComponentBuilder.Add(coneInstancingComponent);
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> coneComponentList = coneComponentBuilder.Commit();
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> coneComponents;
@@ -250,7 +250,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             torusInstancing = torusInstancing.SetModelTransformUsage(torusUsage);
             global::Stride.Engine.InstancingComponent torusInstancingComponent;
             torusInstancing = torusInstancing.GetComponent(out torusInstancingComponent);
-            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> torusComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.TorusComponentsGroup, 1);
+            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> torusComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.CapsuleComponentsInput, 1);
             torusComponentBuilder.Add(torusInstancingComponent);
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> torusComponentList = torusComponentBuilder.Commit();
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> torusComponents;
@@ -275,7 +275,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             capsuleInstancing = capsuleInstancing.SetModelTransformUsage(capsuleUsage);
             global::Stride.Engine.InstancingComponent capsuleInstancingComponent;
             capsuleInstancing = capsuleInstancing.GetComponent(out capsuleInstancingComponent);
-            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> capsuleComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.CapsuleComponentsGroup, 1);
+            global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Engine.EntityComponent> capsuleComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.FileModelComponentsInput, 1);
             capsuleComponentBuilder.Add(capsuleInstancingComponent);
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> capsuleComponentList = capsuleComponentBuilder.Commit();
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> capsuleComponents;
@@ -454,7 +454,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     cacheScope = new GeometryCacheScope();
                 }
                 var disposeSettingsOutputs = false;
-                var settingsCache = cacheScope.SettingsCache;
+                var settingsCache = cacheScope.Cache;
                 if (settingsCache is null)
                 {
                     settingsCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::System.Tuple<float, global::Stride.Core.Mathematics.Vector3, string>>>(global::System.ValueTuple.Create<global::System.Tuple<float, global::Stride.Core.Mathematics.Vector3, string>>(global::_CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.CreateDefault<float, global::Stride.Core.Mathematics.Vector3, string, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>()));
@@ -526,20 +526,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (__GetContext__().IsImmutable)
                 {
                     var updatedCacheScope = default(GeometryCacheScope);
-                    if (global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<global::System.Tuple<float, global::Stride.Core.Mathematics.Vector3, string>>>>.Default.Equals(settingsCache, cacheScope.SettingsCache))
+                    if (global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<global::System.Tuple<float, global::Stride.Core.Mathematics.Vector3, string>>>>.Default.Equals(settingsCache, cacheScope.Cache))
                     {
                         updatedCacheScope = cacheScope;
                     }
                     else
                     {
                         updatedCacheScope = new GeometryCacheScope(cacheScope);
-                        updatedCacheScope.SettingsCache = settingsCache;
+                        updatedCacheScope.Cache = settingsCache;
                     }
                     cacheScope = updatedCacheScope;
                 }
                 else
                 {
-                    cacheScope.SettingsCache = settingsCache;
+                    cacheScope.Cache = settingsCache;
                 }
             }
             else
@@ -548,7 +548,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             // The order matters: defaults go at index 0 and loaded settings at index 1, to match
             // settingsSelector.
-            settingsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.Tuple<float, global::Stride.Core.Mathematics.Vector3, string>>(this.ModelSettingsGroup, 2);
+            settingsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.Tuple<float, global::Stride.Core.Mathematics.Vector3, string>>(this.TextEntriesInput, 2);
             settingsBuilder.Add(defaultSettings);
             settingsBuilder.Add(loadedSettings);
             settingsList = settingsBuilder.Commit();
@@ -565,7 +565,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             fileModelInstancing = fileModelInstancing.UpdateWorldMatrices(fileModelMatrices, instanceCount);
             fileModelInstancing = fileModelInstancing.SetModelTransformUsage(fileModelUsage);
             fileModelInstancing = fileModelInstancing.GetComponent(out fileModelInstancingComponent);
-            fileModelComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.FileModelComponentsGroup, 1);
+            fileModelComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.FontComponentsInput, 1);
             fileModelComponentBuilder.Add(fileModelInstancingComponent);
             fileModelComponentList = fileModelComponentBuilder.Commit();
             global::_VL_Collections_.Collections.Spread._Operations_.FromValue<global::Stride.Engine.EntityComponent>(fileModelComponentList, out fileModelComponents);
@@ -573,7 +573,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(GeomIndex_In, fileModelIndex, out isFileModel);
             global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(isVisible, isFileModel, out fileModelVisible);
             disabledValue = false;
-            enabledBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(this.FileModelEnabledGroup, 2);
+            enabledBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(this.ConditionsInput, 2);
             enabledBuilder.Add(fileModelVisible);
             enabledBuilder.Add(disabledValue);
             enabledOptions = enabledBuilder.Commit();
@@ -584,7 +584,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::_CoreLibBasics_.Control._Operations_.Switch<bool, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(loadingSelector, enabledOptions, out fileModelEnabledState);
             global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(model, out modelAssigned, out modelUnassigned);
             disposeModelOutputs = false;
-            modelCache = this.ModelEntityCache;
+            modelCache = this.EntityCache;
             if (modelCache is null)
             {
                 modelCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::Stride.Engine.Entity>>(global::System.ValueTuple.Create<global::Stride.Engine.Entity>(default(global::Stride.Engine.Entity)));
@@ -600,13 +600,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     modelCache.DisposeOutputs();
                 }
-                var modelScope = global::VL.AppServices.CompilationHelper.Restore<ModelEntityScope>(modelCache.State, context);
+                var modelScope = global::VL.AppServices.CompilationHelper.Restore<ModelEntityHolder>(modelCache.State, context);
                 global::_VL_Stride_Engine_.Stride.Models.ModelEntity_C modelEntityNode;
                 global::Stride.Core.Mathematics.Matrix baseTransform;
                 global::Stride.Engine.Entity builtEntity;
                 if (modelScope is null)
                 {
-                    modelScope = new ModelEntityScope();
+                    modelScope = new ModelEntityHolder();
                     var newModelEntity = modelScope.ModelEntity;
                     newModelEntity = global::_VL_Stride_Engine_.Stride.Models.ModelEntity_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QwBYLgV0JtUKdog9I6mwh3"));
                     modelScope.ModelEntity = newModelEntity;
@@ -623,14 +623,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // reused across calls.
                 if (__GetContext__().IsImmutable)
                 {
-                    var updatedModelScope = default(ModelEntityScope);
+                    var updatedModelScope = default(ModelEntityHolder);
                     if (global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.ModelEntity_C>.Default.Equals(modelEntityNode, modelScope.ModelEntity))
                     {
                         updatedModelScope = modelScope;
                     }
                     else
                     {
-                        updatedModelScope = new ModelEntityScope(modelScope);
+                        updatedModelScope = new ModelEntityHolder(modelScope);
                         updatedModelScope.ModelEntity = modelEntityNode;
                     }
                     modelScope = updatedModelScope;
@@ -655,7 +655,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             fontInstancing = fontInstancing.UpdateWorldMatrices(fontMatrices, instanceCount);
             fontInstancing = fontInstancing.SetModelTransformUsage(fontUsage);
             fontInstancing = fontInstancing.GetComponent(out fontInstancingComponent);
-            fontComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.FontComponentsGroup, 1);
+            fontComponentBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.Text3dComponentsInput, 1);
             fontComponentBuilder.Add(fontInstancingComponent);
             fontComponentList = fontComponentBuilder.Commit();
             global::_VL_Collections_.Collections.Spread._Operations_.FromValue<global::Stride.Engine.EntityComponent>(fontComponentList, out fontComponents);
@@ -687,7 +687,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // default passed to GetSlice.
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Graphics.Texture>(receivedTextures, defaultTexture, firstIndex, out firstTexture);
             global::_VL_Collections_.Collections.Spread._Operations_.Add<global::Stride.Graphics.Texture>(receivedTextures, firstTexture, out previewTextures);
-            textureSpreadBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture>>(this.TextureSpreadGroup, 2);
+            textureSpreadBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture>>(this.TextureSetsInput, 2);
             textureSpreadBuilder.Add(textures);
             textureSpreadBuilder.Add(previewTextures);
             textureSpreads = textureSpreadBuilder.Commit();
@@ -725,7 +725,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The ausdf creator also receives activeTextures and fuseMaterial, so TextureSwitch_In
             // changes its textures as well.
             ausdfCreator = ausdfCreator.Update(primaryPosition, secondaryPosition, tertiaryPosition, inputSizeA, ModifierInput_In, activeTextures, fuseMaterial, ADSRinput_In, ausdfEnabled, out ausdfEntity, out ausdfFrame);
-            entityBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(this.EntityGroup, 10);
+            entityBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(this.EntitiesInput, 10);
             entityBuilder.Add(boxEntity);
             entityBuilder.Add(cylinderEntity);
             entityBuilder.Add(sphereEntity);
@@ -748,7 +748,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // file model's instances are therefore hidden during loading along with its entity.
             fileModelInstancing = fileModelInstancing.SetEnabled(fileModelEnabledState);
             group = this.GroupPin;
-            childBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(this.GroupChildren, 2);
+            childBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(this.GroupChildrenInput, 2);
             // Only the frames of the emitter and the ausdf creator are grouped. FrameBoxOutput_Out
             // carries this group whichever shape is selected.
             childBuilder.Add(emitterFrame);
@@ -790,52 +790,52 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             if (__GetContext__().IsImmutable)
             {
                 var updated = default(ExtendedGeometrySelector_H4W9uIMT7NOOW4XjE7yksF);
-                if (systempath_In == this.SystemPath
-                    && refresh_In == this.Refresh
+                if (systempath_In == this.PathSlot
+                    && refresh_In == this.ResetSlot
                     && global::System.Collections.Generic.EqualityComparer<FXMulti_BEr1pzTymCuPTIM29aYODL>.Default.Equals(fxMulti, this.FXMultiPin)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(offsets, this.OffsetGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(offsets, this.PositionsInput)
                     && global::System.Collections.Generic.EqualityComparer<TextureSelector_DMIMSG8NPg3NqQcltJ44Rp>.Default.Equals(textureSelector, this.TextureSelectorPin)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Rendering.Material>>.Default.Equals(materials, this.MaterialGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Rendering.Material>>.Default.Equals(materials, this.MaterialsInput)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.SetDiffusePerInstance_OEXlHvhUpPxPuAnRRqDEWL>.Default.Equals(diffuseSetter, this.SetDiffusePerInstancePin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.Box_C>.Default.Equals(box, this.BoxPin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>.Default.Equals(boxInstancing, this.BoxInstancing)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(boxComponentList, this.BoxComponentsGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(boxComponentList, this.CylinderComponentsInput)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.Cylinder_C>.Default.Equals(cylinder, this.CylinderPin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>.Default.Equals(cylinderInstancing, this.CylinderInstancing)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(cylinderComponentList, this.CylinderComponentsGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(cylinderComponentList, this.SphereComponentsInput)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.Sphere_C>.Default.Equals(sphere, this.SpherePin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>.Default.Equals(sphereInstancing, this.SphereInstancing)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(sphereComponentList, this.SphereComponentsGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(sphereComponentList, this.ConeComponentsInput)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.Cone_C>.Default.Equals(cone, this.ConePin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>.Default.Equals(coneInstancing, this.ConeInstancing)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(coneComponentList, this.ConeComponentsGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(coneComponentList, this.TorusComponentsInput)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.Torus_C>.Default.Equals(torus, this.TorusPin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>.Default.Equals(torusInstancing, this.TorusInstancing)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(torusComponentList, this.TorusComponentsGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(torusComponentList, this.CapsuleComponentsInput)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.Capsule_C>.Default.Equals(capsule, this.CapsulePin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>.Default.Equals(capsuleInstancing, this.CapsuleInstancing)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(capsuleComponentList, this.CapsuleComponentsGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(capsuleComponentList, this.FileModelComponentsInput)
                     && global::System.Collections.Generic.EqualityComparer<global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<global::VL.Lib.IO.Path>>.Default.Equals(pathChanged, this.ChangedPin)
                     && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(cacheScope, this.IfValue)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::System.Tuple<float, global::Stride.Core.Mathematics.Vector3, string>>>.Default.Equals(settingsList, this.ModelSettingsGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::System.Tuple<float, global::Stride.Core.Mathematics.Vector3, string>>>.Default.Equals(settingsList, this.TextEntriesInput)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ>.Default.Equals(fileModel, this.FileModelPin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>.Default.Equals(fileModelInstancing, this.FileModelInstancing)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(fileModelComponentList, this.FileModelComponentsGroup)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<bool>>.Default.Equals(enabledOptions, this.FileModelEnabledGroup)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<global::Stride.Engine.Entity>>>.Default.Equals(modelCache, this.ModelEntityCache)
-                    && InputText_In == this.InputText
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(fileModelComponentList, this.FontComponentsInput)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<bool>>.Default.Equals(enabledOptions, this.ConditionsInput)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<global::Stride.Engine.Entity>>>.Default.Equals(modelCache, this.EntityCache)
+                    && InputText_In == this.VersionSlot
                     && global::System.Collections.Generic.EqualityComparer<Fontselector_JFAirsI1DRLPnOJXvFPj2k>.Default.Equals(fontSelector, this.FontSelectorPin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>.Default.Equals(fontInstancing, this.FontInstancing)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(fontComponentList, this.FontComponentsGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent>>.Default.Equals(fontComponentList, this.Text3dComponentsInput)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Text3d_.VL.Stride.Text3d.Text3d2>.Default.Equals(text3d, this.Text3dPin)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture>>>.Default.Equals(textureSpreads, this.TextureSpreadGroup)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture>>>.Default.Equals(textureSpreads, this.TextureSetsInput)
                     && global::System.Collections.Generic.EqualityComparer<Au3DEmiterobj_QgtHfmcE3iNM2xUdGzGm3Z>.Default.Equals(emitter, this.EmitterPin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(primaryDamper, this.PrimaryDamperPin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(secondaryDamper, this.SecondaryDamperPin)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Animation_.Animation.Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>.Default.Equals(tertiaryDamper, this.TertiaryDamperPin)
                     && global::System.Collections.Generic.EqualityComparer<AudioSdfCreator>.Default.Equals(ausdfCreator, this.AusdfCreatorPin)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(entities, this.EntityGroup)
-                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(children, this.GroupChildren)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(entities, this.EntitiesInput)
+                    && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity>>.Default.Equals(children, this.GroupChildrenInput)
                     && global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(group, this.GroupPin)
                     && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::VL.Lib.IO.Path>>.Default.Equals(spreadModelPath_In, this.ModelFiles)
                     && FontIndex_In == FontIndex
@@ -846,52 +846,52 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 else
                 {
                     updated = new ExtendedGeometrySelector_H4W9uIMT7NOOW4XjE7yksF(this);
-                    updated.SystemPath = systempath_In;
-                    updated.Refresh = refresh_In;
+                    updated.PathSlot = systempath_In;
+                    updated.ResetSlot = refresh_In;
                     updated.FXMultiPin = fxMulti;
-                    updated.OffsetGroup = offsets;
+                    updated.PositionsInput = offsets;
                     updated.TextureSelectorPin = textureSelector;
-                    updated.MaterialGroup = materials;
+                    updated.MaterialsInput = materials;
                     updated.SetDiffusePerInstancePin = diffuseSetter;
                     updated.BoxPin = box;
                     updated.BoxInstancing = boxInstancing;
-                    updated.BoxComponentsGroup = boxComponentList;
+                    updated.CylinderComponentsInput = boxComponentList;
                     updated.CylinderPin = cylinder;
                     updated.CylinderInstancing = cylinderInstancing;
-                    updated.CylinderComponentsGroup = cylinderComponentList;
+                    updated.SphereComponentsInput = cylinderComponentList;
                     updated.SpherePin = sphere;
                     updated.SphereInstancing = sphereInstancing;
-                    updated.SphereComponentsGroup = sphereComponentList;
+                    updated.ConeComponentsInput = sphereComponentList;
                     updated.ConePin = cone;
                     updated.ConeInstancing = coneInstancing;
-                    updated.ConeComponentsGroup = coneComponentList;
+                    updated.TorusComponentsInput = coneComponentList;
                     updated.TorusPin = torus;
                     updated.TorusInstancing = torusInstancing;
-                    updated.TorusComponentsGroup = torusComponentList;
+                    updated.CapsuleComponentsInput = torusComponentList;
                     updated.CapsulePin = capsule;
                     updated.CapsuleInstancing = capsuleInstancing;
-                    updated.CapsuleComponentsGroup = capsuleComponentList;
+                    updated.FileModelComponentsInput = capsuleComponentList;
                     updated.ChangedPin = pathChanged;
                     updated.IfValue = cacheScope;
-                    updated.ModelSettingsGroup = settingsList;
+                    updated.TextEntriesInput = settingsList;
                     updated.FileModelPin = fileModel;
                     updated.FileModelInstancing = fileModelInstancing;
-                    updated.FileModelComponentsGroup = fileModelComponentList;
-                    updated.FileModelEnabledGroup = enabledOptions;
-                    updated.ModelEntityCache = modelCache;
-                    updated.InputText = InputText_In;
+                    updated.FontComponentsInput = fileModelComponentList;
+                    updated.ConditionsInput = enabledOptions;
+                    updated.EntityCache = modelCache;
+                    updated.VersionSlot = InputText_In;
                     updated.FontSelectorPin = fontSelector;
                     updated.FontInstancing = fontInstancing;
-                    updated.FontComponentsGroup = fontComponentList;
+                    updated.Text3dComponentsInput = fontComponentList;
                     updated.Text3dPin = text3d;
-                    updated.TextureSpreadGroup = textureSpreads;
+                    updated.TextureSetsInput = textureSpreads;
                     updated.EmitterPin = emitter;
                     updated.PrimaryDamperPin = primaryDamper;
                     updated.SecondaryDamperPin = secondaryDamper;
                     updated.TertiaryDamperPin = tertiaryDamper;
                     updated.AusdfCreatorPin = ausdfCreator;
-                    updated.EntityGroup = entities;
-                    updated.GroupChildren = children;
+                    updated.EntitiesInput = entities;
+                    updated.GroupChildrenInput = children;
                     updated.GroupPin = group;
                     updated.ModelFiles = spreadModelPath_In;
                     updated.FontIndex = FontIndex_In;
@@ -903,52 +903,52 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // Under a mutable context the same fields are written in place and this instance
                 // is returned.
-                this.SystemPath = systempath_In;
-                this.Refresh = refresh_In;
+                this.PathSlot = systempath_In;
+                this.ResetSlot = refresh_In;
                 this.FXMultiPin = fxMulti;
-                this.OffsetGroup = offsets;
+                this.PositionsInput = offsets;
                 this.TextureSelectorPin = textureSelector;
-                this.MaterialGroup = materials;
+                this.MaterialsInput = materials;
                 this.SetDiffusePerInstancePin = diffuseSetter;
                 this.BoxPin = box;
                 this.BoxInstancing = boxInstancing;
-                this.BoxComponentsGroup = boxComponentList;
+                this.CylinderComponentsInput = boxComponentList;
                 this.CylinderPin = cylinder;
                 this.CylinderInstancing = cylinderInstancing;
-                this.CylinderComponentsGroup = cylinderComponentList;
+                this.SphereComponentsInput = cylinderComponentList;
                 this.SpherePin = sphere;
                 this.SphereInstancing = sphereInstancing;
-                this.SphereComponentsGroup = sphereComponentList;
+                this.ConeComponentsInput = sphereComponentList;
                 this.ConePin = cone;
                 this.ConeInstancing = coneInstancing;
-                this.ConeComponentsGroup = coneComponentList;
+                this.TorusComponentsInput = coneComponentList;
                 this.TorusPin = torus;
                 this.TorusInstancing = torusInstancing;
-                this.TorusComponentsGroup = torusComponentList;
+                this.CapsuleComponentsInput = torusComponentList;
                 this.CapsulePin = capsule;
                 this.CapsuleInstancing = capsuleInstancing;
-                this.CapsuleComponentsGroup = capsuleComponentList;
+                this.FileModelComponentsInput = capsuleComponentList;
                 this.ChangedPin = pathChanged;
                 this.IfValue = cacheScope;
-                this.ModelSettingsGroup = settingsList;
+                this.TextEntriesInput = settingsList;
                 this.FileModelPin = fileModel;
                 this.FileModelInstancing = fileModelInstancing;
-                this.FileModelComponentsGroup = fileModelComponentList;
-                this.FileModelEnabledGroup = enabledOptions;
-                this.ModelEntityCache = modelCache;
-                this.InputText = InputText_In;
+                this.FontComponentsInput = fileModelComponentList;
+                this.ConditionsInput = enabledOptions;
+                this.EntityCache = modelCache;
+                this.VersionSlot = InputText_In;
                 this.FontSelectorPin = fontSelector;
                 this.FontInstancing = fontInstancing;
-                this.FontComponentsGroup = fontComponentList;
+                this.Text3dComponentsInput = fontComponentList;
                 this.Text3dPin = text3d;
-                this.TextureSpreadGroup = textureSpreads;
+                this.TextureSetsInput = textureSpreads;
                 this.EmitterPin = emitter;
                 this.PrimaryDamperPin = primaryDamper;
                 this.SecondaryDamperPin = secondaryDamper;
                 this.TertiaryDamperPin = tertiaryDamper;
                 this.AusdfCreatorPin = ausdfCreator;
-                this.EntityGroup = entities;
-                this.GroupChildren = children;
+                this.EntitiesInput = entities;
+                this.GroupChildrenInput = children;
                 this.GroupPin = group;
                 this.ModelFiles = spreadModelPath_In;
                 this.FontIndex = FontIndex_In;

@@ -21,7 +21,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// Node creation nests child nodes inside each other. This check throws
 			// InsufficientExecutionStackException before deep nesting can overflow the stack.
 			RuntimeHelpers.EnsureSufficientExecutionStack();
-			var boxInstancing = __p_G5qr86rnCKaLayfo0Z6nqk;
+			var boxInstancing = BoxInstancing;
 			// Every child gets a sub-context under the same parent id, each with its own second
 			// id. Give any new child a fresh second id so its context stays distinct from its
 			// siblings'.
@@ -46,13 +46,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			torus = _VL_Stride_Engine_.Stride.Models.Torus_C.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OrvZBgdsgKgFl6gH3NSZXq"));
 			var torusInstancing = TorusInstancing;
 			torusInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C7CvcA53tbmIelYaxWw9Nw"));
-			var cone = __p_LHm0VNIgna5MO8qeb3dlix;
+			var cone = ConePin;
 			cone = _VL_Stride_Engine_.Stride.Models.Cone_C.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LHm0VNIgna5MO8qeb3dlix"));
 			var coneInstancing = ConeInstancing;
 			coneInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AdrB0hMrcGAA5cEH3RzoZG"));
 			var capsule = CapsulePin;
 			capsule = _VL_Stride_Engine_.Stride.Models.Capsule_C.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q5xtY9J43L7FyXBNorhBfm"));
-			var capsuleInstancing = __p_E5P3YJvLfokN9nsoMnvmEv;
+			var capsuleInstancing = CapsuleInstancing;
 			capsuleInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "E5N9OAeZyybP7elvPidyHn"));
 			var fileModel = FileModelPin;
 			fileModel = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JM5uAT3E5JHPItU7HsIZNe"));
@@ -88,26 +88,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// The pin groups, the child group input and the slots are reset here, so re-running
 			// creation on this instance starts from empty inputs.
 			var self = this;
-			__pin_group_Input_In_NABjS8CyrW5OAIU1BFb7mH = default;
-			__pin_group_Input_In_OnbF9e4FvduPOc76xjHlGl = default;
-			__pin_group_Input_In_DzJQZxMGNSPOjBVTDK22yZ = default;
-			__pin_group_Input_In_BiZILlnLqSTN4C4kJf7lWu = default;
-			__pin_group_Input_In_UiWUbKGnjQ7M6xhELKJ4AK = default;
-			__pin_group_Input_In_HYQvY8r6U2HPMsos6VsxBm = default;
-			__pin_group_Input_In_U4d4KA0bXIRMnJa2JGADnf = default;
-			__pin_group_Input_In_DARXQUiQmIgNubPwrUw3Rx = default;
-			__pin_group_Input_In_CUjsFaPuN4GLLN6yjVYuqo = default;
-			__pin_group_Input_In_MsFz1GgHgQZQJQgLt4kIfi = default;
-			__pin_group_Input_In_EdyafqQhodnQQrnEw46SNN = default;
-			__pin_group_Input_In_FBf7959x0bHLvSBZJiLPY2 = default;
-			__pin_group_Input_In_QjjkIDBDhZXOXewLSmBM5B = default;
-			__pin_group_Input_In_PAAngTdjmDbLTXcW5SwomD = default;
-			__pin_group_Child_In_RB4FYsgdHhPPrLnP5WmLjt = default;
+			PositionsInput = default;
+			MaterialsInput = default;
+			CylinderComponentsInput = default;
+			SphereComponentsInput = default;
+			ConeComponentsInput = default;
+			TorusComponentsInput = default;
+			CapsuleComponentsInput = default;
+			FileModelComponentsInput = default;
+			TextEntriesInput = default;
+			FontComponentsInput = default;
+			ConditionsInput = default;
+			Text3dComponentsInput = default;
+			TextureSetsInput = default;
+			EntitiesInput = default;
+			GroupChildrenInput = default;
 
 			// Fields are written only after every child part above has been created. If any Create
 			// call throws, this object's fields keep their earlier values instead of holding a
 			// half-built set.
-			__p_G5qr86rnCKaLayfo0Z6nqk = boxInstancing;
+			BoxInstancing = boxInstancing;
 			FXMultiPin = fxMulti;
 			BoxPin = box;
 			SetDiffusePerInstancePin = diffuseSetter;
@@ -118,10 +118,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			SphereInstancing = sphereInstancing;
 			TorusPin = torus;
 			TorusInstancing = torusInstancing;
-			__p_LHm0VNIgna5MO8qeb3dlix = cone;
+			ConePin = cone;
 			ConeInstancing = coneInstancing;
 			CapsulePin = capsule;
-			__p_E5P3YJvLfokN9nsoMnvmEv = capsuleInstancing;
+			CapsuleInstancing = capsuleInstancing;
 			FileModelPin = fileModel;
 			ChangedPin = pathChanged;
 			FileModelInstancing = fileModelInstancing;
@@ -137,16 +137,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			ProcessPriorityPin = processPriority;
 			// These two slots start as empty strings, not null, so the first comparison or
 			// concatenation on them does not need a null check.
-			__slot_Kt9zd7nr7UNLaBilyCMKG5 = "";
-			__slot_IiN8vyKkgwsN3Ysm8HcLZo = "";
-			__slot_Bwy0XxU7P1pNRuToopS43B = default;
+			PathSlot = "";
+			VersionSlot = "";
+			ResetSlot = default;
 
 			// The model file list starts as an empty spread rather than null, and the font index
 			// starts at zero.
 			ModelFiles = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
 			FontIndex = default;
 
-			__cache_RflrayS5CI0OHXlNuij0lE = default;
+			EntityCache = default;
 
 			return self;
 		}
@@ -160,25 +160,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		public ExtendedGeometrySelector_H4W9uIMT7NOOW4XjE7yksF __CreateDefault__()
 		{
 			var self = this;
-			__pin_group_Input_In_NABjS8CyrW5OAIU1BFb7mH = default;
-			__pin_group_Input_In_OnbF9e4FvduPOc76xjHlGl = default;
-			__pin_group_Input_In_DzJQZxMGNSPOjBVTDK22yZ = default;
-			__pin_group_Input_In_BiZILlnLqSTN4C4kJf7lWu = default;
-			__pin_group_Input_In_UiWUbKGnjQ7M6xhELKJ4AK = default;
-			__pin_group_Input_In_HYQvY8r6U2HPMsos6VsxBm = default;
-			__pin_group_Input_In_U4d4KA0bXIRMnJa2JGADnf = default;
-			__pin_group_Input_In_DARXQUiQmIgNubPwrUw3Rx = default;
-			__pin_group_Input_In_CUjsFaPuN4GLLN6yjVYuqo = default;
-			__pin_group_Input_In_MsFz1GgHgQZQJQgLt4kIfi = default;
-			__pin_group_Input_In_EdyafqQhodnQQrnEw46SNN = default;
-			__pin_group_Input_In_FBf7959x0bHLvSBZJiLPY2 = default;
-			__pin_group_Input_In_QjjkIDBDhZXOXewLSmBM5B = default;
-			__pin_group_Input_In_PAAngTdjmDbLTXcW5SwomD = default;
-			__pin_group_Child_In_RB4FYsgdHhPPrLnP5WmLjt = default;
+			PositionsInput = default;
+			MaterialsInput = default;
+			CylinderComponentsInput = default;
+			SphereComponentsInput = default;
+			ConeComponentsInput = default;
+			TorusComponentsInput = default;
+			CapsuleComponentsInput = default;
+			FileModelComponentsInput = default;
+			TextEntriesInput = default;
+			FontComponentsInput = default;
+			ConditionsInput = default;
+			Text3dComponentsInput = default;
+			TextureSetsInput = default;
+			EntitiesInput = default;
+			GroupChildrenInput = default;
 
-			__slot_Kt9zd7nr7UNLaBilyCMKG5 = "";
-			__slot_IiN8vyKkgwsN3Ysm8HcLZo = "";
-			__slot_Bwy0XxU7P1pNRuToopS43B = default;
+			PathSlot = "";
+			VersionSlot = "";
+			ResetSlot = default;
 
 			// This uses the same empty spread and zero font index as __Create__, so a
 			// default-built node and a context-built node start from the same data.
@@ -189,22 +189,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			TextureSelectorPin = TextureSelector_DMIMSG8NPg3NqQcltJ44Rp.CreateDefault();
 			SetDiffusePerInstancePin = _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.SetDiffusePerInstance_OEXlHvhUpPxPuAnRRqDEWL.CreateDefault();
 			BoxPin = _VL_Stride_Engine_.Stride.Models.Box_C.CreateDefault();
-			__p_G5qr86rnCKaLayfo0Z6nqk = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
+			BoxInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
 			CylinderPin = _VL_Stride_Engine_.Stride.Models.Cylinder_C.CreateDefault();
 			CylinderInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
 			SpherePin = _VL_Stride_Engine_.Stride.Models.Sphere_C.CreateDefault();
 			SphereInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
-			__p_LHm0VNIgna5MO8qeb3dlix = _VL_Stride_Engine_.Stride.Models.Cone_C.CreateDefault();
+			ConePin = _VL_Stride_Engine_.Stride.Models.Cone_C.CreateDefault();
 			ConeInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
 			TorusPin = _VL_Stride_Engine_.Stride.Models.Torus_C.CreateDefault();
 			TorusInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
 			CapsulePin = _VL_Stride_Engine_.Stride.Models.Capsule_C.CreateDefault();
-			__p_E5P3YJvLfokN9nsoMnvmEv = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
+			CapsuleInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
 			ChangedPin = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.IO.Path>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
 			FileModelPin = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.CreateDefault();
 			FileModelInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
 
-			__cache_RflrayS5CI0OHXlNuij0lE = default;
+			EntityCache = default;
 			FontSelectorPin = Fontselector_JFAirsI1DRLPnOJXvFPj2k.CreateDefault();
 			FontInstancing = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
 			Text3dPin = _VL_Stride_Text3d_.VL.Stride.Text3d.Text3d2.CreateDefault();
@@ -248,10 +248,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				CompilationHelper.ShieldedDisposeForManagedFields(this.FileModelInstancing);
 				CompilationHelper.ShieldedDisposeForManagedFields(this.ChangedPin);
 				CompilationHelper.ShieldedDisposeForManagedFields(this.FileModelPin);
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__p_E5P3YJvLfokN9nsoMnvmEv);
+				CompilationHelper.ShieldedDisposeForManagedFields(this.CapsuleInstancing);
 				CompilationHelper.ShieldedDisposeForManagedFields(this.CapsulePin);
 				CompilationHelper.ShieldedDisposeForManagedFields(this.ConeInstancing);
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__p_LHm0VNIgna5MO8qeb3dlix);
+				CompilationHelper.ShieldedDisposeForManagedFields(this.ConePin);
 				CompilationHelper.ShieldedDisposeForManagedFields(this.TorusInstancing);
 				CompilationHelper.ShieldedDisposeForManagedFields(this.TorusPin);
 				CompilationHelper.ShieldedDisposeForManagedFields(this.SphereInstancing);
@@ -262,10 +262,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				CompilationHelper.ShieldedDisposeForManagedFields(this.SetDiffusePerInstancePin);
 				CompilationHelper.ShieldedDisposeForManagedFields(this.BoxPin);
 				CompilationHelper.ShieldedDisposeForManagedFields(this.FXMultiPin);
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__p_G5qr86rnCKaLayfo0Z6nqk);
+				CompilationHelper.ShieldedDisposeForManagedFields(this.BoxInstancing);
 				// The cache and IfValue are released after every named child part, so nothing they
 				// hold is freed while a child that might reference it is still alive.
-				CompilationHelper.ShieldedDisposeForManagedFields(this.__cache_RflrayS5CI0OHXlNuij0lE);
+				CompilationHelper.ShieldedDisposeForManagedFields(this.EntityCache);
 				CompilationHelper.ShieldedDisposeForManagedFields(IfValue);
 			}
 		}

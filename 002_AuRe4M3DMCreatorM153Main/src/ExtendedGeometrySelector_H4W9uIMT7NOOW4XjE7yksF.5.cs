@@ -244,15 +244,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             if (key == "__slot_Kt9zd7nr7UNLaBilyCMKG5")
             {
-                return __slot_Kt9zd7nr7UNLaBilyCMKG5;
+                return PathSlot;
             }
             if (key == "__slot_IiN8vyKkgwsN3Ysm8HcLZo")
             {
-                return __slot_IiN8vyKkgwsN3Ysm8HcLZo;
+                return VersionSlot;
             }
             if (key == "__slot_Bwy0XxU7P1pNRuToopS43B")
             {
-                return __slot_Bwy0XxU7P1pNRuToopS43B;
+                return ResetSlot;
             }
             // ModelFiles and FontIndex are looked up by their plain names, unlike the other
             // entries. Renaming either member also requires changing its key string here.
@@ -273,7 +273,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_NABjS8CyrW5OAIU1BFb7mH")
             {
-                return __pin_group_Input_In_NABjS8CyrW5OAIU1BFb7mH;
+                return PositionsInput;
             }
             if (key == "__p_Qre5aBUnOVTO9ux2oRoBZ6")
             {
@@ -281,7 +281,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_OnbF9e4FvduPOc76xjHlGl")
             {
-                return __pin_group_Input_In_OnbF9e4FvduPOc76xjHlGl;
+                return MaterialsInput;
             }
             if (key == "__p_VA0T2SMVwXfNkfYhT3z2Su")
             {
@@ -293,11 +293,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__p_G5qr86rnCKaLayfo0Z6nqk")
             {
-                return __p_G5qr86rnCKaLayfo0Z6nqk;
+                return BoxInstancing;
             }
             if (key == "__pin_group_Input_In_DzJQZxMGNSPOjBVTDK22yZ")
             {
-                return __pin_group_Input_In_DzJQZxMGNSPOjBVTDK22yZ;
+                return CylinderComponentsInput;
             }
             if (key == "__p_L8C0eDE5Le7MsSXfySgiwo")
             {
@@ -309,7 +309,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_BiZILlnLqSTN4C4kJf7lWu")
             {
-                return __pin_group_Input_In_BiZILlnLqSTN4C4kJf7lWu;
+                return SphereComponentsInput;
             }
             if (key == "__p_I4gfKODzQ6jMgrwPAnGyHq")
             {
@@ -321,11 +321,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_UiWUbKGnjQ7M6xhELKJ4AK")
             {
-                return __pin_group_Input_In_UiWUbKGnjQ7M6xhELKJ4AK;
+                return ConeComponentsInput;
             }
             if (key == "__p_LHm0VNIgna5MO8qeb3dlix")
             {
-                return __p_LHm0VNIgna5MO8qeb3dlix;
+                return ConePin;
             }
             if (key == "__p_AdqQ0rHapSGO3iMV5SqjPI")
             {
@@ -333,7 +333,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_HYQvY8r6U2HPMsos6VsxBm")
             {
-                return __pin_group_Input_In_HYQvY8r6U2HPMsos6VsxBm;
+                return TorusComponentsInput;
             }
             if (key == "__p_OrrMBkwetLgMk5oY2TIZBz")
             {
@@ -345,7 +345,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_U4d4KA0bXIRMnJa2JGADnf")
             {
-                return __pin_group_Input_In_U4d4KA0bXIRMnJa2JGADnf;
+                return CapsuleComponentsInput;
             }
             if (key == "__p_Q5qyL1Q96M4PhWNDpiuCth")
             {
@@ -353,11 +353,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__p_E5P3YJvLfokN9nsoMnvmEv")
             {
-                return __p_E5P3YJvLfokN9nsoMnvmEv;
+                return CapsuleInstancing;
             }
             if (key == "__pin_group_Input_In_DARXQUiQmIgNubPwrUw3Rx")
             {
-                return __pin_group_Input_In_DARXQUiQmIgNubPwrUw3Rx;
+                return FileModelComponentsInput;
             }
             if (key == "__p_Jc2lKSuozpwPOVnycyuyZa")
             {
@@ -369,7 +369,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_CUjsFaPuN4GLLN6yjVYuqo")
             {
-                return __pin_group_Input_In_CUjsFaPuN4GLLN6yjVYuqo;
+                return TextEntriesInput;
             }
             if (key == "__p_JM7xGD0I7DFNXfO3GeSWEz")
             {
@@ -381,15 +381,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_MsFz1GgHgQZQJQgLt4kIfi")
             {
-                return __pin_group_Input_In_MsFz1GgHgQZQJQgLt4kIfi;
+                return FontComponentsInput;
             }
             if (key == "__pin_group_Input_In_EdyafqQhodnQQrnEw46SNN")
             {
-                return __pin_group_Input_In_EdyafqQhodnQQrnEw46SNN;
+                return ConditionsInput;
             }
             if (key == "__cache_RflrayS5CI0OHXlNuij0lE")
             {
-                return __cache_RflrayS5CI0OHXlNuij0lE;
+                return EntityCache;
             }
             if (key == "__p_TQe231PKsYENMgW78MYbJs")
             {
@@ -401,7 +401,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_FBf7959x0bHLvSBZJiLPY2")
             {
-                return __pin_group_Input_In_FBf7959x0bHLvSBZJiLPY2;
+                return Text3dComponentsInput;
             }
             if (key == "__p_MlwNRQB6loAMkKi6zDIfXC")
             {
@@ -409,7 +409,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_QjjkIDBDhZXOXewLSmBM5B")
             {
-                return __pin_group_Input_In_QjjkIDBDhZXOXewLSmBM5B;
+                return TextureSetsInput;
             }
             if (key == "__p_HuZSqN7Od4nPmChoBkDeAX")
             {
@@ -433,7 +433,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__pin_group_Input_In_PAAngTdjmDbLTXcW5SwomD")
             {
-                return __pin_group_Input_In_PAAngTdjmDbLTXcW5SwomD;
+                return EntitiesInput;
             }
             if (key == "__p_RB4FYsgdHhPPrLnP5WmLjt")
             {
@@ -443,7 +443,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // group pin above, so the two entries must change together.
             if (key == "__pin_group_Child_In_RB4FYsgdHhPPrLnP5WmLjt")
             {
-                return __pin_group_Child_In_RB4FYsgdHhPPrLnP5WmLjt;
+                return GroupChildrenInput;
             }
             if (key == "__p_VGESKvaQ3nyLaTmZW6zpZu")
             {

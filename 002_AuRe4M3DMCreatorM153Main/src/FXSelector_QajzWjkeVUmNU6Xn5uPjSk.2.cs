@@ -33,10 +33,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			
 			// Field definitions
-			global::VL.Lib.Collections.Spread<global::System.Boolean> booleansSlot = __slot_Bjc6HoepFs5OLvd3fSNkSW;
+			global::VL.Lib.Collections.Spread<global::System.Boolean> booleansSlot = EffectEnabledFlags;
 			// The local slot values are read before any assignment, so this first creation carries
 			// over whatever the slots already held.
-			global::VL.Lib.Collections.Spread<global::System.String> namesSlot = __slot_SjN0g7u1ArMP7nUWWC8VUJ;
+			global::VL.Lib.Collections.Spread<global::System.String> namesSlot = EffectNames;
 			global::VL.Core.IVLNode scanlineNode = __p_QBgGK4CamxBOJl1AAteH83;
 			
 			#region Node evaluation code

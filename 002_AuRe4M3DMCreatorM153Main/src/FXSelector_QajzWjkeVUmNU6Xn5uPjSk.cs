@@ -40,10 +40,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     	var fxNames = __slot_GIotX281bqYPkmm8vedf1u;
     	var warpLabels = WarpParameterLabels;
     	var selectorForLabels = Selector;
-    	var dotsLabels = __slot_F24rSU0sxRFNG1hFV7qiqV;
-    	var edgeLabels = __slot_PwGaecdarKrOMey7AqhJaQ;
+    	var dotsLabels = DotsParameterLabels;
+    	var edgeLabels = ReshaperParameterLabels;
     	var kaleidoscopeLabels = KaleidoscopeParameterLabels;
-    	var tunnelLabels = __slot_OLgjtI6qO92MSHJek3XQy5;
+    	var tunnelLabels = TunnelerParameterLabels;
     	var insertIndex = 0;
     	// Puts the stored FX name at index 0 of the stored parameter labels, so consumers get the
     	// name followed by the labels in one spread.
@@ -70,9 +70,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		{
     			bumpState = new BumpChainState()
     			{
-    				__monadicValue_Io6vfbZPPU8PZ1q9iQ4Jwp = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Io7ypmGNQY3SS8l2cL3Emp")),
-    				__monadicValue_TseauVeX7R8MRpm4KwDt0W = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TszvySrM7X1FUsk4NpZb7K")),
-    				__monadicValue_A3wcUqw5KZZM2Wu1QuHTlo = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "A3tvByt1QESQ6Xy5ScSZcn"))
+    				DepthValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Io7ypmGNQY3SS8l2cL3Emp")),
+    				ShapeValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TszvySrM7X1FUsk4NpZb7K")),
+    				MaxRadiusValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "A3tvByt1QESQ6Xy5ScSZcn"))
     			};
     			// Two separate Bump nodes are needed because they run in series with different
     			// bump types. Sharing one node would overwrite the first pass's inputs.
@@ -115,15 +115,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		// All parameters arrive in 0..1 and are rescaled here. For example, param0 = 0.75 on
     		// -2..2 gives glowX = 1.
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param0, 0f, 1f, -2f, 2f, out float glowX);
-    		var glowXVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bumpState.__monadicValue_Io6vfbZPPU8PZ1q9iQ4Jwp, glowX);
+    		var glowXVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bumpState.DepthValue, glowX);
     		// NormalGlow builds the normal map that both bump passes read through input 2, so it
     		// has to be wired before either bump output is read.
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(normalGlowNode.Inputs[3], ref glowXVar);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param1, 0f, 1f, -2f, 2f, out float glowY);
-    		var glowYVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bumpState.__monadicValue_TseauVeX7R8MRpm4KwDt0W, glowY);
+    		var glowYVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bumpState.ShapeValue, glowY);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(normalGlowNode.Inputs[4], ref glowYVar);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param2, 0f, 1f, 0f, 1f, out float glowAmount);
-    		var glowAmountVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bumpState.__monadicValue_A3wcUqw5KZZM2Wu1QuHTlo, glowAmount);
+    		var glowAmountVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bumpState.MaxRadiusValue, glowAmount);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(normalGlowNode.Inputs[5], ref glowAmountVar);
     		VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(normalGlowNode.Outputs[0], out Stride.Graphics.Texture normalTexture);
     		VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(bumpNode.Inputs[2], ref normalTexture);
@@ -228,7 +228,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     			polarState.CartesianToPolarNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"CartesianToPolar", @"Stride.Textures.Filter");
     			// Each LFO gets its own sub-context id, so the two oscillators keep separate phase
     			// even though they share the default frame clock.
-    			polarState.__p_DNyckKweNqYN29kOg6XopD = _CoreLibBasics_.Animation.Lfo.Create(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DNygnSthNiZM49oGe1IksJ"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
+    			polarState.FirstLfo = _CoreLibBasics_.Animation.Lfo.Create(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DNygnSthNiZM49oGe1IksJ"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
     			polarState.SecondLfo = _CoreLibBasics_.Animation.Lfo.Create(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NZWylA7uZD8Ge7Kx0hTy5B"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
     		}
     		// Every stage reads the same parameter list, so indices 0 to 22 mean different things
@@ -292,7 +292,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		_CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(param10, firstLfoStopValue, out bool firstLfoStopped);
     		_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(polarEnabled, out bool polarDisabled);
     		_CoreLibBasics_.Primitive.Boolean._Operations_.OR(firstLfoStopped, polarDisabled, out bool firstLfoReset);
-    		var firstLfo = polarState.__p_DNyckKweNqYN29kOg6XopD;
+    		var firstLfo = polarState.FirstLfo;
     		// The LFO is updated with the reset flag first and then also reset explicitly when the
     		// flag is set, so a reset frame always reads the start phase.
     		firstLfo = firstLfo.Update(firstLfoPeriod, firstLfoReset);
@@ -328,16 +328,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		{
     			// LFOs are values, so any phase change produces a new state object in an immutable
     			// context.
-    			var nextPolarState = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(polarNode, polarState.CartesianToPolarNode) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(firstLfo, polarState.__p_DNyckKweNqYN29kOg6XopD) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(secondLfo, polarState.SecondLfo) ? polarState : new PolarLfoState(polarState)
+    			var nextPolarState = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(polarNode, polarState.CartesianToPolarNode) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(firstLfo, polarState.FirstLfo) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(secondLfo, polarState.SecondLfo) ? polarState : new PolarLfoState(polarState)
     			{
-    				CartesianToPolarNode = polarNode, __p_DNyckKweNqYN29kOg6XopD = firstLfo, SecondLfo = secondLfo
+    				CartesianToPolarNode = polarNode, FirstLfo = firstLfo, SecondLfo = secondLfo
     			};
     			polarState = nextPolarState;
     		}
     		else
     		{
     			polarState.CartesianToPolarNode = polarNode;
-    			polarState.__p_DNyckKweNqYN29kOg6XopD = firstLfo;
+    			polarState.FirstLfo = firstLfo;
     			polarState.SecondLfo = secondLfo;
     		}
     	}
@@ -358,11 +358,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		{
     			dotsState = new DotsDitherState()
     			{
-    				__monadicValue_CHxbmMtvo07PZXpiXmYwRt = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CHpzpQxkh29UUXsrIsIgSs")),
-    				__monadicValue_JXKCx47kCvUPZXs0x5Z8WX = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JXMJp21zVaFOCCc4b7R4VG")),
-    				__monadicValue_IaQg7qlEAnfO5T1eWRcQ2v = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IaRi3spEArfS3N4uXZwJ5g"))
+    				SmoothValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CHpzpQxkh29UUXsrIsIgSs")),
+    				PixelSizeValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JXMJp21zVaFOCCc4b7R4VG")),
+    				ScaleValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IaRi3spEArfS3N4uXZwJ5g"))
     			};
-    			dotsState.__p_Sw0RJ93bPy5Nesh1XJeeRn = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"Dots", @"Stride.Textures.Filter");
+    			dotsState.DotsNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"Dots", @"Stride.Textures.Filter");
     			dotsState.CrossStitchNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"CrossStitch", @"Stride.Textures.Filter");
     			dotsState.DitherNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"Dither", @"Stride.Textures.Filter");
     		}
@@ -396,8 +396,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param0, 0f, 1f, 1f, 256f, out float dotCount);
     		dotsParameters = polarParameters;
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param1, 0f, 1f, 0f, 1f, out float dotSmoothness);
-    		var dotSmoothnessVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(dotsState.__monadicValue_CHxbmMtvo07PZXpiXmYwRt, dotSmoothness);
-    		var dotsNode = dotsState.__p_Sw0RJ93bPy5Nesh1XJeeRn;
+    		var dotSmoothnessVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(dotsState.SmoothValue, dotSmoothness);
+    		var dotsNode = dotsState.DotsNode;
     		VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(dotsNode.Inputs[0], ref polarTexture);
     		var dotsInput2 = false;
     		VL.AppServices.CompilationHelper.WritePin<bool>(dotsNode.Inputs[2], ref dotsInput2);
@@ -406,14 +406,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dotsAboveThreshold, out bool dotsMode);
     		VL.AppServices.CompilationHelper.WritePin<bool>(dotsNode.Inputs[3], ref dotsMode);
     		_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(dotCount, dotCount, out Stride.Core.Mathematics.Vector2 dotGrid);
-    		var dotGridVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(dotsState.__monadicValue_JXKCx47kCvUPZXs0x5Z8WX, dotGrid);
+    		var dotGridVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(dotsState.PixelSizeValue, dotGrid);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>>(dotsNode.Inputs[4], ref dotGridVar);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(dotsNode.Inputs[5], ref dotSmoothnessVar);
     		// The lower bound of 0.1 keeps the dot scale above zero on both axes.
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param3, 0f, 1f, 0.1f, 2f, out float dotScaleX);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param4, 0f, 1f, 0.1f, 2f, out float dotScaleY);
     		_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(dotScaleX, dotScaleY, out Stride.Core.Mathematics.Vector2 dotScale);
-    		var dotScaleVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(dotsState.__monadicValue_IaQg7qlEAnfO5T1eWRcQ2v, dotScale);
+    		var dotScaleVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(dotsState.ScaleValue, dotScale);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>>(dotsNode.Inputs[6], ref dotScaleVar);
     		var dotsApply = true;
     		VL.AppServices.CompilationHelper.WritePin<bool>(dotsNode.Inputs[12], ref dotsApply);
@@ -429,15 +429,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(ditherNode.Outputs[0], out Stride.Graphics.Texture ditherOutput);
     		if (__context__.IsImmutable)
     		{
-    			var nextDotsState = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(dotsNode, dotsState.__p_Sw0RJ93bPy5Nesh1XJeeRn) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(crossStitchNode, dotsState.CrossStitchNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(ditherNode, dotsState.DitherNode) ? dotsState : new DotsDitherState(dotsState)
+    			var nextDotsState = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(dotsNode, dotsState.DotsNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(crossStitchNode, dotsState.CrossStitchNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(ditherNode, dotsState.DitherNode) ? dotsState : new DotsDitherState(dotsState)
     			{
-    				__p_Sw0RJ93bPy5Nesh1XJeeRn = dotsNode, CrossStitchNode = crossStitchNode, DitherNode = ditherNode
+    				DotsNode = dotsNode, CrossStitchNode = crossStitchNode, DitherNode = ditherNode
     			};
     			dotsState = nextDotsState;
     		}
     		else
     		{
-    			dotsState.__p_Sw0RJ93bPy5Nesh1XJeeRn = dotsNode;
+    			dotsState.DotsNode = dotsNode;
     			dotsState.CrossStitchNode = crossStitchNode;
     			dotsState.DitherNode = ditherNode;
     		}
@@ -459,14 +459,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		{
     			edgeState = new EdgeGlowState()
     			{
-    				__monadicValue_MFTBUy9JORkNsNScnKBrzE = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MFDLFc3YJVoNwXWskCKskG")),
-    				__monadicValue_IH3lcxuPCrPN9D4wBk4tR8 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IH6ciynPOxTO8S8hOy6wA1")),
-    				__monadicValue_C0Gl6C554DhQWhhBMj5E05 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C0Sr1G671YjGMclGFr9K12")),
-    				__monadicValue_L7F54oYSl7BOUo9ouEvIxm = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "L7V95xTQg0JJOo3ruJrIjf")),
-    				__monadicValue_BDXvZIFSMbHLfJH7GF3J0k = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BDEhXLEPRzLHrKD2VR6F2d")),
-    				__monadicValue_T0RDwDH2zbTLxkPhaU7UJx = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "T0HPyPK2isKAqdRxxP5JDv")),
-    				__monadicValue_NZnM02MMugtOKVjryRhMlM = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NZtZ91YBxmcUWFttoSzHgW")),
-    				__slot_US1ysP1omCKMkS4BhgOFwr = _CoreLibBasics_._3D.Vector4._Operations_.CreateDefault()
+    				EdgeRadiusValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MFDLFc3YJVoNwXWskCKskG")),
+    				EdgeBrightnessValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IH6ciynPOxTO8S8hOy6wA1")),
+    				ErodeSeparationValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C0Sr1G671YjGMclGFr9K12")),
+    				ErodeMaxThresholdValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "L7V95xTQg0JJOo3ruJrIjf")),
+    				GlowShapeValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BDEhXLEPRzLHrKD2VR6F2d")),
+    				GlowBrightnessValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "T0HPyPK2isKAqdRxxP5JDv")),
+    				GlowRadiusValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NZtZ91YBxmcUWFttoSzHgW")),
+    				ColorSlot = _CoreLibBasics_._3D.Vector4._Operations_.CreateDefault()
     			};
     			edgeState.LfoFirst = _CoreLibBasics_.Animation.Lfo.Create(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Tp6qgYplXJjDz5R72KsWoF"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
     			edgeState.LfoSecond = _CoreLibBasics_.Animation.Lfo.Create(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UZSQHdmrEy3MXtZzGdzGFG"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
@@ -475,7 +475,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     			edgeState.BlurGlowNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"BlurGlow", @"Stride.Textures.Filter");
     			edgeState.PosterizeHslNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"Posterize (HSL)", @"Stride.Textures.Filter");
     			edgeState.LfoThird = _CoreLibBasics_.Animation.Lfo.Create(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Cel7IRpTRLKGBho6UDZONn"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
-    			edgeState.__p_L6za6YTHFPYNDAewYLDjam = _CoreLibBasics_.Animation.Lfo.Create(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "L6za6YTHFPYNDAewYLDjam"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
+    			edgeState.LfoFourth = _CoreLibBasics_.Animation.Lfo.Create(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "L6za6YTHFPYNDAewYLDjam"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
     		}
     		_VL_Collections_.Collections.Spread._Operations_.Decons<float>(dotsParameters, out VL.Lib.Collections.Spread<float> parameters);
     		System.Collections.Generic.IReadOnlyList<float> parameterList = parameters;
@@ -506,10 +506,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param0, 0f, 1f, 0.01f, 20f, out float edgeThreshold);
     		edgeParameters = dotsParameters;
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param1, 0f, 1f, 0.01f, 10f, out float edgeStrength);
-    		var edgeStrengthVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.__monadicValue_MFTBUy9JORkNsNScnKBrzE, edgeStrength);
+    		var edgeStrengthVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.EdgeRadiusValue, edgeStrength);
     		var edgeNode = edgeState.EdgeNode;
     		VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(edgeNode.Inputs[0], ref dotsTexture);
-    		var edgeThresholdVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.__monadicValue_IH3lcxuPCrPN9D4wBk4tR8, edgeThreshold);
+    		var edgeThresholdVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.EdgeBrightnessValue, edgeThreshold);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(edgeNode.Inputs[3], ref edgeThresholdVar);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(edgeNode.Inputs[4], ref edgeStrengthVar);
     		var edgeApply = true;
@@ -529,25 +529,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		_CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.MorphologyType>(morphologyIndex, out VL.Stride.TextureFX.MorphologyType morphologyType);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.MorphologyType>(erodeNode.Inputs[3], ref morphologyType);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param3, 0f, 1f, 0f, 10f, out float erodeAmount);
-    		var erodeAmountVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.__monadicValue_C0Gl6C554DhQWhhBMj5E05, erodeAmount);
+    		var erodeAmountVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.ErodeSeparationValue, erodeAmount);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(erodeNode.Inputs[4], ref erodeAmountVar);
     		var minThreshold = MinThreshold;
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(erodeNode.Inputs[5], ref minThreshold);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param4, 0f, 1f, 0.1f, 1f, out float erodeMaxThreshold);
-    		var erodeMaxThresholdVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.__monadicValue_L7F54oYSl7BOUo9ouEvIxm, erodeMaxThreshold);
+    		var erodeMaxThresholdVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.ErodeMaxThresholdValue, erodeMaxThreshold);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(erodeNode.Inputs[6], ref erodeMaxThresholdVar);
     		var erodeApply = true;
     		VL.AppServices.CompilationHelper.WritePin<bool>(erodeNode.Inputs[12], ref erodeApply);
     		VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(erodeNode.Outputs[0], out Stride.Graphics.Texture erodeOutput);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param6, 0f, 1f, 0f, 2f, out float glowRadius);
-    		var glowRadiusVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.__monadicValue_BDXvZIFSMbHLfJH7GF3J0k, glowRadius);
+    		var glowRadiusVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.GlowShapeValue, glowRadius);
     		var blurGlowNode = edgeState.BlurGlowNode;
     		VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(blurGlowNode.Inputs[0], ref erodeOutput);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(blurGlowNode.Inputs[4], ref glowRadiusVar);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param7, 0f, 1f, 0.5f, 5f, out float glowGain);
-    		var glowGainVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.__monadicValue_T0RDwDH2zbTLxkPhaU7UJx, glowGain);
+    		var glowGainVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.GlowBrightnessValue, glowGain);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(blurGlowNode.Inputs[5], ref glowGainVar);
-    		var glowInput6Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.__monadicValue_NZnM02MMugtOKVjryRhMlM, param8);
+    		var glowInput6Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(edgeState.GlowRadiusValue, param8);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(blurGlowNode.Inputs[6], ref glowInput6Var);
     		var glowOffValue = 0f;
     		// The glow is skipped only when param6 is exactly 0. Any non-zero radius turns
@@ -621,7 +621,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		var fourthLfoStopValue = 0f;
     		_CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(param22, fourthLfoStopValue, out bool fourthLfoStopped);
     		_CoreLibBasics_.Primitive.Boolean._Operations_.OR(fourthLfoStopped, edgeDisabled, out bool fourthLfoReset);
-    		var fourthLfo = edgeState.__p_L6za6YTHFPYNDAewYLDjam;
+    		var fourthLfo = edgeState.LfoFourth;
     		fourthLfo = fourthLfo.Update(fourthLfoPeriod, fourthLfoReset);
     		if (fourthLfoReset)
     		{
@@ -639,9 +639,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		{
     			// The posterize levels are kept in state and compared here along with nodes and
     			// LFOs. Any change to them creates a new state object.
-    			var nextEdgeState = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(edgeNode, edgeState.EdgeNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(erodeNode, edgeState.ErodeColorNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(blurGlowNode, edgeState.BlurGlowNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(posterizeNode, edgeState.PosterizeHslNode) && posterizeLevels == edgeState.__slot_US1ysP1omCKMkS4BhgOFwr && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(firstLfo, edgeState.LfoFirst) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(secondLfo, edgeState.LfoSecond) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(thirdLfo, edgeState.LfoThird) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(fourthLfo, edgeState.__p_L6za6YTHFPYNDAewYLDjam) ? edgeState : new EdgeGlowState(edgeState)
+    			var nextEdgeState = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(edgeNode, edgeState.EdgeNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(erodeNode, edgeState.ErodeColorNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(blurGlowNode, edgeState.BlurGlowNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(posterizeNode, edgeState.PosterizeHslNode) && posterizeLevels == edgeState.ColorSlot && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(firstLfo, edgeState.LfoFirst) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(secondLfo, edgeState.LfoSecond) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(thirdLfo, edgeState.LfoThird) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(fourthLfo, edgeState.LfoFourth) ? edgeState : new EdgeGlowState(edgeState)
     			{
-    				EdgeNode = edgeNode, ErodeColorNode = erodeNode, BlurGlowNode = blurGlowNode, PosterizeHslNode = posterizeNode, __slot_US1ysP1omCKMkS4BhgOFwr = posterizeLevels, LfoFirst = firstLfo, LfoSecond = secondLfo, LfoThird = thirdLfo, __p_L6za6YTHFPYNDAewYLDjam = fourthLfo
+    				EdgeNode = edgeNode, ErodeColorNode = erodeNode, BlurGlowNode = blurGlowNode, PosterizeHslNode = posterizeNode, ColorSlot = posterizeLevels, LfoFirst = firstLfo, LfoSecond = secondLfo, LfoThird = thirdLfo, LfoFourth = fourthLfo
     			};
     			edgeState = nextEdgeState;
     		}
@@ -651,11 +651,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     			edgeState.ErodeColorNode = erodeNode;
     			edgeState.BlurGlowNode = blurGlowNode;
     			edgeState.PosterizeHslNode = posterizeNode;
-    			edgeState.__slot_US1ysP1omCKMkS4BhgOFwr = posterizeLevels;
+    			edgeState.ColorSlot = posterizeLevels;
     			edgeState.LfoFirst = firstLfo;
     			edgeState.LfoSecond = secondLfo;
     			edgeState.LfoThird = thirdLfo;
-    			edgeState.__p_L6za6YTHFPYNDAewYLDjam = fourthLfo;
+    			edgeState.LfoFourth = fourthLfo;
     		}
     	}
     	else
@@ -668,12 +668,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     	_VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(kaleidoscopeSelection, kaleidoscopeSliceDefault, kaleidoscopeSliceIndex, out bool kaleidoscopeEnabled);
     	Stride.Graphics.Texture kaleidoscopeTexture;
     	VL.Lib.Collections.Spread<float> kaleidoscopeParameters;
-    	var kaleidoscopeState = VL.AppServices.CompilationHelper.Restore<__OpTfdj4tAYGNgsy3wQ7kmM>(BranchStateFive, __context__);
+    	var kaleidoscopeState = VL.AppServices.CompilationHelper.Restore<MosaicKaleidoscopeState>(BranchStateFive, __context__);
     	if (kaleidoscopeEnabled)
     	{
     		if (kaleidoscopeState == null)
     		{
-    			kaleidoscopeState = new __OpTfdj4tAYGNgsy3wQ7kmM()
+    			kaleidoscopeState = new MosaicKaleidoscopeState()
     			{
     				__monadicValue_UkJaunV9a5JQWe2vAG4BaX = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UkRenpH3k1DWIv5yZK3NkT")),
     				__monadicValue_JjI1dGO0B5zNvNg2jXJfG5 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JjZ0fDM4O4vGvLf6yAHdQ0")),
@@ -782,7 +782,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		kaleidoscopeTexture = mosaicOutput;
     		if (__context__.IsImmutable)
     		{
-    			var nextKaleidoscopeState = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(kaleidoscopeNode, kaleidoscopeState.KaleidoscopeNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(mosaicNode, kaleidoscopeState.MosaicNode) ? kaleidoscopeState : new __OpTfdj4tAYGNgsy3wQ7kmM(kaleidoscopeState)
+    			var nextKaleidoscopeState = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(kaleidoscopeNode, kaleidoscopeState.KaleidoscopeNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(mosaicNode, kaleidoscopeState.MosaicNode) ? kaleidoscopeState : new MosaicKaleidoscopeState(kaleidoscopeState)
     			{
     				KaleidoscopeNode = kaleidoscopeNode, MosaicNode = mosaicNode
     			};
@@ -810,20 +810,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		{
     			tunnelState = new NodeInputs()
     			{
-    				__monadicValue_S61ExGzeZM4PGvjPacWNkP = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S67RhMtfSN7JMsgCrmGLqO")),
-    				__monadicValue_EsHicqGv6sNMHlD6udFtjw = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EsPaaqVn0xQUQgE8ueTpwd")),
-    				__monadicValue_VI0LqGd3NLPQcZLVQAt3K2 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VI8BzYr0MLWMsLYEIZf4L2")),
-    				__monadicValue_ALtMd27PqDqLkLmxbvifxh = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ALtMd27PqDqLkLmxbvifxh")),
-    				__monadicValue_EtkTnfY08hePq7rWzq6V15 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EtlLmpZ62pqYm7qPit1P35")),
-    				__monadicValue_CH4qg2oO9QgNVUEXMDUmn2 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CH0yb9uN8TxWGUOTYSReg8")),
-    				__monadicValue_DpxcyDiQLmhO2kvzem2XV7 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DpsiuVvHMowH1ncmss4SB9")),
-    				__monadicValue_Sztus732T8bLb0xXMl6IWW = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Szcbd436P8uFe8fHWp6POX")),
-    				__monadicValue_N6O86hq2TTPNiFz9GigwDy = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "N6T37pk8PUBAkDs8RgccWx"))
+    				TimeVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S67RhMtfSN7JMsgCrmGLqO")),
+    				RotationVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EsPaaqVn0xQUQgE8ueTpwd")),
+    				DistanceVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VI8BzYr0MLWMsLYEIZf4L2")),
+    				OffsetVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ALtMd27PqDqLkLmxbvifxh")),
+    				FogDistanceVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EtlLmpZ62pqYm7qPit1P35")),
+    				FogColorVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CH0yb9uN8TxWGUOTYSReg8")),
+    				InnerRadiusVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DpsiuVvHMowH1ncmss4SB9")),
+    				MagnificationVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Szcbd436P8uFe8fHWp6POX")),
+    				OuterRadiusVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "N6T37pk8PUBAkDs8RgccWx"))
     			};
     			tunnelState.MagnifyNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"Magnify", @"Stride.Textures.Filter");
     			tunnelState.TunnelsNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"Tunnels", @"Stride.Textures.Filter");
     			tunnelState.LfoNode = _CoreLibBasics_.Animation.Lfo.Create(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IIxVyh3L1ZhV7GHnPoPFKa"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
-    			tunnelState.__p_VCUgRniODNNO2WswalD1Gs = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"Ripple", @"Stride.Textures.Mixer");
+    			tunnelState.RippleNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"Ripple", @"Stride.Textures.Mixer");
     			tunnelState.CopyTextureNode = _VL_Stride_Rendering_.Stride.Textures.CopyTexture_UGdw4Tvemx5QK60AS7AHcT.Create(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CG39NjDkbHwOPocSido7bi"));
     		}
     		// The ADSR value comes from the state object, not from the Adsr input pin.
@@ -884,24 +884,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		// Example: phase 0.25 on -10..10 gives a time of -5, so the time sweeps back and forth
     		// across the full range each cycle.
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(tunnelLfoPhase, 0f, 1f, -10f, 10f, out float tunnelTime);
-    		var tunnelTimeVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.__monadicValue_S61ExGzeZM4PGvjPacWNkP, tunnelTime);
+    		var tunnelTimeVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.TimeVar, tunnelTime);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(tunnelsNode.Inputs[4], ref tunnelTimeVar);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param9, 0f, 1f, -1.6f, 1.6f, out float tunnelInput5);
-    		var tunnelInput5Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.__monadicValue_EsHicqGv6sNMHlD6udFtjw, tunnelInput5);
+    		var tunnelInput5Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.RotationVar, tunnelInput5);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(tunnelsNode.Inputs[5], ref tunnelInput5Var);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param10, 0f, 1f, -5f, 10f, out float tunnelInput6);
-    		var tunnelInput6Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.__monadicValue_VI0LqGd3NLPQcZLVQAt3K2, tunnelInput6);
+    		var tunnelInput6Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.DistanceVar, tunnelInput6);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(tunnelsNode.Inputs[6], ref tunnelInput6Var);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param11, 0f, 1f, -1f, 1f, out float tunnelInput7);
-    		var tunnelInput7Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.__monadicValue_ALtMd27PqDqLkLmxbvifxh, tunnelInput7);
+    		var tunnelInput7Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.OffsetVar, tunnelInput7);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(tunnelsNode.Inputs[7], ref tunnelInput7Var);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param12, 0f, 1f, 0.01f, 3f, out float tunnelInput8);
-    		var tunnelInput8Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.__monadicValue_EtkTnfY08hePq7rWzq6V15, tunnelInput8);
+    		var tunnelInput8Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.FogDistanceVar, tunnelInput8);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(tunnelsNode.Inputs[8], ref tunnelInput8Var);
     		var tunnelColorAlpha = 0.8f;
     		// The tunnel colour alpha is fixed at 0.8, so the tint stays partly see-through.
     		_CoreLibBasics_.Color.ColorRgba._Operations_.FromHSV(param13, param14, param15, tunnelColorAlpha, out Stride.Core.Mathematics.Color4 tunnelColor);
-    		var tunnelColorVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(tunnelState.__monadicValue_CH4qg2oO9QgNVUEXMDUmn2, tunnelColor);
+    		var tunnelColorVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(tunnelState.FogColorVar, tunnelColor);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(tunnelsNode.Inputs[9], ref tunnelColorVar);
     		var tunnelThreshold = 0.5f;
     		_CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreaterThan(param6, tunnelThreshold, out bool tunnelApply);
@@ -913,19 +913,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(param1, param2, out Stride.Core.Mathematics.Vector2 magnifyCenter);
     		VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(magnifyNode.Inputs[2], ref magnifyCenter);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param3, 0f, 1f, -1f, 1f, out float magnifyInput3);
-    		var magnifyInput3Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.__monadicValue_DpxcyDiQLmhO2kvzem2XV7, magnifyInput3);
+    		var magnifyInput3Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.InnerRadiusVar, magnifyInput3);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(magnifyNode.Inputs[3], ref magnifyInput3Var);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param4, 0f, 1f, 0f, 5f, out float magnifyInput4);
-    		var magnifyInput4Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.__monadicValue_Sztus732T8bLb0xXMl6IWW, magnifyInput4);
+    		var magnifyInput4Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.MagnificationVar, magnifyInput4);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(magnifyNode.Inputs[4], ref magnifyInput4Var);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param5, 0f, 1f, 0f, 1.5f, out float magnifyInput5);
-    		var magnifyInput5Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.__monadicValue_N6O86hq2TTPNiFz9GigwDy, magnifyInput5);
+    		var magnifyInput5Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tunnelState.OuterRadiusVar, magnifyInput5);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(magnifyNode.Inputs[5], ref magnifyInput5Var);
     		VL.AppServices.CompilationHelper.WritePin<bool>(magnifyNode.Inputs[11], ref magnifyApply);
     		VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(magnifyNode.Outputs[0], out Stride.Graphics.Texture magnifyOutput);
     		var rippleThreshold = 0.5f;
     		_CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreaterThan(param16, rippleThreshold, out bool rippleApply);
-    		var rippleNode = tunnelState.__p_VCUgRniODNNO2WswalD1Gs;
+    		var rippleNode = tunnelState.RippleNode;
     		VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(rippleNode.Inputs[0], ref magnifyOutput);
     		var copyTexture = tunnelState.CopyTextureNode;
     		var copyInput1 = false;
@@ -956,19 +956,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		{
     			// The tunnel type index is kept in state and compared here, so a type change alone
     			// also produces a new state object.
-    			var nextTunnelState = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(tunnelsNode, tunnelState.TunnelsNode) && tunnelTypeIndex == tunnelState.__slot_NXgAOnNsVDjP0pXoMNbUr0 && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(tunnelLfo, tunnelState.LfoNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(magnifyNode, tunnelState.MagnifyNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(rippleNode, tunnelState.__p_VCUgRniODNNO2WswalD1Gs) && System.Collections.Generic.EqualityComparer<_VL_Stride_Rendering_.Stride.Textures.CopyTexture_UGdw4Tvemx5QK60AS7AHcT>.Default.Equals(copyTexture, tunnelState.CopyTextureNode) ? tunnelState : new NodeInputs(tunnelState)
+    			var nextTunnelState = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(tunnelsNode, tunnelState.TunnelsNode) && tunnelTypeIndex == tunnelState.Slot && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.Lfo>.Default.Equals(tunnelLfo, tunnelState.LfoNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(magnifyNode, tunnelState.MagnifyNode) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(rippleNode, tunnelState.RippleNode) && System.Collections.Generic.EqualityComparer<_VL_Stride_Rendering_.Stride.Textures.CopyTexture_UGdw4Tvemx5QK60AS7AHcT>.Default.Equals(copyTexture, tunnelState.CopyTextureNode) ? tunnelState : new NodeInputs(tunnelState)
     			{
-    				TunnelsNode = tunnelsNode, __slot_NXgAOnNsVDjP0pXoMNbUr0 = tunnelTypeIndex, LfoNode = tunnelLfo, MagnifyNode = magnifyNode, __p_VCUgRniODNNO2WswalD1Gs = rippleNode, CopyTextureNode = copyTexture
+    				TunnelsNode = tunnelsNode, Slot = tunnelTypeIndex, LfoNode = tunnelLfo, MagnifyNode = magnifyNode, RippleNode = rippleNode, CopyTextureNode = copyTexture
     			};
     			tunnelState = nextTunnelState;
     		}
     		else
     		{
     			tunnelState.TunnelsNode = tunnelsNode;
-    			tunnelState.__slot_NXgAOnNsVDjP0pXoMNbUr0 = tunnelTypeIndex;
+    			tunnelState.Slot = tunnelTypeIndex;
     			tunnelState.LfoNode = tunnelLfo;
     			tunnelState.MagnifyNode = magnifyNode;
-    			tunnelState.__p_VCUgRniODNNO2WswalD1Gs = rippleNode;
+    			tunnelState.RippleNode = rippleNode;
     			tunnelState.CopyTextureNode = copyTexture;
     		}
     	}

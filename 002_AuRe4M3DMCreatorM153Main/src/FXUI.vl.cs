@@ -12,9 +12,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             public ToggleSlotOne(FxUiPanel.ToggleSlotOne other)
             {
                 this.Toggle = other.Toggle;
-                this.__p_Jz7EHL47KptPOXD4gbC14d = other.__p_Jz7EHL47KptPOXD4gbC14d;
-                this.__pin_group_Style_Rule_In_Jz7EHL47KptPOXD4gbC14d = other.__pin_group_Style_Rule_In_Jz7EHL47KptPOXD4gbC14d;
-                this.__pin_group_Component_In_JobBZWePsdvOGFOP8qyz8u = other.__pin_group_Component_In_JobBZWePsdvOGFOP8qyz8u;
+                this.Style = other.Style;
+                this.StyleRules = other.StyleRules;
+                this.ToggleComponents = other.ToggleComponents;
             }
 
             /// <summary>
@@ -26,7 +26,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The shielded dispose helper is used for each field so that one field failing to
                 // dispose does not stop the next one from being disposed.
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Toggle);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Jz7EHL47KptPOXD4gbC14d);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
             }
         }
 

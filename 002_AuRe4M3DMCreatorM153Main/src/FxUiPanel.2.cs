@@ -74,7 +74,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             TupleOps.Tuple_Split(Tuple_in_In, out Vector3 firstVector, out Vector3 secondVector, out Vector3 thirdVector, out Vector3 toggleFlags, out float radioValue, out float numberValue, out Vector2 dropdownAndToggle);
 
             // First vector field
-            var vectorCacheA = VectorCacheA ?? new CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
+            var vectorCacheA = FillHoverCache ?? new CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
             // The cache key is the value, the update flag and the hoverable component. A change in
             // any of them forces a rebuild.
             var vectorKeyA = (firstVector, Update_In, hoverableA);
@@ -89,7 +89,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var scope = CompilationHelper.Restore<Vector3DStyleScope>((object)vectorCacheA.State, context);
                 if (scope == null)
                 {
-                    scope = new Vector3DStyleScope() { StyleRules = null, Components = null };
+                    scope = new Vector3DStyleScope() { StyleRules = null, PositionComponents = null };
                     scope.Position = Vector3D_HaKx7797GaNNLKtPqezx4U.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "G0PGoKNF8oiIUWulUo82eh"))
                         .SetBounds(LabelPosition, TextOffset, LabelAnchor);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FqVHAuz6PvDJK1mEp9a6Pq"));
@@ -104,7 +104,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var style = scope.Style.SetStyleRules(ruleSpread).GetComponent(out IComponent_I styleComponent);
                 // The style component goes before the hoverable so the widget gets both. The
                 // hoverable is the same one whose state triggered the rebuild.
-                var components = CollectionBuilders.GetBuilder(scope.Components, 2);
+                var components = CollectionBuilders.GetBuilder(scope.PositionComponents, 2);
                 components.Add(styleComponent);
                 components.Add(hoverableA);
                 var componentSpread = components.Commit();
@@ -112,14 +112,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // In a mutable context the scope is always written back. In an immutable context
                 // it is copied and rewritten only when some part actually changed, so unchanged
                 // frames keep the same scope object and the cache sees no change.
-                if (!context.IsImmutable || !(AreSame(widget, scope.Position) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.Components)))
+                if (!context.IsImmutable || !(AreSame(widget, scope.Position) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.PositionComponents)))
                 {
                     if (context.IsImmutable)
                         scope = new Vector3DStyleScope(scope);
                     scope.Position = widget;
                     scope.StyleRules = ruleSpread;
                     scope.Style = style;
-                    scope.Components = componentSpread;
+                    scope.PositionComponents = componentSpread;
                 }
                 vectorOutA = (element, value);
                 // Only a rebuild stores a new scope and new outputs. The else branch only records
@@ -140,7 +140,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // This field refreshes on IsClipped instead of ShowLabels. Otherwise it follows the
             // same cache, scope and write-back rules as the first vector field.
             BooleanOps.OR(refreshB, IsClipped, out refreshB);
-            var vectorCacheB = VectorCacheB ?? new CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
+            var vectorCacheB = BorderHoverCache ?? new CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
             var vectorKeyB = (secondVector, Update_In, hoverableB);
             var vectorOutB = vectorCacheB.Outputs;
             if (refreshB || vectorCacheB.InputsChanged(vectorKeyB))
@@ -148,9 +148,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var scope = CompilationHelper.Restore<Vector3DStyleScopeAlt>((object)vectorCacheB.State, context);
                 if (scope == null)
                 {
-                    scope = new Vector3DStyleScopeAlt() { StyleRules = null, Components = null };
+                    scope = new Vector3DStyleScopeAlt() { StyleRules = null, PositionComponents = null };
                     scope.Position = Vector3D_HaKx7797GaNNLKtPqezx4U.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CmWBZQZpz9DNBcfzflp8Z8"))
-                        .SetBounds(HeaderPosition, HeaderOffset, HeaderAnchor);
+                        .SetBounds(HeaderPosition, HeaderTextOffset, HeaderAnchor);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RQojidMSCfrMsuaSrKDahF"));
                 }
                 var widget = scope.Position.SetOrientation(HeaderOrientation).SetValue(secondVector, Update_In, false);
@@ -159,19 +159,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 styleRules.Add(TxtStyle_In);
                 var ruleSpread = styleRules.Commit();
                 var style = scope.Style.SetStyleRules(ruleSpread).GetComponent(out IComponent_I styleComponent);
-                var components = CollectionBuilders.GetBuilder(scope.Components, 2);
+                var components = CollectionBuilders.GetBuilder(scope.PositionComponents, 2);
                 components.Add(styleComponent);
                 components.Add(hoverableB);
                 var componentSpread = components.Commit();
                 widget = widget.SetExternalComponents(componentSpread).GetWidget(out IElementum_I element).GetValue(out Vector3 value);
-                if (!context.IsImmutable || !(AreSame(widget, scope.Position) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.Components)))
+                if (!context.IsImmutable || !(AreSame(widget, scope.Position) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.PositionComponents)))
                 {
                     if (context.IsImmutable)
                         scope = new Vector3DStyleScopeAlt(scope);
                     scope.Position = widget;
                     scope.StyleRules = ruleSpread;
                     scope.Style = style;
-                    scope.Components = componentSpread;
+                    scope.PositionComponents = componentSpread;
                 }
                 vectorOutB = (element, value);
                 vectorCacheB = vectorCacheB.Update(vectorKeyB, context.IsImmutable, false, (object)scope, vectorOutB);
@@ -262,8 +262,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Dropdown toggle
             var hoverableC = HoverableC.GetHovered(out bool hoveredC);
             BooleanOps.OR(hoveredC, onOpenInside, out bool refreshC);
-            BooleanOps.OR(refreshC, IsPinned, out refreshC);
-            var toggleCache = BoolHoverCacheA ?? new CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
+            BooleanOps.OR(refreshC, FlagA, out refreshC);
+            var toggleCache = BoolHoverCache ?? new CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
             // The key uses the stored update flag, not Update_In, so a change of Update_In reaches
             // this toggle one call later.
             var toggleKey = (toggleOn, update, hoverableC);
@@ -273,21 +273,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var scope = CompilationHelper.Restore<ToggleStyleScope>((object)toggleCache.State, context);
                 if (scope == null)
                 {
-                    scope = new ToggleStyleScope() { StyleRules = null, Components = null };
+                    scope = new ToggleStyleScope() { StyleRules = null, ToggleComponents = null };
                     scope.ToggleControl = Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Svrgtf7CAEUFvFCmRZDvoO"))
-                        .SetPositionSize(TitleScale, ToggleExtent, ToggleAnchor)
+                        .SetPositionSize(TitleScale, ToggleOffset, ToggleAnchor)
                         .SetDisplayText(ToggleOnLabel);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JiQ723e7qsIEFO4ulVYjph"));
                 }
                 var toggle = scope.ToggleControl.SetValue(toggleOn, update, false);
                 var styleRules = CollectionBuilders.GetBuilder(scope.StyleRules, 4);
-                styleRules.Add(BaseStyle);
-                styleRules.Add(BaseStyle);
+                styleRules.Add(SelectedStyle);
+                styleRules.Add(SelectedStyle);
                 styleRules.Add(ActiveStyle);
                 styleRules.Add(DisabledStyle);
                 var ruleSpread = styleRules.Commit();
                 var style = scope.Style.SetStyleRules(ruleSpread).GetComponent(out IComponent_I styleComponent);
-                var components = CollectionBuilders.GetBuilder(scope.Components, 2);
+                var components = CollectionBuilders.GetBuilder(scope.ToggleComponents, 2);
                 components.Add(styleComponent);
                 components.Add(hoverableC);
                 var componentSpread = components.Commit();
@@ -297,14 +297,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The toggle state is turned into a float, 1 for on and 0 for off, to fit the
                 // float slot of the cache output.
                 BooleanOps.ToFloat32(isOn, out float value);
-                if (!context.IsImmutable || !(AreSame(toggle, scope.ToggleControl) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.Components)))
+                if (!context.IsImmutable || !(AreSame(toggle, scope.ToggleControl) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.ToggleComponents)))
                 {
                     if (context.IsImmutable)
                         scope = new ToggleStyleScope(scope);
                     scope.ToggleControl = toggle;
                     scope.StyleRules = ruleSpread;
                     scope.Style = style;
-                    scope.Components = componentSpread;
+                    scope.ToggleComponents = componentSpread;
                 }
                 toggleOut = (element, value);
                 toggleCache = toggleCache.Update(toggleKey, context.IsImmutable, false, (object)scope, toggleOut);
@@ -318,7 +318,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Third vector field
             var hoverableD = HoverableD.GetHovered(out bool hoveredD);
             BooleanOps.OR(hoveredD, onOpenInside, out bool refreshD);
-            BooleanOps.OR(refreshD, IsExpanded, out refreshD);
+            BooleanOps.OR(refreshD, FlagB, out refreshD);
             var thirdCache = MixedHoverCache ?? new CacheManager<(bool, Vector3, Hoverable_C), (IElementum_I, Vector3)>((ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
             // The key order differs from the other vector fields (flag, vector, hoverable). The
             // key is only compared to itself, so only consistency matters.
@@ -329,9 +329,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var scope = CompilationHelper.Restore<Vector3DStyleScope2>((object)thirdCache.State, context);
                 if (scope == null)
                 {
-                    scope = new Vector3DStyleScope2() { StyleRules = null, Components = null };
+                    scope = new Vector3DStyleScope2() { StyleRules = null, PositionComponents = null };
                     scope.Position = Vector3D_HaKx7797GaNNLKtPqezx4U.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CpdcgHZhS6DZeJhi2gBM5B"))
-                        .SetBounds(TogglePosition, ToggleOffset, ToggleAnchorB);
+                        .SetBounds(TogglePosition, ToggleTextOffset, ToggleAnchorB);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "T76iXOvp9gHIMafW0iGu9m"));
                 }
                 var widget = scope.Position.SetOrientation(ToggleOrientation).SetValue(thirdVector, Update_In, false);
@@ -340,19 +340,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 styleRules.Add(TxtStyle_In);
                 var ruleSpread = styleRules.Commit();
                 var style = scope.Style.SetStyleRules(ruleSpread).GetComponent(out IComponent_I styleComponent);
-                var components = CollectionBuilders.GetBuilder(scope.Components, 2);
+                var components = CollectionBuilders.GetBuilder(scope.PositionComponents, 2);
                 components.Add(styleComponent);
                 components.Add(hoverableD);
                 var componentSpread = components.Commit();
                 widget = widget.SetExternalComponents(componentSpread).GetWidget(out IElementum_I element).GetValue(out Vector3 value);
-                if (!context.IsImmutable || !(AreSame(widget, scope.Position) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.Components)))
+                if (!context.IsImmutable || !(AreSame(widget, scope.Position) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.PositionComponents)))
                 {
                     if (context.IsImmutable)
                         scope = new Vector3DStyleScope2(scope);
                     scope.Position = widget;
                     scope.StyleRules = ruleSpread;
                     scope.Style = style;
-                    scope.Components = componentSpread;
+                    scope.PositionComponents = componentSpread;
                 }
                 thirdOut = (element, value);
                 thirdCache = thirdCache.Update(thirdKey, context.IsImmutable, false, (object)scope, thirdOut);
@@ -365,7 +365,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Title
             StringOps.OperatorPlus(TitlePrefix, FXnumber_In, out string title);
-            var titleCache = TitleCache ?? new CacheManager<ValueTuple<string>, ValueTuple<IElementum_I>>(ValueTuple.Create(ElementumOps.CreateDefault()));
+            var titleCache = TextCache ?? new CacheManager<ValueTuple<string>, ValueTuple<IElementum_I>>(ValueTuple.Create(ElementumOps.CreateDefault()));
             var titleKey = ValueTuple.Create(title);
             var titleOut = titleCache.Outputs;
             // The title has no hover state. It rebuilds only when the text changes or the stored
@@ -375,11 +375,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var scope = CompilationHelper.Restore<LabelGroupScope>((object)titleCache.State, context);
                 if (scope == null)
                 {
-                    scope = new LabelGroupScope() { StyleRules = null, Components = null, Inputs = null };
+                    scope = new LabelGroupScope() { StyleRules = null, BackgroundComponents = null, LayoutInputs = null };
                     scope.Caption = TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MiLW500YFygPPA1SPLYBBr"))
-                        .SetPositionSize(TitlePosition, ButtonSize);
+                        .SetPositionSize(ButtonOffset, ButtonSize);
                     scope.Background = Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HUuks0oAUkGLeP7TMbgBun"))
-                        .SetPositionSize(TitleBackgroundPosition, ButtonSizeB, ButtonAnchor);
+                        .SetPositionSize(SeparatorOffset, ButtonSizeB, ButtonAnchor);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CS0fLw7t4VMKEAug3KPNFr"));
                     scope.Layout = Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "P53MOerEhnCV6FgwjWbRYH"));
                 }
@@ -391,13 +391,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 styleRules.Add(HoverStyle);
                 var ruleSpread = styleRules.Commit();
                 var style = scope.Style.SetStyleRules(ruleSpread).GetComponent(out IComponent_I styleComponent);
-                var components = CollectionBuilders.GetBuilder(scope.Components, 1);
+                var components = CollectionBuilders.GetBuilder(scope.BackgroundComponents, 1);
                 components.Add(styleComponent);
                 var componentSpread = components.Commit();
                 var background = scope.Background.SetExternalComponents(componentSpread).GetWidget(out IElementum_I backgroundElement);
                 // The background is added before the caption, so the layout gets the rectangle
                 // first and the text after it.
-                var inputs = CollectionBuilders.GetBuilder(scope.Inputs, 2);
+                var inputs = CollectionBuilders.GetBuilder(scope.LayoutInputs, 2);
                 inputs.Add(backgroundElement);
                 inputs.Add(captionElement);
                 var inputSpread = inputs.Commit();
@@ -406,16 +406,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var layout = scope.Layout.SetInput(layoutInput).GetElementum(out IElementum_I element);
                 // The scope carries seven parts. All must match for an immutable context to keep
                 // the old scope.
-                if (!context.IsImmutable || !(AreSame(caption, scope.Caption) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.Components) && AreSame(background, scope.Background) && AreSame(inputSpread, scope.Inputs) && AreSame(layout, scope.Layout)))
+                if (!context.IsImmutable || !(AreSame(caption, scope.Caption) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.BackgroundComponents) && AreSame(background, scope.Background) && AreSame(inputSpread, scope.LayoutInputs) && AreSame(layout, scope.Layout)))
                 {
                     if (context.IsImmutable)
                         scope = new LabelGroupScope(scope);
                     scope.Caption = caption;
                     scope.StyleRules = ruleSpread;
                     scope.Style = style;
-                    scope.Components = componentSpread;
+                    scope.BackgroundComponents = componentSpread;
                     scope.Background = background;
-                    scope.Inputs = inputSpread;
+                    scope.LayoutInputs = inputSpread;
                     scope.Layout = layout;
                 }
                 titleOut = ValueTuple.Create(element);
@@ -476,7 +476,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var thirdStyle = scope.ThirdStyle.SetStyleRules(thirdRuleSpread).GetComponent(out IComponent_I thirdComponent);
                     var fourthRules = CollectionBuilders.GetBuilder(scope.FourthStyleRules, 3);
                     fourthRules.Add(TxtStyle_In);
-                    fourthRules.Add(StyleRuleThreeC);
+                    fourthRules.Add(StyleRuleTwo);
                     fourthRules.Add(ButonStyle_In);
                     var fourthRuleSpread = fourthRules.Commit();
                     var fourthStyle = scope.FourthStyle.SetStyleRules(fourthRuleSpread).GetComponent(out IComponent_I fourthComponent);
@@ -513,7 +513,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Spinner label
             Vector2Ops.Vector_Join(0.56f, 0.35f, out Vector2 spinnerLabelSize);
-            var spinnerLabelCache = SpinnerLabelCache ?? new CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C>>(ValueTuple.Create(TextLabel_Spectral_C.CreateDefault()));
+            var spinnerLabelCache = TranslationCache ?? new CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C>>(ValueTuple.Create(TextLabel_Spectral_C.CreateDefault()));
             var spinnerLabelKey = ValueTuple.Create(spinnerLabelSize);
             var spinnerLabelOut = spinnerLabelCache.Outputs;
             if (onOpenInside || spinnerLabelCache.InputsChanged(spinnerLabelKey))
@@ -523,7 +523,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     scope = new LabelScope();
                     scope.Caption = TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ot7DPC1TkH3EGURTt7wRME"))
-                        .SetPositionSize(SpinnerLabelPosition, spinnerLabelSize)
+                        .SetPositionSize(SpinnerOffset, spinnerLabelSize)
                         .SetText(SpinnerLabel);
                 }
                 // The label takes its style from the fourth button-style spread, so style edits
@@ -548,7 +548,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var hoverableE = HoverableE.GetHovered(out bool hoveredE);
             BooleanOps.OR(hoveredE, onOpenInside, out bool refreshE);
             BooleanOps.OR(refreshE, IsLocked, out refreshE);
-            var valueCache = FloatHoverCacheA ?? new CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
+            var valueCache = OpacityHoverCache ?? new CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
             // The key uses the stored update flag, so a change of Update_In reaches the number
             // field one call later.
             var valueKey = (numberValue, update, hoverableE);
@@ -558,9 +558,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var scope = CompilationHelper.Restore<ValueStyleScope>((object)valueCache.State, context);
                 if (scope == null)
                 {
-                    scope = new ValueStyleScope() { StyleRules = null, Components = null };
+                    scope = new ValueStyleScope() { StyleRules = null, ReadoutComponents = null };
                     scope.Readout = Value_NueLpE0vRUlPJISdaygYBg.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "I4WcBLBVGacFB2VTRSimD3"))
-                        .SetPositionSize(SpinnerPosition, SpinnerSize, SpinnerAnchor);
+                        .SetPositionSize(SpinnerScale, SpinnerSize, SpinnerAnchor);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JVDI1yzCWpvUt2s05Ym4v9"));
                 }
                 // The number field reuses the vector style and text style rules in the same order
@@ -571,21 +571,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 styleRules.Add(TxtStyle_In);
                 var ruleSpread = styleRules.Commit();
                 var style = scope.Style.SetStyleRules(ruleSpread).GetComponent(out IComponent_I styleComponent);
-                var components = CollectionBuilders.GetBuilder(scope.Components, 2);
+                var components = CollectionBuilders.GetBuilder(scope.ReadoutComponents, 2);
                 components.Add(styleComponent);
                 components.Add(hoverableE);
                 var componentSpread = components.Commit();
                 // The output value is read back from the widget after its components are set, not
                 // copied from the input.
                 readout = readout.SetExternalComponents(componentSpread).GetWidget(out IElementum_I element).GetValue(out float value);
-                if (!context.IsImmutable || !(AreSame(readout, scope.Readout) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.Components)))
+                if (!context.IsImmutable || !(AreSame(readout, scope.Readout) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.ReadoutComponents)))
                 {
                     if (context.IsImmutable)
                         scope = new ValueStyleScope(scope);
                     scope.Readout = readout;
                     scope.StyleRules = ruleSpread;
                     scope.Style = style;
-                    scope.Components = componentSpread;
+                    scope.ReadoutComponents = componentSpread;
                 }
                 valueOut = (element, value);
                 valueCache = valueCache.Update(valueKey, context.IsImmutable, false, (object)scope, valueOut);
@@ -603,7 +603,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Float32Ops.OperatorEquals(flagX, 1f, out bool firstFlag);
             var hoverableF = HoverableF.GetHovered(out bool hoveredF);
             BooleanOps.OR(hoveredF, onOpenInside, out bool refreshF);
-            BooleanOps.OR(refreshF, IsFramed, out refreshF);
+            BooleanOps.OR(refreshF, FlagC, out refreshF);
             var poseCache = BoolHoverCacheB ?? new CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
             // Same key shape as the dropdown toggle: flag, stored update flag, hoverable.
             var poseKey = (firstFlag, update, hoverableF);
@@ -613,9 +613,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var scope = CompilationHelper.Restore<ToggleSlotOne>((object)poseCache.State, context);
                 if (scope == null)
                 {
-                    scope = new ToggleSlotOne() { StyleRules = null, Components = null };
+                    scope = new ToggleSlotOne() { StyleRules = null, ToggleComponents = null };
                     scope.Toggle = Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JoaEOJtYlugQQGIW2dda9c"))
-                        .SetPositionSize(PosePosition, PoseSize, PoseAnchor)
+                        .SetPositionSize(PoseOffset, PoseSize, PoseAnchor)
                         .SetDisplayText(PoseLabel);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Jz3BXU51ThjXFKS7waN35u"));
                 }
@@ -624,12 +624,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // ones, so the order matters.
                 var styleRules = CollectionBuilders.GetBuilder(scope.StyleRules, 4);
                 styleRules.Add(HoverStyle);
-                styleRules.Add(BaseStyle);
+                styleRules.Add(SelectedStyle);
                 styleRules.Add(ActiveStyle);
                 styleRules.Add(DisabledStyle);
                 var ruleSpread = styleRules.Commit();
                 var style = scope.Style.SetStyleRules(ruleSpread).GetComponent(out IComponent_I styleComponent);
-                var components = CollectionBuilders.GetBuilder(scope.Components, 2);
+                var components = CollectionBuilders.GetBuilder(scope.ToggleComponents, 2);
                 components.Add(styleComponent);
                 components.Add(hoverableF);
                 var componentSpread = components.Commit();
@@ -637,14 +637,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The state is stored as 1 or 0 so it can be packed into the X slot of the flag
                 // vector on output.
                 BooleanOps.ToFloat32(isOn, out float value);
-                if (!context.IsImmutable || !(AreSame(toggle, scope.Toggle) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.Components)))
+                if (!context.IsImmutable || !(AreSame(toggle, scope.Toggle) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.ToggleComponents)))
                 {
                     if (context.IsImmutable)
                         scope = new ToggleSlotOne(scope);
                     scope.Toggle = toggle;
                     scope.StyleRules = ruleSpread;
                     scope.Style = style;
-                    scope.Components = componentSpread;
+                    scope.ToggleComponents = componentSpread;
                 }
                 poseOut = (element, value);
                 poseCache = poseCache.Update(poseKey, context.IsImmutable, false, (object)scope, poseOut);
@@ -660,7 +660,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var hoverableG = HoverableG.GetHovered(out bool hoveredG);
             BooleanOps.OR(hoveredG, onOpenInside, out bool refreshG);
             BooleanOps.OR(refreshG, IsInteractive, out refreshG);
-            var sizeCache = BoolHoverCacheC ?? new CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
+            var sizeCache = UpdateHoverCache ?? new CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
             var sizeKey = (secondFlag, update, hoverableG);
             var sizeOut = sizeCache.Outputs;
             if (refreshG || sizeCache.InputsChanged(sizeKey))
@@ -668,34 +668,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var scope = CompilationHelper.Restore<ToggleSlotTwo>((object)sizeCache.State, context);
                 if (scope == null)
                 {
-                    scope = new ToggleSlotTwo() { StyleRules = null, Components = null };
+                    scope = new ToggleSlotTwo() { StyleRulesIn = null, ComponentsIn = null };
                     scope.Toggle = Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ITXJuYgZ49UPg13PLzNSbo"))
                         .SetPositionSize(SizeOffset, SizeFieldSize, SizeFieldAnchor)
                         .SetDisplayText(SizeLabel);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DUhBiIfs04AToiWNSdc04s"));
                 }
                 var toggle = scope.Toggle.SetValue(secondFlag, update, false);
-                var styleRules = CollectionBuilders.GetBuilder(scope.StyleRules, 4);
+                var styleRules = CollectionBuilders.GetBuilder(scope.StyleRulesIn, 4);
                 styleRules.Add(HoverStyle);
-                styleRules.Add(BaseStyle);
+                styleRules.Add(SelectedStyle);
                 styleRules.Add(ActiveStyle);
                 styleRules.Add(DisabledStyle);
                 var ruleSpread = styleRules.Commit();
                 var style = scope.Style.SetStyleRules(ruleSpread).GetComponent(out IComponent_I styleComponent);
-                var components = CollectionBuilders.GetBuilder(scope.Components, 2);
+                var components = CollectionBuilders.GetBuilder(scope.ComponentsIn, 2);
                 components.Add(styleComponent);
                 components.Add(hoverableG);
                 var componentSpread = components.Commit();
                 toggle = toggle.SetExternalComponents(componentSpread).GetOutput(out IElementum_I element).GetValue(out bool isOn);
                 BooleanOps.ToFloat32(isOn, out float value);
-                if (!context.IsImmutable || !(AreSame(toggle, scope.Toggle) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.Components)))
+                if (!context.IsImmutable || !(AreSame(toggle, scope.Toggle) && AreSame(ruleSpread, scope.StyleRulesIn) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.ComponentsIn)))
                 {
                     if (context.IsImmutable)
                         scope = new ToggleSlotTwo(scope);
                     scope.Toggle = toggle;
-                    scope.StyleRules = ruleSpread;
+                    scope.StyleRulesIn = ruleSpread;
                     scope.Style = style;
-                    scope.Components = componentSpread;
+                    scope.ComponentsIn = componentSpread;
                 }
                 sizeOut = (element, value);
                 sizeCache = sizeCache.Update(sizeKey, context.IsImmutable, false, (object)scope, sizeOut);
@@ -711,7 +711,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var hoverableH = HoverableH.GetHovered(out bool hoveredH);
             BooleanOps.OR(hoveredH, onOpenInside, out bool refreshH);
             BooleanOps.OR(refreshH, IsRounded, out refreshH);
-            var rotationCache = BoolHoverCacheD ?? new CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
+            var rotationCache = UpdateHoverCacheB ?? new CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
             var rotationKey = (thirdFlag, update, hoverableH);
             var rotationOut = rotationCache.Outputs;
             if (refreshH || rotationCache.InputsChanged(rotationKey))
@@ -719,34 +719,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var scope = CompilationHelper.Restore<ToggleSlotThree>((object)rotationCache.State, context);
                 if (scope == null)
                 {
-                    scope = new ToggleSlotThree() { StyleRules = null, Components = null };
+                    scope = new ToggleSlotThree() { StyleRulesIn = null, ComponentsIn = null };
                     scope.Toggle = Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EPti5Auo9r0BsCoG4VIpTJ"))
                         .SetPositionSize(RotationOffset, RotationSize, RotationAnchor)
                         .SetDisplayText(RotationLabel);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PGozjjne8kpD4ChusMWPWq"));
                 }
                 var toggle = scope.Toggle.SetValue(thirdFlag, update, false);
-                var styleRules = CollectionBuilders.GetBuilder(scope.StyleRules, 4);
+                var styleRules = CollectionBuilders.GetBuilder(scope.StyleRulesIn, 4);
                 styleRules.Add(HoverStyle);
-                styleRules.Add(BaseStyle);
+                styleRules.Add(SelectedStyle);
                 styleRules.Add(ActiveStyle);
                 styleRules.Add(DisabledStyle);
                 var ruleSpread = styleRules.Commit();
                 var style = scope.Style.SetStyleRules(ruleSpread).GetComponent(out IComponent_I styleComponent);
-                var components = CollectionBuilders.GetBuilder(scope.Components, 2);
+                var components = CollectionBuilders.GetBuilder(scope.ComponentsIn, 2);
                 components.Add(styleComponent);
                 components.Add(hoverableH);
                 var componentSpread = components.Commit();
                 toggle = toggle.SetExternalComponents(componentSpread).GetOutput(out IElementum_I element).GetValue(out bool isOn);
                 BooleanOps.ToFloat32(isOn, out float value);
-                if (!context.IsImmutable || !(AreSame(toggle, scope.Toggle) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.Components)))
+                if (!context.IsImmutable || !(AreSame(toggle, scope.Toggle) && AreSame(ruleSpread, scope.StyleRulesIn) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.ComponentsIn)))
                 {
                     if (context.IsImmutable)
                         scope = new ToggleSlotThree(scope);
                     scope.Toggle = toggle;
-                    scope.StyleRules = ruleSpread;
+                    scope.StyleRulesIn = ruleSpread;
                     scope.Style = style;
-                    scope.Components = componentSpread;
+                    scope.ComponentsIn = componentSpread;
                 }
                 rotationOut = (element, value);
                 rotationCache = rotationCache.Update(rotationKey, context.IsImmutable, false, (object)scope, rotationOut);
@@ -761,7 +761,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var hoverableI = HoverableI.GetHovered(out bool hoveredI);
             BooleanOps.OR(hoveredI, onOpenInside, out bool refreshI);
             BooleanOps.OR(refreshI, IsSelectable, out refreshI);
-            var radioCache = RadioCache ?? new CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
+            var radioCache = OpacityHoverCacheB ?? new CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>((ElementumOps.CreateDefault(), 0f));
             var radioKey = (radioValue, update, hoverableI);
             var radioOut = radioCache.Outputs;
             if (refreshI || radioCache.InputsChanged(radioKey))
@@ -769,27 +769,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var scope = CompilationHelper.Restore<RadioGroupSlot>((object)radioCache.State, context);
                 if (scope == null)
                 {
-                    scope = new RadioGroupSlot() { StyleRules = null, Components = null };
+                    scope = new RadioGroupSlot() { StyleRulesIn = null, ComponentsIn = null };
                     // The radio group is created once with its element count and labels. Later
                     // changes to those fields take effect only when the scope is first created.
                     scope.RadioGroup = RadioGroup.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Hb3RG6xiAl3SXXS6ZEIcWc"))
-                        .SetPositionSize(RadioPosition, RadioSize, AxisAnchor)
+                        .SetPositionSize(AxisOffset, AxisSize, AxisAnchor)
                         .SetElementCount(ValueDigits)
-                        .SetLabels(RadioLabels);
+                        .SetLabels(AxisLabels);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FoWkwZS4yBDLsV8UG6roz0"));
                 }
                 // Only the integer part of the radio value is used as the selected index. For
                 // example, 1.9 selects index 1.
                 Float32Ops.Frac(radioValue, out int index, out _);
                 var radio = scope.RadioGroup.SetValue(index, update, false);
-                var styleRules = CollectionBuilders.GetBuilder(scope.StyleRules, 4);
+                var styleRules = CollectionBuilders.GetBuilder(scope.StyleRulesIn, 4);
                 styleRules.Add(HoverStyle);
-                styleRules.Add(BaseStyle);
+                styleRules.Add(SelectedStyle);
                 styleRules.Add(ActiveStyle);
                 styleRules.Add(DisabledStyle);
                 var ruleSpread = styleRules.Commit();
                 var style = scope.Style.SetStyleRules(ruleSpread).GetComponent(out IComponent_I styleComponent);
-                var components = CollectionBuilders.GetBuilder(scope.Components, 2);
+                var components = CollectionBuilders.GetBuilder(scope.ComponentsIn, 2);
                 components.Add(styleComponent);
                 components.Add(hoverableI);
                 var componentSpread = components.Commit();
@@ -797,14 +797,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The selected index goes back out as a float. For example, index 2 becomes 2.0 in
                 // the radio slot.
                 Integer32Ops.ToFloat32(selected, out float value);
-                if (!context.IsImmutable || !(AreSame(radio, scope.RadioGroup) && AreSame(ruleSpread, scope.StyleRules) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.Components)))
+                if (!context.IsImmutable || !(AreSame(radio, scope.RadioGroup) && AreSame(ruleSpread, scope.StyleRulesIn) && AreSame(style, scope.Style) && AreSame(componentSpread, scope.ComponentsIn)))
                 {
                     if (context.IsImmutable)
                         scope = new RadioGroupSlot(scope);
                     scope.RadioGroup = radio;
-                    scope.StyleRules = ruleSpread;
+                    scope.StyleRulesIn = ruleSpread;
                     scope.Style = style;
-                    scope.Components = componentSpread;
+                    scope.ComponentsIn = componentSpread;
                 }
                 radioOut = (element, value);
                 radioCache = radioCache.Update(radioKey, context.IsImmutable, false, (object)scope, radioOut);
@@ -819,7 +819,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             SpreadOps.GetSlice(CellsPositions_In, DefaultValue, startPose, out Vector2 cell);
             // The group origin is the cell minus CellOffset. For example, a cell at (3, 2) with an
             // offset of (1, 0.5) gives (2, 1.5).
-            Vector2Ops.OperatorMinus(cell, CellOffset, out Vector2 groupPosition);
+            Vector2Ops.OperatorMinus(cell, InputOffset, out Vector2 groupPosition);
             // The fifteen entries go in this fixed order. The capacity matches that count, and the
             // group receives them in the same sequence.
             var groupInputBuilder = CollectionBuilders.GetBuilder(GroupInputs, 15);
@@ -829,9 +829,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             groupInputBuilder.Add(firstElement);
             groupInputBuilder.Add(ValueLabel);
             groupInputBuilder.Add(secondElement);
-            groupInputBuilder.Add(PositionLabel);
+            groupInputBuilder.Add(ValueLabelB);
             groupInputBuilder.Add(thirdElement);
-            groupInputBuilder.Add(ScaleLabel);
+            groupInputBuilder.Add(ValueLabelC);
             groupInputBuilder.Add(poseElement);
             groupInputBuilder.Add(sizeElement);
             groupInputBuilder.Add(rotationElement);
@@ -844,7 +844,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var group = GroupPanel.SetInput(groupInput)
                 .SetPositionSize(groupPosition, PanelSize, InputAnchor)
                 .SetAlignmentWithinBounds(true, BoundsAlignment)
-                .SetPadding(Padding)
+                .SetPadding(ZeroPadding)
                 .SetHelper(false, HelperColor, true)
                 .GetElementum(out IElementum_I layer);
 
@@ -866,87 +866,87 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // stored value differs. With no change the same instance is returned, so callers can
             // detect "no change" by reference.
             if (!context.IsImmutable || !(OnOpenInside_In == OnOpenInside
-                && StartPose_In == StartPose
+                && StartPose_In == IndexSlot
                 && AreSame(hoverableA, HoverableA)
-                && AreSame(vectorCacheA, VectorCacheA)
+                && AreSame(vectorCacheA, FillHoverCache)
                 && AreSame(hoverableB, HoverableB)
-                && AreSame(vectorCacheB, VectorCacheB)
+                && AreSame(vectorCacheB, BorderHoverCache)
                 && AreSame(dropdown, ItemDropdown)
                 && AreSame(loopLifetime, LoopLifetime)
                 && AreSame(captionComponentSpread, ComponentsA)
                 && AreSame(dropdownComponentSpread, ComponentsB)
                 && AreSame(hoverableC, HoverableC)
-                && AreSame(toggleCache, BoolHoverCacheA)
+                && AreSame(toggleCache, BoolHoverCache)
                 && AreSame(hoverableD, HoverableD)
                 && AreSame(thirdCache, MixedHoverCache)
-                && AreSame(titleCache, TitleCache)
+                && AreSame(titleCache, TextCache)
                 && AreSame(DropDownStyle_In, DropDownStyle)
                 && AreSame(loopLifetimeB, LoopLifetimeB)
                 && AreSame(buttonComponentSpread, ComponentsC)
                 && AreSame(highlightComponentSpread, ComponentsD)
                 && AreSame(accentComponentSpread, ComponentsE)
                 && AreSame(spinnerComponentSpread, ComponentsF)
-                && AreSame(spinnerLabelCache, SpinnerLabelCache)
+                && AreSame(spinnerLabelCache, TranslationCache)
                 && AreSame(hoverableE, HoverableE)
-                && AreSame(valueCache, FloatHoverCacheA)
+                && AreSame(valueCache, OpacityHoverCache)
                 && Update_In == Update
                 && AreSame(hoverableF, HoverableF)
                 && AreSame(poseCache, BoolHoverCacheB)
                 && AreSame(hoverableG, HoverableG)
-                && AreSame(sizeCache, BoolHoverCacheC)
+                && AreSame(sizeCache, UpdateHoverCache)
                 && AreSame(hoverableH, HoverableH)
-                && AreSame(rotationCache, BoolHoverCacheD)
+                && AreSame(rotationCache, UpdateHoverCacheB)
                 && AreSame(hoverableI, HoverableI)
-                && AreSame(radioCache, RadioCache)
-                && AreSame(spinnerLabelWidget, SpinnerLabelWidget)
+                && AreSame(radioCache, OpacityHoverCacheB)
+                && AreSame(spinnerLabelWidget, OffsetLabel)
                 && AreSame(groupInputs, GroupInputs)
                 && AreSame(group, GroupPanel)
-                && firstValue == LastPosition
+                && firstValue == ColorSlot
                 && toggleValue == ActiveObject))
             {
                 // Copy first so this instance stays unchanged for holders of the old state.
                 if (context.IsImmutable)
                     result = new FxUiPanel(this);
                 result.OnOpenInside = OnOpenInside_In;
-                result.StartPose = StartPose_In;
+                result.IndexSlot = StartPose_In;
                 result.HoverableA = hoverableA;
-                result.VectorCacheA = vectorCacheA;
+                result.FillHoverCache = vectorCacheA;
                 result.HoverableB = hoverableB;
-                result.VectorCacheB = vectorCacheB;
+                result.BorderHoverCache = vectorCacheB;
                 result.ItemDropdown = dropdown;
                 result.LoopLifetime = loopLifetime;
                 result.ComponentsA = captionComponentSpread;
                 result.ComponentsB = dropdownComponentSpread;
                 result.HoverableC = hoverableC;
-                result.BoolHoverCacheA = toggleCache;
+                result.BoolHoverCache = toggleCache;
                 result.HoverableD = hoverableD;
                 result.MixedHoverCache = thirdCache;
-                result.TitleCache = titleCache;
+                result.TextCache = titleCache;
                 result.DropDownStyle = DropDownStyle_In;
                 result.LoopLifetimeB = loopLifetimeB;
                 result.ComponentsC = buttonComponentSpread;
                 result.ComponentsD = highlightComponentSpread;
                 result.ComponentsE = accentComponentSpread;
                 result.ComponentsF = spinnerComponentSpread;
-                result.SpinnerLabelCache = spinnerLabelCache;
+                result.TranslationCache = spinnerLabelCache;
                 result.HoverableE = hoverableE;
-                result.FloatHoverCacheA = valueCache;
+                result.OpacityHoverCache = valueCache;
                 // Storing Update_In here is what the stored update flag reads on the next call.
                 result.Update = Update_In;
                 result.HoverableF = hoverableF;
                 result.BoolHoverCacheB = poseCache;
                 result.HoverableG = hoverableG;
-                result.BoolHoverCacheC = sizeCache;
+                result.UpdateHoverCache = sizeCache;
                 result.HoverableH = hoverableH;
-                result.BoolHoverCacheD = rotationCache;
+                result.UpdateHoverCacheB = rotationCache;
                 result.HoverableI = hoverableI;
-                result.RadioCache = radioCache;
-                result.SpinnerLabelWidget = spinnerLabelWidget;
+                result.OpacityHoverCacheB = radioCache;
+                result.OffsetLabel = spinnerLabelWidget;
                 result.GroupInputs = groupInputs;
                 result.GroupPanel = group;
                 // The first vector value and the dropdown toggle value are kept for the next call.
                 // ActiveObject feeds the Y of the selection output then.
-                result.LastPosition = firstValue;
+                result.ColorSlot = firstValue;
                 result.ActiveObject = toggleValue;
             }
             return result;

@@ -19,21 +19,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             // Slot state variable declarations
             var layoutModes = LayoutModes;
-            var accentColor = AccentColor;
+            var accentColor = PurpleColor;
             var greenColor = GreenColor;
-            var foregroundSpread = ForegroundSpread;
-            var backgroundColor = BackgroundColor;
-            var hoverBackgroundColor = HoverBackgroundColor;
+            var foregroundSpread = CornerRadii;
+            var backgroundColor = TransparentGreen;
+            var hoverBackgroundColor = FaintGreen;
             var greenTint = GreenTint;
-            var hoverAccentColor = HoverAccentColor;
+            var hoverAccentColor = PurpleTint;
             var scaleB = ScaleB;
-            var interactionEnabled = InteractionEnabled;
+            var interactionEnabled = FlagD;
             var opacity = Opacity;
-            var labelSize = LabelSize;
+            var labelSize = AlignmentOffset;
             var alignmentMode = AlignmentMode;
             var sizeMode = SizeMode;
-            var modeText = ModeText;
-            var updateLabels = UpdateLabels;
+            var modeText = CountMode;
+            var updateLabels = FlagE;
             
             // Initializing inlined nodes
             var itemSource = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context_AtInitialization_.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KlMkjwJY4J8QBAgfqV3Sty"));
@@ -166,18 +166,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             FxUiPanel instance = this;
             
             // Assigning state variables
-            InputPins = null;
+            GroupInputs = null;
             ItemSource = itemSource;
-            ItemIndices = itemIndices;
+            IndexList = itemIndices;
             ItemDropdown = itemDropdown;
             LabelA = labelA;
             ValueLabel = valueLabel;
             LabelB = labelB;
-            LabelWidgetB = labelWidgetB;
+            ValueLabelB = labelWidgetB;
             LabelC = labelC;
-            LabelWidgetC = labelWidgetC;
+            ValueLabelC = labelWidgetC;
             ForegroundSetters = foregroundSetters;
-            ForegroundStyle = foregroundStyle;
+            SelectedStyle = foregroundStyle;
             BackgroundSetters = backgroundSetters;
             HoverStyle = hoverStyle;
             BackgroundSettersB = backgroundSettersB;
@@ -196,9 +196,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             HoverableE = hoverableE;
             // SelectedIndex, Offset and DefaultLabel get the same defaults as __CreateDefault__
             // sets.
-            SelectedIndex = 0;
-            Offset = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            DefaultLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            IndexSlot = 0;
+            ColorSlot = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            OffsetLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
             
             // Runtime and cache state starts empty: the caches and lifetimes are null, the
             // component spreads are empty, and the flags are false or 0. The first update has to
@@ -207,25 +207,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.OnOpenInside = false;
             this.ActiveObject = 0f;
             this.Update = false;
-            this.ComponentCacheA = null;
-            this.PaintCacheA = null;
+            this.FillHoverCache = null;
+            this.BorderHoverCache = null;
             this.LoopLifetime = null;
             this.ComponentsA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-            this.ComponentCacheB = null;
+            this.BoolHoverCache = null;
             this.MixedHoverCache = null;
-            this.PaintCacheB = null;
+            this.TextCache = null;
             this.LoopLifetimeB = null;
             this.ComponentsC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsD = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsF = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-            this.ComponentCacheC = null;
-            this.ComponentCacheD = null;
+            this.TranslationCache = null;
+            this.OpacityHoverCache = null;
             this.BoolHoverCacheB = null;
-            this.ComponentCacheE = null;
-            this.ComponentCacheF = null;
-            this.ComponentCacheG = null;
+            this.UpdateHoverCache = null;
+            this.UpdateHoverCacheB = null;
+            this.OpacityHoverCacheB = null;
             return instance;
         }
         
@@ -235,53 +235,53 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             FxUiPanel instance = this;
             
             // Initialize state variables declared via patch pins
-            InputPins = null;
+            GroupInputs = null;
             
             // Assigning state variables
-            SelectedIndex = 0;
-            Offset = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            DefaultLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            IndexSlot = 0;
+            ColorSlot = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            OffsetLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
             HoverStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-            ForegroundStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            SelectedStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             ActiveStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             DisabledStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-            ItemIndices = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+            IndexList = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
             ValueLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
-            LabelWidgetB = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
-            LabelWidgetC = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            ValueLabelB = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            ValueLabelC = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
             this.DropDownStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             this.OnOpenInside = false;
             this.ActiveObject = 0f;
             this.Update = false;
             this.HoverableA = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.ComponentCacheA = null;
+            this.FillHoverCache = null;
             this.HoverableB = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.PaintCacheA = null;
+            this.BorderHoverCache = null;
             this.ItemDropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<System.Int32>.CreateDefault();
             this.LoopLifetime = null;
             this.ComponentsA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.HoverableC = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.ComponentCacheB = null;
+            this.BoolHoverCache = null;
             this.HoverableD = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
             this.MixedHoverCache = null;
-            this.PaintCacheB = null;
+            this.TextCache = null;
             this.LoopLifetimeB = null;
             this.ComponentsC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsD = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             this.ComponentsF = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
-            this.ComponentCacheC = null;
+            this.TranslationCache = null;
             this.HoverableE = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.ComponentCacheD = null;
+            this.OpacityHoverCache = null;
             this.HoverableF = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
             this.BoolHoverCacheB = null;
             this.HoverableG = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.ComponentCacheE = null;
+            this.UpdateHoverCache = null;
             this.HoverableH = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.ComponentCacheF = null;
+            this.UpdateHoverCacheB = null;
             this.HoverableI = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            this.ComponentCacheG = null;
+            this.OpacityHoverCacheB = null;
             this.GroupPanel = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
             this.ItemSource = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
             this.LabelA = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.CreateDefault();

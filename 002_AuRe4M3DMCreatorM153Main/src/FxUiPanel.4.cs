@@ -62,22 +62,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				// source while it is being released.
 				CompilationHelper.ShieldedDisposeForManagedFields(ItemDropdown);
 				CompilationHelper.ShieldedDisposeForManagedFields(ItemSource);
-				CompilationHelper.ShieldedDisposeForManagedFields(FloatHoverCacheB);
-				CompilationHelper.ShieldedDisposeForManagedFields(BoolHoverCacheD);
-				CompilationHelper.ShieldedDisposeForManagedFields(BoolHoverCacheC);
+				CompilationHelper.ShieldedDisposeForManagedFields(OpacityHoverCacheB);
+				CompilationHelper.ShieldedDisposeForManagedFields(UpdateHoverCacheB);
+				CompilationHelper.ShieldedDisposeForManagedFields(UpdateHoverCache);
 				CompilationHelper.ShieldedDisposeForManagedFields(BoolHoverCacheB);
-				CompilationHelper.ShieldedDisposeForManagedFields(FloatHoverCache);
-				CompilationHelper.ShieldedDisposeForManagedFields(LabelCache);
+				CompilationHelper.ShieldedDisposeForManagedFields(OpacityHoverCache);
+				CompilationHelper.ShieldedDisposeForManagedFields(TranslationCache);
 				// The two loop lifetime managers are interleaved with the caches rather than
 				// released at the end; keep this order unless the caches are shown not to depend
 				// on them.
 				CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetimeB);
-				CompilationHelper.ShieldedDisposeForManagedFields(TextElementCache);
+				CompilationHelper.ShieldedDisposeForManagedFields(TextCache);
 				CompilationHelper.ShieldedDisposeForManagedFields(MixedHoverCache);
 				CompilationHelper.ShieldedDisposeForManagedFields(BoolHoverCache);
 				CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetime);
-				CompilationHelper.ShieldedDisposeForManagedFields(VectorHoverCacheB);
-				CompilationHelper.ShieldedDisposeForManagedFields(VectorHoverCache);
+				CompilationHelper.ShieldedDisposeForManagedFields(BorderHoverCache);
+				CompilationHelper.ShieldedDisposeForManagedFields(FillHoverCache);
 			}
 		}
 		
@@ -108,19 +108,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		/// </summary>
 		public FxUiPanel(FxUiPanel other) : base(other)
 		{
-			ItemIndex = other.ItemIndex;
-			ItemOffset = other.ItemOffset;
-			HeaderLabel = other.HeaderLabel;
+			IndexSlot = other.IndexSlot;
+			ColorSlot = other.ColorSlot;
+			OffsetLabel = other.OffsetLabel;
 			HoverStyle = other.HoverStyle;
-			NormalStyle = other.NormalStyle;
+			SelectedStyle = other.SelectedStyle;
 			ActiveStyle = other.ActiveStyle;
 			DisabledStyle = other.DisabledStyle;
 			// The spread, the component lists and the input elements are shared, not cloned, as
 			// with all fields here.
-			ItemIndices = other.ItemIndices;
+			IndexList = other.IndexList;
 			ValueLabel = other.ValueLabel;
-			CaptionLabel = other.CaptionLabel;
-			HintLabel = other.HintLabel;
+			ValueLabelB = other.ValueLabelB;
+			ValueLabelC = other.ValueLabelC;
 			DropDownStyle = other.DropDownStyle;
 			OnOpenInside = other.OnOpenInside;
 			ActiveObject = other.ActiveObject;
@@ -128,9 +128,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// flags of the one it was copied from.
 			Update = other.Update;
 			HoverableA = other.HoverableA;
-			VectorHoverCache = other.VectorHoverCache;
+			FillHoverCache = other.FillHoverCache;
 			HoverableB = other.HoverableB;
-			VectorHoverCacheB = other.VectorHoverCacheB;
+			BorderHoverCache = other.BorderHoverCache;
 			ItemDropdown = other.ItemDropdown;
 			LoopLifetime = other.LoopLifetime;
 			ComponentsA = other.ComponentsA;
@@ -139,24 +139,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			BoolHoverCache = other.BoolHoverCache;
 			HoverableD = other.HoverableD;
 			MixedHoverCache = other.MixedHoverCache;
-			TextElementCache = other.TextElementCache;
+			TextCache = other.TextCache;
 			LoopLifetimeB = other.LoopLifetimeB;
 			ComponentsC = other.ComponentsC;
 			ComponentsD = other.ComponentsD;
 			ComponentsE = other.ComponentsE;
 			ComponentsF = other.ComponentsF;
-			LabelCache = other.LabelCache;
+			TranslationCache = other.TranslationCache;
 			HoverableE = other.HoverableE;
-			FloatHoverCache = other.FloatHoverCache;
+			OpacityHoverCache = other.OpacityHoverCache;
 			HoverableF = other.HoverableF;
 			BoolHoverCacheB = other.BoolHoverCacheB;
 			HoverableG = other.HoverableG;
-			BoolHoverCacheC = other.BoolHoverCacheC;
+			UpdateHoverCache = other.UpdateHoverCache;
 			HoverableH = other.HoverableH;
-			BoolHoverCacheD = other.BoolHoverCacheD;
+			UpdateHoverCacheB = other.UpdateHoverCacheB;
 			HoverableI = other.HoverableI;
-			FloatHoverCacheB = other.FloatHoverCacheB;
-			InputElements = other.InputElements;
+			OpacityHoverCacheB = other.OpacityHoverCacheB;
+			GroupInputs = other.GroupInputs;
 			GroupPanel = other.GroupPanel;
 			ItemSource = other.ItemSource;
 			LabelA = other.LabelA;
@@ -180,25 +180,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// many Hoverable_C and cache slots. Swapping two of them still compiles but silently
 			// exchanges their values.
 			return __WITH__(
-				CompilationHelper.GetValueOrExisting<int>(values, "__slot_H7f5YNjvcd3OnqCR06v8s9", ref ItemIndex),
-				CompilationHelper.GetValueOrExisting<Vector3>(values, "__slot_Ido40GsoL3ONSPiUmvcObT", ref ItemOffset),
-				CompilationHelper.GetValueOrExisting<TextLabel_Spectral_C>(values, "__slot_E8Wd6pda2rrQKCvskvstIh", ref HeaderLabel),
+				CompilationHelper.GetValueOrExisting<int>(values, "__slot_H7f5YNjvcd3OnqCR06v8s9", ref IndexSlot),
+				CompilationHelper.GetValueOrExisting<Vector3>(values, "__slot_Ido40GsoL3ONSPiUmvcObT", ref ColorSlot),
+				CompilationHelper.GetValueOrExisting<TextLabel_Spectral_C>(values, "__slot_E8Wd6pda2rrQKCvskvstIh", ref OffsetLabel),
 				CompilationHelper.GetValueOrExisting<StyleRule_Spectral_R>(values, "__slot_GXDDwdgKxUeLuKmgiWk99b", ref HoverStyle),
-				CompilationHelper.GetValueOrExisting<StyleRule_Spectral_R>(values, "__slot_UgaF7YYq2EHN56ctzpuagT", ref NormalStyle),
+				CompilationHelper.GetValueOrExisting<StyleRule_Spectral_R>(values, "__slot_UgaF7YYq2EHN56ctzpuagT", ref SelectedStyle),
 				CompilationHelper.GetValueOrExisting<StyleRule_Spectral_R>(values, "__slot_Uaz1HmdgmaQNO3OSCsmhLb", ref ActiveStyle),
 				CompilationHelper.GetValueOrExisting<StyleRule_Spectral_R>(values, "__slot_I5HbO8qq0bWLxqjDBWaM5y", ref DisabledStyle),
-				CompilationHelper.GetValueOrExisting<Spread<int>>(values, "__slot_JdMPbm4IuTyOyClourkmEE", ref ItemIndices),
+				CompilationHelper.GetValueOrExisting<Spread<int>>(values, "__slot_JdMPbm4IuTyOyClourkmEE", ref IndexList),
 				CompilationHelper.GetValueOrExisting<TextLabel_Spectral_C>(values, "__slot_UmmCRwNawFOQDKPqPtCgpr", ref ValueLabel),
-				CompilationHelper.GetValueOrExisting<TextLabel_Spectral_C>(values, "__slot_TCo6kHuXxh8MqhLB3szr0h", ref CaptionLabel),
-				CompilationHelper.GetValueOrExisting<TextLabel_Spectral_C>(values, "__slot_VNEKawwpEYrNc8KSLyBE34", ref HintLabel),
+				CompilationHelper.GetValueOrExisting<TextLabel_Spectral_C>(values, "__slot_TCo6kHuXxh8MqhLB3szr0h", ref ValueLabelB),
+				CompilationHelper.GetValueOrExisting<TextLabel_Spectral_C>(values, "__slot_VNEKawwpEYrNc8KSLyBE34", ref ValueLabelC),
 				CompilationHelper.GetValueOrExisting<StyleRule_Spectral_R>(values, "DropDownStyle", ref DropDownStyle),
 				CompilationHelper.GetValueOrExisting<bool>(values, "OnOpenInside", ref OnOpenInside),
 				CompilationHelper.GetValueOrExisting<float>(values, "ActiveObject", ref ActiveObject),
 				CompilationHelper.GetValueOrExisting<bool>(values, "Update", ref Update),
 				CompilationHelper.GetValueOrExisting<Hoverable_C>(values, "__p_PYeiXem6TB0PJdObGZalOi", ref HoverableA),
-				CompilationHelper.GetValueOrExisting<CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>>(values, "__cache_Lcnfr04qJRQNfjI85chMSt", ref VectorHoverCache),
+				CompilationHelper.GetValueOrExisting<CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>>(values, "__cache_Lcnfr04qJRQNfjI85chMSt", ref FillHoverCache),
 				CompilationHelper.GetValueOrExisting<Hoverable_C>(values, "__p_JrFeqsLttNsOblsBhLO20B", ref HoverableB),
-				CompilationHelper.GetValueOrExisting<CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>>(values, "__cache_GyME5ValBluNDElvjNxztF", ref VectorHoverCacheB),
+				CompilationHelper.GetValueOrExisting<CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>>(values, "__cache_GyME5ValBluNDElvjNxztF", ref BorderHoverCache),
 				CompilationHelper.GetValueOrExisting<Dropdown_Spectral_C<int>>(values, "__p_Ej65LKmslXdQQFaTYUS0kO", ref ItemDropdown),
 				CompilationHelper.GetValueOrExisting<ImmutableLifetimeManager>(values, "__loop_QSwJFElJejMLUZMRAg5lzH", ref LoopLifetime),
 				CompilationHelper.GetValueOrExisting<Spread<IComponent_I>>(values, "__cp_JMCRo6arj6pMeDKbshtKj5", ref ComponentsA),
@@ -207,24 +207,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				CompilationHelper.GetValueOrExisting<CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>>(values, "__cache_Klyn1Cbm03sNkQ2ky1gGO4", ref BoolHoverCache),
 				CompilationHelper.GetValueOrExisting<Hoverable_C>(values, "__p_LNEGRA2BKCFOpjUGMl519Y", ref HoverableD),
 				CompilationHelper.GetValueOrExisting<CacheManager<(bool, Vector3, Hoverable_C), (IElementum_I, Vector3)>>(values, "__cache_UBNnae2TKAUMrXqdrWpZG1", ref MixedHoverCache),
-				CompilationHelper.GetValueOrExisting<CacheManager<ValueTuple<string>, ValueTuple<IElementum_I>>>(values, "__cache_JADHhRXaMDfLC5UGIvVz2U", ref TextElementCache),
+				CompilationHelper.GetValueOrExisting<CacheManager<ValueTuple<string>, ValueTuple<IElementum_I>>>(values, "__cache_JADHhRXaMDfLC5UGIvVz2U", ref TextCache),
 				CompilationHelper.GetValueOrExisting<ImmutableLifetimeManager>(values, "__loop_FXCXY0KPUT2QLggcYNCwiW", ref LoopLifetimeB),
 				CompilationHelper.GetValueOrExisting<Spread<IComponent_I>>(values, "__cp_IqBjCuFRZDcLfeM2lI0XwI", ref ComponentsC),
 				CompilationHelper.GetValueOrExisting<Spread<IComponent_I>>(values, "__cp_GfTQi3ba5H2Pqi2aJ3HTLn", ref ComponentsD),
 				CompilationHelper.GetValueOrExisting<Spread<IComponent_I>>(values, "__cp_QaAPvp6ZN6PMbamlibuLZg", ref ComponentsE),
 				CompilationHelper.GetValueOrExisting<Spread<IComponent_I>>(values, "__cp_RJIYbaPtuOgL1aj4ZbTJOr", ref ComponentsF),
-				CompilationHelper.GetValueOrExisting<CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C>>>(values, "__cache_TYkhe0QDRz8PftxslBO2U0", ref LabelCache),
+				CompilationHelper.GetValueOrExisting<CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C>>>(values, "__cache_TYkhe0QDRz8PftxslBO2U0", ref TranslationCache),
 				CompilationHelper.GetValueOrExisting<Hoverable_C>(values, "__p_GJaWjMdBPpbP0zijWig3wr", ref HoverableE),
-				CompilationHelper.GetValueOrExisting<CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>>(values, "__cache_PCGCOlm92U4PZoAf0koFGT", ref FloatHoverCache),
+				CompilationHelper.GetValueOrExisting<CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>>(values, "__cache_PCGCOlm92U4PZoAf0koFGT", ref OpacityHoverCache),
 				CompilationHelper.GetValueOrExisting<Hoverable_C>(values, "__p_BLm31whBmDnPX2LkAQzsRU", ref HoverableF),
 				CompilationHelper.GetValueOrExisting<CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>>(values, "__cache_GqFYdi7v0RhLCSXoZSBbYo", ref BoolHoverCacheB),
 				CompilationHelper.GetValueOrExisting<Hoverable_C>(values, "__p_H3dsIc21bwJOWT2mSeH1D2", ref HoverableG),
-				CompilationHelper.GetValueOrExisting<CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>>(values, "__cache_RH7L8HCarn2LVl54xtrQl4", ref BoolHoverCacheC),
+				CompilationHelper.GetValueOrExisting<CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>>(values, "__cache_RH7L8HCarn2LVl54xtrQl4", ref UpdateHoverCache),
 				CompilationHelper.GetValueOrExisting<Hoverable_C>(values, "__p_DVQIWvX6aPAO861kbykrEf", ref HoverableH),
-				CompilationHelper.GetValueOrExisting<CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>>(values, "__cache_OdWSS4UDUJfO3SsJdHjIts", ref BoolHoverCacheD),
+				CompilationHelper.GetValueOrExisting<CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>>(values, "__cache_OdWSS4UDUJfO3SsJdHjIts", ref UpdateHoverCacheB),
 				CompilationHelper.GetValueOrExisting<Hoverable_C>(values, "__p_UXa1z24z02DNsN7AzzlU28", ref HoverableI),
-				CompilationHelper.GetValueOrExisting<CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>>(values, "__cache_VcHEDKBLZGxMd9Ih3DIplI", ref FloatHoverCacheB),
-				CompilationHelper.GetValueOrExisting<Spread<IElementum_I>>(values, "__pin_group_Input_In_IXXT1CSQqauMBtbv3zaCIS", ref InputElements),
+				CompilationHelper.GetValueOrExisting<CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>>(values, "__cache_VcHEDKBLZGxMd9Ih3DIplI", ref OpacityHoverCacheB),
+				CompilationHelper.GetValueOrExisting<Spread<IElementum_I>>(values, "__pin_group_Input_In_IXXT1CSQqauMBtbv3zaCIS", ref GroupInputs),
 				CompilationHelper.GetValueOrExisting<Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>(values, "__p_Hp3SbIJr8zJOntKQ5mhrDL", ref GroupPanel),
 				CompilationHelper.GetValueOrExisting<I_Dedn0GP3agoLvHtKBtr1rt>(values, "__p_KlBjskKA1P1OQIifoY9Ttb", ref ItemSource),
 				CompilationHelper.GetValueOrExisting<TextLabel_VtxbXcll7OMOUBDdZ0XF57>(values, "__p_QMavcAQfMKhLVfOhmZvSdl", ref LabelA),

@@ -13,17 +13,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             if (key == "__slot_H7f5YNjvcd3OnqCR06v8s9")
             {
-                return this.__slot_H7f5YNjvcd3OnqCR06v8s9;
+                return this.IndexSlot;
             }
 
             if (key == "__slot_Ido40GsoL3ONSPiUmvcObT")
             {
-                return this.__slot_Ido40GsoL3ONSPiUmvcObT;
+                return this.ColorSlot;
             }
 
             if (key == "__slot_E8Wd6pda2rrQKCvskvstIh")
             {
-                return this.__slot_E8Wd6pda2rrQKCvskvstIh;
+                return this.OffsetLabel;
             }
 
             // Several keys map to a differently named member rather than a field of the same name.
@@ -36,7 +36,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__slot_UgaF7YYq2EHN56ctzpuagT")
             {
-                return this.__slot_UgaF7YYq2EHN56ctzpuagT;
+                return this.SelectedStyle;
             }
 
             if (key == "__slot_Uaz1HmdgmaQNO3OSCsmhLb")
@@ -51,7 +51,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__slot_JdMPbm4IuTyOyClourkmEE")
             {
-                return this.__slot_JdMPbm4IuTyOyClourkmEE;
+                return this.IndexList;
             }
 
             if (key == "__slot_UmmCRwNawFOQDKPqPtCgpr")
@@ -61,12 +61,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__slot_TCo6kHuXxh8MqhLB3szr0h")
             {
-                return this.__slot_TCo6kHuXxh8MqhLB3szr0h;
+                return this.ValueLabelB;
             }
 
             if (key == "__slot_VNEKawwpEYrNc8KSLyBE34")
             {
-                return this.__slot_VNEKawwpEYrNc8KSLyBE34;
+                return this.ValueLabelC;
             }
 
             // Keys without the double-underscore prefix are plain member names. They are matched
@@ -104,17 +104,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // it, since every key is unique.
             if (key == "__cache_Lcnfr04qJRQNfjI85chMSt")
             {
-                return this.__cache_Lcnfr04qJRQNfjI85chMSt;
+                return this.FillHoverCache;
             }
 
             if (key == "__p_JrFeqsLttNsOblsBhLO20B")
             {
-                return this.__p_JrFeqsLttNsOblsBhLO20B;
+                return this.HoverableB;
             }
 
             if (key == "__cache_GyME5ValBluNDElvjNxztF")
             {
-                return this.__cache_GyME5ValBluNDElvjNxztF;
+                return this.BorderHoverCache;
             }
 
             if (key == "__p_Ej65LKmslXdQQFaTYUS0kO")
@@ -138,7 +138,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__cp_SPTSuESepi9LeOmODCaYvn")
             {
-                return this.__cp_SPTSuESepi9LeOmODCaYvn;
+                return this.ComponentsB;
             }
 
             if (key == "__p_NW184rnSWesMZ55w2vCAHX")
@@ -148,12 +148,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__cache_Klyn1Cbm03sNkQ2ky1gGO4")
             {
-                return this.__cache_Klyn1Cbm03sNkQ2ky1gGO4;
+                return this.BoolHoverCache;
             }
 
             if (key == "__p_LNEGRA2BKCFOpjUGMl519Y")
             {
-                return this.__p_LNEGRA2BKCFOpjUGMl519Y;
+                return this.HoverableD;
             }
 
             if (key == "__cache_UBNnae2TKAUMrXqdrWpZG1")
@@ -163,7 +163,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__cache_JADHhRXaMDfLC5UGIvVz2U")
             {
-                return this.__cache_JADHhRXaMDfLC5UGIvVz2U;
+                return this.TextCache;
             }
 
             if (key == "__loop_FXCXY0KPUT2QLggcYNCwiW")
@@ -183,7 +183,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__cp_QaAPvp6ZN6PMbamlibuLZg")
             {
-                return this.__cp_QaAPvp6ZN6PMbamlibuLZg;
+                return this.ComponentsE;
             }
 
             if (key == "__cp_RJIYbaPtuOgL1aj4ZbTJOr")
@@ -193,7 +193,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__cache_TYkhe0QDRz8PftxslBO2U0")
             {
-                return this.__cache_TYkhe0QDRz8PftxslBO2U0;
+                return this.TranslationCache;
             }
 
             if (key == "__p_GJaWjMdBPpbP0zijWig3wr")
@@ -203,7 +203,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__cache_PCGCOlm92U4PZoAf0koFGT")
             {
-                return this.__cache_PCGCOlm92U4PZoAf0koFGT;
+                return this.OpacityHoverCache;
             }
 
             if (key == "__p_BLm31whBmDnPX2LkAQzsRU")
@@ -218,12 +218,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__p_H3dsIc21bwJOWT2mSeH1D2")
             {
-                return this.__p_H3dsIc21bwJOWT2mSeH1D2;
+                return this.HoverableG;
             }
 
             if (key == "__cache_RH7L8HCarn2LVl54xtrQl4")
             {
-                return this.__cache_RH7L8HCarn2LVl54xtrQl4;
+                return this.UpdateHoverCache;
             }
 
             if (key == "__p_DVQIWvX6aPAO861kbykrEf")
@@ -233,7 +233,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__cache_OdWSS4UDUJfO3SsJdHjIts")
             {
-                return this.__cache_OdWSS4UDUJfO3SsJdHjIts;
+                return this.UpdateHoverCacheB;
             }
 
             if (key == "__p_UXa1z24z02DNsN7AzzlU28")
@@ -243,14 +243,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__cache_VcHEDKBLZGxMd9Ih3DIplI")
             {
-                return this.__cache_VcHEDKBLZGxMd9Ih3DIplI;
+                return this.OpacityHoverCacheB;
             }
 
             // This pin-group key returns the field with the same name as the key. Changing the pin
             // group's identifier means changing both the key and the field.
             if (key == "__pin_group_Input_In_IXXT1CSQqauMBtbv3zaCIS")
             {
-                return this.__pin_group_Input_In_IXXT1CSQqauMBtbv3zaCIS;
+                return this.GroupInputs;
             }
 
             if (key == "__p_Hp3SbIJr8zJOntKQ5mhrDL")
@@ -285,7 +285,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             if (key == "__p_BRi4p3ilaa6PTym0dKgY2t")
             {
-                return this.__p_BRi4p3ilaa6PTym0dKgY2t;
+                return this.BackgroundSetters;
             }
 
             if (key == "__p_LevmotlrquhMBcO3UPvBFR")

@@ -61,12 +61,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool newProjectChanged = NewProjectChanged;
             int copierMode = CopierMode;
             bool write = Write;
-            bool saveTrigger = SaveTrigger;
+            bool saveTrigger = __slot_ConTht0OsTUOvaGKLfiCmQ;
             ProjectParams input = Input;
             ProjectParams previousParams = ReadedParams;
             bool load = Load;
-            Spread<string> materialDirectoriesToCopy = MaterialDirectoriesToCopy;
-            Spread<string> materialDirectoriesToCreate = MaterialDirectoriesToCreate;
+            Spread<string> materialDirectoriesToCopy = __slot_Lw2ZIWM3G7gLmvTMn3ypBM;
+            Spread<string> materialDirectoriesToCreate = __slot_SkjfIlP63KFO49XRYDJ7OI;
             int includeModels = IncludeModels;
             int includePatterns = IncludePaterns;
             int includeMaterials = IncludeMateraial;
@@ -81,15 +81,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool wasModDirCreated = ModDirCreated;
             bool wasMatDirCreated = MatDirCreeated;
             bool wasAllDirCreated = AllDirCreated;
-            string modelsTargetPrefix = ModelsTargetPrefix;
-            string patternsTargetPrefix = PatternsTargetPrefix;
-            string modelsFolderName = ModelsFolderName;
-            string materialFolderName = MaterialFolderName;
+            string modelsTargetPrefix = __slot_NuVMynytsuVL3jjoSlncRg;
+            string patternsTargetPrefix = __slot_SwF5P5uFRluPKAJyHHeTMb;
+            string modelsFolderName = __slot_LAgViAK5d5wLw9P4m538Xf;
+            string materialFolderName = __slot_PG6bThVejmLLZl7OcqRdlk;
             string patternsFolderName = DefaultPatternsFolder;
             string projectName = Projectname;
             int createBang = CreateBang;
             Spread<int> copierControls = CopierControls;
-            bool projectCopyTrigger = ProjectCopyTrigger;
+            bool projectCopyTrigger = __slot_BJ8SsSTp0ogQQDfc63cpej;
 
             // The loaded project's XML sits next to its folder. Example: "Save\Old" gives
             // "Save\Old.xml". This path is also returned as Output_Out.
@@ -99,7 +99,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             IOOps.ToPath(newProjectFolder, out Path newProjectFolderPath);
             PathOps.DirectoryExists(newProjectFolderPath, out bool newProjectExists);
             StringOps.OperatorPlus(newProjectFolder, ".xml", out string newProjectFile);
-            var projectFileBuilder = CollectionBuilders.GetBuilder<string>(ProjectFileChoices, 2);
+            var projectFileBuilder = CollectionBuilders.GetBuilder<string>(__pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe, 2);
             projectFileBuilder.Add(newProjectFile);
             projectFileBuilder.Add(loadedProjectFile);
             Spread<string> projectFileChoices = projectFileBuilder.Commit();
@@ -114,7 +114,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // after `load` or `written` was set. Since `written` is the write region's result
             // delayed by one call, a read follows a finished write by two calls.
             var readDelay = FrameDelayFirst.GetValue(out bool read);
-            var readCache = ReadCache ?? new CacheManager<ValueTuple<bool>, ValueTuple<ProjectParams>>(ValueTuple.Create(TupleOps.CreateDefault<Spread<Spread<Spread<float>>>, Spread<Spread<string>>, AdaptiveImplementations>()));
+            var readCache = __cache_EbdyOPTtGLWLxvVlIsCA7V ?? new CacheManager<ValueTuple<bool>, ValueTuple<ProjectParams>>(ValueTuple.Create(TupleOps.CreateDefault<Spread<Spread<Spread<float>>>, Spread<Spread<string>>, AdaptiveImplementations>()));
             var readInputs = ValueTuple.Create(read);
             var readOutputs = readCache.Outputs;
             // The reader block only runs on calls where `read` flips, in either direction; on
@@ -126,26 +126,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (readerScope == null)
                 {
                     readerScope = new ReaderScope();
-                    readerScope.Reader = ProjectReader.Create(nodeContext.CreateSubContext(documentId, "K5O7kcoGl3YOitEtobBHFi"));
-                    readerScope.ResultState = ParamsSampler.Create(nodeContext.CreateSubContext(documentId, "AqyQdDZkj7aNT0ZkpdVhvg"), InitialValue);
+                    readerScope.__p_K5O7kcoGl3YOitEtobBHFi = ProjectReader.Create(nodeContext.CreateSubContext(documentId, "K5O7kcoGl3YOitEtobBHFi"));
+                    readerScope.__p_AqyQdDZkj7aNT0ZkpdVhvg = ParamsSampler.Create(nodeContext.CreateSubContext(documentId, "AqyQdDZkj7aNT0ZkpdVhvg"), InitialValue);
                 }
-                var reader = readerScope.Reader.Update(projectFilePath, read, out System.Xml.Linq.XElement projectElement);
+                var reader = readerScope.__p_K5O7kcoGl3YOitEtobBHFi.Update(projectFilePath, read, out System.Xml.Linq.XElement projectElement);
                 SerializationOps.Deserialize<ProjectParams>(projectElement, nodeContext.CreateSubContext(documentId, "Ima9xe73JZWLeKf5r9qqs7"), out ProjectParams loadedParams);
                 // The sampler takes the deserialized params only while `read` is true and holds
                 // them otherwise, so the run on the falling flip keeps the loaded values.
-                var sampler = readerScope.ResultState.SetValue(loadedParams, read).GetValue(out ProjectParams heldParams);
+                var sampler = readerScope.__p_AqyQdDZkj7aNT0ZkpdVhvg.SetValue(loadedParams, read).GetValue(out ProjectParams heldParams);
                 // In an immutable context the scope object is replaced only when a part changed,
                 // which lets the cache see "no change" when nothing did. In a mutable context it
                 // is updated in place. The same pattern repeats for every scope below.
                 if (immutable)
                 {
-                    if (!Same(reader, readerScope.Reader) || !Same(sampler, readerScope.ResultState))
-                        readerScope = new ReaderScope(readerScope) { Reader = reader, ResultState = sampler };
+                    if (!Same(reader, readerScope.__p_K5O7kcoGl3YOitEtobBHFi) || !Same(sampler, readerScope.__p_AqyQdDZkj7aNT0ZkpdVhvg))
+                        readerScope = new ReaderScope(readerScope) { __p_K5O7kcoGl3YOitEtobBHFi = reader, __p_AqyQdDZkj7aNT0ZkpdVhvg = sampler };
                 }
                 else
                 {
-                    readerScope.Reader = reader;
-                    readerScope.ResultState = sampler;
+                    readerScope.__p_K5O7kcoGl3YOitEtobBHFi = reader;
+                    readerScope.__p_AqyQdDZkj7aNT0ZkpdVhvg = sampler;
                 }
                 readOutputs = ValueTuple.Create(heldParams);
                 readCache = readCache.Update(readInputs, immutable, false, readerScope, readOutputs);
@@ -167,8 +167,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // A write starts on the rising edge of Write, or on any call where the stored
             // SaveTrigger is true.
             BoolOps.OR(writeStarted, saveTrigger, out bool writeTrigger);
-            var writeDo = WriteDo;
-            var writeRegion = WriteRegion ?? new CustomRegion();
+            var writeDo = __p_KJEUdIktE2LLubPVioYISE;
+            var writeRegion = __customRegion_KJEUdIktE2LLubPVioYISE ?? new CustomRegion();
             writeRegion.newPatchSymbol = 27694402;
             writeRegion.BeginChanges();
             writeRegion.AddInput("", typeof(bool), 0);
@@ -180,7 +180,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             writeRegion.SetInputValues(new object[] { writeTrigger });
             writeRegion.SetIncomingLinkValues(new object[] { projectFilePath, input });
             writeRegion.EndChanges();
-            node.FallbackAppHost = AppHost.Current;
+            node.FallbackHost = AppHost.Current;
             writeRegion.PatchUpdator = new RegionPatchUpdator(node.Evaluate);
             writeRegion.PatchDisposer = new RegionPatchDisposer(node.Observe);
             writeRegion.PatchCreator = new RegionPatchCreator(node.Initialize);
@@ -214,7 +214,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // newProjectChanged is passed here so the listing follows a change of the new project
             // name.
             var loadedModelsDir = DirControlFirst.Update(loadedModelsPath, "*.*", false, false, newProjectChanged, out Spread<Path> loadedModels);
-            var modelSourceBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(ModelSourceChoices, 2);
+            var modelSourceBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(__pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ, 2);
             modelSourceBuilder.Add(defaultModels);
             modelSourceBuilder.Add(loadedModels);
             Spread<Spread<Path>> modelSources = modelSourceBuilder.Commit();
@@ -223,7 +223,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Loaded-project files are copied only when both copierMode and the include flag are
             // 1; patterns, materials and wall objects follow the same pattern.
             ControlOps.Switch<Spread<Path>, AdaptiveImplementations>(includeModels, modelSources, out Spread<Path> includedModels);
-            var modelModeBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(ModelModeChoices, 2);
+            var modelModeBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(__pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k, 2);
             modelModeBuilder.Add(defaultModels);
             modelModeBuilder.Add(includedModels);
             Spread<Spread<Path>> modelModes = modelModeBuilder.Commit();
@@ -233,12 +233,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             StringOps.OperatorPlus(loadedProjectDir, "\\Paterns", out string loadedPatternsText);
             IOOps.ToPath(loadedPatternsText, out Path loadedPatternsPath);
             var loadedPatternsDir = DirControlSecond.Update(loadedPatternsPath, "*.*", false, false, newProjectChanged, out Spread<Path> loadedPatterns);
-            var patternSourceBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(PatternSourceChoices, 2);
+            var patternSourceBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(__pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh, 2);
             patternSourceBuilder.Add(defaultPatterns);
             patternSourceBuilder.Add(loadedPatterns);
             Spread<Spread<Path>> patternSources = patternSourceBuilder.Commit();
             ControlOps.Switch<Spread<Path>, AdaptiveImplementations>(includePatterns, patternSources, out Spread<Path> includedPatterns);
-            var patternModeBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(PatternModeChoices, 2);
+            var patternModeBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(__pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz, 2);
             patternModeBuilder.Add(defaultPatterns);
             patternModeBuilder.Add(includedPatterns);
             Spread<Spread<Path>> patternModes = patternModeBuilder.Commit();
@@ -249,7 +249,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // + "." + "png" gives "Save\Room\Paterns\tile.png".
             StringOps.OperatorPlus(newProjectDir, patternsTargetPrefix, out string patternsTarget);
             IOOps.ToPath(loadedProjectFile, out Path loadedProjectFilePath);
-            var templateBuilder = CollectionBuilders.GetBuilder<Path>(ProjectTemplateChoices, 2);
+            var templateBuilder = CollectionBuilders.GetBuilder<Path>(__pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU, 2);
             templateBuilder.Add(defaultProject);
             templateBuilder.Add(loadedProjectFilePath);
             Spread<Path> templateChoices = templateBuilder.Commit();
@@ -261,13 +261,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Unlike the other copy blocks, this one updates its copier on every call, so the
             // copier sees copyProject each time.
-            var projectCopyCache = ProjectCopyCache ?? new CacheManager<ValueTuple<bool>, ValueTuple<bool>>(ValueTuple.Create(false));
+            var projectCopyCache = __cache_TiL9GFvZdiULgOV0HwKVet ?? new CacheManager<ValueTuple<bool>, ValueTuple<bool>>(ValueTuple.Create(false));
             var projectCopyInputs = ValueTuple.Create(copyProject);
             var copierScope = CompilationHelper.Restore<CopierScope>(projectCopyCache.State, nodeContext);
             if (copierScope == null)
             {
                 copierScope = new CopierScope();
-                copierScope.Copier = FileCopier.Create(nodeContext.CreateSubContext(documentId, "S1PrL4Dc509N8RlIUDxusR"));
+                copierScope.__p_S1PrL4Dc509N8RlIUDxusR = FileCopier.Create(nodeContext.CreateSubContext(documentId, "S1PrL4Dc509N8RlIUDxusR"));
             }
             // The copy lands next to its source, renamed to the new project name and keeping the
             // source extension. Example: directory "Save", extension "xml" and name "Room" give
@@ -278,15 +278,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             StringOps.OperatorPlus(projectTarget, ".", out projectTarget);
             StringOps.OperatorPlus(projectTarget, sourceExtension, out projectTarget);
             IOOps.ToPath(projectTarget, out Path projectTargetPath);
-            var projectCopier = copierScope.Copier.Update(projectSource, projectTargetPath, copyProject, out _, out _, out bool projectCopied);
+            var projectCopier = copierScope.__p_S1PrL4Dc509N8RlIUDxusR.Update(projectSource, projectTargetPath, copyProject, out _, out _, out bool projectCopied);
             if (immutable)
             {
-                if (!Same(projectCopier, copierScope.Copier))
-                    copierScope = new CopierScope(copierScope) { Copier = projectCopier };
+                if (!Same(projectCopier, copierScope.__p_S1PrL4Dc509N8RlIUDxusR))
+                    copierScope = new CopierScope(copierScope) { __p_S1PrL4Dc509N8RlIUDxusR = projectCopier };
             }
             else
             {
-                copierScope.Copier = projectCopier;
+                copierScope.__p_S1PrL4Dc509N8RlIUDxusR = projectCopier;
             }
             projectCopyCache = projectCopyCache.Update(projectCopyInputs, immutable, false, copierScope, ValueTuple.Create(projectCopied));
 
@@ -298,7 +298,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             if (wasPatDirCreated || patternsCopyCache.InputsChanged(patternsCopyInputs))
             {
                 var loopScope = CompilationHelper.Restore<LoopScope>(patternsCopyCache.State, nodeContext)
-                    ?? new LoopScope { CopyFlags = SpreadOps.CreateDefault<bool>() };
+                    ?? new LoopScope { __cp_AD4Ohwmv9uAOrOtQzUKtAC = SpreadOps.CreateDefault<bool>() };
                 bool patternsCopied = false;
                 var lifetime = loopScope.Loop ?? new ImmutableLifetimeManager((Spread<object>)null);
                 var iterator = lifetime.GetIterator(nodeContext);
@@ -324,7 +324,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         if (immutable)
                         {
                             if (!Same(copier, item.Copier))
-                                item = new SecondCopierScope(item) { Copier = copier };
+                                item = new SecondCopierScope(item) { __p_PJN7WE68dSzOJfdYtrhw9B = copier };
                         }
                         else
                         {
@@ -346,7 +346,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (immutable)
                 {
                     if (!Same(lifetime, loopScope.Loop) || !Same(flags, loopScope.CopyFlags))
-                        loopScope = new LoopScope(loopScope) { Loop = lifetime, CopyFlags = flags };
+                        loopScope = new LoopScope(loopScope) { __loop_V5gAs8edWGLP29LO0S6UG8 = lifetime, __cp_AD4Ohwmv9uAOrOtQzUKtAC = flags };
                 }
                 else
                 {
@@ -364,15 +364,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var patternsEdge = TogEdgeThird.Update(patternsCopyOutputs.Item1, out bool patternsCopiedUp, out _);
 
             StringOps.OperatorPlus(newProjectDir, modelsTargetPrefix, out string modelsTarget);
-            var modelsCopyCache = ModelsCopyCache ?? new CacheManager<ValueTuple<bool>, ValueTuple<bool>>(ValueTuple.Create(false));
+            var modelsCopyCache = __cache_HNx2y6SXi17NdsRLyKDVHL ?? new CacheManager<ValueTuple<bool>, ValueTuple<bool>>(ValueTuple.Create(false));
             var modelsCopyInputs = ValueTuple.Create(patternsCopiedUp);
             var modelsCopyOutputs = modelsCopyCache.Outputs;
             // Runs when patternsCopiedUp flips, and is also forced on the call after ModDirCreated
             // was set.
             if (wasModDirCreated || modelsCopyCache.InputsChanged(modelsCopyInputs))
             {
-                var loopScope = CompilationHelper.Restore<ModelsLoopScope>(modelsCopyCache.State, nodeContext)
-                    ?? new ModelsLoopScope { CopyFlags = SpreadOps.CreateDefault<bool>() };
+                var loopScope = CompilationHelper.Restore<__NuI71SVewCmOcoBwHILK3d>(modelsCopyCache.State, nodeContext)
+                    ?? new __NuI71SVewCmOcoBwHILK3d { __cp_JRD9nb1MJBYL2wuhlZesFJ = SpreadOps.CreateDefault<bool>() };
                 bool modelsCopiedNow = false;
                 var lifetime = loopScope.CopyLoop ?? new ImmutableLifetimeManager((Spread<object>)null);
                 var iterator = lifetime.GetIterator(nodeContext);
@@ -396,7 +396,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         if (immutable)
                         {
                             if (!Same(copier, item.Copier))
-                                item = new ThirdCopierScope(item) { Copier = copier };
+                                item = new ThirdCopierScope(item) { __p_FtBty5lBI1rPpT56t94Vye = copier };
                         }
                         else
                         {
@@ -416,7 +416,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (immutable)
                 {
                     if (!Same(lifetime, loopScope.CopyLoop) || !Same(flags, loopScope.CopyFlags))
-                        loopScope = new ModelsLoopScope(loopScope) { CopyLoop = lifetime, CopyFlags = flags };
+                        loopScope = new __NuI71SVewCmOcoBwHILK3d(loopScope) { __loop_IhmyemrlLwsM9oMfv78zU7 = lifetime, __cp_JRD9nb1MJBYL2wuhlZesFJ = flags };
                 }
                 else
                 {
@@ -435,7 +435,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             IOOps.ToPath(newProjectDir, out Path newProjectDirPath);
             PathOps.DirectoryExists(newProjectDirPath, out bool newProjectDirExists);
             IntOps.OperatorEquals(createBang, 1, out bool createRequested);
-            var createBuilder = CollectionBuilders.GetBuilder<bool>(CreateDirectoryChoices, 2);
+            var createBuilder = CollectionBuilders.GetBuilder<bool>(__pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u, 2);
             createBuilder.Add(createRequested);
             createBuilder.Add(false);
             Spread<bool> createChoices = createBuilder.Commit();
@@ -453,7 +453,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Defaults are rescanned on every call while loadTrigger is true, and once more on the
             // call it falls.
-            var defaultsCache = DefaultsCache ?? new CacheManager<ValueTuple<bool>, (Spread<Path>, Path, Spread<Path>, Spread<Spread<Path>>, Spread<Path>)>((SpreadOps.CreateDefault<Path>(), PathOps.CreateDefault(), SpreadOps.CreateDefault<Path>(), SpreadOps.CreateDefault<Spread<Path>>(), SpreadOps.CreateDefault<Path>()));
+            var defaultsCache = __cache_Fuq34RGkFCUPD7sZHki2Mj ?? new CacheManager<ValueTuple<bool>, (Spread<Path>, Path, Spread<Path>, Spread<Spread<Path>>, Spread<Path>)>((SpreadOps.CreateDefault<Path>(), PathOps.CreateDefault(), SpreadOps.CreateDefault<Path>(), SpreadOps.CreateDefault<Spread<Path>>(), SpreadOps.CreateDefault<Path>()));
             var defaultsInputs = ValueTuple.Create(loadTrigger);
             var defaultsOutputs = defaultsCache.Outputs;
             if (loadTrigger || defaultsCache.InputsChanged(defaultsInputs))
@@ -471,7 +471,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // and Models sub-folders give the other lists. Example: "Save" and "Default" give
                 // folder "Save\Default" and project file "Save\Default.xml".
                 StringOps.OperatorPlus(globalSaveDir, "\\", out string defaultRoot);
-                StringOps.OperatorPlus(defaultRoot, DefaultProjectName, out defaultRoot);
+                StringOps.OperatorPlus(defaultRoot, __slot_Kor29DAj60FN3JgGjTKRC9, out defaultRoot);
                 IOOps.ToPath(defaultRoot, out Path defaultRootPath);
                 var defaultRootDir = dirScope.InputDir.Update(defaultRootPath, "*.xml*", false, false, loadTrigger, out Spread<Path> foundSkyCamWalls);
                 StringOps.OperatorPlus(defaultRoot, "\\Paterns", out string defaultPatternsText);
@@ -482,7 +482,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Each material folder found becomes one group of files, and its position decides
                 // which target folder it is paired with.
                 PathOps.GetDirectories(defaultMaterialPath, "*.*", true, false, out Spread<Path> materialFolders);
-                var folderLifetime = dirScope.DirLoop ?? new ImmutableLifetimeManager((Spread<object>)null);
+                var folderLifetime = dirScope.__loop_NCapCk8usHOQSw60YMpn3l ?? new ImmutableLifetimeManager((Spread<object>)null);
                 var folderIterator = folderLifetime.GetIterator(nodeContext);
                 var folderBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(dirScope.PathGrid, 16);
                 Spread<Spread<Path>> foundMaterials;
@@ -521,14 +521,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 IOOps.ToPath(defaultProjectText, out Path foundProject);
                 if (immutable)
                 {
-                    if (!Same(defaultRootDir, dirScope.InputDir) || !Same(defaultPatternsDir, dirScope.OutputDir) || !Same(folderLifetime, dirScope.DirLoop) || !Same(foundMaterials, dirScope.PathGrid) || !Same(defaultModelsDir, dirScope.TempDir))
-                        dirScope = new DirectoryScope(dirScope) { InputDir = defaultRootDir, OutputDir = defaultPatternsDir, DirLoop = folderLifetime, PathGrid = foundMaterials, TempDir = defaultModelsDir };
+                    if (!Same(defaultRootDir, dirScope.InputDir) || !Same(defaultPatternsDir, dirScope.OutputDir) || !Same(folderLifetime, dirScope.__loop_NCapCk8usHOQSw60YMpn3l) || !Same(foundMaterials, dirScope.PathGrid) || !Same(defaultModelsDir, dirScope.TempDir))
+                        dirScope = new DirectoryScope(dirScope) { InputDir = defaultRootDir, OutputDir = defaultPatternsDir, __loop_NCapCk8usHOQSw60YMpn3l = folderLifetime, PathGrid = foundMaterials, TempDir = defaultModelsDir };
                 }
                 else
                 {
                     dirScope.InputDir = defaultRootDir;
                     dirScope.OutputDir = defaultPatternsDir;
-                    dirScope.DirLoop = folderLifetime;
+                    dirScope.__loop_NCapCk8usHOQSw60YMpn3l = folderLifetime;
                     dirScope.PathGrid = foundMaterials;
                     dirScope.TempDir = defaultModelsDir;
                 }
@@ -575,11 +575,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             var modelsEdge = TogEdgeFourth.Update(modelsCopied, out bool modelsCopiedUp, out _);
 
-            var materialLifetime = MaterialLoop ?? new ImmutableLifetimeManager((Spread<object>)null);
+            var materialLifetime = __loop_CWqJdtc02h2PYiM84TSxtt ?? new ImmutableLifetimeManager((Spread<object>)null);
             var materialIterator = materialLifetime.GetIterator(nodeContext);
             var sourceTextBuilder = CollectionBuilders.GetBuilder<string>(CopyStrings, 16);
             var sourcePathBuilder = CollectionBuilders.GetBuilder<Path>(CopyPaths, 16);
-            var fileGroupBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(CopyPathGroups, 16);
+            var fileGroupBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(__cp_G2rdpya4zZHLITIYKoffiv, 16);
             var targetTextBuilder = CollectionBuilders.GetBuilder<string>(CopyStringsSecond, 16);
             Spread<string> materialSources;
             Spread<Path> materialSourcePaths;
@@ -594,9 +594,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // later appended to the target directly.
                 foreach (string copyFolder in SpanHelpers.AsSpan(materialDirectoriesToCopy))
                 {
-                    if (!materialIterator.MoveNext<MaterialDirScope>(out var dirItem))
+                    if (!materialIterator.MoveNext<DirectoryRefHolder>(out var dirItem))
                     {
-                        materialIterator.Add(dirItem = new MaterialDirScope());
+                        materialIterator.Add(dirItem = new DirectoryRefHolder());
                         dirItem.DirectoryRef = Dir.Create(nodeContext.CreateSubContext(documentId, "Hklcxrss5hfLVpwrnDIbgG"));
                     }
                     StringOps.OperatorPlus(loadedProjectDir, copyFolder, out string sourceText);
@@ -606,7 +606,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (immutable)
                     {
                         if (!Same(copyFolderDir, dirItem.DirectoryRef))
-                            dirItem = new MaterialDirScope(dirItem) { DirectoryRef = copyFolderDir };
+                            dirItem = new DirectoryRefHolder(dirItem) { DirectoryRef = copyFolderDir };
                     }
                     else
                     {
@@ -628,20 +628,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 materialTargets = targetTextBuilder.Commit();
             }
 
-            var materialSourceBuilder = CollectionBuilders.GetBuilder<Spread<Spread<Path>>>(MaterialSourceChoices, 2);
+            var materialSourceBuilder = CollectionBuilders.GetBuilder<Spread<Spread<Path>>>(__pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry, 2);
             materialSourceBuilder.Add(defaultMaterials);
             materialSourceBuilder.Add(materialFiles);
             Spread<Spread<Spread<Path>>> materialSourceChoices = materialSourceBuilder.Commit();
             // includeMaterials and copierMode choose between defaults and loaded files the same
             // way as for models.
             ControlOps.Switch<Spread<Spread<Path>>, AdaptiveImplementations>(includeMaterials, materialSourceChoices, out Spread<Spread<Path>> includedMaterials);
-            var materialModeBuilder = CollectionBuilders.GetBuilder<Spread<Spread<Path>>>(MaterialModeChoices, 2);
+            var materialModeBuilder = CollectionBuilders.GetBuilder<Spread<Spread<Path>>>(__pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q, 2);
             materialModeBuilder.Add(defaultMaterials);
             materialModeBuilder.Add(includedMaterials);
             Spread<Spread<Spread<Path>>> materialModeChoices = materialModeBuilder.Commit();
             ControlOps.Switch<Spread<Spread<Path>>, AdaptiveImplementations>(copierMode, materialModeChoices, out Spread<Spread<Path>> materialsToCopy);
 
-            var materialsCopyCache = MaterialsCopyCache ?? new CacheManager<ValueTuple<bool>, ValueTuple<bool>>(ValueTuple.Create(false));
+            var materialsCopyCache = __cache_BA5DIBfVSBZLaxnPliFidH ?? new CacheManager<ValueTuple<bool>, ValueTuple<bool>>(ValueTuple.Create(false));
             var materialsCopyInputs = ValueTuple.Create(modelsCopiedUp);
             var materialsCopyOutputs = materialsCopyCache.Outputs;
             // Runs when modelsCopiedUp flips, and is also forced on the call after AllDirCreated
@@ -756,7 +756,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (immutable)
                 {
                     if (!Same(groupLifetime, state.GroupLoop) || !Same(flagGrid, state.FlagGrid) || !Same(pathGrid, state.PathGrid) || !Same(textGrid, state.TextGrid))
-                        state = new ControlPointState(state) { GroupLoop = groupLifetime, FlagGrid = flagGrid, PathGrid = pathGrid, TextGrid = textGrid };
+                        state = new ControlPointState(state) { LoopLifetime = groupLifetime, FlagGrid = flagGrid, PathGrid = pathGrid, TextGrid = textGrid };
                 }
                 else
                 {
@@ -777,12 +777,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             IOOps.ToPath(loadedProjectDir, out Path loadedProjectDirPath);
             // Loaded wall objects are the files listed in the loaded project folder itself.
             var rigidDir = DirControlThird.Update(loadedProjectDirPath, "*.*", false, false, newProjectChanged, out Spread<Path> loadedRigidObjects);
-            var rigidSourceBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(RigidSourceChoices, 2);
+            var rigidSourceBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(__pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp, 2);
             rigidSourceBuilder.Add(defaultSkyCamWalls);
             rigidSourceBuilder.Add(loadedRigidObjects);
             Spread<Spread<Path>> rigidSources = rigidSourceBuilder.Commit();
             ControlOps.Switch<Spread<Path>, AdaptiveImplementations>(includeRigidObjects, rigidSources, out Spread<Path> includedRigidObjects);
-            var rigidModeBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(RigidModeChoices, 2);
+            var rigidModeBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(__pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL, 2);
             rigidModeBuilder.Add(defaultSkyCamWalls);
             rigidModeBuilder.Add(includedRigidObjects);
             Spread<Spread<Path>> rigidModes = rigidModeBuilder.Commit();
@@ -791,7 +791,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Example: "Save\Room" + "\" + "sky" + "." + "xml" gives "Save\Room\sky.xml".
             StringOps.OperatorPlus(newProjectDir, "\\", out string rigidTarget);
 
-            var rigidCopyCache = RigidCopyCache ?? new CacheManager<ValueTuple<bool>, ValueTuple<bool>>(ValueTuple.Create(false));
+            var rigidCopyCache = __cache_D7HB0cNBgMaMRxOBYzyyP6 ?? new CacheManager<ValueTuple<bool>, ValueTuple<bool>>(ValueTuple.Create(false));
             var rigidCopyInputs = ValueTuple.Create(materialsCopiedUp);
             var rigidCopyOutputs = rigidCopyCache.Outputs;
             // Runs when materialsCopiedUp flips, and is also forced on the call after
@@ -843,7 +843,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (immutable)
                 {
                     if (!Same(lifetime, flagState.CopyLoop) || !Same(flags, flagState.FlagRow))
-                        flagState = new LoopFlagState(flagState) { CopyLoop = lifetime, FlagRow = flags };
+                        flagState = new LoopFlagState(flagState) { LoopLifetime = lifetime, FlagRow = flags };
                 }
                 else
                 {
@@ -883,39 +883,39 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && Same(Input_In, Input)
                     && Load_In == Load
                     && Same(CopierControls_In, CopierControls)
-                    && Same(projectFileChoices, ProjectFileChoices)
+                    && Same(projectFileChoices, __pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe)
                     && Same(readDelay, FrameDelayFirst)
-                    && Same(readCache, ReadCache)
+                    && Same(readCache, __cache_EbdyOPTtGLWLxvVlIsCA7V)
                     && Same(readedDelay, FrameDelaySecond)
                     && Same(writtenDelay, FrameDelayThird)
                     && Same(writeEdge, TogEdgeFirst)
-                    && Same(writeRegion, WriteRegion)
-                    && Same(writeDo, WriteDo)
+                    && Same(writeRegion, __customRegion_KJEUdIktE2LLubPVioYISE)
+                    && Same(writeDo, __p_KJEUdIktE2LLubPVioYISE)
                     && Same(nameChanged, ChangedControl)
-                    && projectRenamed == NameChangedSlot
+                    && projectRenamed == __slot_D1X82kvhV14P5XaagVp5wf
                     && projectRenamed == NewProjectChanged
                     && Same(materialDirEdge, TogEdgeSecond)
-                    && allDirCreated == MaterialDirsCreatedSlot
+                    && allDirCreated == __slot_Mv75OdaP75JM0Qp46R2PAL
                     && allDirCreated == AllDirCreated
                     && Same(loadedModelsDir, DirControlFirst)
-                    && Same(modelSources, ModelSourceChoices)
-                    && Same(modelModes, ModelModeChoices)
+                    && Same(modelSources, __pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ)
+                    && Same(modelModes, __pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k)
                     && Same(loadedPatternsDir, DirControlSecond)
-                    && Same(patternSources, PatternSourceChoices)
-                    && Same(patternModes, PatternModeChoices)
-                    && Same(templateChoices, ProjectTemplateChoices)
-                    && Same(projectCopyCache, ProjectCopyCache)
-                    && projectCopied == ProjectCopiedSlot
+                    && Same(patternSources, __pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh)
+                    && Same(patternModes, __pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz)
+                    && Same(templateChoices, __pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU)
+                    && Same(projectCopyCache, __cache_TiL9GFvZdiULgOV0HwKVet)
+                    && projectCopied == __slot_Llgrfu9hEciPExYFdqF4U4
                     && Same(patternsCopyCache, CacheFlagSecond)
                     && Same(patternsEdge, TogEdgeThird)
-                    && patternsCopiedUp == PatternsCopiedSlot
-                    && Same(modelsCopyCache, ModelsCopyCache)
+                    && patternsCopiedUp == __slot_KJGNzOWy5EdLO7Q1uUNP59
+                    && Same(modelsCopyCache, __cache_HNx2y6SXi17NdsRLyKDVHL)
                     && Same(readResult, ReadedParams)
-                    && Same(createChoices, CreateDirectoryChoices)
+                    && Same(createChoices, __pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u)
                     && directoryCreated == DirectoryCreated
                     && Same(onOpen, OnOpenControl)
-                    && loadTrigger == LoadTriggerSlot
-                    && Same(defaultsCache, DefaultsCache)
+                    && loadTrigger == __slot_UpB4srYL738MuBRUQvM9yX
+                    && Same(defaultsCache, __cache_Fuq34RGkFCUPD7sZHki2Mj)
                     && Same(nextSkyCamWalls, DefaultSkyCamWalls)
                     && Same(nextDefaultProject, DefaultProject)
                     && Same(nextDefaultPatterns, DefaultPaterns)
@@ -923,31 +923,31 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && Same(nextDefaultModels, DefaultModels)
                     && nextLoadedProjectDir == LoadedProjectDir
                     && newProjectFolder == NewProjectDir
-                    && directoryCreated == DirectoryCreatedSlot
+                    && directoryCreated == __slot_Oz2soxwY3V1PhI2HMeIh6D
                     && nextCopierMode == CopierMode
                     && nextCreateBang == CreateBang
                     && patDirCreated == PatDirCreated
-                    && patDirCreated == PatDirCreatedSlot
+                    && patDirCreated == __slot_Q4DPAtoFeS2NAnZ2u96zAN
                     && modDirCreated == ModDirCreated
-                    && modDirCreated == ModDirCreatedSlot
+                    && modDirCreated == __slot_Gkm29lOW1v7NyYBMrCN2FY
                     && matDirCreated == MatDirCreeated
-                    && matDirCreated == MatDirCreatedSlot
+                    && matDirCreated == __slot_GlajplalDnvNHJ2iu95xlL
                     && Same(modelsEdge, TogEdgeFourth)
                     && modelsCopiedUp == SlotFlagFive
-                    && Same(materialLifetime, MaterialLoop)
+                    && Same(materialLifetime, __loop_CWqJdtc02h2PYiM84TSxtt)
                     && Same(materialSources, CopyStrings)
                     && Same(materialSourcePaths, CopyPaths)
-                    && Same(materialFiles, CopyPathGroups)
+                    && Same(materialFiles, __cp_G2rdpya4zZHLITIYKoffiv)
                     && Same(materialTargets, CopyStringsSecond)
-                    && Same(materialSourceChoices, MaterialSourceChoices)
-                    && Same(materialModeChoices, MaterialModeChoices)
-                    && Same(materialsCopyCache, MaterialsCopyCache)
+                    && Same(materialSourceChoices, __pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry)
+                    && Same(materialModeChoices, __pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q)
+                    && Same(materialsCopyCache, __cache_BA5DIBfVSBZLaxnPliFidH)
                     && Same(materialsEdge, TogEdgeFifth)
-                    && materialsCopiedUp == MaterialsCopiedSlot
+                    && materialsCopiedUp == __slot_UuEmGat5wd6M79Us1bfX4p
                     && Same(rigidDir, DirControlThird)
-                    && Same(rigidSources, RigidSourceChoices)
-                    && Same(rigidModes, RigidModeChoices)
-                    && Same(rigidCopyCache, RigidCopyCache)
+                    && Same(rigidSources, __pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp)
+                    && Same(rigidModes, __pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL)
+                    && Same(rigidCopyCache, __cache_D7HB0cNBgMaMRxOBYzyyP6)
                     && rigidCopied == SlotFlagSeven;
                 if (unchanged)
                     return this;
@@ -966,39 +966,39 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             result.Input = Input_In;
             result.Load = Load_In;
             result.CopierControls = CopierControls_In;
-            result.ProjectFileChoices = projectFileChoices;
+            result.__pin_group_Input_In_FBJIKnZ5ELtL08j2jc9bIe = projectFileChoices;
             result.FrameDelayFirst = readDelay;
-            result.ReadCache = readCache;
+            result.__cache_EbdyOPTtGLWLxvVlIsCA7V = readCache;
             result.FrameDelaySecond = readedDelay;
             result.FrameDelayThird = writtenDelay;
             result.TogEdgeFirst = writeEdge;
-            result.WriteRegion = writeRegion;
-            result.WriteDo = writeDo;
+            result.__customRegion_KJEUdIktE2LLubPVioYISE = writeRegion;
+            result.__p_KJEUdIktE2LLubPVioYISE = writeDo;
             result.ChangedControl = nameChanged;
-            result.NameChangedSlot = projectRenamed;
+            result.__slot_D1X82kvhV14P5XaagVp5wf = projectRenamed;
             result.NewProjectChanged = projectRenamed;
             result.TogEdgeSecond = materialDirEdge;
-            result.MaterialDirsCreatedSlot = allDirCreated;
+            result.__slot_Mv75OdaP75JM0Qp46R2PAL = allDirCreated;
             result.AllDirCreated = allDirCreated;
             result.DirControlFirst = loadedModelsDir;
-            result.ModelSourceChoices = modelSources;
-            result.ModelModeChoices = modelModes;
+            result.__pin_group_Input_In_M99bOFuGJEUNZGondXLfNQ = modelSources;
+            result.__pin_group_Input_In_SLnE1FtYg6TOAKAd3UQq3k = modelModes;
             result.DirControlSecond = loadedPatternsDir;
-            result.PatternSourceChoices = patternSources;
-            result.PatternModeChoices = patternModes;
-            result.ProjectTemplateChoices = templateChoices;
-            result.ProjectCopyCache = projectCopyCache;
-            result.ProjectCopiedSlot = projectCopied;
+            result.__pin_group_Input_In_KW3Wi26fmVuOYOjSoOCJlh = patternSources;
+            result.__pin_group_Input_In_AI9Ig7sr07iMVPRfW0V9Kz = patternModes;
+            result.__pin_group_Input_In_VNvIAi4qYxcMrQ2d9YfdWU = templateChoices;
+            result.__cache_TiL9GFvZdiULgOV0HwKVet = projectCopyCache;
+            result.__slot_Llgrfu9hEciPExYFdqF4U4 = projectCopied;
             result.CacheFlagSecond = patternsCopyCache;
             result.TogEdgeThird = patternsEdge;
-            result.PatternsCopiedSlot = patternsCopiedUp;
-            result.ModelsCopyCache = modelsCopyCache;
+            result.__slot_KJGNzOWy5EdLO7Q1uUNP59 = patternsCopiedUp;
+            result.__cache_HNx2y6SXi17NdsRLyKDVHL = modelsCopyCache;
             result.ReadedParams = readResult;
-            result.CreateDirectoryChoices = createChoices;
+            result.__pin_group_Input_In_DFr2R3eg2qJO5krg3NfH5u = createChoices;
             result.DirectoryCreated = directoryCreated;
             result.OnOpenControl = onOpen;
-            result.LoadTriggerSlot = loadTrigger;
-            result.DefaultsCache = defaultsCache;
+            result.__slot_UpB4srYL738MuBRUQvM9yX = loadTrigger;
+            result.__cache_Fuq34RGkFCUPD7sZHki2Mj = defaultsCache;
             result.DefaultSkyCamWalls = nextSkyCamWalls;
             result.DefaultProject = nextDefaultProject;
             result.DefaultPaterns = nextDefaultPatterns;
@@ -1006,31 +1006,31 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             result.DefaultModels = nextDefaultModels;
             result.LoadedProjectDir = nextLoadedProjectDir;
             result.NewProjectDir = newProjectFolder;
-            result.DirectoryCreatedSlot = directoryCreated;
+            result.__slot_Oz2soxwY3V1PhI2HMeIh6D = directoryCreated;
             result.CopierMode = nextCopierMode;
             result.CreateBang = nextCreateBang;
             result.PatDirCreated = patDirCreated;
-            result.PatDirCreatedSlot = patDirCreated;
+            result.__slot_Q4DPAtoFeS2NAnZ2u96zAN = patDirCreated;
             result.ModDirCreated = modDirCreated;
-            result.ModDirCreatedSlot = modDirCreated;
+            result.__slot_Gkm29lOW1v7NyYBMrCN2FY = modDirCreated;
             result.MatDirCreeated = matDirCreated;
-            result.MatDirCreatedSlot = matDirCreated;
+            result.__slot_GlajplalDnvNHJ2iu95xlL = matDirCreated;
             result.TogEdgeFourth = modelsEdge;
             result.SlotFlagFive = modelsCopiedUp;
-            result.MaterialLoop = materialLifetime;
+            result.__loop_CWqJdtc02h2PYiM84TSxtt = materialLifetime;
             result.CopyStrings = materialSources;
             result.CopyPaths = materialSourcePaths;
-            result.CopyPathGroups = materialFiles;
+            result.__cp_G2rdpya4zZHLITIYKoffiv = materialFiles;
             result.CopyStringsSecond = materialTargets;
-            result.MaterialSourceChoices = materialSourceChoices;
-            result.MaterialModeChoices = materialModeChoices;
-            result.MaterialsCopyCache = materialsCopyCache;
+            result.__pin_group_Input_In_EqZQz2NtWjJL4rnlrxusry = materialSourceChoices;
+            result.__pin_group_Input_In_CK8DwNRrcNVOvafcWvcp2q = materialModeChoices;
+            result.__cache_BA5DIBfVSBZLaxnPliFidH = materialsCopyCache;
             result.TogEdgeFifth = materialsEdge;
-            result.MaterialsCopiedSlot = materialsCopiedUp;
+            result.__slot_UuEmGat5wd6M79Us1bfX4p = materialsCopiedUp;
             result.DirControlThird = rigidDir;
-            result.RigidSourceChoices = rigidSources;
-            result.RigidModeChoices = rigidModes;
-            result.RigidCopyCache = rigidCopyCache;
+            result.__pin_group_Input_In_LSY4VgOi825OwnbcRt9FZp = rigidSources;
+            result.__pin_group_Input_In_FfdkDsNrtgePs3RYdfJnwL = rigidModes;
+            result.__cache_D7HB0cNBgMaMRxOBYzyyP6 = rigidCopyCache;
             result.SlotFlagSeven = rigidCopied;
             return result;
         }

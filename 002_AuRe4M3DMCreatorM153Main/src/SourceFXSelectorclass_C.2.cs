@@ -57,7 +57,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var Selector2_Out = Selector;
             // ExtraTextSlot is the spread the effect name is looked up in, indexed by the previous
             // Selector.
-            var Selector3 = ExtraTextSlot;
+            var Selector3 = FxNameSlots;
             var Selector4 = Selector;
             // Result holds one label spread per stage index. It is indexed the same way as the
             // name.
@@ -91,7 +91,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The state is restored even when the stage is bypassed, but it is written back only
             // inside the branch. A bypassed stage therefore keeps its nodes, LFOs and integrators
             // as they were, and resumes from that point when it is enabled again.
-            var bumpState = VL.AppServices.CompilationHelper.Restore<BumpStageState>(InterfaceSlot1, context);
+            var bumpState = VL.AppServices.CompilationHelper.Restore<BumpStageState>(BumpStageStateHolder, context);
             if (test)
             {
                 if (bumpState is null)
@@ -111,9 +111,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     tea = new BumpGlowNodes()
                     {
-                        GlowSizeVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AHF1nLU10FESbpZgJD0LqT")),
-                        GlowSpreadVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VJubslc7k3nJGf13mLlFrF")),
-                        GlowMixVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HSvBcsiF1AgZTvvxOVkdf0")),
+                        DepthValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AHF1nLU10FESbpZgJD0LqT")),
+                        ShapeValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VJubslc7k3nJGf13mLlFrF")),
+                        MaxRadiusValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HSvBcsiF1AgZTvvxOVkdf0")),
                     };
                     // Two separate Bump instances. The first gets the directional type, and the
                     // second takes the first one's output with the point type, so the point pass
@@ -159,14 +159,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
                 // Maps onto -2..2: 0.75 gives 1 and 0.5 gives 0.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(NumberOfSpheres, 0f, 1f, -2f, 2f, out var q);
-                var val = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tea.GlowSizeVar, q);
+                var val = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tea.DepthValue, q);
                 VL.AppServices.CompilationHelper.WritePin(normalGlowNode.Inputs[3], ref val);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(shapeUpDownMorph, 0f, 1f, -2f, 2f, out var q1);
-                var val1 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tea.GlowSpreadVar, q1);
+                var val1 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tea.ShapeValue, q1);
                 VL.AppServices.CompilationHelper.WritePin(normalGlowNode.Inputs[4], ref val1);
                 // A 0..1 to 0..1 map leaves in-range values as they are.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(shapeDownUp, 0f, 1f, 0f, 1f, out var q2);
-                var val2 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tea.GlowMixVar, q2);
+                var val2 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tea.MaxRadiusValue, q2);
                 VL.AppServices.CompilationHelper.WritePin(normalGlowNode.Inputs[5], ref val2);
                 VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(normalGlowNode.Outputs[0], out var q3);
                 VL.AppServices.CompilationHelper.WritePin(bumpNode.Inputs[2], ref q3);
@@ -239,7 +239,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The stage result is read from the tuple handed to the cache.
                 bumpTexture = outputs.Item1;
                 bumpState.TextureCache = cache;
-                InterfaceSlot1 = bumpState;
+                BumpStageStateHolder = bumpState;
             }
             else
             {
@@ -251,7 +251,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool defval_c = false;
             int dummyindex_c = 1;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(basebooleans_out, defval_c, dummyindex_c, out var test_h);
-            var polarState = VL.AppServices.CompilationHelper.Restore<PolarStageState>(InterfaceSlot2, context);
+            var polarState = VL.AppServices.CompilationHelper.Restore<PolarStageState>(PolarStageStateHolder, context);
             if (test_h)
             {
                 if (polarState is null)
@@ -363,7 +363,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 cache = cache.Update(inputs, context.IsImmutable, false, (object)gsh, outputs);
                 polarTexture = outputs.Item1;
                 polarState.TextureCache = cache;
-                InterfaceSlot2 = polarState;
+                PolarStageStateHolder = polarState;
             }
             else
             {
@@ -376,7 +376,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool defval_c1 = false;
             int dummyindex_c1 = 2;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(basebooleans_test2_out, defval_c1, dummyindex_c1, out var test_h1);
-            var dotsState = VL.AppServices.CompilationHelper.Restore<DotsStageState>(InterfaceSlot3, context);
+            var dotsState = VL.AppServices.CompilationHelper.Restore<DotsStageState>(DotsStageStateHolder, context);
             if (test_h1)
             {
                 if (dotsState is null)
@@ -391,17 +391,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     tehsteta = new CrossStitchNodes()
                     {
-                        CellCountVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TlT9R75W5W0EcqOcUHPFnI")),
+                        SmoothValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TlT9R75W5W0EcqOcUHPFnI")),
                         PixelSizeValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MNeqHjdbwJZMMCnH60nUvc")),
-                        StitchThicknessVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DNDnvyTKrLBDI8UB2NpKoV")),
-                        ColorScaleVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SGN1BtP4KGsYR3gbu6VC2F")),
-                        CrtScaleXVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GAYX9sJ54keFqmWV3M70Ck")),
-                        CrtScaleYVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KH11zzBKfs2BP7ne9eFB0x")),
-                        CrtCellSizeVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KuHJCo8E2giHXuXs1vk8sc")),
-                        CrtHueVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C29F6rO3e9TJeckrRno8AF")),
-                        CrtModifierVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ga6qigbFitHFDhe7bEzAKa")),
-                        CrtModelScaleVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FuOHoazhMbtAMpNb3nnkQo")),
-                        RingBufferOffsetVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VIiuXsOsprIU2AphHYvtpB")),
+                        ScaleValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DNDnvyTKrLBDI8UB2NpKoV")),
+                        StitchSizeValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SGN1BtP4KGsYR3gbu6VC2F")),
+                        MaskDarkValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GAYX9sJ54keFqmWV3M70Ck")),
+                        MaskLightValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KH11zzBKfs2BP7ne9eFB0x")),
+                        HardScanValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KuHJCo8E2giHXuXs1vk8sc")),
+                        HardPixValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C29F6rO3e9TJeckrRno8AF")),
+                        WarpValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ga6qigbFitHFDhe7bEzAKa")),
+                        ResolutionValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FuOHoazhMbtAMpNb3nnkQo")),
+                        DirectionValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VIiuXsOsprIU2AphHYvtpB")),
                     };
                     tehsteta.DotsNode = VL.AppServices.CompilationHelper.CreateNodeById(context, "Dots", "Stride.Textures.Filter");
                     tehsteta.CrossStitchNode = VL.AppServices.CompilationHelper.CreateNodeById(context, "CrossStitch", "Stride.Textures.Filter");
@@ -410,7 +410,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 }
 
                 // RingBufferOffset is a field value, not a parameter from DataFxin.
-                var ringOffset = RingBufferOffset;
+                var ringOffset = ZeroOffset;
                 // This stage uses parameter indices 0 to 19. Inside the stage the order is dots,
                 // cross stitch, CRT, then ring buffer, each taking the previous one's texture.
                 _VL_Collections_.Collections.Spread._Operations_.Decons<float>(mod_, out var l);
@@ -438,7 +438,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Maps onto 1..64 and is used for both axes: 0.5 gives (32.5, 32.5).
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(pixelSize, 0f, 1f, 1f, 64f, out var q);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(cellCount, 0f, 1f, 0f, 1f, out var q1);
-                var cellCountValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.CellCountVar, q1);
+                var cellCountValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.SmoothValue, q1);
                 VL.Core.IVLNode dotsNode = tehsteta.DotsNode;
                 VL.AppServices.CompilationHelper.WritePin(dotsNode.Inputs[0], ref polarTexture);
                 var dotsOff = false;
@@ -456,7 +456,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Stitch_Thickness_X, 0f, 1f, 0.1f, 2f, out var q4);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Stitch_Thickness_Y, 0f, 1f, 0.1f, 2f, out var q5);
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(q4, q5, out var thicknessVector);
-                var thicknessValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(tehsteta.StitchThicknessVar, thicknessVector);
+                var thicknessValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(tehsteta.ScaleValue, thicknessVector);
                 VL.AppServices.CompilationHelper.WritePin(dotsNode.Inputs[6], ref thicknessValue);
                 // dotsEnable drives input 12 of the dots node.
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreaterThan(dotsEnable, 0.5f, out var q6);
@@ -473,7 +473,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 VL.AppServices.CompilationHelper.WritePin(crossStitchNode.Inputs[4], ref baseColor);
                 // Maps onto 5..20: 0.5 gives 12.5.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Stitch_color_scale, 0f, 1f, 5f, 20f, out var q10);
-                var colorScaleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.ColorScaleVar, q10);
+                var colorScaleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.StitchSizeValue, q10);
                 VL.AppServices.CompilationHelper.WritePin(crossStitchNode.Inputs[5], ref colorScaleValue);
                 VL.AppServices.CompilationHelper.WritePin(crossStitchNode.Inputs[11], ref q8);
                 VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(crossStitchNode.Outputs[0], out var q11);
@@ -483,22 +483,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var crt_C = tehsteta.CrtNode;
                 crt_C = crt_C.SetTexture_(q11);
                 // Scale X, scale Y and cell size go into the CRT unmapped.
-                var v1 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.CrtScaleXVar, Crosstitch_scaleX);
-                var v2 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.CrtScaleYVar, Crosstitch_scaleY);
-                var v3 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.CrtCellSizeVar, Crosstitch_cellSize);
+                var v1 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.MaskDarkValue, Crosstitch_scaleX);
+                var v2 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.MaskLightValue, Crosstitch_scaleY);
+                var v3 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.HardScanValue, Crosstitch_cellSize);
                 // Maps onto -20..20: 0.75 gives 10.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Crosstitch_hue, 0f, 1f, -20f, 20f, out var q13);
-                var v4 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.CrtHueVar, q13);
+                var v4 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(tehsteta.HardPixValue, q13);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Crosstitch_modifier, 0f, 1f, -2f, 2f, out var q14);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Crosstitch_hueSpeed, 0f, 1f, -2f, 2f, out var q15);
                 // Modifier and hue speed share one Vector2, each component in -2..2.
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(q14, q15, out var modifierVector);
-                var v5 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(tehsteta.CrtModifierVar, modifierVector);
+                var v5 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(tehsteta.WarpValue, modifierVector);
                 // Model scale maps onto 20..100 per axis: 0.5 gives 60.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(CrTch_Kal_Model_Scale_X, 0f, 1f, 20f, 100f, out var q16);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(CrTch_Kal_Model_Scale_Y, 0f, 1f, 20f, 100f, out var q17);
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(q16, q17, out var modelScaleVector);
-                var v6 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(tehsteta.CrtModelScaleVar, modelScaleVector);
+                var v6 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(tehsteta.ResolutionValue, modelScaleVector);
                 crt_C = crt_C.SetParameters(v1, v2, v3, v4, v5, v6);
                 // crtEnable above 0.5 is what the CRT node receives on Update_.
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreaterThan(crtEnable, 0.5f, out var q18);
@@ -513,7 +513,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(ringBufferRepeats, 0f, 1f, 1f, 128f, out var q19);
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac(q19, out var q20, out var q21);
                 int repeats = q20;
-                var offsetValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(tehsteta.RingBufferOffsetVar, ringOffset);
+                var offsetValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(tehsteta.DirectionValue, ringOffset);
                 ringBuffer = ringBuffer.SetParameters(repeats, offsetValue);
                 ringBuffer = ringBuffer.Update_(q12);
                 Stride.Graphics.Texture ringTexture = default;
@@ -524,12 +524,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 tehsteta.CrtNode = crt_C;
                 tehsteta.RingBufferNode = ringBuffer;
                 // The whole repeat count is kept in the node set between calls.
-                tehsteta.RepeatCount = q20;
+                tehsteta.RingBufferIndex = q20;
                 var outputs = System.ValueTuple.Create<Stride.Graphics.Texture>(ringTexture);
                 cache = cache.Update(inputs, context.IsImmutable, false, (object)tehsteta, outputs);
                 dotsTexture = outputs.Item1;
                 dotsState.TextureCache = cache;
-                InterfaceSlot3 = dotsState;
+                DotsStageStateHolder = dotsState;
             }
             else
             {
@@ -540,7 +540,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool defval_c2 = false;
             int dummyindex_c2 = 3;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(basebooleans_1, defval_c2, dummyindex_c2, out var test_h2);
-            var edgeState = VL.AppServices.CompilationHelper.Restore<EdgeStageState>(InterfaceSlot4, context);
+            var edgeState = VL.AppServices.CompilationHelper.Restore<EdgeStageState>(EdgeStageStateHolder, context);
             if (test_h2)
             {
                 if (edgeState is null)
@@ -555,14 +555,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     gdfggfter = new EdgeStageNodes()
                     {
-                        EdgeStrengthVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SV49XfBgBYCNE7PXy7HlOw")),
-                        EdgeThresholdVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GKkykLqd8zoHOYC1wDrAlD")),
-                        ErodeScaleVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RWDHWnD9mgJOq77mFbxhPW")),
-                        ErodeSmoothVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IH5bFCe8v2KC24W9SPA7h4")),
-                        BlurRadiusVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JiSAnoGJUKuRr1WyL0KexW")),
-                        GlowAmountVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "T8P31RpACpZT1YqJUOQvN7")),
-                        GlowThresholdVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OUwj0Jy7HyWWtj3JpI2k0x")),
-                        PosterizeLevels = _CoreLibBasics_._3D.Vector4._Operations_.CreateDefault(),
+                        EdgeRadiusVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SV49XfBgBYCNE7PXy7HlOw")),
+                        EdgeBrightnessVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GKkykLqd8zoHOYC1wDrAlD")),
+                        SeparationVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RWDHWnD9mgJOq77mFbxhPW")),
+                        MaxThresholdVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IH5bFCe8v2KC24W9SPA7h4")),
+                        GlowShapeVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JiSAnoGJUKuRr1WyL0KexW")),
+                        GlowBrightnessVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "T8P31RpACpZT1YqJUOQvN7")),
+                        GlowRadiusVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OUwj0Jy7HyWWtj3JpI2k0x")),
+                        Vector4Slot = _CoreLibBasics_._3D.Vector4._Operations_.CreateDefault(),
                     };
                     gdfggfter.PrimaryLfo = _CoreLibBasics_.Animation.Lfo.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ptq5nblDC3rOMcMGGjLxGq"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
                     gdfggfter.SecondaryLfo = _CoreLibBasics_.Animation.Lfo.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RqI3s48HizJLiYlTOTFv29"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
@@ -604,10 +604,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Threshold maps onto 0.01..20 and strength onto 0.01..10, so neither reaches 0.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(edgeThreshold, 0f, 1f, 0.01f, 20f, out var q);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(edgeStrength, 0f, 1f, 0.01f, 10f, out var q1);
-                var edgeStrengthValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.EdgeStrengthVar, q1);
+                var edgeStrengthValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.EdgeRadiusVar, q1);
                 VL.Core.IVLNode edgeNode = gdfggfter.EdgeNode;
                 VL.AppServices.CompilationHelper.WritePin(edgeNode.Inputs[0], ref dotsTexture);
-                var edgeThresholdValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.EdgeThresholdVar, q);
+                var edgeThresholdValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.EdgeBrightnessVar, q);
                 VL.AppServices.CompilationHelper.WritePin(edgeNode.Inputs[3], ref edgeThresholdValue);
                 VL.AppServices.CompilationHelper.WritePin(edgeNode.Inputs[4], ref edgeStrengthValue);
                 // Input 10 of the edge node is always true, as is input 12 of the erode node
@@ -631,14 +631,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.MorphologyType>((object)q7, out var q9);
                 VL.AppServices.CompilationHelper.WritePin(erodeNode.Inputs[3], ref q9);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(erodeScale, 0f, 1f, 0f, 10f, out var q10);
-                var erodeScaleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.ErodeScaleVar, q10);
+                var erodeScaleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.SeparationVar, q10);
                 VL.AppServices.CompilationHelper.WritePin(erodeNode.Inputs[4], ref erodeScaleValue);
                 // MinThreshold is a field value, not a parameter.
                 var minThreshold = MinThreshold;
                 VL.AppServices.CompilationHelper.WritePin(erodeNode.Inputs[5], ref minThreshold);
                 // Maps onto 0.1..1.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(erodeSmooth, 0f, 1f, 0.1f, 1f, out var q11);
-                var erodeSmoothValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.ErodeSmoothVar, q11);
+                var erodeSmoothValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.MaxThresholdVar, q11);
                 VL.AppServices.CompilationHelper.WritePin(erodeNode.Inputs[6], ref erodeSmoothValue);
                 var erodeOn = true;
                 VL.AppServices.CompilationHelper.WritePin(erodeNode.Inputs[12], ref erodeOn);
@@ -646,16 +646,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
                 // Maps onto 0..2.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(blurRadius, 0f, 1f, 0f, 2f, out var q13);
-                var blurRadiusValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.BlurRadiusVar, q13);
+                var blurRadiusValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.GlowShapeVar, q13);
                 VL.Core.IVLNode blurGlowNode = gdfggfter.BlurGlowNode;
                 VL.AppServices.CompilationHelper.WritePin(blurGlowNode.Inputs[0], ref q12);
                 VL.AppServices.CompilationHelper.WritePin(blurGlowNode.Inputs[4], ref blurRadiusValue);
                 // Maps onto 0.5..5: 0.5 gives 2.75.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(glowAmount, 0f, 1f, 0.5f, 5f, out var q14);
-                var glowAmountValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.GlowAmountVar, q14);
+                var glowAmountValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.GlowBrightnessVar, q14);
                 VL.AppServices.CompilationHelper.WritePin(blurGlowNode.Inputs[5], ref glowAmountValue);
                 // glowThreshold goes in unmapped.
-                var glowThresholdValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.GlowThresholdVar, glowThreshold);
+                var glowThresholdValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdfggfter.GlowRadiusVar, glowThreshold);
                 VL.AppServices.CompilationHelper.WritePin(blurGlowNode.Inputs[6], ref glowThresholdValue);
                 // Blur glow is switched on only while the raw blur radius differs from exactly 0.
                 // Even a tiny positive value turns it on, with a radius close to 0.
@@ -748,7 +748,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 gdfggfter.ErodeColorNode = erodeNode;
                 gdfggfter.BlurGlowNode = blurGlowNode;
                 gdfggfter.PosterizeHslNode = posterizeNode;
-                gdfggfter.PosterizeLevels = levels;
+                gdfggfter.Vector4Slot = levels;
                 gdfggfter.PrimaryLfo = lfoA;
                 gdfggfter.SecondaryLfo = lfoB;
                 gdfggfter.TertiaryLfo = lfoC;
@@ -757,7 +757,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 cache = cache.Update(inputs, context.IsImmutable, false, (object)gdfggfter, outputs);
                 edgeTexture = outputs.Item1;
                 edgeState.TextureCache = cache;
-                InterfaceSlot4 = edgeState;
+                EdgeStageStateHolder = edgeState;
             }
             else
             {
@@ -768,7 +768,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool defval_c3 = false;
             int dummyindex_c3 = 4;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(basebooleans_2, defval_c3, dummyindex_c3, out var test_h3);
-            var mosaicState = VL.AppServices.CompilationHelper.Restore<MosaicStageState>(InterfaceSlot5, context);
+            var mosaicState = VL.AppServices.CompilationHelper.Restore<MosaicStageState>(MosaicStageStateHolder, context);
             if (test_h3)
             {
                 if (mosaicState is null)
@@ -776,7 +776,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     mosaicState = new MosaicStageState();
                 }
 
-                var cache = mosaicState.TextureCache ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create<Stride.Graphics.Texture>(null));
+                var cache = mosaicState.MosaicCache ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create<Stride.Graphics.Texture>(null));
                 var inputs = System.ValueTuple.Create();
                 var gdderdturyuyfghvbnvb = VL.AppServices.CompilationHelper.Restore<MosaicStageNodes>((object)cache.State, context);
                 if (gdderdturyuyfghvbnvb is null)
@@ -784,12 +784,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     gdderdturyuyfghvbnvb = new MosaicStageNodes()
                     {
                         IterationZoomVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VZQH6FebEWpNfEDn6nfLjo")),
-                        KaleidoShiftVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OQK80kNF00hPcuqN2DQ2Ss")),
-                        KaleidoAngleVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Dyck7HMVJbZJVi93fHc7mA")),
-                        KaleidoSpinVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "J4at47P0QEIVPGdmtaeWTm")),
-                        MosaicCellsVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DBY4QxEtZGdEq4bygQheR4")),
-                        MosaicSpreadVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NpfTQA0YVZ6Xzpr4UqhyEj")),
-                        MosaicOffsetVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AHAtLgwI4zJBPo6p0UqKvE"))
+                        RotationVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OQK80kNF00hPcuqN2DQ2Ss")),
+                        ZoomVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Dyck7HMVJbZJVi93fHc7mA")),
+                        CellRotationVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "J4at47P0QEIVPGdmtaeWTm")),
+                        CellsVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DBY4QxEtZGdEq4bygQheR4")),
+                        MosaicRotationVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NpfTQA0YVZ6Xzpr4UqhyEj")),
+                        ScalingVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AHAtLgwI4zJBPo6p0UqKvE"))
                     };
                     gdderdturyuyfghvbnvb.MosaicNode = VL.AppServices.CompilationHelper.CreateNodeById(context, "Mosaic", "Stride.Textures.Filter");
                     gdderdturyuyfghvbnvb.KaleidoscopeNode = VL.AppServices.CompilationHelper.CreateNodeById(context, "Kaleidoscope", "Stride.Textures.Filter");
@@ -853,13 +853,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var zoomValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdderdturyuyfghvbnvb.IterationZoomVar, q13);
                 VL.AppServices.CompilationHelper.WritePin(kaleidoscopeNode.Inputs[12], ref zoomValue);
                 // shift and spin go in unmapped.
-                var shiftValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdderdturyuyfghvbnvb.KaleidoShiftVar, shift);
+                var shiftValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdderdturyuyfghvbnvb.RotationVar, shift);
                 VL.AppServices.CompilationHelper.WritePin(kaleidoscopeNode.Inputs[13], ref shiftValue);
                 // Angle maps onto -1..1.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(angle, 0f, 1f, -1f, 1f, out var q14);
-                var angleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdderdturyuyfghvbnvb.KaleidoAngleVar, q14);
+                var angleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdderdturyuyfghvbnvb.ZoomVar, q14);
                 VL.AppServices.CompilationHelper.WritePin(kaleidoscopeNode.Inputs[14], ref angleValue);
-                var spinValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdderdturyuyfghvbnvb.KaleidoSpinVar, spin);
+                var spinValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdderdturyuyfghvbnvb.CellRotationVar, spin);
                 VL.AppServices.CompilationHelper.WritePin(kaleidoscopeNode.Inputs[15], ref spinValue);
                 VL.AppServices.CompilationHelper.WritePin(kaleidoscopeNode.Inputs[22], ref q);
                 VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(kaleidoscopeNode.Outputs[0], out var q15);
@@ -878,15 +878,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(cellsX, 0f, 1f, 1f, 20f, out var q18);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(cellsY, 0f, 1f, 1f, 20f, out var q19);
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(q18, q19, out var cellsVector);
-                var cellsValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(gdderdturyuyfghvbnvb.MosaicCellsVar, cellsVector);
+                var cellsValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(gdderdturyuyfghvbnvb.CellsVar, cellsVector);
                 VL.AppServices.CompilationHelper.WritePin(mosaicNode.Inputs[4], ref cellsValue);
-                var spreadValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdderdturyuyfghvbnvb.MosaicSpreadVar, mosaicSpread);
+                var spreadValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdderdturyuyfghvbnvb.MosaicRotationVar, mosaicSpread);
                 VL.AppServices.CompilationHelper.WritePin(mosaicNode.Inputs[5], ref spreadValue);
                 // Offset maps onto 0.01..10 per axis.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(mosaicOffsetX, 0f, 1f, 0.01f, 10f, out var q20);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(mosaicOffsetY, 0f, 1f, 0.01f, 10f, out var q21);
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(q20, q21, out var mosaicOffsetVector);
-                var mosaicOffsetValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(gdderdturyuyfghvbnvb.MosaicOffsetVar, mosaicOffsetVector);
+                var mosaicOffsetValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(gdderdturyuyfghvbnvb.ScalingVar, mosaicOffsetVector);
                 VL.AppServices.CompilationHelper.WritePin(mosaicNode.Inputs[6], ref mosaicOffsetValue);
                 VL.AppServices.CompilationHelper.WritePin(mosaicNode.Inputs[12], ref q16);
                 VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(mosaicNode.Outputs[0], out var q22);
@@ -896,8 +896,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var outputs = System.ValueTuple.Create<Stride.Graphics.Texture>(q22);
                 cache = cache.Update(inputs, context.IsImmutable, false, (object)gdderdturyuyfghvbnvb, outputs);
                 mosaicTexture = outputs.Item1;
-                mosaicState.TextureCache = cache;
-                InterfaceSlot5 = mosaicState;
+                mosaicState.MosaicCache = cache;
+                MosaicStageStateHolder = mosaicState;
             }
             else
             {
@@ -908,7 +908,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool defval_c4 = false;
             int dummyindex_c4 = 5;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(basebooleans_3, defval_c4, dummyindex_c4, out var test_h4);
-            var magnifyState = VL.AppServices.CompilationHelper.Restore<MagnifyStageState>(InterfaceSlot6, context);
+            var magnifyState = VL.AppServices.CompilationHelper.Restore<MagnifyStageState>(MagnifyStageStateHolder, context);
             if (test_h4)
             {
                 if (magnifyState is null)
@@ -916,26 +916,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     magnifyState = new MagnifyStageState();
                 }
 
-                var cache = magnifyState.TextureCache ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create<Stride.Graphics.Texture>(null));
+                var cache = magnifyState.MagnifyCache ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create<Stride.Graphics.Texture>(null));
                 var inputs = System.ValueTuple.Create();
                 var gdovduciDsggg = VL.AppServices.CompilationHelper.Restore<MagnifyRippleState>((object)cache.State, context);
                 if (gdovduciDsggg is null)
                 {
                     gdovduciDsggg = new MagnifyRippleState()
                     {
-                        TunnelSpeedVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RWfdXgPufvOB4d1g3qzA0j")),
-                        TunnelAmplitudeVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Vc42LbYd3lDZMdbaJaFtIG")),
-                        TunnelFrequencyVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VTq6lzGDtWzSywPuvUon62")),
+                        TimeVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RWfdXgPufvOB4d1g3qzA0j")),
+                        RotationVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Vc42LbYd3lDZMdbaJaFtIG")),
+                        DistanceVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VTq6lzGDtWzSywPuvUon62")),
                         OffsetVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JNgqC8GmDWHSPhPCCxi2QC")),
-                        TunnelScaleVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UNiDKU24X8vHlpwrr4JP1l")),
+                        FogDistanceVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UNiDKU24X8vHlpwrr4JP1l")),
                         FogColorVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Nwn4NtWRfmeFOgvhKdSZbD")),
-                        MagnifyRotationVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AF6FzTi5IhcInAkstuaUu1")),
-                        MagnifyZoomVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OiD8eMePWVoOTRiEqye5gk")),
-                        MagnifyRadiusVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MbU7O8bNtZrZHDaFVm9biS"))
+                        InnerRadiusVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AF6FzTi5IhcInAkstuaUu1")),
+                        MagnificationVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OiD8eMePWVoOTRiEqye5gk")),
+                        OuterRadiusVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MbU7O8bNtZrZHDaFVm9biS"))
                     };
                     gdovduciDsggg.MagnifyNode = VL.AppServices.CompilationHelper.CreateNodeById(context, "Magnify", "Stride.Textures.Filter");
                     gdovduciDsggg.TunnelsNode = VL.AppServices.CompilationHelper.CreateNodeById(context, "Tunnels", "Stride.Textures.Filter");
-                    gdovduciDsggg.SpeedLfo = _CoreLibBasics_.Animation.Lfo.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VC9uKZnK632JkFfuVrva6n"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
+                    gdovduciDsggg.TunnelsLfo = _CoreLibBasics_.Animation.Lfo.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VC9uKZnK632JkFfuVrva6n"), _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault());
                     gdovduciDsggg.RippleNode = VL.AppServices.CompilationHelper.CreateNodeById(context, "Ripple", "Stride.Textures.Mixer");
                     gdovduciDsggg.CopyTextureNode = _VL_Stride_Rendering_.Stride.Textures.CopyTexture_UGdw4Tvemx5QK60AS7AHcT.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VCtzWjUFmwDPPGJyXfK2f8"));
                 }
@@ -988,7 +988,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(lin_speed, 0f, out var q8);
                 var test_re222 = false;
                 _CoreLibBasics_.Primitive.Boolean._Operations_.OR(q8, test_re222, out var q9);
-                var speedLfo = gdovduciDsggg.SpeedLfo;
+                var speedLfo = gdovduciDsggg.TunnelsLfo;
                 speedLfo = speedLfo.Update(q7, q9);
                 if (q9)
                 {
@@ -999,21 +999,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The LFO's first output maps from 0..1 onto -10..10: 0.5 gives 0 and 0.75 gives
                 // 5.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(q10, 0f, 1f, -10f, 10f, out var q11);
-                var v = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.TunnelSpeedVar, q11);
+                var v = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.TimeVar, q11);
                 VL.AppServices.CompilationHelper.WritePin(tunnelsNode.Inputs[4], ref v);
                 // Amplitude maps onto -1.6..1.6. Frequency below uses -5..10, where 0.5 gives 2.5.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Ampl, 0f, 1f, -1.6f, 1.6f, out var q12);
-                var v1 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.TunnelAmplitudeVar, q12);
+                var v1 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.RotationVar, q12);
                 VL.AppServices.CompilationHelper.WritePin(tunnelsNode.Inputs[5], ref v1);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(freq, 0f, 1f, -5f, 10f, out var q13);
-                var v2 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.TunnelFrequencyVar, q13);
+                var v2 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.DistanceVar, q13);
                 VL.AppServices.CompilationHelper.WritePin(tunnelsNode.Inputs[6], ref v2);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(offset, 0f, 1f, -1f, 1f, out var q14);
                 var v3 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.OffsetVar, q14);
                 VL.AppServices.CompilationHelper.WritePin(tunnelsNode.Inputs[7], ref v3);
                 // Scale maps onto 0.01..3.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(amplitude, 0f, 1f, 0.01f, 3f, out var q15);
-                var v4 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.TunnelScaleVar, q15);
+                var v4 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.FogDistanceVar, q15);
                 VL.AppServices.CompilationHelper.WritePin(tunnelsNode.Inputs[8], ref v4);
                 // The fog colour is built from raw HSV with alpha fixed at 0.8.
                 _CoreLibBasics_.Color.ColorRgba._Operations_.FromHSV(hue, sat, val, 0.8f, out var q16);
@@ -1030,14 +1030,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(centerX, centerY, out var q19);
                 VL.AppServices.CompilationHelper.WritePin(magnifyNode.Inputs[2], ref q19);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(rotation, 0f, 1f, -1f, 1f, out var q20);
-                var v6 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.MagnifyRotationVar, q20);
+                var v6 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.InnerRadiusVar, q20);
                 VL.AppServices.CompilationHelper.WritePin(magnifyNode.Inputs[3], ref v6);
                 // Zoom maps onto 0..5 and radius below onto 0..1.5.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(zoom, 0f, 1f, 0f, 5f, out var q21);
-                var v7 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.MagnifyZoomVar, q21);
+                var v7 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.MagnificationVar, q21);
                 VL.AppServices.CompilationHelper.WritePin(magnifyNode.Inputs[4], ref v7);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(radius, 0f, 1f, 0f, 1.5f, out var q22);
-                var v8 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.MagnifyRadiusVar, q22);
+                var v8 = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdovduciDsggg.OuterRadiusVar, q22);
                 VL.AppServices.CompilationHelper.WritePin(magnifyNode.Inputs[5], ref v8);
                 // magnifyEnable, computed at the top of the stage, drives input 11.
                 VL.AppServices.CompilationHelper.WritePin(magnifyNode.Inputs[11], ref q);
@@ -1077,15 +1077,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 gdovduciDsggg.TunnelsNode = tunnelsNode;
                 // The tunnel type ordinal is kept in the node set.
                 gdovduciDsggg.SlotIndex = q2;
-                gdovduciDsggg.SpeedLfo = speedLfo;
+                gdovduciDsggg.TunnelsLfo = speedLfo;
                 gdovduciDsggg.MagnifyNode = magnifyNode;
                 gdovduciDsggg.RippleNode = rippleNode;
                 gdovduciDsggg.CopyTextureNode = copyTextureNode;
                 var outputs = System.ValueTuple.Create<Stride.Graphics.Texture>(q30);
                 cache = cache.Update(inputs, context.IsImmutable, false, (object)gdovduciDsggg, outputs);
                 magnifyTexture = outputs.Item1;
-                magnifyState.TextureCache = cache;
-                InterfaceSlot6 = magnifyState;
+                magnifyState.MagnifyCache = cache;
+                MagnifyStageStateHolder = magnifyState;
             }
             else
             {
@@ -1096,7 +1096,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool defval_c5 = false;
             int dummyindex_c5 = 6;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(basebooleans_4, defval_c5, dummyindex_c5, out var test_h5);
-            var distortState = VL.AppServices.CompilationHelper.Restore<DistortStageState>(InterfaceSlot7, context);
+            var distortState = VL.AppServices.CompilationHelper.Restore<DistortStageState>(DistortStageStateHolder, context);
             if (test_h5)
             {
                 if (distortState is null)
@@ -1111,21 +1111,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     sthrweqja = new DistortStageNodes()
                     {
-                        FlowTimeVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UmkCVRdXviYOsPmUcCkGYD")),
-                        NoiseScaleVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Qxafme8q3e8Fy3quDJ0YT2")),
-                        NoiseShiftVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TCs1DixiRTZSpJR0D7V77I")),
-                        FlowStrengthVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NfiPN0GtDdBJcQM4hIdDz8")),
-                        FlowDetailVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "E5gw5asq0CdHALi7B7SrQO")),
-                        TimeOffsetVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MqFXtjPJg24US60oEpQsWG")),
-                        NormalStrengthVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OLi49349KGqRKHHKt27GdD")),
-                        NormalScaleVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VltosCLqhryQT9JlqqseuD")),
-                        AdsrVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DoOOGZAH9tPNWSXi7zRDcd")),
-                        DilateRadiusVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LGMfG3zPKsEUukoMUDseLQ")),
-                        EchoOffsetVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JzhYGnKOV9zCEFw9JoTDTd")),
-                        EchoAmountVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GiwWJqgzEZ8V0yTBLHPYrE")),
+                        __monadicValue_UmkCVRdXviYOsPmUcCkGYD = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UmkCVRdXviYOsPmUcCkGYD")),
+                        __monadicValue_Qxtnys3g3e0Lf0qeKO9VL8 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Qxafme8q3e8Fy3quDJ0YT2")),
+                        __monadicValue_TCx3WgrxKIDOoHI2X7D19H = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TCs1DixiRTZSpJR0D7V77I")),
+                        __monadicValue_NfqNK6XtLiWNdWH4nVqBe2 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NfiPN0GtDdBJcQM4hIdDz8")),
+                        __monadicValue_E5yb0cxu8ThMNWw9S2EuPJ = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "E5gw5asq0CdHALi7B7SrQO")),
+                        __monadicValue_MqCIawVNl67QU70gFuRfPO = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MqFXtjPJg24US60oEpQsWG")),
+                        __monadicValue_OLr86635FFdLNCPNu05JeQ = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OLi49349KGqRKHHKt27GdD")),
+                        __monadicValue_VltosCLqhryQT9JlqqseuD = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VltosCLqhryQT9JlqqseuD")),
+                        __monadicValue_DoQPYIMQ1sNNFQTw3nOVlb = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DoOOGZAH9tPNWSXi7zRDcd")),
+                        __monadicValue_LGRyQ8pQBwUMjmqAMSkjOM = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LGMfG3zPKsEUukoMUDseLQ")),
+                        __monadicValue_JzvTWxIYP3gOFIt0KfQZRr = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JzhYGnKOV9zCEFw9JoTDTd")),
+                        __monadicValue_GidICcovVH2M3vUNSSVBeV = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GiwWJqgzEZ8V0yTBLHPYrE")),
                         CenterSlot = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(),
-                        DrosteCenterVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RyrsDqKwKjNC89T3rH6QPl")),
-                        DrosteZoomVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MoL9JihbihFL7t2cpUohlh"))
+                        __monadicValue_RygoWtVgWkOL16Y4iU0QOm = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RyrsDqKwKjNC89T3rH6QPl")),
+                        __monadicValue_MoL9JihbihFL7t2cpUohlh = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MoL9JihbihFL7t2cpUohlh"))
                     };
                     var integratorStart = DefaultLevel;
                     sthrweqja.DistortFlowNode = _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Distort_Flow_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "H93bbsezb8vEKHAtHsdZEJ"));
@@ -1184,11 +1184,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // advances only on calls where this stage is enabled.
                 integrator = integrator.Step<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(q3);
                 integrator = integrator.GetValue(out var q4);
-                var flowTime = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.FlowTimeVar, q4);
+                var flowTime = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_UmkCVRdXviYOsPmUcCkGYD, q4);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(noiseScale, 0f, 1f, 0.1f, 5f, out var q5);
-                var noiseScaleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.NoiseScaleVar, q5);
+                var noiseScaleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_Qxtnys3g3e0Lf0qeKO9VL8, q5);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(noiseShift, 0f, 1f, -1.5f, 1.5f, out var q6);
-                var noiseShiftValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.NoiseShiftVar, q6);
+                var noiseShiftValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_TCx3WgrxKIDOoHI2X7D19H, q6);
                 var bubbleNoise = sthrweqja.BubbleNoiseNode;
                 var backgroundColor = BackgroundColor;
                 var bubbleColor = BubbleColor;
@@ -1207,9 +1207,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 int flowStepCount = q9;
                 // Strength maps onto 0..2 and detail onto 0.01..1.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(flowStrength, 0f, 1f, 0f, 2f, out var q11);
-                var flowStrengthValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.FlowStrengthVar, q11);
+                var flowStrengthValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_NfqNK6XtLiWNdWH4nVqBe2, q11);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(flowDetail, 0f, 1f, 0.01f, 1f, out var q12);
-                var flowDetailValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.FlowDetailVar, q12);
+                var flowDetailValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_E5yb0cxu8ThMNWw9S2EuPJ, q12);
                 distortFlow = distortFlow.SetParameters(noiseTexture, flowStepCount, flowStrengthValue, flowDetailValue);
                 distortFlow = distortFlow.Update_(q);
                 Stride.Graphics.Texture flowTexture = default;
@@ -1218,7 +1218,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 bubbleNoise = bubbleNoise.Update_(noiseOn);
 
                 // The time offset is the same integrator value as the flow time.
-                var timeOffset = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.TimeOffsetVar, q4);
+                var timeOffset = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_MqCIawVNl67QU70gFuRfPO, q4);
                 var valueMapInput = sthrweqja.ValueMapInputNode;
                 var channelType = ChannelType;
                 VL.Stride.Shaders.ShaderFX.DeclSampler customSampler = null;
@@ -1237,9 +1237,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Strength maps onto 1..10 and scale onto 0.1..5. The normal map is always updated
                 // with true, and its texture feeds the echo.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(normalStrength, 0f, 1f, 1f, 10f, out var q13);
-                var normalStrengthValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.NormalStrengthVar, q13);
+                var normalStrengthValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_OLr86635FFdLNCPNu05JeQ, q13);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(normalScale, 0f, 1f, 0.1f, 5f, out var q14);
-                var normalScaleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.NormalScaleVar, q14);
+                var normalScaleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_VltosCLqhryQT9JlqqseuD, q14);
                 normalMap = normalMap.SetParameters(normalStrengthValue, normalScaleValue);
                 var normalOn = true;
                 normalMap = normalMap.Update_(normalOn);
@@ -1247,7 +1247,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 normalMap = normalMap.GetTexture_(ref normalTexture);
                 // product is the sum multiplied by Adsr_core. The pair (sum, product) becomes the
                 // droste offset vector.
-                var adsrValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.AdsrVar, Adsr_core);
+                var adsrValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_DoQPYIMQ1sNNFQTw3nOVlb, Adsr_core);
                 var multiplyNode = sthrweqja.MultiplyNode;
                 multiplyNode = multiplyNode.Update<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(sum, adsrValue, out var product);
                 var vector2Node = sthrweqja.Vector2Node;
@@ -1266,7 +1266,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.MorphologyType>((object)q19, out var q21);
                 // Radius maps onto 0.1..10.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(dilate_Radius, 0f, 1f, 0.1f, 10f, out var q22);
-                var dilateRadiusValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.DilateRadiusVar, q22);
+                var dilateRadiusValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_LGRyQ8pQBwUMjmqAMSkjOM, q22);
                 var fineMinThreshold = FineMinThreshold;
                 dilate = dilate.SetParameters(q16, q21, dilateRadiusValue, fineMinThreshold, materialValue);
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreaterThan(dilateEnable, 0.5f, out var q23);
@@ -1279,8 +1279,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Offset maps onto 0.001..0.1. The echo amount goes in unmapped, and the last flag
                 // is always false.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(echoOffset, 0f, 1f, 0.001f, 0.1f, out var q24);
-                var echoOffsetValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.EchoOffsetVar, q24);
-                var echoAmountValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.EchoAmountVar, echoAmount);
+                var echoOffsetValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_JzvTWxIYP3gOFIt0KfQZRr, q24);
+                var echoAmountValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_GidICcovVH2M3vUNSSVBeV, echoAmount);
                 var echoFlag = false;
                 displaceEcho = displaceEcho.SetParameters(normalTexture, echoOffsetValue, echoAmountValue, echoFlag);
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreaterThan(echoEnable, 0.5f, out var q25);
@@ -1301,10 +1301,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(drosteCenterX, 0f, 1f, -0.5f, 0.5f, out var q32);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(drosteCenterY, 0f, 1f, -0.5f, 0.5f, out var q33);
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(q32, q33, out var drosteCenter);
-                var drosteCenterValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(sthrweqja.DrosteCenterVar, drosteCenter);
+                var drosteCenterValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(sthrweqja.__monadicValue_RygoWtVgWkOL16Y4iU0QOm, drosteCenter);
                 // Zoom maps onto 0.09..1, so it never reaches 0.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(drosteZoom, 0f, 1f, 0.09f, 1f, out var q34);
-                var drosteZoomValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.DrosteZoomVar, q34);
+                var drosteZoomValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(sthrweqja.__monadicValue_MoL9JihbihFL7t2cpUohlh, q34);
                 droste = droste.SetParameters(repeatCount, offsetVector, drosteCenterValue, drosteZoomValue);
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreaterThan(drosteEnable, 0.5f, out var q35);
                 droste = droste.Update_(q35);
@@ -1317,28 +1317,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 sthrweqja.IntegratorNode = integrator;
                 sthrweqja.BubbleNoiseNode = bubbleNoise;
                 sthrweqja.IntSlotA = q9;
-                sthrweqja.FlowStrengthSlot = q11;
+                sthrweqja.__slot_OtLKuQpO50mM5I1HCy20Ns = q11;
                 sthrweqja.FloatSlotB = q12;
                 sthrweqja.ValueMapInputNode = valueMapInput;
                 sthrweqja.AddNode = addNode;
                 sthrweqja.ValueMapNode = valueMap;
                 sthrweqja.NormalMapNode = normalMap;
-                sthrweqja.NormalStrengthSlot = q13;
-                sthrweqja.NormalScaleSlot = q14;
+                sthrweqja.__slot_QbRin0xbbN2NhbDSXB8ib4 = q13;
+                sthrweqja.__slot_D9aNeZ7MRorMJY8IRtDFhG = q14;
                 sthrweqja.MultiplyNode = multiplyNode;
                 sthrweqja.Vector2Node = vector2Node;
                 sthrweqja.DilateNode = dilate;
                 sthrweqja.IntSlotB = q19;
                 sthrweqja.DisplaceEchoNode = displaceEcho;
                 sthrweqja.FloatSlotE = q24;
-                sthrweqja.EchoAmountSlot = echoAmount;
+                sthrweqja.__slot_FZIbP9vIz6cMVv6jVrD61a = echoAmount;
                 sthrweqja.DrosteNode = droste;
                 sthrweqja.CenterSlot = drosteCenter;
                 var outputs = System.ValueTuple.Create<Stride.Graphics.Texture>(drosteTexture);
                 cache = cache.Update(inputs, context.IsImmutable, false, (object)sthrweqja, outputs);
                 distortTexture = outputs.Item1;
                 distortState.TextureCache = cache;
-                InterfaceSlot7 = distortState;
+                DistortStageStateHolder = distortState;
             }
             else
             {
@@ -1349,7 +1349,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool defval_c6 = false;
             int dummyindex_c6 = 7;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(basebooleans_5, defval_c6, dummyindex_c6, out var test_h6);
-            var glowState = VL.AppServices.CompilationHelper.Restore<GlowStageState>(InterfaceSlot8, context);
+            var glowState = VL.AppServices.CompilationHelper.Restore<GlowStageState>(GlowStageStateHolder, context);
             if (test_h6)
             {
                 if (glowState is null)
@@ -1357,33 +1357,33 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     glowState = new GlowStageState();
                 }
 
-                var cache = glowState.TextureCache ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create<Stride.Graphics.Texture>(null));
+                var cache = glowState.GlowCache ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create<Stride.Graphics.Texture>(null));
                 var inputs = System.ValueTuple.Create();
                 var gdddddd = VL.AppServices.CompilationHelper.Restore<EffectState>((object)cache.State, context);
                 if (gdddddd is null)
                 {
                     gdddddd = new EffectState()
                     {
-                        NoiseScaleVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TdMYEKltm50PWegvnOjisN")),
-                        NoiseTimeVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ErHJZXFgpbUJLltGc8CHaM")),
-                        NoiseShiftVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "I4g9mISHGeTKwSknkIC1Ch")),
-                        GlowRadiusVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "B3PPnLGpzHsEjHjyR4BBx4")),
-                        GlowStrengthVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CYUqGoNympMPvljG2ULPtn")),
-                        GlowThresholdVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QHPBeHthP20Evqx66jG9fw")),
-                        GlowKneeVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NATT8p5IYfvChMoQdn0rrU")),
-                        GlowGainVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Tvub9DavUsBNcQbVJDeQnY")),
-                        GlowMixVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MfKXmHFCFx2XwEKBNcXTdX")),
-                        GlowStepsVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MAfgcBkaT5MUoRm16p6wBT")),
-                        RadialCenterVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HpJYIzKNXg2ZPkyqrkQ2Rm")),
-                        RadialZoomVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Lg8Uy24tvraUQ6YNWGVNMo")),
-                        RadialStrengthVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VYDKf3QuUqnDh1lf7n8tXZ")),
-                        RadialFalloffVar = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KEMb8MPcII1BVuHpYSth1e"))
+                        FrequencyValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TdMYEKltm50PWegvnOjisN")),
+                        TimeValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ErHJZXFgpbUJLltGc8CHaM")),
+                        ContrastValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "I4g9mISHGeTKwSknkIC1Ch")),
+                        ShapeValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "B3PPnLGpzHsEjHjyR4BBx4")),
+                        HighlightBoostValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CYUqGoNympMPvljG2ULPtn")),
+                        ExposureValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QHPBeHthP20Evqx66jG9fw")),
+                        SaturationValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NATT8p5IYfvChMoQdn0rrU")),
+                        AutoExposureFactorValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Tvub9DavUsBNcQbVJDeQnY")),
+                        MaxRadiusValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MfKXmHFCFx2XwEKBNcXTdX")),
+                        PreBlurWidthValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MAfgcBkaT5MUoRm16p6wBT")),
+                        DirectionValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HpJYIzKNXg2ZPkyqrkQ2Rm")),
+                        WeightValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Lg8Uy24tvraUQ6YNWGVNMo")),
+                        RadialExposureValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VYDKf3QuUqnDh1lf7n8tXZ")),
+                        DecayValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KEMb8MPcII1BVuHpYSth1e"))
                     };
                     // GlowIntegratorStart applies only when the node set is first created.
-                    float integratorStart = GlowIntegratorStart;
+                    float integratorStart = SecondaryLevel;
                     gdddddd.BubbleNoiseNode = _VL_Addons_Stride_.Stride.TextureFX.Source.Noise.BubbleNoise_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Tta6TkCR0QtQNatzbQII57"));
                     gdddddd.IntegratorNode = _CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<float>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FARK7Ei3WynC5Vnb1xDUsS"), integratorStart);
-                    gdddddd.RadialValueMap = _VL_Addons_Stride_.Stride.TextureFX.Inputs.ValueMap_GUehiHSdActPTNPUNnVyiq.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Umo89jQZ0XkC2SdFbfiHzV"));
+                    gdddddd.BubbleValueMap = _VL_Addons_Stride_.Stride.TextureFX.Inputs.ValueMap_GUehiHSdActPTNPUNnVyiq.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Umo89jQZ0XkC2SdFbfiHzV"));
                     gdddddd.GlowNode = _VL_Addons_Stride_.Stride.TextureFX.Filter.Glow.Glow_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ETC3FrTVHSxPmACaR9Z6cN"));
                     gdddddd.GlowValueMap = _VL_Addons_Stride_.Stride.TextureFX.Inputs.ValueMap_GUehiHSdActPTNPUNnVyiq.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VhIK7KyiKPJKL8emqyLIX7"));
                     gdddddd.RadialGlowNode = _VL_Addons_Stride_.Stride.TextureFX.Filter.Glow.Glow_Radial_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QGM7cY2pjQuH839utdUmZc"));
@@ -1413,7 +1413,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Falloff is mapped onto 0.01..2 here but only used at the radial glow.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(radialFalloff, 0f, 1f, 0.01f, 2f, out var q);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(noiseScale, 0f, 1f, 0.1f, 5f, out var q1);
-                var noiseScaleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.NoiseScaleVar, q1);
+                var noiseScaleValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.FrequencyValue, q1);
                 // Same step formula as the distort stage, but a separate integrator. The two noise
                 // times therefore advance independently, each only while its own stage is enabled.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(noiseSpeed, 0f, 1f, 0f, 0.38f, out var q2);
@@ -1422,9 +1422,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var integrator = gdddddd.IntegratorNode;
                 integrator = integrator.Step<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(q4);
                 integrator = integrator.GetValue(out var q5);
-                var noiseTimeValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.NoiseTimeVar, q5);
+                var noiseTimeValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.TimeValue, q5);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(noiseShift, 0f, 1f, -1.5f, 1.5f, out var q6);
-                var noiseShiftValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.NoiseShiftVar, q6);
+                var noiseShiftValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.ContrastValue, q6);
                 var bubbleNoise = gdddddd.BubbleNoiseNode;
                 var backgroundColor = SecondaryBackgroundColor;
                 var bubbleColor = SecondaryBubbleColor;
@@ -1447,15 +1447,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 VL.Stride.Shaders.ShaderFX.SetVar<float> glowMapValue = default;
                 glowValueMap = glowValueMap.Update(noiseTexture, glowChannel, glowSampler, ref glowMapValue);
                 // Radius, strength, threshold, knee, gain and mix go in unmapped.
-                var glowRadiusValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.GlowRadiusVar, glowRadius);
-                var glowStrengthValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.GlowStrengthVar, glowStrength);
-                var glowThresholdValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.GlowThresholdVar, glowThreshold);
-                var glowKneeValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.GlowKneeVar, glowKnee);
-                var glowGainValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.GlowGainVar, glowGain);
-                var glowMixValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.GlowMixVar, glowMix);
+                var glowRadiusValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.ShapeValue, glowRadius);
+                var glowStrengthValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.HighlightBoostValue, glowStrength);
+                var glowThresholdValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.ExposureValue, glowThreshold);
+                var glowKneeValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.SaturationValue, glowKnee);
+                var glowGainValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.AutoExposureFactorValue, glowGain);
+                var glowMixValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.MaxRadiusValue, glowMix);
                 // Steps map onto 1..20 and stay fractional: 0.5 gives 10.5.
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(glowSteps, 0f, 1f, 1f, 20f, out var q9);
-                var glowStepsValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.GlowStepsVar, q9);
+                var glowStepsValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.PreBlurWidthValue, q9);
                 var glowFlag = true;
                 var sampler = TextureSampler;
                 // The glow takes a fixed true flag, the TextureSampler field, and one channel of
@@ -1465,7 +1465,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Stride.Graphics.Texture glowTexture = default;
                 glow = glow.GetTexture_(ref glowTexture);
 
-                var radialValueMap = gdddddd.RadialValueMap;
+                var radialValueMap = gdddddd.BubbleValueMap;
                 var radialChannel = ThirdChannelType;
                 VL.Stride.Shaders.ShaderFX.DeclSampler radialSampler = null;
                 VL.Stride.Shaders.ShaderFX.SetVar<float> radialMapValue = default;
@@ -1477,11 +1477,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(radialCenterX, 0f, 1f, -0.5f, 0.5f, out var q10);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(radialCenterY, 0f, 1f, -0.5f, 0.5f, out var q11);
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(q10, q11, out var radialCenter);
-                var radialCenterValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(gdddddd.RadialCenterVar, radialCenter);
+                var radialCenterValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(gdddddd.DirectionValue, radialCenter);
                 _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(radialZoom, 0f, 1f, 0f, 2f, out var q12);
-                var radialZoomValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.RadialZoomVar, q12);
-                var radialStrengthValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.RadialStrengthVar, radialStrength);
-                var radialFalloffValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.RadialFalloffVar, q);
+                var radialZoomValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.WeightValue, q12);
+                var radialStrengthValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.RadialExposureValue, radialStrength);
+                var radialFalloffValue = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(gdddddd.DecayValue, q);
                 // The radial glow sample count is fixed at 64.
                 int radialSamples = 64;
                 var highlightColor = HighlightColor;
@@ -1493,22 +1493,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Stride.Graphics.Texture radialTexture = default;
                 radialGlow = radialGlow.GetTexture_(ref radialTexture);
 
-                gdddddd.TimeStepSlot = q4;
+                gdddddd.FrequencySlot = q4;
                 gdddddd.IntegratorNode = integrator;
                 gdddddd.BubbleNoiseNode = bubbleNoise;
                 gdddddd.GlowNode = glow;
                 gdddddd.GlowValueMap = glowValueMap;
-                gdddddd.GlowRadiusSlot = glowRadius;
-                gdddddd.GlowStrengthSlot = glowStrength;
+                gdddddd.ContrastSlot = glowRadius;
+                gdddddd.ShapeSlot = glowStrength;
                 gdddddd.HighlightBoostSlot = glowThreshold;
-                gdddddd.GlowKneeSlot = glowKnee;
-                gdddddd.RadialValueMap = radialValueMap;
+                gdddddd.ExposureSlot = glowKnee;
+                gdddddd.BubbleValueMap = radialValueMap;
                 gdddddd.RadialGlowNode = radialGlow;
                 var outputs = System.ValueTuple.Create<Stride.Graphics.Texture>(radialTexture);
                 cache = cache.Update(inputs, context.IsImmutable, false, (object)gdddddd, outputs);
                 finalTexture = outputs.Item1;
-                glowState.TextureCache = cache;
-                InterfaceSlot8 = glowState;
+                glowState.GlowCache = cache;
+                GlowStageStateHolder = glowState;
             }
             else
             {

@@ -20,16 +20,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
         // Cleared first so the pin group never carries labels from an earlier state if a step
         // below throws.
-        @__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL = default(B::Spread<B::Spread<string>>);
+        @InputPinGroup = default(B::Spread<B::Spread<string>>);
         // The label slots are read into locals before any field is written, so the groups added
         // below come from the slots as they stood on entry.
-        var @firstLabels = @__slot_S1pQMgb3G6rM90asLuJYiH;
+        var @firstLabels = @BumpLabels;
         var @distortionLabels = @DistortionLabels;
-        var @thirdLabels = @__slot_RnDH0RGo1D8Mh5eZZtWDm9;
+        var @thirdLabels = @PixelatorLabels;
         var @edgeLabels = @EdgeLabels;
-        var @fifthLabels = @__slot_Rh9viJR9A6sQFbsC0qN2t8;
-        var @sixthLabels = @__slot_R4YmGKS3XeCLLgOoUtGslt;
-        var @seventhLabels = @__slot_Vsqfo9Pe1z6Os9EZS3YOCy;
+        var @fifthLabels = @MirrorLabels;
+        var @sixthLabels = @TunnelLabels;
+        var @seventhLabels = @DeformLabels;
         var @glowLabels = @GlowLabels;
         var @baseBooleans = @BooleanSlot;
         var @effectNames = @EffectNames;
@@ -47,13 +47,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         var @allLabels = @builder.Commit();
         // The pin group keeps the committed eight-entry spread, so a later read through its key
         // returns the labels exactly as they were built here.
-        @__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL = @allLabels;
+        @InputPinGroup = @allLabels;
         // Cons runs on the committed spread, so Result holds the same eight groups in the same
         // order; reordering the adds above shifts which labels a selector value reaches.
         _VL_Collections_.Collections.Spread._Operations_.Cons<B::Spread<string>>(@allLabels, out var @result);
         this.@Result = @result;
         this.@basebooleans = @baseBooleans;
-        this.@ExtraTextSlot = @effectNames;
+        this.@FxNameSlots = @effectNames;
         // Textures start as null; code that reads them before any input arrives must allow for no
         // texture.
         this.@TestureIn = null;
@@ -78,8 +78,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     [C::CompilerServices.Smell(C::SymbolSmell.Constructor)]
     public @Main.SourceFXSelectorclass_C @__CreateDefault__()
     {
-        @__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL = default(B::Spread<B::Spread<string>>);
-        this.@ExtraTextSlot = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+        @InputPinGroup = default(B::Spread<B::Spread<string>>);
+        this.@FxNameSlots = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
         this.@TestureIn = null;
         this.@DataFxin = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
         this.@TextureOut = null;
@@ -110,14 +110,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // Slots are released in reverse, eighth down to first, the opposite of the order
                 // the copy constructor assigns them.
-                H::CompilationHelper.ShieldedDisposeForManagedFields(InterfaceSlot8);
-                H::CompilationHelper.ShieldedDisposeForManagedFields(InterfaceSlot7);
-                H::CompilationHelper.ShieldedDisposeForManagedFields(InterfaceSlot6);
-                H::CompilationHelper.ShieldedDisposeForManagedFields(InterfaceSlot5);
-                H::CompilationHelper.ShieldedDisposeForManagedFields(InterfaceSlot4);
-                H::CompilationHelper.ShieldedDisposeForManagedFields(InterfaceSlot3);
-                H::CompilationHelper.ShieldedDisposeForManagedFields(InterfaceSlot2);
-                H::CompilationHelper.ShieldedDisposeForManagedFields(InterfaceSlot1);
+                H::CompilationHelper.ShieldedDisposeForManagedFields(GlowStageStateHolder);
+                H::CompilationHelper.ShieldedDisposeForManagedFields(DistortStageStateHolder);
+                H::CompilationHelper.ShieldedDisposeForManagedFields(MagnifyStageStateHolder);
+                H::CompilationHelper.ShieldedDisposeForManagedFields(MosaicStageStateHolder);
+                H::CompilationHelper.ShieldedDisposeForManagedFields(EdgeStageStateHolder);
+                H::CompilationHelper.ShieldedDisposeForManagedFields(DotsStageStateHolder);
+                H::CompilationHelper.ShieldedDisposeForManagedFields(PolarStageStateHolder);
+                H::CompilationHelper.ShieldedDisposeForManagedFields(BumpStageStateHolder);
             }
         }
 
@@ -148,7 +148,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public SourceFXSelectorclass_C(@Main.SourceFXSelectorclass_C other)
             : base(other)
         {
-        this.@ExtraTextSlot = other.@ExtraTextSlot;
+        this.@FxNameSlots = other.@FxNameSlots;
         this.@TestureIn = other.@TestureIn;
         this.@DataFxin = other.@DataFxin;
         this.@TextureOut = other.@TextureOut;
@@ -160,15 +160,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         this.@Adsr = other.@Adsr;
         this.@Bang = other.@Bang;
         this.@Result = other.@Result;
-            this.@InterfaceSlot1 = other.@InterfaceSlot1;
-            this.@InterfaceSlot2 = other.@InterfaceSlot2;
-            this.@InterfaceSlot3 = other.@InterfaceSlot3;
-            this.@InterfaceSlot4 = other.@InterfaceSlot4;
-            this.@InterfaceSlot5 = other.@InterfaceSlot5;
-            this.@InterfaceSlot6 = other.@InterfaceSlot6;
-            this.@InterfaceSlot7 = other.@InterfaceSlot7;
-            this.@InterfaceSlot8 = other.@InterfaceSlot8;
-        this.@__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL = other.@__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL;
+            this.@BumpStageStateHolder = other.@BumpStageStateHolder;
+            this.@PolarStageStateHolder = other.@PolarStageStateHolder;
+            this.@DotsStageStateHolder = other.@DotsStageStateHolder;
+            this.@EdgeStageStateHolder = other.@EdgeStageStateHolder;
+            this.@MosaicStageStateHolder = other.@MosaicStageStateHolder;
+            this.@MagnifyStageStateHolder = other.@MagnifyStageStateHolder;
+            this.@DistortStageStateHolder = other.@DistortStageStateHolder;
+            this.@GlowStageStateHolder = other.@GlowStageStateHolder;
+        this.@InputPinGroup = other.@InputPinGroup;
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             // The key for ExtraTextSlot is the slot id, not the field name, and the interface
             // slots use their own ids, so these keys must match those in the property reader.
-            return this.@__WITH__(H::CompilationHelper.GetValueOrExisting<B::Spread<string>>(values, "__slot_TWNJnqLz2JsP7QkpulGyyq", ref ExtraTextSlot), H::CompilationHelper.GetValueOrExisting<Stride.Graphics.Texture>(values, "TestureIn", ref TestureIn), H::CompilationHelper.GetValueOrExisting<B::Spread<float>>(values, "DataFxin", ref DataFxin), H::CompilationHelper.GetValueOrExisting<Stride.Graphics.Texture>(values, "TextureOut", ref TextureOut), H::CompilationHelper.GetValueOrExisting<B::Spread<bool>>(values, "basebooleans", ref basebooleans), H::CompilationHelper.GetValueOrExisting<int>(values, "Selector", ref Selector), H::CompilationHelper.GetValueOrExisting<B::Spread<bool>>(values, "SelectionSpread", ref SelectionSpread), H::CompilationHelper.GetValueOrExisting<string>(values, "SelectedFXname", ref SelectedFXname), H::CompilationHelper.GetValueOrExisting<B::Spread<string>>(values, "SelectedFxParamNames", ref SelectedFxParamNames), H::CompilationHelper.GetValueOrExisting<float>(values, "Adsr", ref Adsr), H::CompilationHelper.GetValueOrExisting<bool>(values, "Bang", ref Bang), H::CompilationHelper.GetValueOrExisting<B::Spread<B::Spread<string>>>(values, "Result", ref Result), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_HoFz90qUHk3LX6WcxKRuEI", ref InterfaceSlot1), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_AwyoWlORI1UOgVTcH6yfFQ", ref InterfaceSlot2), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_TFqoDph5nDMMAH1CC8tGnN", ref InterfaceSlot3), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_AYvYEjcdhFTLI3HVOKrhGL", ref InterfaceSlot4), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_F8cu5gz9BoSPL80SQCaYY0", ref InterfaceSlot5), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_F7cmsQb88fIMF3zMqyaZmJ", ref InterfaceSlot6), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_T6ysY3EmFpQQdafhdcYhwM", ref InterfaceSlot7), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_H93vKdD2ikoLiJJhcCSbjM", ref InterfaceSlot8), H::CompilationHelper.GetValueOrExisting<B::Spread<B::Spread<string>>>(values, "__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL", ref __pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL));
+            return this.@__WITH__(H::CompilationHelper.GetValueOrExisting<B::Spread<string>>(values, "__slot_TWNJnqLz2JsP7QkpulGyyq", ref FxNameSlots), H::CompilationHelper.GetValueOrExisting<Stride.Graphics.Texture>(values, "TestureIn", ref TestureIn), H::CompilationHelper.GetValueOrExisting<B::Spread<float>>(values, "DataFxin", ref DataFxin), H::CompilationHelper.GetValueOrExisting<Stride.Graphics.Texture>(values, "TextureOut", ref TextureOut), H::CompilationHelper.GetValueOrExisting<B::Spread<bool>>(values, "basebooleans", ref basebooleans), H::CompilationHelper.GetValueOrExisting<int>(values, "Selector", ref Selector), H::CompilationHelper.GetValueOrExisting<B::Spread<bool>>(values, "SelectionSpread", ref SelectionSpread), H::CompilationHelper.GetValueOrExisting<string>(values, "SelectedFXname", ref SelectedFXname), H::CompilationHelper.GetValueOrExisting<B::Spread<string>>(values, "SelectedFxParamNames", ref SelectedFxParamNames), H::CompilationHelper.GetValueOrExisting<float>(values, "Adsr", ref Adsr), H::CompilationHelper.GetValueOrExisting<bool>(values, "Bang", ref Bang), H::CompilationHelper.GetValueOrExisting<B::Spread<B::Spread<string>>>(values, "Result", ref Result), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_HoFz90qUHk3LX6WcxKRuEI", ref BumpStageStateHolder), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_AwyoWlORI1UOgVTcH6yfFQ", ref PolarStageStateHolder), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_TFqoDph5nDMMAH1CC8tGnN", ref DotsStageStateHolder), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_AYvYEjcdhFTLI3HVOKrhGL", ref EdgeStageStateHolder), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_F8cu5gz9BoSPL80SQCaYY0", ref MosaicStageStateHolder), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_F7cmsQb88fIMF3zMqyaZmJ", ref MagnifyStageStateHolder), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_T6ysY3EmFpQQdafhdcYhwM", ref DistortStageStateHolder), H::CompilationHelper.GetValueOrExisting<object>(values, "__if_H93vKdD2ikoLiJJhcCSbjM", ref GlowStageStateHolder), H::CompilationHelper.GetValueOrExisting<B::Spread<B::Spread<string>>>(values, "__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL", ref InputPinGroup));
         }
 
         /// <summary>
@@ -189,7 +189,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         internal @Main.SourceFXSelectorclass_C @__WITH__(B::Spread<string> @ExtraTextSlot, Stride.Graphics.Texture @TestureIn, B::Spread<float> @DataFxin, Stride.Graphics.Texture @TextureOut, B::Spread<bool> @basebooleans, int @Selector, B::Spread<bool> @SelectionSpread, string @SelectedFXname, B::Spread<string> @SelectedFxParamNames, float @Adsr, bool @Bang, B::Spread<B::Spread<string>> @Result, object @InterfaceSlot1, object @InterfaceSlot2, object @InterfaceSlot3, object @InterfaceSlot4, object @InterfaceSlot5, object @InterfaceSlot6, object @InterfaceSlot7, object @InterfaceSlot8, B::Spread<B::Spread<string>> @__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL)
         {
             @Main.SourceFXSelectorclass_C @__result__ = this;
-        this.@ExtraTextSlot = @ExtraTextSlot;
+        this.@FxNameSlots = @ExtraTextSlot;
         this.@TestureIn = @TestureIn;
         this.@DataFxin = @DataFxin;
         this.@TextureOut = @TextureOut;
@@ -201,15 +201,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         this.@Adsr = @Adsr;
         this.@Bang = @Bang;
         this.@Result = @Result;
-            this.@InterfaceSlot1 = @InterfaceSlot1;
-            this.@InterfaceSlot2 = @InterfaceSlot2;
-            this.@InterfaceSlot3 = @InterfaceSlot3;
-            this.@InterfaceSlot4 = @InterfaceSlot4;
-            this.@InterfaceSlot5 = @InterfaceSlot5;
-            this.@InterfaceSlot6 = @InterfaceSlot6;
-            this.@InterfaceSlot7 = @InterfaceSlot7;
-            this.@InterfaceSlot8 = @InterfaceSlot8;
-        this.@__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL = @__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL;
+            this.@BumpStageStateHolder = @InterfaceSlot1;
+            this.@PolarStageStateHolder = @InterfaceSlot2;
+            this.@DotsStageStateHolder = @InterfaceSlot3;
+            this.@EdgeStageStateHolder = @InterfaceSlot4;
+            this.@MosaicStageStateHolder = @InterfaceSlot5;
+            this.@MagnifyStageStateHolder = @InterfaceSlot6;
+            this.@DistortStageStateHolder = @InterfaceSlot7;
+            this.@GlowStageStateHolder = @InterfaceSlot8;
+        this.@InputPinGroup = @__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL;
             return @__result__;
         }
 
@@ -219,7 +219,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// </summary>
         protected override object __ReadProperty__(string key)
         {
-            if (key == "__slot_TWNJnqLz2JsP7QkpulGyyq") return this.@ExtraTextSlot;
+            if (key == "__slot_TWNJnqLz2JsP7QkpulGyyq") return this.@FxNameSlots;
             if (key == "TestureIn") return this.@TestureIn;
             if (key == "DataFxin") return this.@DataFxin;
             if (key == "TextureOut") return this.@TextureOut;
@@ -231,15 +231,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             if (key == "Adsr") return this.@Adsr;
             if (key == "Bang") return this.@Bang;
             if (key == "Result") return this.@Result;
-            if (key == "__if_HoFz90qUHk3LX6WcxKRuEI") return this.@InterfaceSlot1;
-            if (key == "__if_AwyoWlORI1UOgVTcH6yfFQ") return this.@InterfaceSlot2;
-            if (key == "__if_TFqoDph5nDMMAH1CC8tGnN") return this.@InterfaceSlot3;
-            if (key == "__if_AYvYEjcdhFTLI3HVOKrhGL") return this.@InterfaceSlot4;
-            if (key == "__if_F8cu5gz9BoSPL80SQCaYY0") return this.@InterfaceSlot5;
-            if (key == "__if_F7cmsQb88fIMF3zMqyaZmJ") return this.@InterfaceSlot6;
-            if (key == "__if_T6ysY3EmFpQQdafhdcYhwM") return this.@InterfaceSlot7;
-            if (key == "__if_H93vKdD2ikoLiJJhcCSbjM") return this.@InterfaceSlot8;
-            if (key == "__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL") return this.@__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL;
+            if (key == "__if_HoFz90qUHk3LX6WcxKRuEI") return this.@BumpStageStateHolder;
+            if (key == "__if_AwyoWlORI1UOgVTcH6yfFQ") return this.@PolarStageStateHolder;
+            if (key == "__if_TFqoDph5nDMMAH1CC8tGnN") return this.@DotsStageStateHolder;
+            if (key == "__if_AYvYEjcdhFTLI3HVOKrhGL") return this.@EdgeStageStateHolder;
+            if (key == "__if_F8cu5gz9BoSPL80SQCaYY0") return this.@MosaicStageStateHolder;
+            if (key == "__if_F7cmsQb88fIMF3zMqyaZmJ") return this.@MagnifyStageStateHolder;
+            if (key == "__if_T6ysY3EmFpQQdafhdcYhwM") return this.@DistortStageStateHolder;
+            if (key == "__if_H93vKdD2ikoLiJJhcCSbjM") return this.@GlowStageStateHolder;
+            if (key == "__pin_group_Input_In_ExptfT5OTtPPJwUBQ2h6aL") return this.@InputPinGroup;
             // Value-type fields such as Selector, Adsr and Bang come back boxed, so callers must
             // unbox to the matching type.
             return default(object);

@@ -55,44 +55,44 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.BlackColor = other.BlackColor;
             // The SetVar fields hold shader variables of type Color4 or float. They are taken over
             // as references, like the nodes.
-            this.SourceColorVar1 = other.SourceColorVar1;
+            this.WhiteColor = other.WhiteColor;
             // The Condition fields are typed as object, so any value passes through unchecked.
             // Whatever the source holds, including null, ends up in the copy.
             this.Condition1 = other.Condition1;
             this.Condition2 = other.Condition2;
             this.Condition3 = other.Condition3;
-            this.FloatVar1 = other.FloatVar1;
-            this.SourceColorVar2 = other.SourceColorVar2;
-            this.SourceColorVar3 = other.SourceColorVar3;
+            this.Gamma1 = other.Gamma1;
+            this.FromColor1 = other.FromColor1;
+            this.ToColor1 = other.ToColor1;
             this.Condition4 = other.Condition4;
-            this.SourceColorVar4 = other.SourceColorVar4;
-            this.SourceColorVar5 = other.SourceColorVar5;
+            this.BackgroundColor1 = other.BackgroundColor1;
+            this.HaloColor1 = other.HaloColor1;
             this.Condition5 = other.Condition5;
-            this.SourceColorVar6 = other.SourceColorVar6;
-            this.SourceColorVar7 = other.SourceColorVar7;
-            this.SourceColorVar8 = other.SourceColorVar8;
-            this.SourceColorVar9 = other.SourceColorVar9;
-            this.FloatVar2 = other.FloatVar2;
+            this.BackgroundColor2 = other.BackgroundColor2;
+            this.HaloColor2 = other.HaloColor2;
+            this.FromColor2 = other.FromColor2;
+            this.ToColor2 = other.ToColor2;
+            this.Gamma2 = other.Gamma2;
             this.Condition6 = other.Condition6;
             this.Condition7 = other.Condition7;
             this.BubbleColor = other.BubbleColor;
-            this.SourceColorVar10 = other.SourceColorVar10;
+            this.BackgroundColor3 = other.BackgroundColor3;
             this.Condition8 = other.Condition8;
             this.ColorA = other.ColorA;
             this.ColorB = other.ColorB;
-            this.SourceColorVar11 = other.SourceColorVar11;
+            this.ColorC = other.ColorC;
             this.Condition9 = other.Condition9;
-            this.SourceColorVar12 = other.SourceColorVar12;
-            this.SourceColorVar13 = other.SourceColorVar13;
+            this.BackgroundColor4 = other.BackgroundColor4;
+            this.ElectricityColor = other.ElectricityColor;
             this.Condition10 = other.Condition10;
-            this.SourceColorVar14 = other.SourceColorVar14;
-            this.SourceColorVar15 = other.SourceColorVar15;
+            this.BackgroundColor5 = other.BackgroundColor5;
+            this.ColorValue = other.ColorValue;
             this.Condition11 = other.Condition11;
-            this.FloatVar3 = other.FloatVar3;
+            this.Fader = other.Fader;
             this.Condition12 = other.Condition12;
             this.Condition13 = other.Condition13;
             this.Condition14 = other.Condition14;
-            this.FloatVar4 = other.FloatVar4;
+            this.Hue = other.Hue;
             this.Condition15 = other.Condition15;
             // SamplerStateNode is kept next to the Samplerstate value. The copy takes both, so the
             // node and the sampler it last produced stay paired.
@@ -138,42 +138,42 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Graphics.Texture>(values, "MyTexture", ref MyTexture),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_M7xF4lN9WpzOYSzntXM1ND", ref TransformNode),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_JfZbmfPxu51MmpSJzymITz", ref BlackColor),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_PDBscgtTP9IM3JZ4iCDsTF", ref SourceColorVar1),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_PDBscgtTP9IM3JZ4iCDsTF", ref WhiteColor),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_FQmCSKS9cvCMkIhfHiOARq", ref Condition1),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_IkTY4JaM7FFPztTjc8ntk3", ref Condition2),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_TCgKEFnc9ioMAcaXLl4p3P", ref Condition3),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<float>>(values, "__monadicValue_Shv8VZsXwR6OtadzDemwRZ", ref FloatVar1),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_Mg1Zu5NgYqOLuArQjzIhne", ref SourceColorVar2),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_NA9oMBJqmvtOcWqbOB9w9c", ref SourceColorVar3),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<float>>(values, "__monadicValue_Shv8VZsXwR6OtadzDemwRZ", ref Gamma1),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_Mg1Zu5NgYqOLuArQjzIhne", ref FromColor1),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_NA9oMBJqmvtOcWqbOB9w9c", ref ToColor1),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_IBzCm4KHh5IOfxBUNt3G3w", ref Condition4),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_FQsstmnDocDPnG5EjYs49t", ref SourceColorVar4),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_FHumPFLQY4MO2DMz6enTzl", ref SourceColorVar5),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_FQsstmnDocDPnG5EjYs49t", ref BackgroundColor1),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_FHumPFLQY4MO2DMz6enTzl", ref HaloColor1),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_Gjd9feGGR7LLwnKF8Y65Ff", ref Condition5),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_Jf3heGpDipaOSM8BzPMjxa", ref SourceColorVar6),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_PUz7Rg956KtOEyvUe3DNP7", ref SourceColorVar7),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_NQZ48b4zGbkLIw8TzXvh4q", ref SourceColorVar8),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_Bqaf0etGT8OQEm3CM1c2lo", ref SourceColorVar9),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<float>>(values, "__monadicValue_MFPkSHSF6b8P5Ft43KPgTm", ref FloatVar2),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_Jf3heGpDipaOSM8BzPMjxa", ref BackgroundColor2),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_PUz7Rg956KtOEyvUe3DNP7", ref HaloColor2),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_NQZ48b4zGbkLIw8TzXvh4q", ref FromColor2),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_Bqaf0etGT8OQEm3CM1c2lo", ref ToColor2),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<float>>(values, "__monadicValue_MFPkSHSF6b8P5Ft43KPgTm", ref Gamma2),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_DPXk62hOdnHPshywUydVDc", ref Condition6),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_AAehCXEupbsOOjwW98AF8A", ref Condition7),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_UdWQcFckrnvQWOdjNksbC4", ref BubbleColor),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_Q0PEJIZ0LD4OBLxMTM4HBv", ref SourceColorVar10),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_Q0PEJIZ0LD4OBLxMTM4HBv", ref BackgroundColor3),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_C6AsX9WUujzMoK2kNePaMO", ref Condition8),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_UKDW6HMhEgZPZGIiKVQtp8", ref ColorA),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_BkSejsMbPgkQScbJnyhv9g", ref ColorB),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_KWHi58s6E39PgAclEPzDlH", ref SourceColorVar11),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_KWHi58s6E39PgAclEPzDlH", ref ColorC),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_KTOaden8oXEOtVaMeVbAbC", ref Condition9),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_UiXMfzJwnmCL9tNNdshHdj", ref SourceColorVar12),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_S82dQAulD1xO9X3DW3zCqq", ref SourceColorVar13),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_UiXMfzJwnmCL9tNNdshHdj", ref BackgroundColor4),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_S82dQAulD1xO9X3DW3zCqq", ref ElectricityColor),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_RFqIn0IOSn5MS8PGlSu1py", ref Condition10),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_LzuFUKo7pLYQYhLCKpmCwi", ref SourceColorVar14),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_PtiYww2hWW9PwLyg0s5z8S", ref SourceColorVar15),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_LzuFUKo7pLYQYhLCKpmCwi", ref BackgroundColor5),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(values, "__monadicValue_PtiYww2hWW9PwLyg0s5z8S", ref ColorValue),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_KITsLpzRYv2PXpguD0ScnJ", ref Condition11),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<float>>(values, "__monadicValue_F7LB8OGV9cTNn5maOIqyeg", ref FloatVar3),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<float>>(values, "__monadicValue_F7LB8OGV9cTNn5maOIqyeg", ref Fader),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_IgvpZhYlpsIQE1NvGoOusz", ref Condition12),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_HBDTs26yy4lNC0pxVSdiQp", ref Condition13),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_QnJflmQNvpKPBSfmzTLocv", ref Condition14),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<float>>(values, "__monadicValue_CLXNMelA9BMLrKBWFi1UVU", ref FloatVar4),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Stride.Shaders.ShaderFX.SetVar<float>>(values, "__monadicValue_CLXNMelA9BMLrKBWFi1UVU", ref Hue),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_RrHgokKKlozMNnp2fPYxTj", ref Condition15),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_PnfCbiQeQ3eLbLPsrjHMbN", ref SamplerStateNode),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_Tr4iQ24h10jPgf2vCreZsF", ref CheckerboardNode)

@@ -53,42 +53,42 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             c.MyTexture = MyTexture;
             c.TransformNode = TransformNode;
             c.BlackColor = BlackColor;
-            c.ColorValue1 = ColorValue1;
+            c.WhiteColor = ColorValue1;
             c.Condition1 = Condition1;
             c.Condition2 = Condition2;
             c.Condition3 = Condition3;
-            c.FloatValue1 = FloatValue1;
-            c.ColorValue2 = ColorValue2;
-            c.ColorValue3 = ColorValue3;
+            c.Gamma1 = FloatValue1;
+            c.FromColor1 = ColorValue2;
+            c.ToColor1 = ColorValue3;
             c.Condition4 = Condition4;
-            c.ColorValue4 = ColorValue4;
-            c.ColorValue5 = ColorValue5;
+            c.BackgroundColor1 = ColorValue4;
+            c.HaloColor1 = ColorValue5;
             c.Condition5 = Condition5;
-            c.ColorValue6 = ColorValue6;
-            c.ColorValue7 = ColorValue7;
-            c.ColorValue8 = ColorValue8;
-            c.ColorValue9 = ColorValue9;
-            c.FloatValue2 = FloatValue2;
+            c.BackgroundColor2 = ColorValue6;
+            c.HaloColor2 = ColorValue7;
+            c.FromColor2 = ColorValue8;
+            c.ToColor2 = ColorValue9;
+            c.Gamma2 = FloatValue2;
             c.Condition6 = Condition6;
             c.Condition7 = Condition7;
             c.BubbleColor = BubbleColor;
-            c.ColorValue10 = ColorValue10;
+            c.BackgroundColor3 = ColorValue10;
             c.Condition8 = Condition8;
             c.ColorA = ColorA;
             c.ColorB = ColorB;
-            c.ColorValue11 = ColorValue11;
+            c.ColorC = ColorValue11;
             c.Condition9 = Condition9;
-            c.ColorValue12 = ColorValue12;
-            c.ColorValue13 = ColorValue13;
+            c.BackgroundColor4 = ColorValue12;
+            c.ElectricityColor = ColorValue13;
             c.Condition10 = Condition10;
-            c.ColorValue14 = ColorValue14;
-            c.ColorValue15 = ColorValue15;
+            c.BackgroundColor5 = ColorValue14;
+            c.ColorValue = ColorValue15;
             c.Condition11 = Condition11;
-            c.FloatValue3 = FloatValue3;
+            c.Fader = FloatValue3;
             c.Condition12 = Condition12;
             c.Condition13 = Condition13;
             c.Condition14 = Condition14;
-            c.FloatValue4 = FloatValue4;
+            c.Hue = FloatValue4;
             c.Condition15 = Condition15;
             c.SamplerStateNode = SamplerStateNode;
             c.CheckerboardNode = CheckerboardNode;
@@ -174,7 +174,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             if (key == "__monadicValue_JfZbmfPxu51MmpSJzymITz")
                 return this.BlackColor;
             if (key == "__monadicValue_PDBscgtTP9IM3JZ4iCDsTF")
-                return this.ColorValue1;
+                return this.WhiteColor;
             // Condition slots are typed as object and may hold null; the caller casts them to
             // whatever shader node type they really are.
             if (key == "__if_FQmCSKS9cvCMkIhfHiOARq")
@@ -184,29 +184,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             if (key == "__if_TCgKEFnc9ioMAcaXLl4p3P")
                 return this.Condition3;
             if (key == "__monadicValue_Shv8VZsXwR6OtadzDemwRZ")
-                return this.FloatValue1;
+                return this.Gamma1;
             if (key == "__monadicValue_Mg1Zu5NgYqOLuArQjzIhne")
-                return this.ColorValue2;
+                return this.FromColor1;
             if (key == "__monadicValue_NA9oMBJqmvtOcWqbOB9w9c")
-                return this.ColorValue3;
+                return this.ToColor1;
             if (key == "__if_IBzCm4KHh5IOfxBUNt3G3w")
                 return this.Condition4;
             if (key == "__monadicValue_FQsstmnDocDPnG5EjYs49t")
-                return this.ColorValue4;
+                return this.BackgroundColor1;
             if (key == "__monadicValue_FHumPFLQY4MO2DMz6enTzl")
-                return this.ColorValue5;
+                return this.HaloColor1;
             if (key == "__if_Gjd9feGGR7LLwnKF8Y65Ff")
                 return this.Condition5;
             if (key == "__monadicValue_Jf3heGpDipaOSM8BzPMjxa")
-                return this.ColorValue6;
+                return this.BackgroundColor2;
             if (key == "__monadicValue_PUz7Rg956KtOEyvUe3DNP7")
-                return this.ColorValue7;
+                return this.HaloColor2;
             if (key == "__monadicValue_NQZ48b4zGbkLIw8TzXvh4q")
-                return this.ColorValue8;
+                return this.FromColor2;
             if (key == "__monadicValue_Bqaf0etGT8OQEm3CM1c2lo")
-                return this.ColorValue9;
+                return this.ToColor2;
             if (key == "__monadicValue_MFPkSHSF6b8P5Ft43KPgTm")
-                return this.FloatValue2;
+                return this.Gamma2;
             if (key == "__if_DPXk62hOdnHPshywUydVDc")
                 return this.Condition6;
             if (key == "__if_AAehCXEupbsOOjwW98AF8A")
@@ -214,7 +214,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             if (key == "__monadicValue_UdWQcFckrnvQWOdjNksbC4")
                 return this.BubbleColor;
             if (key == "__monadicValue_Q0PEJIZ0LD4OBLxMTM4HBv")
-                return this.ColorValue10;
+                return this.BackgroundColor3;
             if (key == "__if_C6AsX9WUujzMoK2kNePaMO")
                 return this.Condition8;
             if (key == "__monadicValue_UKDW6HMhEgZPZGIiKVQtp8")
@@ -222,23 +222,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             if (key == "__monadicValue_BkSejsMbPgkQScbJnyhv9g")
                 return this.ColorB;
             if (key == "__monadicValue_KWHi58s6E39PgAclEPzDlH")
-                return this.ColorValue11;
+                return this.ColorC;
             if (key == "__if_KTOaden8oXEOtVaMeVbAbC")
                 return this.Condition9;
             if (key == "__monadicValue_UiXMfzJwnmCL9tNNdshHdj")
-                return this.ColorValue12;
+                return this.BackgroundColor4;
             if (key == "__monadicValue_S82dQAulD1xO9X3DW3zCqq")
-                return this.ColorValue13;
+                return this.ElectricityColor;
             if (key == "__if_RFqIn0IOSn5MS8PGlSu1py")
                 return this.Condition10;
             if (key == "__monadicValue_LzuFUKo7pLYQYhLCKpmCwi")
-                return this.ColorValue14;
+                return this.BackgroundColor5;
             if (key == "__monadicValue_PtiYww2hWW9PwLyg0s5z8S")
-                return this.ColorValue15;
+                return this.ColorValue;
             if (key == "__if_KITsLpzRYv2PXpguD0ScnJ")
                 return this.Condition11;
             if (key == "__monadicValue_F7LB8OGV9cTNn5maOIqyeg")
-                return this.FloatValue3;
+                return this.Fader;
             if (key == "__if_IgvpZhYlpsIQE1NvGoOusz")
                 return this.Condition12;
             if (key == "__if_HBDTs26yy4lNC0pxVSdiQp")
@@ -246,7 +246,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             if (key == "__if_QnJflmQNvpKPBSfmzTLocv")
                 return this.Condition14;
             if (key == "__monadicValue_CLXNMelA9BMLrKBWFi1UVU")
-                return this.FloatValue4;
+                return this.Hue;
             if (key == "__if_RrHgokKKlozMNnp2fPYxTj")
                 return this.Condition15;
             // The sampler state node is stored apart from the Samplerstate value above; both are

@@ -41,28 +41,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // element id. __CreateDefault__ uses the same ids, so both paths give each variable
             // the same identity. If an id is changed here, change it there too.
             BlackColor = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JfXidlTfd99HrbBVbwnGVm"));
-            __monadicValue_PDBscgtTP9IM3JZ4iCDsTF = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PDZfjcvOZ5KC6IY2dEOmCS"));
-            __monadicValue_Shv8VZsXwR6OtadzDemwRZ = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Shv8VZsXwR6OtadzDemwRZ"));
-            __monadicValue_Mg1Zu5NgYqOLuArQjzIhne = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Mg3Tk7TlRdAWtTbXjrYsqb"));
-            __monadicValue_NA9oMBJqmvtOcWqbOB9w9c = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NA3qSTYsfavKzUxuHX2m4h"));
-            __monadicValue_FQsstmnDocDPnG5EjYs49t = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FQdiftvAleJPeY2XmZn26w"));
-            __monadicValue_FHumPFLQY4MO2DMz6enTzl = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FHxePKBTR2EJ6LBt3abPrl"));
-            __monadicValue_Jf3heGpDipaOSM8BzPMjxa = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Jf4kpVnJwngASM8NtVUipq"));
-            __monadicValue_PUz7Rg956KtOEyvUe3DNP7 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PUo5Fi949IqOEznGy0XEW6"));
-            __monadicValue_NQZ48b4zGbkLIw8TzXvh4q = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NQW18b1lQqoUTe8UsQqn6o"));
-            __monadicValue_Bqaf0etGT8OQEm3CM1c2lo = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Bqcv6vlCS4VYFt2XI6n5pa"));
-            __monadicValue_MFPkSHSF6b8P5Ft43KPgTm = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MFZxSTFH2v1I1Sl39APrRb"));
+            WhiteColor = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PDZfjcvOZ5KC6IY2dEOmCS"));
+            Gamma1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Shv8VZsXwR6OtadzDemwRZ"));
+            FromColor1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Mg3Tk7TlRdAWtTbXjrYsqb"));
+            ToColor1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NA3qSTYsfavKzUxuHX2m4h"));
+            BackgroundColor1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FQdiftvAleJPeY2XmZn26w"));
+            HaloColor1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FHxePKBTR2EJ6LBt3abPrl"));
+            BackgroundColor2 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Jf4kpVnJwngASM8NtVUipq"));
+            HaloColor2 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PUo5Fi949IqOEznGy0XEW6"));
+            FromColor2 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NQW18b1lQqoUTe8UsQqn6o"));
+            ToColor2 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Bqcv6vlCS4VYFt2XI6n5pa"));
+            Gamma2 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MFZxSTFH2v1I1Sl39APrRb"));
             BubbleColor = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UdOGeMtzcoyMLAumXunaD1"));
-            __monadicValue_Q0PEJIZ0LD4OBLxMTM4HBv = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q0VZFDH6CF5FGLcUNX5AUd"));
+            BackgroundColor3 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q0VZFDH6CF5FGLcUNX5AUd"));
             ColorA = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UKXE6FMxLnOMCXAjUGPwb8"));
             ColorB = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BkSwybEaGmtBPfeDudhs0t"));
-            __monadicValue_KWHi58s6E39PgAclEPzDlH = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KWWm01g6T87RuJmpPBxWiT"));
-            __monadicValue_UiXMfzJwnmCL9tNNdshHdj = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UiDYngCaweSH6xTBjxjZxr"));
-            __monadicValue_S82dQAulD1xO9X3DW3zCqq = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S80gYSqsW1gB3S3YX3rXss"));
-            __monadicValue_LzuFUKo7pLYQYhLCKpmCwi = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LzqXSQh7eCNUZyVUDttGsb"));
-            __monadicValue_PtiYww2hWW9PwLyg0s5z8S = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PtbEef4zHN7FfVau4y2u1X"));
-            __monadicValue_F7LB8OGV9cTNn5maOIqyeg = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F7TY7VJY6pHCp0tyZTiips"));
-            __monadicValue_CLXNMelA9BMLrKBWFi1UVU = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CLWPIhpC1JOPgHOIAc6OJR"));
+            ColorC = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KWWm01g6T87RuJmpPBxWiT"));
+            BackgroundColor4 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UiDYngCaweSH6xTBjxjZxr"));
+            ElectricityColor = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S80gYSqsW1gB3S3YX3rXss"));
+            BackgroundColor5 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LzqXSQh7eCNUZyVUDttGsb"));
+            ColorValue = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PtbEef4zHN7FfVau4y2u1X"));
+            Fader = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F7TY7VJY6pHCp0tyZTiips"));
+            Hue = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CLWPIhpC1JOPgHOIAc6OJR"));
             // sourceData and Activated are copied from their slots rather than reset. A re-created
             // instance therefore keeps its earlier data and activation flags, while all other
             // settings below return to defaults.
@@ -141,28 +141,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // are tied to the root instead of to a caller's context.
             var c = global::VL.Core.NodeContext.CurrentRoot;
             BlackColor = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JfXidlTfd99HrbBVbwnGVm"));
-            __monadicValue_PDBscgtTP9IM3JZ4iCDsTF = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PDZfjcvOZ5KC6IY2dEOmCS"));
-            __monadicValue_Shv8VZsXwR6OtadzDemwRZ = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Shv8VZsXwR6OtadzDemwRZ"));
-            __monadicValue_Mg1Zu5NgYqOLuArQjzIhne = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Mg3Tk7TlRdAWtTbXjrYsqb"));
-            __monadicValue_NA9oMBJqmvtOcWqbOB9w9c = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NA3qSTYsfavKzUxuHX2m4h"));
-            __monadicValue_FQsstmnDocDPnG5EjYs49t = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FQdiftvAleJPeY2XmZn26w"));
-            __monadicValue_FHumPFLQY4MO2DMz6enTzl = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FHxePKBTR2EJ6LBt3abPrl"));
-            __monadicValue_Jf3heGpDipaOSM8BzPMjxa = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Jf4kpVnJwngASM8NtVUipq"));
-            __monadicValue_PUz7Rg956KtOEyvUe3DNP7 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PUo5Fi949IqOEznGy0XEW6"));
-            __monadicValue_NQZ48b4zGbkLIw8TzXvh4q = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NQW18b1lQqoUTe8UsQqn6o"));
-            __monadicValue_Bqaf0etGT8OQEm3CM1c2lo = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Bqcv6vlCS4VYFt2XI6n5pa"));
-            __monadicValue_MFPkSHSF6b8P5Ft43KPgTm = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MFZxSTFH2v1I1Sl39APrRb"));
+            WhiteColor = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PDZfjcvOZ5KC6IY2dEOmCS"));
+            Gamma1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Shv8VZsXwR6OtadzDemwRZ"));
+            FromColor1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Mg3Tk7TlRdAWtTbXjrYsqb"));
+            ToColor1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NA3qSTYsfavKzUxuHX2m4h"));
+            BackgroundColor1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FQdiftvAleJPeY2XmZn26w"));
+            HaloColor1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FHxePKBTR2EJ6LBt3abPrl"));
+            BackgroundColor2 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Jf4kpVnJwngASM8NtVUipq"));
+            HaloColor2 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PUo5Fi949IqOEznGy0XEW6"));
+            FromColor2 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NQW18b1lQqoUTe8UsQqn6o"));
+            ToColor2 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Bqcv6vlCS4VYFt2XI6n5pa"));
+            Gamma2 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MFZxSTFH2v1I1Sl39APrRb"));
             BubbleColor = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UdOGeMtzcoyMLAumXunaD1"));
-            __monadicValue_Q0PEJIZ0LD4OBLxMTM4HBv = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q0VZFDH6CF5FGLcUNX5AUd"));
+            BackgroundColor3 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q0VZFDH6CF5FGLcUNX5AUd"));
             ColorA = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UKXE6FMxLnOMCXAjUGPwb8"));
             ColorB = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BkSwybEaGmtBPfeDudhs0t"));
-            __monadicValue_KWHi58s6E39PgAclEPzDlH = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KWWm01g6T87RuJmpPBxWiT"));
-            __monadicValue_UiXMfzJwnmCL9tNNdshHdj = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UiDYngCaweSH6xTBjxjZxr"));
-            __monadicValue_S82dQAulD1xO9X3DW3zCqq = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S80gYSqsW1gB3S3YX3rXss"));
-            __monadicValue_LzuFUKo7pLYQYhLCKpmCwi = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LzqXSQh7eCNUZyVUDttGsb"));
-            __monadicValue_PtiYww2hWW9PwLyg0s5z8S = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PtbEef4zHN7FfVau4y2u1X"));
-            __monadicValue_F7LB8OGV9cTNn5maOIqyeg = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F7TY7VJY6pHCp0tyZTiips"));
-            __monadicValue_CLXNMelA9BMLrKBWFi1UVU = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CLWPIhpC1JOPgHOIAc6OJR"));
+            ColorC = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KWWm01g6T87RuJmpPBxWiT"));
+            BackgroundColor4 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UiDYngCaweSH6xTBjxjZxr"));
+            ElectricityColor = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S80gYSqsW1gB3S3YX3rXss"));
+            BackgroundColor5 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LzqXSQh7eCNUZyVUDttGsb"));
+            ColorValue = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PtbEef4zHN7FfVau4y2u1X"));
+            Fader = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F7TY7VJY6pHCp0tyZTiips"));
+            Hue = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CLWPIhpC1JOPgHOIAc6OJR"));
             PathSlot = global::_CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             // Unlike __Create__, sourceData and Activated get fresh empty spreads here instead of
             // the slot contents.
@@ -224,7 +224,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Condition12);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Condition11);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Condition10);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_KTOaden8oXEOtVaMeVbAbC);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Condition9);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Condition8);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Condition7);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Condition6);
@@ -237,28 +237,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Any variable added to __Create__ must also be added here, or it is never
                 // released.
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BlackColor);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_PDBscgtTP9IM3JZ4iCDsTF);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Shv8VZsXwR6OtadzDemwRZ);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Mg1Zu5NgYqOLuArQjzIhne);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_NA9oMBJqmvtOcWqbOB9w9c);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_FQsstmnDocDPnG5EjYs49t);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_FHumPFLQY4MO2DMz6enTzl);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Jf3heGpDipaOSM8BzPMjxa);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_PUz7Rg956KtOEyvUe3DNP7);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_NQZ48b4zGbkLIw8TzXvh4q);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Bqaf0etGT8OQEm3CM1c2lo);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MFPkSHSF6b8P5Ft43KPgTm);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(WhiteColor);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Gamma1);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FromColor1);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ToColor1);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BackgroundColor1);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HaloColor1);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BackgroundColor2);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HaloColor2);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FromColor2);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ToColor2);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Gamma2);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BubbleColor);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Q0PEJIZ0LD4OBLxMTM4HBv);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BackgroundColor3);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ColorA);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ColorB);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_KWHi58s6E39PgAclEPzDlH);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_UiXMfzJwnmCL9tNNdshHdj);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_S82dQAulD1xO9X3DW3zCqq);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_LzuFUKo7pLYQYhLCKpmCwi);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_PtiYww2hWW9PwLyg0s5z8S);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_F7LB8OGV9cTNn5maOIqyeg);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_CLXNMelA9BMLrKBWFi1UVU);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ColorC);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BackgroundColor4);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ElectricityColor);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BackgroundColor5);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ColorValue);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Fader);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Hue);
             }
         }
 

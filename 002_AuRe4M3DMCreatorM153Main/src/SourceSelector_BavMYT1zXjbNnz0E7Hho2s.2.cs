@@ -121,10 +121,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (state == null)
                 {
                     state = new CheckerboardBranch();
-                    state.__p_CXlVzebrIBSOdbEQZIg7zH = Helper.CreateNodeById(c, "Checkerboard", "Stride.Textures.Source");
-                    state.__p_L0OggInnfGhOTPj0EvSXnp = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.CheckerboardNode = Helper.CreateNodeById(c, "Checkerboard", "Stride.Textures.Source");
+                    state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
-                var source = state.__p_CXlVzebrIBSOdbEQZIg7zH;
+                var source = state.CheckerboardNode;
                 // checkerColor1 and checkerColor2 are shader variables set from color1 and color2
                 // above, which is why the pin type is ColorVar.
                 Helper.WritePin<ColorVar>(source.Inputs[1], ref checkerColor1);
@@ -132,7 +132,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.WritePin<Int2>(source.Inputs[3], ref size);
                 Helper.WritePin<bool>(source.Inputs[7], ref checkerboardActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(source.Outputs[0], out var sourceTexture);
-                var transform = state.__p_L0OggInnfGhOTPj0EvSXnp;
+                var transform = state.TransformNode;
                 Helper.WritePin<Stride.Graphics.Texture>(transform.Inputs[0], ref sourceTexture);
                 Helper.WritePin<Stride.Graphics.SamplerState>(transform.Inputs[2], ref samplerState);
                 // The first argument is a fixed field. Scale, rotation and pose come from
@@ -165,8 +165,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (state == null)
                 {
                     state = new ColorPaletteBranch();
-                    state.__p_CnJVM7RLUhcO5plJtebItK = Helper.CreateNodeById(c, "ColorPalette", "Stride.Textures.Source");
-                    state.__p_HoLq3EhFpnQMmOiqrVLxqd = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.ColorPaletteNode = Helper.CreateNodeById(c, "ColorPalette", "Stride.Textures.Source");
+                    state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
                 // Mapping 0..1 to 0..2.5 and keeping the integer part gives palette ordinals 0 to
                 // 2. value1 below 0.4 gives 0, from 0.4 to just under 0.8 gives 1, and from 0.8
@@ -174,12 +174,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0f, 2.5f, out var paletteValue);
                 Float32Ops.Frac(paletteValue, out int paletteIndex, out float _);
                 EnumOps.Enum2Ord<VL.Stride.TextureFX.PaletteType>(paletteIndex, out var paletteType);
-                var source = state.__p_CnJVM7RLUhcO5plJtebItK;
+                var source = state.ColorPaletteNode;
                 Helper.WritePin<VL.Stride.TextureFX.PaletteType>(source.Inputs[1], ref paletteType);
                 Helper.WritePin<Int2>(source.Inputs[2], ref size);
                 Helper.WritePin<bool>(source.Inputs[6], ref paletteActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(source.Outputs[0], out var sourceTexture);
-                var transform = state.__p_HoLq3EhFpnQMmOiqrVLxqd;
+                var transform = state.TransformNode;
                 Helper.WritePin<Stride.Graphics.Texture>(transform.Inputs[0], ref sourceTexture);
                 Helper.WritePin<Stride.Graphics.SamplerState>(transform.Inputs[2], ref samplerState);
                 TransformOps.TransformSRT(__v_PX1J2CIoL2ENKxQ2c27l2S, scale, rotation, pose, out var matrix);
@@ -203,17 +203,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (state == null)
                 {
                     state = new ColorBranch();
-                    state.__p_NtE4hxYQSL8QBzm1TWV1h8 = Helper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-                    state.__p_L2WgTbUag1jPHhEM1D9vwR = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.ColorNode = Helper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                    state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
-                var source = state.__p_NtE4hxYQSL8QBzm1TWV1h8;
+                var source = state.ColorNode;
                 // The plain colour source takes color1 directly as a Color4 and not as a shader
                 // variable.
                 Helper.WritePin<Color4>(source.Inputs[0], ref color1);
                 Helper.WritePin<Int2>(source.Inputs[1], ref size);
                 Helper.WritePin<bool>(source.Inputs[5], ref colorActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(source.Outputs[0], out var sourceTexture);
-                var transform = state.__p_L2WgTbUag1jPHhEM1D9vwR;
+                var transform = state.TransformNode;
                 Helper.WritePin<Stride.Graphics.Texture>(transform.Inputs[0], ref sourceTexture);
                 Helper.WritePin<Stride.Graphics.SamplerState>(transform.Inputs[2], ref samplerState);
                 TransformOps.TransformSRT(__v_CP51Nlrz76fOczX6aWYfNm, scale, rotation, pose, out var matrix);
@@ -242,12 +242,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (state == null)
                 {
                     state = new GradientBranch();
-                    state.__p_SGa4KabQLLEMIqwwUB9d3p = Helper.CreateNodeById(c, "Gradient", "Stride.Textures.Source");
-                    state.__p_OhinFvLNQDtLnx0WrDrW4x = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.GradientNode = Helper.CreateNodeById(c, "Gradient", "Stride.Textures.Source");
+                    state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
                 // value1 becomes a flag that is true only above 0.5, so exactly 0.5 gives false.
                 Float32Ops.OperatorGreaterThan(value1, 0.5f, out var vertical);
-                var source = state.__p_SGa4KabQLLEMIqwwUB9d3p;
+                var source = state.GradientNode;
                 Helper.WritePin<bool>(source.Inputs[0], ref vertical);
                 Helper.WritePin<ColorVar>(source.Inputs[1], ref gradientFrom);
                 Helper.WritePin<ColorVar>(source.Inputs[2], ref gradientTo);
@@ -258,7 +258,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.WritePin<Stride.Graphics.PixelFormat>(source.Inputs[5], ref pixelFormat);
                 Helper.WritePin<bool>(source.Inputs[8], ref gradientActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(source.Outputs[0], out var sourceTexture);
-                var transform = state.__p_OhinFvLNQDtLnx0WrDrW4x;
+                var transform = state.TransformNode;
                 Helper.WritePin<Stride.Graphics.Texture>(transform.Inputs[0], ref sourceTexture);
                 Helper.WritePin<Stride.Graphics.SamplerState>(transform.Inputs[2], ref samplerState);
                 TransformOps.TransformSRT(__v_CYmcj8GHPO9PE5EnWfWDXF, scale, rotation, pose, out var matrix);
@@ -284,15 +284,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (state == null)
                 {
                     state = new HaloBranch();
-                    state.__p_VFv3OOtjatCMOE6Vk7O16g = Helper.CreateNodeById(c, "Halo", "Stride.Textures.Source");
-                    state.__p_Ddc6DJ8POhoLB6CrJbgwzc = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.HaloNode = Helper.CreateNodeById(c, "Halo", "Stride.Textures.Source");
+                    state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
                 // The radius is value3 over 0..2, reduced by up to 0.1 by the envelope. Example:
                 // value3 0.5 with adsr 1 gives 1.0 − 0.1 = 0.9.
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value3, 0f, 1f, 0f, 2f, out var radius);
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(adsr, 0f, 1f, 0f, 0.1f, out var envelope);
                 Float32Ops.OperatorMinus(radius, envelope, out var haloRadius);
-                var source = state.__p_VFv3OOtjatCMOE6Vk7O16g;
+                var source = state.HaloNode;
                 Helper.WritePin<float>(source.Inputs[0], ref haloRadius);
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value4, 0f, 1f, 0f, 2f, out var haloWidth);
                 Helper.WritePin<float>(source.Inputs[1], ref haloWidth);
@@ -309,7 +309,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.WritePin<Int2>(source.Inputs[6], ref size);
                 Helper.WritePin<bool>(source.Inputs[10], ref haloActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(source.Outputs[0], out var sourceTexture);
-                var transform = state.__p_Ddc6DJ8POhoLB6CrJbgwzc;
+                var transform = state.TransformNode;
                 Helper.WritePin<Stride.Graphics.Texture>(transform.Inputs[0], ref sourceTexture);
                 Helper.WritePin<Stride.Graphics.SamplerState>(transform.Inputs[2], ref samplerState);
                 TransformOps.TransformSRT(__v_OEIcViwzHweNd9lWo0z5nA, scale, rotation, pose, out var matrix);
@@ -341,14 +341,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (state == null)
                 {
                     state = new HaloGradientBranch();
-                    state.__p_TrAwNgaBuj8OQAM6sPnz2h = Helper.CreateNodeById(c, "Halo (Gradient)", "Stride.Textures.Source");
-                    state.__p_AYe0tLJH9hWNGGtVSKREON = Helper.CreateNodeById(c, "Gradient", "Stride.Textures.Source");
-                    state.__p_SO07RiVgKmYMAjgOEFz4ro = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.HaloGradientNode = Helper.CreateNodeById(c, "Halo (Gradient)", "Stride.Textures.Source");
+                    state.GradientNode = Helper.CreateNodeById(c, "Gradient", "Stride.Textures.Source");
+                    state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
                 // This uses the same flag rule as the gradient branch, so both gradients flip at
                 // the same value1.
                 Float32Ops.OperatorGreaterThan(value1, 0.5f, out var vertical);
-                var gradient = state.__p_AYe0tLJH9hWNGGtVSKREON;
+                var gradient = state.GradientNode;
                 Helper.WritePin<bool>(gradient.Inputs[0], ref vertical);
                 Helper.WritePin<ColorVar>(gradient.Inputs[1], ref secondGradientFrom);
                 Helper.WritePin<ColorVar>(gradient.Inputs[2], ref secondGradientTo);
@@ -358,7 +358,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The Gradient node is read first because its texture feeds pin 1 of Halo
                 // (Gradient).
                 Helper.ReadPin<Stride.Graphics.Texture>(gradient.Outputs[0], out var gradientSource);
-                var source = state.__p_TrAwNgaBuj8OQAM6sPnz2h;
+                var source = state.HaloGradientNode;
                 Helper.WritePin<Stride.Graphics.Texture>(source.Inputs[1], ref gradientSource);
                 // Unlike the plain halo, value3 is used unmapped here: value3 0.5 with adsr 1
                 // gives 0.5 − 0.1 = 0.4.
@@ -376,7 +376,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.WritePin<Int2>(source.Inputs[8], ref size);
                 Helper.WritePin<bool>(source.Inputs[12], ref haloGradientActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(source.Outputs[0], out var sourceTexture);
-                var transform = state.__p_SO07RiVgKmYMAjgOEFz4ro;
+                var transform = state.TransformNode;
                 Helper.WritePin<Stride.Graphics.Texture>(transform.Inputs[0], ref sourceTexture);
                 Helper.WritePin<Stride.Graphics.SamplerState>(transform.Inputs[2], ref samplerState);
                 TransformOps.TransformSRT(__v_U3C2ZBMxDLzLDdfQxUKo7y, scale, rotation, pose, out var matrix);
@@ -403,28 +403,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // along with the state, so each state owns its own set.
                     state = new NoiseBlendBranch()
                     {
-                        __monadicValue_Ii5DttUzpDbNpLUdOBJzMg = Helper.CreateMonadicValue<Vector2Var, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ii1QekFjaPiJeDYoUQLmYo")),
-                        __monadicValue_JXtBGQ1BlrFODCa2ENL4Wh = Helper.CreateMonadicValue<Vector2Var, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JXfLJS3ExlKBOWw3FIZ4Qn")),
-                        __monadicValue_OnRpoHPyMU9MPFG5y6D1hE = Helper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OnLowLTyMX2XEZK6t1F7wB")),
+                        ScaleValue = Helper.CreateMonadicValue<Vector2Var, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ii1QekFjaPiJeDYoUQLmYo")),
+                        OffsetValue = Helper.CreateMonadicValue<Vector2Var, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JXfLJS3ExlKBOWw3FIZ4Qn")),
+                        ZValue = Helper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OnLowLTyMX2XEZK6t1F7wB")),
                     };
-                    state.__p_IYi53caHK1mLfq29rgNpW9 = Helper.CreateNodeById(c, "Noise", "Stride.Textures.Source");
+                    state.NoiseNode = Helper.CreateNodeById(c, "Noise", "Stride.Textures.Source");
                     // Three LFOs drive the X offset, the Y offset and the third coordinate. Each
                     // has its own sub-context and a default frame clock.
-                    state.__p_QVbwl1PYxPSMTOhdZk78nV = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QVobx7OOsTOHVJekGi14lF"), FrameClockOps.CreateDefault());
-                    state.__p_IB7r9fl0647MhxCmjpWcxV = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IB1p4fq7264DsyIiebGhpT"), FrameClockOps.CreateDefault());
-                    state.__p_PVfApRONW3BM5Voz8E5wRT = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PVhBsFKAV9GE0Zkx8X8dMS"), FrameClockOps.CreateDefault());
-                    state.__p_RklWhmAZ1LULBLuvhs1jof = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
-                    state.__p_EHJSyK8WsV3Oi5vDTblyLO = BlendNode.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EHWNdD1JeC1Bs8oXOdxuCR"));
-                    state.__p_DzLLpzIU7x6PVl2C4yp19S = Helper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-                    state.__p_GMUC0upcqfvNMz03hnpLnb = BlendNode.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GMUC0upcqfvNMz03hnpLnb"));
-                    state.__p_Ma8OmcY1ahFOmCzp3KKXaz = Helper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                    state.FirstLfo = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QVobx7OOsTOHVJekGi14lF"), FrameClockOps.CreateDefault());
+                    state.SecondLfo = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IB1p4fq7264DsyIiebGhpT"), FrameClockOps.CreateDefault());
+                    state.ThirdLfo = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PVhBsFKAV9GE0Zkx8X8dMS"), FrameClockOps.CreateDefault());
+                    state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.FirstBlend = BlendNode.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EHWNdD1JeC1Bs8oXOdxuCR"));
+                    state.FirstColorNode = Helper.CreateNodeById(c, "Color", "Stride.Textures.Source");
+                    state.SecondBlend = BlendNode.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GMUC0upcqfvNMz03hnpLnb"));
+                    state.SecondColorNode = Helper.CreateNodeById(c, "Color", "Stride.Textures.Source");
                 }
                 // Mapping to 0..7.5 and keeping the integer part gives noise ordinals 0 to 7.
                 // value1 = 1 maps to 7.5, which gives 7.
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0f, 7.5f, out var typeValue);
                 Float32Ops.Frac(typeValue, out int typeIndex, out float _);
                 EnumOps.Enum2Ord<VL.Stride.TextureFX.NoiseType>(typeIndex, out var noiseType);
-                var noise = state.__p_IYi53caHK1mLfq29rgNpW9;
+                var noise = state.NoiseNode;
                 Helper.WritePin<VL.Stride.TextureFX.NoiseType>(noise.Inputs[0], ref noiseType);
                 // The noise scale on each axis runs from 0 to 50, taken from value2 and value3.
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value2, 0f, 1f, 0f, 50f, out var scaleX);
@@ -432,7 +432,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Vector2Ops.Vector_Join(scaleX, scaleY, out var noiseScale);
                 // The shader variables live in the branch state and only their value is set each
                 // call, so the node keeps receiving the same variable objects.
-                var noiseScaleVar = Helper.SetAndReturn<Vector2Var, Stride.Core.Mathematics.Vector2>(state.__monadicValue_Ii5DttUzpDbNpLUdOBJzMg, noiseScale);
+                var noiseScaleVar = Helper.SetAndReturn<Vector2Var, Stride.Core.Mathematics.Vector2>(state.ScaleValue, noiseScale);
                 Helper.WritePin<Vector2Var>(noise.Inputs[1], ref noiseScaleVar);
 
                 // The X period is value5 over 0..10 minus the envelope over 0..2.07, so a stronger
@@ -446,7 +446,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Float32Ops.OperatorEquals(value5, 0f, out var stoppedX);
                 BooleanOps.NOT(noiseActive, out var inactive);
                 BooleanOps.OR(stoppedX, inactive, out var resetX);
-                var lfoX = state.__p_QVbwl1PYxPSMTOhdZk78nV;
+                var lfoX = state.FirstLfo;
                 // The order is Update, then Reset when asked, then GetValues, so the values read
                 // in a reset call come from the reset LFO.
                 lfoX = lfoX.Update(periodX, resetX);
@@ -462,14 +462,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Float32Ops.OperatorMinus(speedY, envelope, out var periodY);
                 Float32Ops.OperatorEquals(value6, 0f, out var stoppedY);
                 BooleanOps.OR(stoppedY, inactive, out var resetY);
-                var lfoY = state.__p_IB7r9fl0647MhxCmjpWcxV;
+                var lfoY = state.SecondLfo;
                 lfoY = lfoY.Update(periodY, resetY);
                 if (resetY)
                     lfoY = lfoY.Reset();
                 lfoY = lfoY.GetValues(out float phaseY, out bool _, out int cyclesY);
                 Float32Ops.OperatorPlus(phaseY, cyclesY, out var offsetY);
                 Vector2Ops.Vector_Join(offsetX, offsetY, out var noiseOffset);
-                var noiseOffsetVar = Helper.SetAndReturn<Vector2Var, Stride.Core.Mathematics.Vector2>(state.__monadicValue_JXtBGQ1BlrFODCa2ENL4Wh, noiseOffset);
+                var noiseOffsetVar = Helper.SetAndReturn<Vector2Var, Stride.Core.Mathematics.Vector2>(state.OffsetValue, noiseOffset);
                 Helper.WritePin<Vector2Var>(noise.Inputs[2], ref noiseOffsetVar);
 
                 // value4 drives both the period and the stop check of the third noise coordinate.
@@ -477,43 +477,43 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Float32Ops.OperatorMinus(speedZ, envelope, out var periodZ);
                 Float32Ops.OperatorEquals(value4, 0f, out var stoppedZ);
                 BooleanOps.OR(stoppedZ, inactive, out var resetZ);
-                var lfoZ = state.__p_PVfApRONW3BM5Voz8E5wRT;
+                var lfoZ = state.ThirdLfo;
                 lfoZ = lfoZ.Update(periodZ, resetZ);
                 if (resetZ)
                     lfoZ = lfoZ.Reset();
                 lfoZ = lfoZ.GetValues(out float phaseZ, out bool _, out int cyclesZ);
                 Float32Ops.OperatorPlus(phaseZ, cyclesZ, out var offsetZ);
-                var noiseZVar = Helper.SetAndReturn<FloatVar, float>(state.__monadicValue_OnRpoHPyMU9MPFG5y6D1hE, offsetZ);
+                var noiseZVar = Helper.SetAndReturn<FloatVar, float>(state.ZValue, offsetZ);
                 Helper.WritePin<FloatVar>(noise.Inputs[3], ref noiseZVar);
                 Helper.WritePin<Int2>(noise.Inputs[4], ref size);
                 Helper.WritePin<bool>(noise.Inputs[8], ref noiseActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(noise.Outputs[0], out var noiseSource);
 
-                var backColor = state.__p_Ma8OmcY1ahFOmCzp3KKXaz;
+                var backColor = state.SecondColorNode;
                 Helper.WritePin<Color4>(backColor.Inputs[0], ref color2);
                 Helper.WritePin<Int2>(backColor.Inputs[1], ref size);
                 Helper.WritePin<bool>(backColor.Inputs[5], ref noiseActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(backColor.Outputs[0], out var backTexture);
-                var firstBlend = state.__p_GMUC0upcqfvNMz03hnpLnb;
+                var firstBlend = state.SecondBlend;
                 // The noise texture is blended with a plain color2 texture, using fixed blend
                 // settings and a fixed fader from fields.
                 firstBlend = firstBlend.SetInput(noiseSource, __v_Q642R6X5otdOhd4B5E43B2, backTexture, __v_LXkpSVNlj8kLPaupqnL4A6, __v_VCLMzJluhiFOoBp1Hxtmg6);
                 firstBlend = firstBlend.SetFader(__v_SJPKSgQiZ3fMvuLGd2xPk9);
                 firstBlend = firstBlend.GetOutput(out var firstBlended);
 
-                var frontColor = state.__p_DzLLpzIU7x6PVl2C4yp19S;
+                var frontColor = state.FirstColorNode;
                 Helper.WritePin<Color4>(frontColor.Inputs[0], ref color1);
                 Helper.WritePin<Int2>(frontColor.Inputs[1], ref size);
                 Helper.WritePin<bool>(frontColor.Inputs[5], ref noiseActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(frontColor.Outputs[0], out var frontTexture);
-                var secondBlend = state.__p_EHJSyK8WsV3Oi5vDTblyLO;
+                var secondBlend = state.FirstBlend;
                 // A plain color1 texture is then blended with that first result. The second blend
                 // depends on the first, so the first must be read before this call.
                 secondBlend = secondBlend.SetInput(frontTexture, __v_BHm9nwFihReMcF8tqIGMeD, firstBlended, __v_FwqMoTaVc6vNDkhkN7Dl1t, __v_QLahbzbQ5JgPCWgdu1qjyU);
                 secondBlend = secondBlend.SetFader(__v_ASfiZBaPyVcNiTY6VikInF);
                 secondBlend = secondBlend.GetOutput(out var sourceTexture);
 
-                var transform = state.__p_RklWhmAZ1LULBLuvhs1jof;
+                var transform = state.TransformNode;
                 Helper.WritePin<Stride.Graphics.Texture>(transform.Inputs[0], ref sourceTexture);
                 Helper.WritePin<Stride.Graphics.SamplerState>(transform.Inputs[2], ref samplerState);
                 TransformOps.TransformSRT(__v_Mqh2crczz4kMmGLKMUyW08, scale, rotation, pose, out var matrix);
@@ -528,29 +528,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // overwritten.
                 if (c.IsImmutable)
                 {
-                    if (!LfoComparer.Default.Equals(lfoX, state.__p_QVbwl1PYxPSMTOhdZk78nV)
-                        || !LfoComparer.Default.Equals(lfoY, state.__p_IB7r9fl0647MhxCmjpWcxV)
-                        || !LfoComparer.Default.Equals(lfoZ, state.__p_PVfApRONW3BM5Voz8E5wRT)
-                        || !BlendComparer.Default.Equals(firstBlend, state.__p_GMUC0upcqfvNMz03hnpLnb)
-                        || !BlendComparer.Default.Equals(secondBlend, state.__p_EHJSyK8WsV3Oi5vDTblyLO))
+                    if (!LfoComparer.Default.Equals(lfoX, state.FirstLfo)
+                        || !LfoComparer.Default.Equals(lfoY, state.SecondLfo)
+                        || !LfoComparer.Default.Equals(lfoZ, state.ThirdLfo)
+                        || !BlendComparer.Default.Equals(firstBlend, state.SecondBlend)
+                        || !BlendComparer.Default.Equals(secondBlend, state.FirstBlend))
                     {
                         state = new NoiseBlendBranch(state)
                         {
-                            __p_QVbwl1PYxPSMTOhdZk78nV = lfoX,
-                            __p_IB7r9fl0647MhxCmjpWcxV = lfoY,
-                            __p_PVfApRONW3BM5Voz8E5wRT = lfoZ,
-                            __p_GMUC0upcqfvNMz03hnpLnb = firstBlend,
-                            __p_EHJSyK8WsV3Oi5vDTblyLO = secondBlend,
+                            FirstLfo = lfoX,
+                            SecondLfo = lfoY,
+                            ThirdLfo = lfoZ,
+                            SecondBlend = firstBlend,
+                            FirstBlend = secondBlend,
                         };
                     }
                 }
                 else
                 {
-                    state.__p_QVbwl1PYxPSMTOhdZk78nV = lfoX;
-                    state.__p_IB7r9fl0647MhxCmjpWcxV = lfoY;
-                    state.__p_PVfApRONW3BM5Voz8E5wRT = lfoZ;
-                    state.__p_GMUC0upcqfvNMz03hnpLnb = firstBlend;
-                    state.__p_EHJSyK8WsV3Oi5vDTblyLO = secondBlend;
+                    state.FirstLfo = lfoX;
+                    state.SecondLfo = lfoY;
+                    state.ThirdLfo = lfoZ;
+                    state.SecondBlend = firstBlend;
+                    state.FirstBlend = secondBlend;
                 }
                 noiseOutputs = System.ValueTuple.Create(transformed);
                 noiseCache = noiseCache.Update(new System.ValueTuple(), c.IsImmutable, false, state, noiseOutputs);
@@ -571,13 +571,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     state = new BubbleNoiseBranch()
                     {
-                        __monadicValue_C5MvCK2VoZhOhAlgTJeI7x = Helper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C5ChUG2NuNpPjNjjYZbU9q")),
-                        __monadicValue_Pr1YuLrUV0qN5pFHh84XOJ = Helper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Pr4AsXfDL3aY6vCTx91WWH")),
-                        __monadicValue_SZUBMOKFf8KN6JoNBZRH9r = Helper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SZOKDHLNz9AF9IfKDCVH4z")),
+                        TimeValue = Helper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C5ChUG2NuNpPjNjjYZbU9q")),
+                        FrequencyValue = Helper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Pr4AsXfDL3aY6vCTx91WWH")),
+                        ContrastValue = Helper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SZOKDHLNz9AF9IfKDCVH4z")),
                     };
-                    state.__p_GiSByU5cn7zNbz1XUSOAYx = Helper.CreateNodeById(c, "BubbleNoise", "Stride.Textures.Source");
-                    state.__p_N9buQ3iXXJvLOpM3E3kpT7 = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "N9iaO6bNFLaIIxD7T8geK7"), FrameClockOps.CreateDefault());
-                    state.__p_CEObDMXUR3mO2Y2rur9gdo = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.BubbleNoiseNode = Helper.CreateNodeById(c, "BubbleNoise", "Stride.Textures.Source");
+                    state.LfoNode = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "N9iaO6bNFLaIIxD7T8geK7"), FrameClockOps.CreateDefault());
+                    state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
                 // The bubble period is value3 over 0..30 minus the envelope over 0..3.08. Example:
                 // value3 0.2 with adsr 1 gives 6 − 3.08 = 2.92.
@@ -589,7 +589,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Float32Ops.OperatorEquals(value3, 0f, out var stopped);
                 BooleanOps.NOT(bubbleActive, out var inactive);
                 BooleanOps.OR(stopped, inactive, out var reset);
-                var lfo = state.__p_N9buQ3iXXJvLOpM3E3kpT7;
+                var lfo = state.LfoNode;
                 lfo = lfo.Update(period, reset);
                 if (reset)
                     lfo = lfo.Reset();
@@ -597,23 +597,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The time is phase plus whole cycles and keeps growing, for the same reason as in
                 // the noise branch.
                 Float32Ops.OperatorPlus(phase, cycles, out var time);
-                var timeVar = Helper.SetAndReturn<FloatVar, float>(state.__monadicValue_C5MvCK2VoZhOhAlgTJeI7x, time);
-                var source = state.__p_GiSByU5cn7zNbz1XUSOAYx;
+                var timeVar = Helper.SetAndReturn<FloatVar, float>(state.TimeValue, time);
+                var source = state.BubbleNoiseNode;
                 Helper.WritePin<FloatVar>(source.Inputs[0], ref timeVar);
                 // The density runs from 0 to 20.
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0f, 20f, out var density);
-                var densityVar = Helper.SetAndReturn<FloatVar, float>(state.__monadicValue_Pr1YuLrUV0qN5pFHh84XOJ, density);
+                var densityVar = Helper.SetAndReturn<FloatVar, float>(state.FrequencyValue, density);
                 Helper.WritePin<FloatVar>(source.Inputs[1], ref densityVar);
                 // The bubble size runs from −1 to 1, so value2 0.5 gives 0.
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value2, 0f, 1f, -1f, 1f, out var bubbleSize);
-                var sizeVar = Helper.SetAndReturn<FloatVar, float>(state.__monadicValue_SZUBMOKFf8KN6JoNBZRH9r, bubbleSize);
+                var sizeVar = Helper.SetAndReturn<FloatVar, float>(state.ContrastValue, bubbleSize);
                 Helper.WritePin<FloatVar>(source.Inputs[2], ref sizeVar);
                 Helper.WritePin<ColorVar>(source.Inputs[3], ref bubbleColor1);
                 Helper.WritePin<ColorVar>(source.Inputs[4], ref bubbleColor2);
                 Helper.WritePin<Int2>(source.Inputs[5], ref size);
                 Helper.WritePin<bool>(source.Inputs[9], ref bubbleActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(source.Outputs[0], out var sourceTexture);
-                var transform = state.__p_CEObDMXUR3mO2Y2rur9gdo;
+                var transform = state.TransformNode;
                 Helper.WritePin<Stride.Graphics.Texture>(transform.Inputs[0], ref sourceTexture);
                 Helper.WritePin<Stride.Graphics.SamplerState>(transform.Inputs[2], ref samplerState);
                 TransformOps.TransformSRT(__v_HIcdCTLS6v5MfIVG2ogIrV, scale, rotation, pose, out var matrix);
@@ -624,12 +624,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The same immutable rule applies as in the noise branch, here for the single LFO.
                 if (c.IsImmutable)
                 {
-                    if (!LfoComparer.Default.Equals(lfo, state.__p_N9buQ3iXXJvLOpM3E3kpT7))
-                        state = new BubbleNoiseBranch(state) { __p_N9buQ3iXXJvLOpM3E3kpT7 = lfo };
+                    if (!LfoComparer.Default.Equals(lfo, state.LfoNode))
+                        state = new BubbleNoiseBranch(state) { LfoNode = lfo };
                 }
                 else
                 {
-                    state.__p_N9buQ3iXXJvLOpM3E3kpT7 = lfo;
+                    state.LfoNode = lfo;
                 }
                 bubbleOutputs = System.ValueTuple.Create(transformed);
                 bubbleCache = bubbleCache.Update(new System.ValueTuple(), c.IsImmutable, false, state, bubbleOutputs);
@@ -652,12 +652,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     state = new LiquishBranch()
                     {
-                        __monadicValue_Hp3k4WxPGJoQAlnETFZY9j = Helper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Hp2g3QtMKCnOWlxEFQAE8b")),
-                        __monadicValue_ExhhLC5CRGMMRgHssSxHsH = Helper.CreateMonadicValue<Vector2Var, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ExweYH6ASSPQPbFcoBiYhU")),
+                        TimeValue = Helper.CreateMonadicValue<FloatVar, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Hp2g3QtMKCnOWlxEFQAE8b")),
+                        ScaleValue = Helper.CreateMonadicValue<Vector2Var, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ExweYH6ASSPQPbFcoBiYhU")),
                     };
-                    state.__p_D79IB1s61s4MJjAr9GGfrs = Helper.CreateNodeById(c, "Liquish", "Stride.Textures.Source");
-                    state.__p_MGwVKIN2ffjOPK91CcAyH0 = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MGxURAK0nvbUGZ94KyBbC5"), FrameClockOps.CreateDefault());
-                    state.__p_EebAeXIFDBFPwvcXMecUns = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
+                    state.LiquishNode = Helper.CreateNodeById(c, "Liquish", "Stride.Textures.Source");
+                    state.LfoNode = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MGxURAK0nvbUGZ94KyBbC5"), FrameClockOps.CreateDefault());
+                    state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
                 // The Liquish period is value3 over 0..10 minus the envelope over 0..0.66.
                 // Example: value3 0.5 with adsr 1 gives 5 − 0.66 = 4.34.
@@ -667,21 +667,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Float32Ops.OperatorEquals(value3, 0f, out var stopped);
                 BooleanOps.NOT(liquishActive, out var inactive);
                 BooleanOps.OR(stopped, inactive, out var reset);
-                var lfo = state.__p_MGwVKIN2ffjOPK91CcAyH0;
+                var lfo = state.LfoNode;
                 lfo = lfo.Update(period, reset);
                 if (reset)
                     lfo = lfo.Reset();
                 lfo = lfo.GetValues(out float phase, out bool _, out int cycles);
                 Float32Ops.OperatorPlus(phase, cycles, out var time);
-                var timeVar = Helper.SetAndReturn<FloatVar, float>(state.__monadicValue_Hp3k4WxPGJoQAlnETFZY9j, time);
-                var source = state.__p_D79IB1s61s4MJjAr9GGfrs;
+                var timeVar = Helper.SetAndReturn<FloatVar, float>(state.TimeValue, time);
+                var source = state.LiquishNode;
                 Helper.WritePin<FloatVar>(source.Inputs[0], ref timeVar);
                 // The lower bounds of 0.01 and 0.1 keep both scale axes above zero while value1
                 // and value2 stay in 0..1.
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0.01f, 20f, out var scaleX);
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value2, 0f, 1f, 0.1f, 20f, out var scaleY);
                 Vector2Ops.Vector_Join(scaleX, scaleY, out var liquishScale);
-                var scaleVar = Helper.SetAndReturn<Vector2Var, Stride.Core.Mathematics.Vector2>(state.__monadicValue_ExhhLC5CRGMMRgHssSxHsH, liquishScale);
+                var scaleVar = Helper.SetAndReturn<Vector2Var, Stride.Core.Mathematics.Vector2>(state.ScaleValue, liquishScale);
                 Helper.WritePin<Vector2Var>(source.Inputs[1], ref scaleVar);
                 Helper.WritePin<ColorVar>(source.Inputs[2], ref liquishColorA);
                 Helper.WritePin<ColorVar>(source.Inputs[3], ref liquishColorB);
@@ -689,7 +689,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.WritePin<Int2>(source.Inputs[5], ref size);
                 Helper.WritePin<bool>(source.Inputs[9], ref liquishActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(source.Outputs[0], out var sourceTexture);
-                var transform = state.__p_EebAeXIFDBFPwvcXMecUns;
+                var transform = state.TransformNode;
                 Helper.WritePin<Stride.Graphics.Texture>(transform.Inputs[0], ref sourceTexture);
                 Helper.WritePin<Stride.Graphics.SamplerState>(transform.Inputs[2], ref samplerState);
                 TransformOps.TransformSRT(__v_RyRduQcPF5WPJZOX4ubRHG, scale, rotation, pose, out var matrix);
@@ -699,12 +699,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.ReadPin<Stride.Graphics.Texture>(transform.Outputs[0], out var transformed);
                 if (c.IsImmutable)
                 {
-                    if (!LfoComparer.Default.Equals(lfo, state.__p_MGwVKIN2ffjOPK91CcAyH0))
-                        state = new LiquishBranch(state) { __p_MGwVKIN2ffjOPK91CcAyH0 = lfo };
+                    if (!LfoComparer.Default.Equals(lfo, state.LfoNode))
+                        state = new LiquishBranch(state) { LfoNode = lfo };
                 }
                 else
                 {
-                    state.__p_MGwVKIN2ffjOPK91CcAyH0 = lfo;
+                    state.LfoNode = lfo;
                 }
                 liquishOutputs = System.ValueTuple.Create(transformed);
                 liquishCache = liquishCache.Update(new System.ValueTuple(), c.IsImmutable, false, state, liquishOutputs);

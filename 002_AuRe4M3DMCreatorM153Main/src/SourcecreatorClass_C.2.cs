@@ -256,8 +256,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
       bool emitterActive = CollectionExtensions.ValueOrDefault(activeFlags, 12);
       bool sdfActive = CollectionExtensions.ValueOrDefault(activeFlags, 13);
       bool imageActive = CollectionExtensions.ValueOrDefault(activeFlags, 14);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> checkerboardColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_N310YEfBeiuMzguzID9yyP, baseColor1);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> checkerboardColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_CMER0Q7QOaWPr3a8kQrH3N, baseColor2);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> checkerboardColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.BlackColor, baseColor1);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> checkerboardColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.WhiteColor, baseColor2);
       Stride.Graphics.Texture checkerboardTexture;
       SourcecreatorClass_C.CheckerboardCacheHolder checkerboardState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.CheckerboardCacheHolder>(this.ConditionOne, c);
       // Each slot below either builds its texture or passes on the texture from the slot before
@@ -275,7 +275,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         // Because the slot is not pure, the previous outputs are not disposed before the node is
         // evaluated again.
         bool checkerboardIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> checkerboardCache = checkerboardState.__cache_E0wTLkPG6ccO3R835IiFuo;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> checkerboardCache = checkerboardState.Cache;
         if ((object)(checkerboardCache) == null)
         {
           checkerboardCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -314,7 +314,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           checkerboardCache.Update(checkerboardInputValue, c.IsImmutable, checkerboardIsPure);
         }
         checkerboardTexture = checkerboardCachedValue.Item1;
-        checkerboardState.__cache_E0wTLkPG6ccO3R835IiFuo = checkerboardCache;
+        checkerboardState.Cache = checkerboardCache;
         this.ConditionOne = checkerboardState;
       }
       else
@@ -332,7 +332,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         }
         int paletteCacheCounter = 1;
         bool paletteIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> paletteCache = paletteState.__cache_LB9bTNHuDryLUpDW1c0WDe;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> paletteCache = paletteState.Cache;
         if ((object)(paletteCache) == null)
         {
           paletteCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -373,7 +373,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           paletteCache.Update(paletteInputValue, c.IsImmutable, paletteIsPure);
         }
         paletteTexture = paletteCachedValue.Item1;
-        paletteState.__cache_LB9bTNHuDryLUpDW1c0WDe = paletteCache;
+        paletteState.Cache = paletteCache;
         this.ConditionTwo = paletteState;
       }
       else
@@ -391,7 +391,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         }
         int colorCacheCounter = 1;
         bool colorIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> colorCache = colorState.__cache_UaMTIOaEUwROYC01WQ0ZgB;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> colorCache = colorState.Cache;
         if ((object)(colorCache) == null)
         {
           colorCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -410,14 +410,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           {
             colorDefinition = new SourcecreatorClass_C.ColorInputs();
             VL.Core.IVLNode colorNewNode = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-            colorDefinition.__p_TTsHEcithtpQAI27Sj0rRt = colorNewNode;
+            colorDefinition.Color = colorNewNode;
           }
-          VL.Core.IVLNode colorNode = colorDefinition.__p_TTsHEcithtpQAI27Sj0rRt;
+          VL.Core.IVLNode colorNode = colorDefinition.Color;
           // A plain colour texture that uses only the first colour.
           VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(colorNode.Inputs[0], ref baseColor1);
           VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(colorNode.Inputs[1], ref baseSize);
           VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(colorNode.Outputs[0], out Stride.Graphics.Texture colorOutput);
-          colorDefinition.__p_TTsHEcithtpQAI27Sj0rRt = colorNode;
+          colorDefinition.Color = colorNode;
           colorCachedValue = System.ValueTuple.Create(colorOutput);
           colorCache = colorCache.Update(colorInputValue, c.IsImmutable, colorIsPure, ((object)(colorDefinition)), colorCachedValue);
         }
@@ -426,7 +426,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           colorCache.Update(colorInputValue, c.IsImmutable, colorIsPure);
         }
         colorTexture = colorCachedValue.Item1;
-        colorState.__cache_UaMTIOaEUwROYC01WQ0ZgB = colorCache;
+        colorState.Cache = colorCache;
         this.ConditionThree = colorState;
       }
       else
@@ -435,8 +435,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
       }
       // The SetVar wrappers are refreshed every frame, even when the gradient slot is inactive, so
       // they always hold the current values.
-      VL.Stride.Shaders.ShaderFX.SetVar<float> gradientParam2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_Nu3MQaXshH6P79UhPZS91e, baseParam2);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> gradientColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_GIj7kQaaF1IPyQ48wpmY0t, baseColor1);
+      VL.Stride.Shaders.ShaderFX.SetVar<float> gradientParam2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.GammaOne, baseParam2);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> gradientColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.FromOne, baseColor1);
       VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> gradientColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.ToOne, baseColor2);
       Stride.Graphics.Texture gradientTexture;
       SourcecreatorClass_C.GradientCacheHolder gradientState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.GradientCacheHolder>(this.ConditionFour, c);
@@ -448,7 +448,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         }
         int gradientCacheCounter = 1;
         bool gradientIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> gradientCache = gradientState.__cache_NjYxguaRzbYOUXc9fE90Xa;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> gradientCache = gradientState.Cache;
         if ((object)(gradientCache) == null)
         {
           gradientCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -493,7 +493,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           gradientCache.Update(gradientInputValue, c.IsImmutable, gradientIsPure);
         }
         gradientTexture = gradientCachedValue.Item1;
-        gradientState.__cache_NjYxguaRzbYOUXc9fE90Xa = gradientCache;
+        gradientState.Cache = gradientCache;
         this.ConditionFour = gradientState;
       }
       else
@@ -501,7 +501,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         gradientTexture = colorTexture;
       }
       VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.BackgroundColorOne, baseColor1);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_Db3quE6QSUENHKMoNFy8ZW, baseColor2);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.HaloColorOne, baseColor2);
       Stride.Graphics.Texture haloTexture;
       SourcecreatorClass_C.HaloCacheHolder haloState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.HaloCacheHolder>(this.ConditionFive, c);
       if (haloActive)
@@ -512,7 +512,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         }
         int haloCacheCounter = 1;
         bool haloIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> haloCache = haloState.__cache_K11bkdJEtmXMaKMCGv4UZe;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> haloCache = haloState.Cache;
         if ((object)(haloCache) == null)
         {
           haloCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -564,7 +564,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           haloCache.Update(haloInputValue, c.IsImmutable, haloIsPure);
         }
         haloTexture = haloCachedValue.Item1;
-        haloState.__cache_K11bkdJEtmXMaKMCGv4UZe = haloCache;
+        haloState.Cache = haloCache;
         this.ConditionFive = haloState;
       }
       else
@@ -574,10 +574,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
       // Computed outside the halo-gradient branch and used there as the ADSR offset: ADSR mapped
       // to 0..0.1.
       _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(haloAdsr, 0f, 1f, 0f, 0.1f, out float haloAdsrOffset);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloGradientColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_G6l7sM1OWdIPBKHscU5Lzi, baseColor1);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloGradientColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_NvJYaw9hlrGQJciGORoSSD, baseColor2);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> innerGradientColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_KbN8T9iInLHMPoryeHlyzx, baseColor1);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> innerGradientColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_OApm3cnETelP2ptDUSJoav, baseColor2);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloGradientColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.BackgroundColorTwo, baseColor1);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> haloGradientColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.HaloColorTwo, baseColor2);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> innerGradientColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.FromTwo, baseColor1);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> innerGradientColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.ToTwo, baseColor2);
       VL.Stride.Shaders.ShaderFX.SetVar<float> innerGradientParam2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.GammaTwo, baseParam2);
       Stride.Graphics.Texture haloGradientTexture;
       SourcecreatorClass_C.HaloGradientCacheHolder haloGradientState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.HaloGradientCacheHolder>(this.ConditionSix, c);
@@ -589,7 +589,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         }
         int haloGradientCacheCounter = 1;
         bool haloGradientIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> haloGradientCache = haloGradientState.__cache_DaMKhuHmmURPN12iJmDU97;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> haloGradientCache = haloGradientState.Cache;
         if ((object)(haloGradientCache) == null)
         {
           haloGradientCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -653,7 +653,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           haloGradientCache.Update(haloGradientInputValue, c.IsImmutable, haloGradientIsPure);
         }
         haloGradientTexture = haloGradientCachedValue.Item1;
-        haloGradientState.__cache_DaMKhuHmmURPN12iJmDU97 = haloGradientCache;
+        haloGradientState.Cache = haloGradientCache;
         this.ConditionSix = haloGradientState;
       }
       else
@@ -670,7 +670,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         }
         int noiseCacheCounter = 1;
         bool noiseIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> noiseCache = noiseState.__cache_SwTjTSr1zrONAvY04kH9kz;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> noiseCache = noiseState.Cache;
         if ((object)(noiseCache) == null)
         {
           noiseCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -690,11 +690,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             noiseDefinition = new SourcecreatorClass_C.NoiseInputs();
             // The SetVar holders for the shader values are created only once per slot lifetime and
             // reused each frame.
-            noiseDefinition.__monadicValue_HF6psO2N9XFNGrA3LwKRUS = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HF8gdK2O1CLKMwL6HlDYHY"));
-            noiseDefinition.__monadicValue_CmUqacfRoNgN1njDC8ExWy = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CmFfqniWjNyQ4cfFJ5FsMd"));
-            noiseDefinition.__monadicValue_CwD7FkahaQqMaIQ8Qeq9pw = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CwZ1IuddqCeKiGJ2Ook0fv"));
+            noiseDefinition.Scale = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HF8gdK2O1CLKMwL6HlDYHY"));
+            noiseDefinition.Offset = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CmFfqniWjNyQ4cfFJ5FsMd"));
+            noiseDefinition.Z = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CwZ1IuddqCeKiGJ2Ook0fv"));
             VL.Core.IVLNode noiseNewNode = VL.AppServices.CompilationHelper.CreateNodeById(c, "Noise", "Stride.Textures.Source");
-            noiseDefinition.__p_FSpVEgmpZVuPiCecLTtaIH = noiseNewNode;
+            noiseDefinition.Noise = noiseNewNode;
             // Three independent LFOs drive the x offset, the y offset and the z coordinate of the
             // noise. Each gets its own sub-context and default frame clock.
             VL.Core.NodeContext scaleLfoContext = c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Rf7BvAFwFl7IGDg8VBUc1Y");
@@ -714,24 +714,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q colorBlendDefault = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HyaQcSypkK8Za98x0TTOaV"));
             noiseDefinition.ColorBlend = colorBlendDefault;
             VL.Core.IVLNode primaryColorNewNode = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-            noiseDefinition.__p_DOcctsV0Ve6MCHbVGB3RIK = primaryColorNewNode;
+            noiseDefinition.PrimaryColor = primaryColorNewNode;
             VL.Core.IVLNode secondaryColorNewNode = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
             noiseDefinition.SecondaryColor = secondaryColorNewNode;
             _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q finalBlendDefault = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "D6ie7bC9AJEPhPggzSro3k"));
-            noiseDefinition.__p_D6ki3iK8LYILbTodcTqc6w = finalBlendDefault;
+            noiseDefinition.Blend = finalBlendDefault;
           }
           // Maps 0..1 to 0..7.5 and truncates it to a NoiseType index 0..7. For example, 0.5 gives
           // 3.75, which is index 3, and 1.0 gives 7.5, which is index 7.
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(noiseParam1, 0f, 1f, 0f, 7.5f, out float noiseTypeValue);
           _CoreLibBasics_.Primitive.Float32._Operations_.Frac(noiseTypeValue, out int noiseTypeIndex, out float noiseTypeFraction);
           _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.NoiseType>(noiseTypeIndex, out VL.Stride.TextureFX.NoiseType noiseType);
-          VL.Core.IVLNode noiseNode = noiseDefinition.__p_FSpVEgmpZVuPiCecLTtaIH;
+          VL.Core.IVLNode noiseNode = noiseDefinition.Noise;
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.TextureFX.NoiseType>(noiseNode.Inputs[0], ref noiseType);
           // Noise scale per axis: 0..1 becomes 0..50. For example, 0.2 gives 10.
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(noiseParam2, 0f, 1f, 0f, 50f, out float noiseScaleX);
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(noiseParam3, 0f, 1f, 0f, 50f, out float noiseScaleY);
           _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(noiseScaleX, noiseScaleY, out Stride.Core.Mathematics.Vector2 noiseScale);
-          VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2> noiseScaleVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(noiseDefinition.__monadicValue_HF6psO2N9XFNGrA3LwKRUS, noiseScale);
+          VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2> noiseScaleVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(noiseDefinition.Scale, noiseScale);
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>>(noiseNode.Inputs[1], ref noiseScaleVar);
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(noiseParam5, 0f, 1f, 0f, 10f, out float xPeriodValue);
           // The ADSR shortens all three LFO periods by up to 2.07. For example, param5 0.5 with
@@ -773,7 +773,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           float yCycleCount = yCycles;
           _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(yPhase, yCycleCount, out float yOffset);
           _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(xOffset, yOffset, out Stride.Core.Mathematics.Vector2 noiseOffset);
-          VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2> noiseOffsetVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(noiseDefinition.__monadicValue_CmUqacfRoNgN1njDC8ExWy, noiseOffset);
+          VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2> noiseOffsetVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(noiseDefinition.Offset, noiseOffset);
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>>(noiseNode.Inputs[2], ref noiseOffsetVar);
           // The z axis uses param4 and the same ADSR reduction as x and y.
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(noiseParam4, 0f, 1f, 0f, 10f, out float zPeriodValue);
@@ -790,11 +790,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           zLfo = zLfo.GetValues(out float zPhase, out bool zOnNewCycle, out int zCycles);
           float zCycleCount = zCycles;
           _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(zPhase, zCycleCount, out float zOffset);
-          VL.Stride.Shaders.ShaderFX.SetVar<float> zOffsetVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(noiseDefinition.__monadicValue_CwD7FkahaQqMaIQ8Qeq9pw, zOffset);
+          VL.Stride.Shaders.ShaderFX.SetVar<float> zOffsetVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(noiseDefinition.Z, zOffset);
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(noiseNode.Inputs[3], ref zOffsetVar);
           VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(noiseNode.Inputs[4], ref noiseSize);
           VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(noiseNode.Outputs[0], out Stride.Graphics.Texture noiseOutput);
-          VL.Core.IVLNode primaryColorNode = noiseDefinition.__p_DOcctsV0Ve6MCHbVGB3RIK;
+          VL.Core.IVLNode primaryColorNode = noiseDefinition.PrimaryColor;
           // The primary colour layer uses the second colour and the secondary layer uses the first
           // colour. The pairing matters for how the two blend stages look.
           VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(primaryColorNode.Inputs[0], ref noiseColor2);
@@ -810,20 +810,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(secondaryColorNode.Inputs[0], ref noiseColor1);
           VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(secondaryColorNode.Inputs[1], ref noiseSize);
           VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(secondaryColorNode.Outputs[0], out Stride.Graphics.Texture secondaryColorOutput);
-          _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q finalBlend = noiseDefinition.__p_D6ki3iK8LYILbTodcTqc6w;
+          _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q finalBlend = noiseDefinition.Blend;
           finalBlend = finalBlend.SetInput(secondaryColorOutput, this.__v_GU2sVB9kgQRObKFnINNhlb, colorBlendOutput, this.__v_G78B0BZpeyNMeJJMTWjzJS, this.__v_UrWu8dXZEh0LsXVxaVzKxl);
           finalBlend = finalBlend.SetFader(this.__v_SiX1sSCxXAPMbKazqf3yHJ);
           finalBlend = finalBlend.GetOutput(out Stride.Graphics.Texture finalBlendOutput);
           // The updated LFO and blend instances must be written back, or the next frame would
           // restart from the old state and the animation would stall.
-          noiseDefinition.__p_FSpVEgmpZVuPiCecLTtaIH = noiseNode;
+          noiseDefinition.Noise = noiseNode;
           noiseDefinition.ScaleLfo = xLfo;
           noiseDefinition.OffsetLfo = yLfo;
           noiseDefinition.ZLfo = zLfo;
-          noiseDefinition.__p_DOcctsV0Ve6MCHbVGB3RIK = primaryColorNode;
+          noiseDefinition.PrimaryColor = primaryColorNode;
           noiseDefinition.ColorBlend = colorBlend;
           noiseDefinition.SecondaryColor = secondaryColorNode;
-          noiseDefinition.__p_D6ki3iK8LYILbTodcTqc6w = finalBlend;
+          noiseDefinition.Blend = finalBlend;
           noiseCachedValue = System.ValueTuple.Create(finalBlendOutput);
           noiseCache = noiseCache.Update(noiseInputValue, c.IsImmutable, noiseIsPure, ((object)(noiseDefinition)), noiseCachedValue);
         }
@@ -832,26 +832,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           noiseCache.Update(noiseInputValue, c.IsImmutable, noiseIsPure);
         }
         noiseTexture = noiseCachedValue.Item1;
-        noiseState.__cache_SwTjTSr1zrONAvY04kH9kz = noiseCache;
+        noiseState.Cache = noiseCache;
         this.ConditionSeven = noiseState;
       }
       else
       {
         noiseTexture = haloGradientTexture;
       }
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> bubbleColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV, bubbleColor2);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> bubbleColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_D2H7J0Dd1k1LxKOiJSxRZE, bubbleColor1);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> bubbleColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.BubbleColor, bubbleColor2);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> bubbleColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.BackgroundColorThree, bubbleColor1);
       Stride.Graphics.Texture bubbleTexture;
-      SourcecreatorClass_C.__RB8gDv7TMyCLkESCowgi3u bubbleState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.__RB8gDv7TMyCLkESCowgi3u>(this.ConditionEight, c);
+      SourcecreatorClass_C.BubbleNoiseCacheHolder bubbleState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.BubbleNoiseCacheHolder>(this.ConditionEight, c);
       if (bubbleNoiseActive)
       {
         if ((bubbleState == null))
         {
-          bubbleState = new SourcecreatorClass_C.__RB8gDv7TMyCLkESCowgi3u();
+          bubbleState = new SourcecreatorClass_C.BubbleNoiseCacheHolder();
         }
         int bubbleCacheCounter = 1;
         bool bubbleIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> bubbleCache = bubbleState.__cache_Id8Yk5cxrnZLDaKKY7vMxs;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> bubbleCache = bubbleState.Cache;
         if ((object)(bubbleCache) == null)
         {
           bubbleCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -869,11 +869,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           if ((bubbleDefinition == null))
           {
             bubbleDefinition = new SourcecreatorClass_C.BubbleNoiseInputs();
-            bubbleDefinition.__monadicValue_VR1E7kZoD4fQWuFIjTUOyN = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VR7R3uTeI8uQBoGWjAAGbR"));
-            bubbleDefinition.__monadicValue_GU9vdl3l1UuMYVLV6y0aXp = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GU7jtk0e4ZpYWGNZ2h2qJy"));
-            bubbleDefinition.__monadicValue_R7bDAih3Ka9PShIC2HXdbs = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "R7jLPar7Xf4DWkNM4VKogm"));
+            bubbleDefinition.Time = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VR7R3uTeI8uQBoGWjAAGbR"));
+            bubbleDefinition.Frequency = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GU7jtk0e4ZpYWGNZ2h2qJy"));
+            bubbleDefinition.Contrast = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "R7jLPar7Xf4DWkNM4VKogm"));
             VL.Core.IVLNode bubbleNewNode = VL.AppServices.CompilationHelper.CreateNodeById(c, "BubbleNoise", "Stride.Textures.Source");
-            bubbleDefinition.__p_VUDfkfX9MQXMlge32Se5lp = bubbleNewNode;
+            bubbleDefinition.BubbleNoise = bubbleNewNode;
             VL.Core.NodeContext bubbleLfoContext = c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MqcP95oZZAOLZwTsLLaVkx");
             VL.Lib.Animation.IFrameClock bubbleLfoClock = _CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault();
             _CoreLibBasics_.Animation.Lfo bubbleLfoDefault = _CoreLibBasics_.Animation.Lfo.Create(bubbleLfoContext, bubbleLfoClock);
@@ -900,16 +900,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           float bubbleCycleCount = bubbleCycles;
           // As with the noise, phase plus cycles gives continuous time for the shader.
           _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(bubblePhase, bubbleCycleCount, out float bubbleTime);
-          VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleTimeVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bubbleDefinition.__monadicValue_VR1E7kZoD4fQWuFIjTUOyN, bubbleTime);
-          VL.Core.IVLNode bubbleNode = bubbleDefinition.__p_VUDfkfX9MQXMlge32Se5lp;
+          VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleTimeVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bubbleDefinition.Time, bubbleTime);
+          VL.Core.IVLNode bubbleNode = bubbleDefinition.BubbleNoise;
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(bubbleNode.Inputs[0], ref bubbleTimeVar);
           // Second bubble value: 0..1 becomes 0..20. Third value: 0..1 becomes −1..1, so 0.5 gives
           // 0.
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(bubbleParam1, 0f, 1f, 0f, 20f, out float bubbleSecondValue);
-          VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleSecondVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bubbleDefinition.__monadicValue_GU9vdl3l1UuMYVLV6y0aXp, bubbleSecondValue);
+          VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleSecondVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bubbleDefinition.Frequency, bubbleSecondValue);
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(bubbleNode.Inputs[1], ref bubbleSecondVar);
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(bubbleParam2, 0f, 1f, -1f, 1f, out float bubbleThirdValue);
-          VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleThirdVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bubbleDefinition.__monadicValue_R7bDAih3Ka9PShIC2HXdbs, bubbleThirdValue);
+          VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleThirdVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(bubbleDefinition.Contrast, bubbleThirdValue);
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(bubbleNode.Inputs[2], ref bubbleThirdVar);
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(bubbleNode.Inputs[3], ref bubbleColor1Var);
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(bubbleNode.Inputs[4], ref bubbleColor2Var);
@@ -917,7 +917,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(bubbleNode.Outputs[0], out Stride.Graphics.Texture bubbleOutput);
           // Stored back so the LFO keeps its phase between frames.
           bubbleDefinition.Lfo = bubbleLfo;
-          bubbleDefinition.__p_VUDfkfX9MQXMlge32Se5lp = bubbleNode;
+          bubbleDefinition.BubbleNoise = bubbleNode;
           bubbleCachedValue = System.ValueTuple.Create(bubbleOutput);
           bubbleCache = bubbleCache.Update(bubbleInputValue, c.IsImmutable, bubbleIsPure, ((object)(bubbleDefinition)), bubbleCachedValue);
         }
@@ -926,7 +926,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           bubbleCache.Update(bubbleInputValue, c.IsImmutable, bubbleIsPure);
         }
         bubbleTexture = bubbleCachedValue.Item1;
-        bubbleState.__cache_Id8Yk5cxrnZLDaKKY7vMxs = bubbleCache;
+        bubbleState.Cache = bubbleCache;
         this.ConditionEight = bubbleState;
       }
       else
@@ -934,20 +934,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         bubbleTexture = noiseTexture;
       }
       // Colours A and B are both set from the first colour. Only C uses the second colour.
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorAVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_Ro2C6ivZGwrNgaJNN2BHu5, liquishColor1);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorBVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_FdpklshLPGdN5BH4nreWFZ, liquishColor1);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorCVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_U2oscY6HXjIPcQMTdFtwt5, liquishColor2);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorAVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.ColorA, liquishColor1);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorBVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.ColorB, liquishColor1);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> liquishColorCVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.ColorC, liquishColor2);
       Stride.Graphics.Texture liquishTexture;
-      SourcecreatorClass_C.__CYO2O8XFCD5PenUjHtFHAC liquishState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.__CYO2O8XFCD5PenUjHtFHAC>(this.ConditionNine, c);
+      SourcecreatorClass_C.FinalTextureCacheHolder liquishState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.FinalTextureCacheHolder>(this.ConditionNine, c);
       if (liquishActive)
       {
         if ((liquishState == null))
         {
-          liquishState = new SourcecreatorClass_C.__CYO2O8XFCD5PenUjHtFHAC();
+          liquishState = new SourcecreatorClass_C.FinalTextureCacheHolder();
         }
         int liquishCacheCounter = 1;
         bool liquishIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> liquishCache = liquishState.__cache_F1cjRD6UQPAQLgU1VcoOSF;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> liquishCache = liquishState.Cache;
         if ((object)(liquishCache) == null)
         {
           liquishCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -965,8 +965,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           if ((liquishDefinition == null))
           {
             liquishDefinition = new SourcecreatorClass_C.LiquishLfoState();
-            liquishDefinition.__monadicValue_AOOjWYolRXUL5ihJ3CMO2P = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AOCwRVhnQXDY2ugS0BHI9T"));
-            liquishDefinition.__monadicValue_OPD1TzM3psbNAzEgtjn0OT = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OPP2QlO6ietTAoMlsgi3RK"));
+            liquishDefinition.Time = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AOCwRVhnQXDY2ugS0BHI9T"));
+            liquishDefinition.Scale = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OPP2QlO6ietTAoMlsgi3RK"));
             VL.Core.IVLNode liquishNewNode = VL.AppServices.CompilationHelper.CreateNodeById(c, "Liquish", "Stride.Textures.Source");
             liquishDefinition.LiquishNode = liquishNewNode;
             VL.Core.NodeContext liquishLfoContext = c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Uw5tTVzngbSQEQtX17vw0F");
@@ -992,7 +992,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           liquishLfo = liquishLfo.GetValues(out float liquishPhase, out bool liquishOnNewCycle, out int liquishCycles);
           float liquishCycleCount = liquishCycles;
           _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(liquishPhase, liquishCycleCount, out float liquishTime);
-          VL.Stride.Shaders.ShaderFX.SetVar<float> liquishTimeVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(liquishDefinition.__monadicValue_AOOjWYolRXUL5ihJ3CMO2P, liquishTime);
+          VL.Stride.Shaders.ShaderFX.SetVar<float> liquishTimeVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(liquishDefinition.Time, liquishTime);
           VL.Core.IVLNode liquishNode = liquishDefinition.LiquishNode;
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(liquishNode.Inputs[0], ref liquishTimeVar);
           // The scale lower bounds are 0.01 and 0.1 rather than 0, so a zero parameter still gives
@@ -1000,7 +1000,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(liquishParam1, 0f, 1f, 0.01f, 20f, out float liquishScaleX);
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(liquishParam2, 0f, 1f, 0.1f, 20f, out float liquishScaleY);
           _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(liquishScaleX, liquishScaleY, out Stride.Core.Mathematics.Vector2 liquishScale);
-          VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2> liquishScaleVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(liquishDefinition.__monadicValue_OPD1TzM3psbNAzEgtjn0OT, liquishScale);
+          VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2> liquishScaleVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(liquishDefinition.Scale, liquishScale);
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>>(liquishNode.Inputs[1], ref liquishScaleVar);
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(liquishNode.Inputs[2], ref liquishColorAVar);
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>>(liquishNode.Inputs[3], ref liquishColorBVar);
@@ -1017,15 +1017,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           liquishCache.Update(liquishInputValue, c.IsImmutable, liquishIsPure);
         }
         liquishTexture = liquishCachedValue.Item1;
-        liquishState.__cache_F1cjRD6UQPAQLgU1VcoOSF = liquishCache;
+        liquishState.Cache = liquishCache;
         this.ConditionNine = liquishState;
       }
       else
       {
         liquishTexture = bubbleTexture;
       }
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> electricityBackgroundVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_LbQXAbzgdWyLjniSy6pAai, electricityColor1);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> electricityColorVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_T79qnywySAMPlpIZNdqYVg, electricityColor2);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> electricityBackgroundVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.BackgroundColorFour, electricityColor1);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> electricityColorVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.ElectricityColor, electricityColor2);
       Stride.Graphics.Texture electricityTexture;
       SourcecreatorClass_C.ElectricitySlot electricityState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.ElectricitySlot>(this.ConditionTen, c);
       if (electricityActive)
@@ -1036,7 +1036,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         }
         int electricityCacheCounter = 1;
         bool electricityIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> electricityCache = electricityState.__cache_T0rCPrqmbASM11gXZCe1Qg;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> electricityCache = electricityState.Cache;
         if ((object)(electricityCache) == null)
         {
           electricityCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -1087,7 +1087,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           electricityCache.Update(electricityInputValue, c.IsImmutable, electricityIsPure);
         }
         electricityTexture = electricityCachedValue.Item1;
-        electricityState.__cache_T0rCPrqmbASM11gXZCe1Qg = electricityCache;
+        electricityState.Cache = electricityCache;
         this.ConditionTen = electricityState;
       }
       else
@@ -1095,7 +1095,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         electricityTexture = liquishTexture;
       }
       VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> mandelbrotColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.BackgroundColorFive, mandelbrotColor1);
-      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> mandelbrotColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.__monadicValue_Q29WkJ2dPDALkGn8wAI8Yq, mandelbrotColor2);
+      VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> mandelbrotColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.ColorOne, mandelbrotColor2);
       Stride.Graphics.Texture mandelbrotTexture;
       SourcecreatorClass_C.MandelbrotSlot mandelbrotState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.MandelbrotSlot>(this.ConditionEleven, c);
       if (mandelbrotActive)
@@ -1106,7 +1106,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         }
         int mandelbrotCacheCounter = 1;
         bool mandelbrotIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> mandelbrotCache = mandelbrotState.__cache_KVJUzvbtJpIN7cOYaj8Tvm;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> mandelbrotCache = mandelbrotState.Cache;
         if ((object)(mandelbrotCache) == null)
         {
           mandelbrotCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -1171,7 +1171,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           mandelbrotCache.Update(mandelbrotInputValue, c.IsImmutable, mandelbrotIsPure);
         }
         mandelbrotTexture = mandelbrotCachedValue.Item1;
-        mandelbrotState.__cache_KVJUzvbtJpIN7cOYaj8Tvm = mandelbrotCache;
+        mandelbrotState.Cache = mandelbrotCache;
         this.ConditionEleven = mandelbrotState;
       }
       else
@@ -1179,7 +1179,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         mandelbrotTexture = electricityTexture;
       }
       // The final blend fader takes param3 directly and is refreshed every frame.
-      VL.Stride.Shaders.ShaderFX.SetVar<float> neuronsFaderVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_DgJxIej4P9XLByBB1RsVRt, neuronsParam3);
+      VL.Stride.Shaders.ShaderFX.SetVar<float> neuronsFaderVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.Fader, neuronsParam3);
       Stride.Graphics.Texture neuronsTexture;
       SourcecreatorClass_C.NeuronsSlot neuronsState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.NeuronsSlot>(this.ConditionTwelve, c);
       if (neuronsActive)
@@ -1190,7 +1190,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         }
         int neuronsCacheCounter = 1;
         bool neuronsIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> neuronsCache = neuronsState.__cache_Uesqwp0cO44PskdTvLKG9U;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> neuronsCache = neuronsState.Cache;
         if ((object)(neuronsCache) == null)
         {
           neuronsCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -1208,7 +1208,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           if ((neuronsDefinition == null))
           {
             neuronsDefinition = new SourcecreatorClass_C.NeuronsBlendState();
-            neuronsDefinition.__monadicValue_NoV3tzI20mbLnOof8dbglX = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NoX2gwN60kxWxEdw6zyuwC"));
+            neuronsDefinition.Time = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NoX2gwN60kxWxEdw6zyuwC"));
             VL.Core.IVLNode neuronsNewNode = VL.AppServices.CompilationHelper.CreateNodeById(c, "Neurons", "Stride.Textures.Source");
             neuronsDefinition.NeuronsNode = neuronsNewNode;
             VL.Core.NodeContext neuronsLfoContext = c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ah4iyKnbie8ZdndXh2PICV");
@@ -1242,7 +1242,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           neuronsLfo = neuronsLfo.GetValues(out float neuronsPhase, out bool neuronsOnNewCycle, out int neuronsCycles);
           float neuronsCycleCount = neuronsCycles;
           _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(neuronsPhase, neuronsCycleCount, out float neuronsTime);
-          VL.Stride.Shaders.ShaderFX.SetVar<float> neuronsTimeVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(neuronsDefinition.__monadicValue_NoV3tzI20mbLnOof8dbglX, neuronsTime);
+          VL.Stride.Shaders.ShaderFX.SetVar<float> neuronsTimeVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(neuronsDefinition.Time, neuronsTime);
           VL.Core.IVLNode neuronsNode = neuronsDefinition.NeuronsNode;
           VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(neuronsNode.Inputs[0], ref neuronsTimeVar);
           VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(neuronsNode.Inputs[1], ref neuronsSize);
@@ -1284,7 +1284,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           neuronsCache.Update(neuronsInputValue, c.IsImmutable, neuronsIsPure);
         }
         neuronsTexture = neuronsCachedValue.Item1;
-        neuronsState.__cache_Uesqwp0cO44PskdTvLKG9U = neuronsCache;
+        neuronsState.Cache = neuronsCache;
         this.ConditionTwelve = neuronsState;
       }
       else
@@ -1301,7 +1301,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         }
         int emitterCacheCounter = 1;
         bool emitterIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> emitterCache = emitterState.__cache_Q5EkjZjuIDSLs8QiD2dQBi;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> emitterCache = emitterState.Cache;
         if ((object)(emitterCache) == null)
         {
           emitterCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -1319,9 +1319,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           if ((emitterDefinition == null))
           {
             emitterDefinition = new SourcecreatorClass_C.ShaderEmitterNode();
-            emitterDefinition.__monadicValue_ItVZiRpBGkNQYj9tcu3ErK = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ItUEuYuVUqYEEd5npb2ZtZ"));
+            emitterDefinition.Size = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ItUEuYuVUqYEEd5npb2ZtZ"));
             TCEmiter_N5OGpo63sOFNDUF05bx7BZ emitterNewNode = TCEmiter_N5OGpo63sOFNDUF05bx7BZ.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SZEGP11NBAPPfii8Yl3fFN"));
-            emitterDefinition.__p_SZZNW12UKEKLagy1Bz1mAQ = emitterNewNode;
+            emitterDefinition.EmitterNode = emitterNewNode;
           }
           // Particle count: 0..1 becomes 1..30, truncated, so there is always at least 1. For
           // example, 0.5 gives 15.5, which is 15. The same count is passed to two pins of the
@@ -1335,7 +1335,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           // The ADSR raises the third emitter value. For example, param3 0.5 (which maps to 1.55)
           // with ADSR 1 gives 1.55 + 0.63 = 2.18.
           _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(emitterThirdValue, emitterAdsrValue, out float emitterShaderValue);
-          Fuse.ShaderNode<float> emitterShaderNode = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(emitterDefinition.__monadicValue_ItVZiRpBGkNQYj9tcu3ErK, emitterShaderValue);
+          Fuse.ShaderNode<float> emitterShaderNode = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(emitterDefinition.Size, emitterShaderValue);
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(emitterParam4, 0f, 1f, 0.1f, 7.12f, out float emitterFourthValue);
           // Param10 feeds two pins with different ranges: 1..10 and 5..6.56. For example, 0.5
           // gives 5.5 and 5.78.
@@ -1346,12 +1346,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(emitterParam9, 0f, 1f, -10f, 10f, out float emitterNinthValue);
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(emitterParam6, 0f, 1f, -1f, 1f, out float emitterSixthValue);
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(emitterParam7, 0f, 1f, -1f, 1f, out float emitterSeventhValue);
-          TCEmiter_N5OGpo63sOFNDUF05bx7BZ emitterNode = emitterDefinition.__p_SZZNW12UKEKLagy1Bz1mAQ;
+          TCEmiter_N5OGpo63sOFNDUF05bx7BZ emitterNode = emitterDefinition.EmitterNode;
           bool emitterEnabled = true;
           // The emitter is always enabled and is given a fixed time of 0 every frame.
           float emitterTime = 0f;
           emitterNode = emitterNode.Update(emitterEnabled, emitterSize, emitterColor1, emitterColor2, emitterFifthValue, emitterCount, emitterCount, emitterSecondValue, emitterShaderNode, emitterFourthValue, emitterTenthValueA, emitterTenthValueB, emitterEighthValue, emitterNinthValue, emitterTime, emitterSixthValue, emitterSeventhValue, out Stride.Graphics.Texture emitterOutput);
-          emitterDefinition.__p_SZZNW12UKEKLagy1Bz1mAQ = emitterNode;
+          emitterDefinition.EmitterNode = emitterNode;
           emitterCachedValue = System.ValueTuple.Create(emitterOutput);
           emitterCache = emitterCache.Update(emitterInputValue, c.IsImmutable, emitterIsPure, ((object)(emitterDefinition)), emitterCachedValue);
         }
@@ -1360,7 +1360,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           emitterCache.Update(emitterInputValue, c.IsImmutable, emitterIsPure);
         }
         emitterTexture = emitterCachedValue.Item1;
-        emitterState.__cache_Q5EkjZjuIDSLs8QiD2dQBi = emitterCache;
+        emitterState.Cache = emitterCache;
         this.ConditionThirteen = emitterState;
       }
       else
@@ -1395,7 +1395,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         _VL_Collections_.Collections.Spread._Operations_.Cons<float>(sdfInputs, out sdfInputSpread);
         int sdfCacheCounter = 1;
         bool sdfIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> sdfCache = sdfState.__cache_PSMs7kw07sMLAGQAntaWpM;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>> sdfCache = sdfState.Cache;
         if ((object)(sdfCache) == null)
         {
           sdfCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<Stride.Graphics.Texture>>(System.ValueTuple.Create(((Stride.Graphics.Texture)(null))));
@@ -1420,7 +1420,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             VL.Core.IVLNode sdfColorANewNode = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
             sdfDefinition.ColorNodeA = sdfColorANewNode;
             VL.Core.IVLNode sdfColorBNewNode = VL.AppServices.CompilationHelper.CreateNodeById(c, "Color", "Stride.Textures.Source");
-            sdfDefinition.__p_BsQKjFyj3RmPke658fOupt = sdfColorBNewNode;
+            sdfDefinition.ColorNodeB = sdfColorBNewNode;
             _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q sdfBlendBDefault = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ds0IZb4pDfOVAChsgBM3nj"));
             sdfDefinition.BlendNodeB = sdfBlendBDefault;
           }
@@ -1436,7 +1436,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           sdfBlendA = sdfBlendA.SetInput(sdfShapeOutput, this.__v_RiyChWmheMTO11Jw10rtn3, sdfColorAOutput, this.__v_CGoV3Sv1dGYQHvlBgdtJl4, this.__v_NCooaglD4sBLaGYA2CC0Gw);
           sdfBlendA = sdfBlendA.SetFader(this.__v_C7VsrTZIGvcNbpWZCF8y4X);
           sdfBlendA = sdfBlendA.GetOutput(out Stride.Graphics.Texture sdfBlendAOutput);
-          VL.Core.IVLNode sdfColorBNode = sdfDefinition.__p_BsQKjFyj3RmPke658fOupt;
+          VL.Core.IVLNode sdfColorBNode = sdfDefinition.ColorNodeB;
           VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(sdfColorBNode.Inputs[0], ref sdfColor1);
           VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(sdfColorBNode.Outputs[0], out Stride.Graphics.Texture sdfColorBOutput);
           _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q sdfBlendB = sdfDefinition.BlendNodeB;
@@ -1446,7 +1446,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           sdfDefinition.SdfCreatorNode = sdfCreatorNode;
           sdfDefinition.ColorNodeA = sdfColorANode;
           sdfDefinition.BlendNodeA = sdfBlendA;
-          sdfDefinition.__p_BsQKjFyj3RmPke658fOupt = sdfColorBNode;
+          sdfDefinition.ColorNodeB = sdfColorBNode;
           sdfDefinition.BlendNodeB = sdfBlendB;
           sdfCachedValue = System.ValueTuple.Create(sdfBlendBOutput);
           sdfCache = sdfCache.Update(sdfInputValue, c.IsImmutable, sdfIsPure, ((object)(sdfDefinition)), sdfCachedValue);
@@ -1458,7 +1458,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         sdfTexture = sdfCachedValue.Item1;
         // The committed spread is kept so the next frame's builder can reuse it.
         sdfState.InputSpread = sdfInputs;
-        sdfState.__cache_PSMs7kw07sMLAGQAntaWpM = sdfCache;
+        sdfState.Cache = sdfCache;
         this.ConditionFourteen = sdfState;
       }
       else
@@ -1469,7 +1469,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
       // of the other inputs.
       this.SourcePath = previousPicPath;
       VL.Lib.IO.Path imagePath = previousPicPath;
-      VL.Stride.Shaders.ShaderFX.SetVar<float> imageParam1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.__monadicValue_Bl9IfLzavseMK3ahZgI2IU, imageParam1);
+      VL.Stride.Shaders.ShaderFX.SetVar<float> imageParam1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(this.Hue, imageParam1);
       Stride.Graphics.Texture imageTexture;
       SourcecreatorClass_C.ImageSourceSlot imageState = VL.AppServices.CompilationHelper.Restore<SourcecreatorClass_C.ImageSourceSlot>(this.ConditionFifteen, c);
       if (imageActive)
@@ -1483,7 +1483,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         // update a loaded image.
         bool imageForceUpdate = __slot_CiT4RMxS0VfNHRBBlliSew;
         bool imageIsPure = false;
-        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.IO.Path>, System.ValueTuple<Stride.Graphics.Texture, Stride.Core.Mathematics.Int2>> imageCache = imageState.__cache_DDLtw4wyk9JL7a9NhU2SJS;
+        VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.IO.Path>, System.ValueTuple<Stride.Graphics.Texture, Stride.Core.Mathematics.Int2>> imageCache = imageState.Cache;
         if ((((object)(imageCache)) == null))
         {
           // The cache also stores the loaded image size, but only the texture is used below.
@@ -1502,20 +1502,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           if ((imageDefinition == null))
           {
             imageDefinition = new SourcecreatorClass_C.ImageAdjustState();
-            imageDefinition.__monadicValue_OMraAVk1gDUPD39nIOJ2Hj = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OMvbQDn4eYXFS77sMLP2Cz"));
-            imageDefinition.__monadicValue_GWM7pLvVO7fNv8iXZNVgY1 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GWH9iJoGU1qZy4hBLXFzZ0"));
-            imageDefinition.__monadicValue_NOVrlbCwLlhOP1QYRzFJ5S = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NOZaqzIxHjxOO3OQPlQA8Z"));
+            imageDefinition.Saturation = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OMvbQDn4eYXFS77sMLP2Cz"));
+            imageDefinition.Contrast = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GWH9iJoGU1qZy4hBLXFzZ0"));
+            imageDefinition.Brightness = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NOZaqzIxHjxOO3OQPlQA8Z"));
             ImageSource_G52yaphSxn5MTIGyPL4jkj imageNewNode = ImageSource_G52yaphSxn5MTIGyPL4jkj.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HoIgNx9SG5oGQY96tPnHmA"));
             imageDefinition.ImageSourceNode = imageNewNode;
           }
           // Image parameters 2 and 4 are mapped to 0..2, and parameter 3 to 0..3. Parameter 1 is
           // passed unmapped through a SetVar held on the class.
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(imageParam2, 0f, 1f, 0f, 2f, out float imageSecondValue);
-          VL.Stride.Shaders.ShaderFX.SetVar<float> imageSecondVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(imageDefinition.__monadicValue_OMraAVk1gDUPD39nIOJ2Hj, imageSecondValue);
+          VL.Stride.Shaders.ShaderFX.SetVar<float> imageSecondVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(imageDefinition.Saturation, imageSecondValue);
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(imageParam3, 0f, 1f, 0f, 3f, out float imageThirdValue);
-          VL.Stride.Shaders.ShaderFX.SetVar<float> imageThirdVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(imageDefinition.__monadicValue_GWM7pLvVO7fNv8iXZNVgY1, imageThirdValue);
+          VL.Stride.Shaders.ShaderFX.SetVar<float> imageThirdVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(imageDefinition.Contrast, imageThirdValue);
           _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(imageParam4, 0f, 1f, 0f, 2f, out float imageFourthValue);
-          VL.Stride.Shaders.ShaderFX.SetVar<float> imageFourthVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(imageDefinition.__monadicValue_NOVrlbCwLlhOP1QYRzFJ5S, imageFourthValue);
+          VL.Stride.Shaders.ShaderFX.SetVar<float> imageFourthVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(imageDefinition.Brightness, imageFourthValue);
           ImageSource_G52yaphSxn5MTIGyPL4jkj imageNode = imageDefinition.ImageSourceNode;
           imageNode = imageNode.Update(imageForceUpdate, imagePath, imageParam1Var, imageSecondVar, imageThirdVar, imageFourthVar, out Stride.Graphics.Texture imageOutput, out Stride.Core.Mathematics.Int2 imageOutputSize);
           imageDefinition.ImageSourceNode = imageNode;
@@ -1527,7 +1527,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
           imageCache.Update(imageInputValue, c.IsImmutable, imageIsPure);
         }
         imageTexture = imageCachedValue.Item1;
-        imageState.__cache_DDLtw4wyk9JL7a9NhU2SJS = imageCache;
+        imageState.Cache = imageCache;
         this.ConditionFifteen = imageState;
       }
       else

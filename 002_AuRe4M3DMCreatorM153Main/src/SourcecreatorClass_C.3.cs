@@ -57,29 +57,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 CompilationHelper.ShieldedDisposeForManagedFields(ConditionThree);
                 CompilationHelper.ShieldedDisposeForManagedFields(ConditionTwo);
                 CompilationHelper.ShieldedDisposeForManagedFields(ConditionOne);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_N310YEfBeiuMzguzID9yyP);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_CMER0Q7QOaWPr3a8kQrH3N);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Nu3MQaXshH6P79UhPZS91e);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_GIj7kQaaF1IPyQ48wpmY0t);
+                CompilationHelper.ShieldedDisposeForManagedFields(BlackColor);
+                CompilationHelper.ShieldedDisposeForManagedFields(WhiteColor);
+                CompilationHelper.ShieldedDisposeForManagedFields(GammaOne);
+                CompilationHelper.ShieldedDisposeForManagedFields(FromOne);
                 CompilationHelper.ShieldedDisposeForManagedFields(ToOne);
                 CompilationHelper.ShieldedDisposeForManagedFields(BackgroundColorOne);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Db3quE6QSUENHKMoNFy8ZW);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_G6l7sM1OWdIPBKHscU5Lzi);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_NvJYaw9hlrGQJciGORoSSD);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_KbN8T9iInLHMPoryeHlyzx);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_OApm3cnETelP2ptDUSJoav);
+                CompilationHelper.ShieldedDisposeForManagedFields(HaloColorOne);
+                CompilationHelper.ShieldedDisposeForManagedFields(BackgroundColorTwo);
+                CompilationHelper.ShieldedDisposeForManagedFields(HaloColorTwo);
+                CompilationHelper.ShieldedDisposeForManagedFields(FromTwo);
+                CompilationHelper.ShieldedDisposeForManagedFields(ToTwo);
                 CompilationHelper.ShieldedDisposeForManagedFields(GammaTwo);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_D2H7J0Dd1k1LxKOiJSxRZE);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Ro2C6ivZGwrNgaJNN2BHu5);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_FdpklshLPGdN5BH4nreWFZ);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_U2oscY6HXjIPcQMTdFtwt5);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_LbQXAbzgdWyLjniSy6pAai);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_T79qnywySAMPlpIZNdqYVg);
+                CompilationHelper.ShieldedDisposeForManagedFields(BubbleColor);
+                CompilationHelper.ShieldedDisposeForManagedFields(BackgroundColorThree);
+                CompilationHelper.ShieldedDisposeForManagedFields(ColorA);
+                CompilationHelper.ShieldedDisposeForManagedFields(ColorB);
+                CompilationHelper.ShieldedDisposeForManagedFields(ColorC);
+                CompilationHelper.ShieldedDisposeForManagedFields(BackgroundColorFour);
+                CompilationHelper.ShieldedDisposeForManagedFields(ElectricityColor);
                 CompilationHelper.ShieldedDisposeForManagedFields(BackgroundColorFive);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Q29WkJ2dPDALkGn8wAI8Yq);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_DgJxIej4P9XLByBB1RsVRt);
-                CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Bl9IfLzavseMK3ahZgI2IU);
+                CompilationHelper.ShieldedDisposeForManagedFields(ColorOne);
+                CompilationHelper.ShieldedDisposeForManagedFields(Fader);
+                CompilationHelper.ShieldedDisposeForManagedFields(Hue);
             }
         }
         
@@ -138,45 +138,45 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // original after this constructor, and Dispose on either instance frees them for both,
             // so only one of the pair should be disposed.
             TransformNode = other.TransformNode;
-            __monadicValue_N310YEfBeiuMzguzID9yyP = other.__monadicValue_N310YEfBeiuMzguzID9yyP;
-            __monadicValue_CMER0Q7QOaWPr3a8kQrH3N = other.__monadicValue_CMER0Q7QOaWPr3a8kQrH3N;
+            BlackColor = other.BlackColor;
+            WhiteColor = other.WhiteColor;
             ConditionOne = other.ConditionOne;
             ConditionTwo = other.ConditionTwo;
             ConditionThree = other.ConditionThree;
-            __monadicValue_Nu3MQaXshH6P79UhPZS91e = other.__monadicValue_Nu3MQaXshH6P79UhPZS91e;
-            __monadicValue_GIj7kQaaF1IPyQ48wpmY0t = other.__monadicValue_GIj7kQaaF1IPyQ48wpmY0t;
+            GammaOne = other.GammaOne;
+            FromOne = other.FromOne;
             ToOne = other.ToOne;
             ConditionFour = other.ConditionFour;
             BackgroundColorOne = other.BackgroundColorOne;
-            __monadicValue_Db3quE6QSUENHKMoNFy8ZW = other.__monadicValue_Db3quE6QSUENHKMoNFy8ZW;
+            HaloColorOne = other.HaloColorOne;
             ConditionFive = other.ConditionFive;
-            __monadicValue_G6l7sM1OWdIPBKHscU5Lzi = other.__monadicValue_G6l7sM1OWdIPBKHscU5Lzi;
-            __monadicValue_NvJYaw9hlrGQJciGORoSSD = other.__monadicValue_NvJYaw9hlrGQJciGORoSSD;
-            __monadicValue_KbN8T9iInLHMPoryeHlyzx = other.__monadicValue_KbN8T9iInLHMPoryeHlyzx;
-            __monadicValue_OApm3cnETelP2ptDUSJoav = other.__monadicValue_OApm3cnETelP2ptDUSJoav;
+            BackgroundColorTwo = other.BackgroundColorTwo;
+            HaloColorTwo = other.HaloColorTwo;
+            FromTwo = other.FromTwo;
+            ToTwo = other.ToTwo;
             GammaTwo = other.GammaTwo;
             ConditionSix = other.ConditionSix;
             ConditionSeven = other.ConditionSeven;
-            __monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV = other.__monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV;
-            __monadicValue_D2H7J0Dd1k1LxKOiJSxRZE = other.__monadicValue_D2H7J0Dd1k1LxKOiJSxRZE;
+            BubbleColor = other.BubbleColor;
+            BackgroundColorThree = other.BackgroundColorThree;
             ConditionEight = other.ConditionEight;
-            __monadicValue_Ro2C6ivZGwrNgaJNN2BHu5 = other.__monadicValue_Ro2C6ivZGwrNgaJNN2BHu5;
-            __monadicValue_FdpklshLPGdN5BH4nreWFZ = other.__monadicValue_FdpklshLPGdN5BH4nreWFZ;
-            __monadicValue_U2oscY6HXjIPcQMTdFtwt5 = other.__monadicValue_U2oscY6HXjIPcQMTdFtwt5;
+            ColorA = other.ColorA;
+            ColorB = other.ColorB;
+            ColorC = other.ColorC;
             ConditionNine = other.ConditionNine;
-            __monadicValue_LbQXAbzgdWyLjniSy6pAai = other.__monadicValue_LbQXAbzgdWyLjniSy6pAai;
-            __monadicValue_T79qnywySAMPlpIZNdqYVg = other.__monadicValue_T79qnywySAMPlpIZNdqYVg;
+            BackgroundColorFour = other.BackgroundColorFour;
+            ElectricityColor = other.ElectricityColor;
             ConditionTen = other.ConditionTen;
             BackgroundColorFive = other.BackgroundColorFive;
-            __monadicValue_Q29WkJ2dPDALkGn8wAI8Yq = other.__monadicValue_Q29WkJ2dPDALkGn8wAI8Yq;
+            ColorOne = other.ColorOne;
             ConditionEleven = other.ConditionEleven;
-            __monadicValue_DgJxIej4P9XLByBB1RsVRt = other.__monadicValue_DgJxIej4P9XLByBB1RsVRt;
+            Fader = other.Fader;
             ConditionTwelve = other.ConditionTwelve;
             ConditionThirteen = other.ConditionThirteen;
             ConditionFourteen = other.ConditionFourteen;
-            __monadicValue_Bl9IfLzavseMK3ahZgI2IU = other.__monadicValue_Bl9IfLzavseMK3ahZgI2IU;
+            Hue = other.Hue;
             ConditionFifteen = other.ConditionFifteen;
-            __pin_group_Input_In_JhioiVIhlWGL5wYnXpfPJF = other.__pin_group_Input_In_JhioiVIhlWGL5wYnXpfPJF;
+            InputPinGroup = other.InputPinGroup;
             CheckerboardNode = other.CheckerboardNode;
             SamplerStateNode = other.SamplerStateNode;
         }
@@ -224,45 +224,45 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                CompilationHelper.GetValueOrExisting<Spread<string>>(values, "ParameterNames", ref ParameterNames), 
                CompilationHelper.GetValueOrExisting<Spread<Spread<string>>>(values, "ParamNames", ref ParamNames), 
                CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_Ay6S92UDeRQMfM8a84vgk8", ref TransformNode), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_N310YEfBeiuMzguzID9yyP", ref __monadicValue_N310YEfBeiuMzguzID9yyP), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_CMER0Q7QOaWPr3a8kQrH3N", ref __monadicValue_CMER0Q7QOaWPr3a8kQrH3N), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_N310YEfBeiuMzguzID9yyP", ref BlackColor), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_CMER0Q7QOaWPr3a8kQrH3N", ref WhiteColor), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_LwQbn5DPFimOuPOvPAVIy7", ref ConditionOne), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_C3HUfxwPZLWNZ7xWwDCWlJ", ref ConditionTwo), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_IXHoLmdoI4FMx2IRD7LkAM", ref ConditionThree), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<float>>(values, "__monadicValue_Nu3MQaXshH6P79UhPZS91e", ref __monadicValue_Nu3MQaXshH6P79UhPZS91e), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_GIj7kQaaF1IPyQ48wpmY0t", ref __monadicValue_GIj7kQaaF1IPyQ48wpmY0t), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<float>>(values, "__monadicValue_Nu3MQaXshH6P79UhPZS91e", ref GammaOne), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_GIj7kQaaF1IPyQ48wpmY0t", ref FromOne), 
                CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_BzWU1w9i1vWQWVFSRGAZBj", ref ToOne), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_DI8locvD38RPXVcJnBdzh5", ref ConditionFour), 
                CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_APkUsuXRvzIPqPqwsmqG74", ref BackgroundColorOne), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_Db3quE6QSUENHKMoNFy8ZW", ref __monadicValue_Db3quE6QSUENHKMoNFy8ZW), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_Db3quE6QSUENHKMoNFy8ZW", ref HaloColorOne), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_G5PVnmLNDvVOnsNnryrAVd", ref ConditionFive), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_G6l7sM1OWdIPBKHscU5Lzi", ref __monadicValue_G6l7sM1OWdIPBKHscU5Lzi), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_NvJYaw9hlrGQJciGORoSSD", ref __monadicValue_NvJYaw9hlrGQJciGORoSSD), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_KbN8T9iInLHMPoryeHlyzx", ref __monadicValue_KbN8T9iInLHMPoryeHlyzx), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_OApm3cnETelP2ptDUSJoav", ref __monadicValue_OApm3cnETelP2ptDUSJoav), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_G6l7sM1OWdIPBKHscU5Lzi", ref BackgroundColorTwo), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_NvJYaw9hlrGQJciGORoSSD", ref HaloColorTwo), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_KbN8T9iInLHMPoryeHlyzx", ref FromTwo), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_OApm3cnETelP2ptDUSJoav", ref ToTwo), 
                CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<float>>(values, "__monadicValue_RxOzSuX6mT4QMCFTNtxjvz", ref GammaTwo), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_K5PNFmK4BOBMRlnZCwJeco", ref ConditionSix), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_AFKnQMRrSmMPZcEUAb9cxQ", ref ConditionSeven), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV", ref __monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_D2H7J0Dd1k1LxKOiJSxRZE", ref __monadicValue_D2H7J0Dd1k1LxKOiJSxRZE), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV", ref BubbleColor), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_D2H7J0Dd1k1LxKOiJSxRZE", ref BackgroundColorThree), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_DuCWCzICQKEMSLq5HmQqT8", ref ConditionEight), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_Ro2C6ivZGwrNgaJNN2BHu5", ref __monadicValue_Ro2C6ivZGwrNgaJNN2BHu5), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_FdpklshLPGdN5BH4nreWFZ", ref __monadicValue_FdpklshLPGdN5BH4nreWFZ), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_U2oscY6HXjIPcQMTdFtwt5", ref __monadicValue_U2oscY6HXjIPcQMTdFtwt5), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_Ro2C6ivZGwrNgaJNN2BHu5", ref ColorA), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_FdpklshLPGdN5BH4nreWFZ", ref ColorB), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_U2oscY6HXjIPcQMTdFtwt5", ref ColorC), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_CzKHgN6JCxiMotLSXo5J1K", ref ConditionNine), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_LbQXAbzgdWyLjniSy6pAai", ref __monadicValue_LbQXAbzgdWyLjniSy6pAai), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_T79qnywySAMPlpIZNdqYVg", ref __monadicValue_T79qnywySAMPlpIZNdqYVg), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_LbQXAbzgdWyLjniSy6pAai", ref BackgroundColorFour), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_T79qnywySAMPlpIZNdqYVg", ref ElectricityColor), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_DK7f9UigcWnLc94i9bcIH5", ref ConditionTen), 
                CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_LNQuqdMhvD7NWPRmqhpQwX", ref BackgroundColorFive), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_Q29WkJ2dPDALkGn8wAI8Yq", ref __monadicValue_Q29WkJ2dPDALkGn8wAI8Yq), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<Color4>>(values, "__monadicValue_Q29WkJ2dPDALkGn8wAI8Yq", ref ColorOne), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_TY9nJl7IfA5NXQcuDVAiA0", ref ConditionEleven), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<float>>(values, "__monadicValue_DgJxIej4P9XLByBB1RsVRt", ref __monadicValue_DgJxIej4P9XLByBB1RsVRt), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<float>>(values, "__monadicValue_DgJxIej4P9XLByBB1RsVRt", ref Fader), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_BTh4bE4inxbLgelmTHVtFO", ref ConditionTwelve), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_JifDNfjY859PASvD4OYyAo", ref ConditionThirteen), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_VTwIEqKza6NPnzpQqcF3RR", ref ConditionFourteen), 
-               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<float>>(values, "__monadicValue_Bl9IfLzavseMK3ahZgI2IU", ref __monadicValue_Bl9IfLzavseMK3ahZgI2IU), 
+               CompilationHelper.GetValueOrExisting<ShaderFX.SetVar<float>>(values, "__monadicValue_Bl9IfLzavseMK3ahZgI2IU", ref Hue), 
                CompilationHelper.GetValueOrExisting<object>(values, "__if_NEmILqcysUQNJcGo8PmRsw", ref ConditionFifteen), 
-               CompilationHelper.GetValueOrExisting<Spread<Spread<string>>>(values, "__pin_group_Input_In_JhioiVIhlWGL5wYnXpfPJF", ref __pin_group_Input_In_JhioiVIhlWGL5wYnXpfPJF), 
+               CompilationHelper.GetValueOrExisting<Spread<Spread<string>>>(values, "__pin_group_Input_In_JhioiVIhlWGL5wYnXpfPJF", ref InputPinGroup), 
                CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_RyR5YYmNP4IL4tlHD7j0hB", ref CheckerboardNode), 
                CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_M3G6ah1HwZEOfYzYOvaMQs", ref SamplerStateNode));
         }

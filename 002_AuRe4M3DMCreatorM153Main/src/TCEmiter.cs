@@ -36,15 +36,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // instance keeps the old object, not the one passed in. Any parameter added to
                 // this method must also be added to this test. If it is left out, a call that
                 // changes only that input returns the old instance and the new value is lost.
-                if (vectorSlot1 == this.vectorSlot1
-                    && vectorSlot2 == this.vectorSlot2
-                    && floatSlot1 == this.floatSlot1
-                    && floatSlot2 == this.floatSlot2
-                    && intSlot1 == this.intSlot1
-                    && intSlot2 == this.intSlot2
-                    && floatSlot3 == this.floatSlot3
-                    && floatSlot4 == this.floatSlot4
-                    && floatSlot5 == this.floatSlot5
+                if (vectorSlot1 == this.__slot_OZXOMmJBVlxLXqD5jipZ46
+                    && vectorSlot2 == this.__slot_Ss4uHJzBcMgL39qACBSb8t
+                    && floatSlot1 == this.__slot_DKrcVK1HyFvLMLtDgq7sDq
+                    && floatSlot2 == this.__slot_JNEw0VyY7fbPGEf9dzxwYH
+                    && intSlot1 == this.__slot_Db4Ds4AqLgnNYAEkbKMQAs
+                    && intSlot2 == this.__slot_RoOC4SOwAVZLyI8Kl2VnTd
+                    && floatSlot3 == this.__slot_KTEBVJJPGB8OuFYOLZPWfH
+                    && floatSlot4 == this.__slot_Q2T6xE6bMfHLjauO28lKsN
+                    && floatSlot5 == this.__slot_ERGSgGZg8CKNXPOx8z64gZ
                     && outputsize == this.outputsize
                     && EqualityComparer<Color4>.Default.Equals(SourceColor1, this.SourceColor1)
                     && EqualityComparer<Color4>.Default.Equals(SourceColor2, this.SourceColor2)
@@ -63,83 +63,83 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && Enable == this.Enable
                     && Adsr == this.Adsr
                     && Radius == this.Radius
-                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.StructuredBufferResource_C>.Default.Equals(particleBufferResource, this.particleBufferResource)
-                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Draw.BufferToMesh_L6ofE10EKRFPXyM183gjGT>.Default.Equals(bufferToMeshNode, this.bufferToMeshNode)
-                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.MeshEntity_C>.Default.Equals(meshEntityNode, this.meshEntityNode)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic1, this.floatMonadic1)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic2, this.floatMonadic2)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic3, this.floatMonadic3)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic4, this.floatMonadic4)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Color.HSVToRGB_Channels_LgezbXcHC7PLqqSluIwRcR>.Default.Equals(hsvToRgbNode, this.hsvToRgbNode)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Operation.AgeOverLifeTime_L63dVGA8FhRMrtDsWIyrMT>.Default.Equals(ageOverLifetimeNode, this.ageOverLifetimeNode)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Math.OneMinusOperator<float>>.Default.Equals(oneMinusNode, this.oneMinusNode)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic5, this.floatMonadic5)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyFloatNode, this.multiplyFloatNode)
-                    && EqualityComparer<Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(multiplyFloatInputs, this.multiplyFloatInputs)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic6, this.floatMonadic6)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>>.Default.Equals(addFloatNode, this.addFloatNode)
-                    && EqualityComparer<Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(addFloatInputs, this.addFloatInputs)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(joinXyzwNode, this.joinXyzwNode)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue>.Default.Equals(splitXyzwNode, this.splitXyzwNode)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Split.xyMz_split_Iplg6QwdJa7ODpEOno1vnX>.Default.Equals(splitXyzNode, this.splitXyzNode)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.JoinVector2>.Default.Equals(joinXyzNode, this.joinXyzNode)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(joinXyzwAltNode, this.joinXyzwAltNode)
-                    && EqualityComparer<global::_Fuse_Material_.Fuse.Material.ColorMaterial_Fuse_RzYozbDE3MaM0HuWmWJRzh>.Default.Equals(colorMaterialNode, this.colorMaterialNode)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Operation.IsAlive_KGqvrs1TtEfPDsR8MtWdww>.Default.Equals(isAliveNode, this.isAliveNode)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG>.Default.Equals(particlePositionNode, this.particlePositionNode)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Attribute.Size_Particle_PU7rrzAob6oOOELRssVZS9>.Default.Equals(particleSizeNode, this.particleSizeNode)
-                    && EqualityComparer<global::_Fuse_Draw_.Fuse.Draw.Sprite_MaterialExtension_PXaGMZSI98LNrXp5bZMtPi>.Default.Equals(spriteMaterialNode, this.spriteMaterialNode)
-                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(groupNode, this.groupNode)
-                    && EqualityComparer<Spread<global::Stride.Engine.Entity>>.Default.Equals(groupChildren, this.groupChildren)
-                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.Lights.DirectionalLight_C>.Default.Equals(directionalLightNode, this.directionalLightNode)
-                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.RootScene>.Default.Equals(rootSceneNode, this.rootSceneNode)
-                    && EqualityComparer<Spread<global::Stride.Engine.Entity>>.Default.Equals(rootSceneChildren, this.rootSceneChildren)
-                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.Cameras.Camera_QRfqT4IsxfkM7U2j8L63NZ>.Default.Equals(cameraNode, this.cameraNode)
-                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp>.Default.Equals(sceneTextureNode, this.sceneTextureNode)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Emitter.EmitLoopIndex_Global_Ech84iusDEAN1jNX3Byw3H>.Default.Equals(emitLoopIndexNode, this.emitLoopIndexNode)
-                    && EqualityComparer<global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V>.Default.Equals(linearSpreadNode, this.linearSpreadNode)
-                    && EqualityComparer<global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V>.Default.Equals(linearSpreadAltNode, this.linearSpreadAltNode)
-                    && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(vector3Monadic1, this.vector3Monadic1)
-                    && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(vector3Monadic2, this.vector3Monadic2)
-                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Random.Random_FvbmIEoLcuHNtb2NXi46nC<Vector3>>.Default.Equals(randomVector3Node, this.randomVector3Node)
-                    && EqualityComparer<Spread<float>>.Default.Equals(spreadFloatNode, this.spreadFloatNode)
-                    && EqualityComparer<global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<Spread<float>>>.Default.Equals(dynamicBufferNode, this.dynamicBufferNode)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<float>>.Default.Equals(bufferInFloatNode, this.bufferInFloatNode)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Emitter.EmitCycleIndex_Global_HnSx09J5ntkMbC4DdFquW3>.Default.Equals(emitCycleIndexNode, this.emitCycleIndexNode)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<float>>.Default.Equals(getBufferItemNode, this.getBufferItemNode)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector3>>.Default.Equals(multiplyScalarVector3Node, this.multiplyScalarVector3Node)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic7, this.floatMonadic7)
-                    && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(vector3Monadic3, this.vector3Monadic3)
-                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Random.SphereRandom_Compute_C>.Default.Equals(sphereRandomNode, this.sphereRandomNode)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Emitter.EmitLoopIndex_Global_Ech84iusDEAN1jNX3Byw3H>.Default.Equals(emitLoopIndexAltNode, this.emitLoopIndexAltNode)
-                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Random.Random_FvbmIEoLcuHNtb2NXi46nC<float>>.Default.Equals(randomFloatNode, this.randomFloatNode)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic8, this.floatMonadic8)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Util.SetCommonAttributes_MZS9C1oRSfnPE9yopmJ6hF>.Default.Equals(setCommonAttributesNode, this.setCommonAttributesNode)
-                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Emission.AmountEmitter_C>.Default.Equals(amountEmitterNode, this.amountEmitterNode)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.EmissionStage_CEaMpWmo9LQMlYcw2mejAJ>.Default.Equals(emissionStageNode, this.emissionStageNode)
-                    && EqualityComparer<Spread<global::_Fuse_Compute_.Fuse.Compute.Emission.IEmitter_I>>.Default.Equals(emissionStageEmitters, this.emissionStageEmitters)
-                    && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(vector3Monadic4, this.vector3Monadic4)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic9, this.floatMonadic9)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic10, this.floatMonadic10)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic11, this.floatMonadic11)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Operation.BlendOverLifetime_MnQaEOA3UWYMWMmj73yyit>.Default.Equals(blendOverLifetimeNode, this.blendOverLifetimeNode)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Force.DirectionalForce_SRGFvSYkyt4QQgbRAlQwoX>.Default.Equals(directionalForceNode, this.directionalForceNode)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic12, this.floatMonadic12)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic13, this.floatMonadic13)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic14, this.floatMonadic14)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic15, this.floatMonadic15)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Operation.BlendOverLifetime_MnQaEOA3UWYMWMmj73yyit>.Default.Equals(blendOverLifetimeAltNode, this.blendOverLifetimeAltNode)
-                    && EqualityComparer<global::_CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<float>>.Default.Equals(integratorNode, this.integratorNode)
-                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic16, this.floatMonadic16)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Force.NoiseForce_Hojxwclm7NWOMZ6JP4cQE9>.Default.Equals(noiseForceNode, this.noiseForceNode)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Force.Drag_S9AXBZJlAViNkVADYcxoFw>.Default.Equals(dragForceNode, this.dragForceNode)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED>.Default.Equals(gpuVoidGroupNode, this.gpuVoidGroupNode)
-                    && EqualityComparer<Spread<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>>.Default.Equals(gpuVoidGroupInputs, this.gpuVoidGroupInputs)
-                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.SimulationStage_EIlVJq70ygtOE9BfvLnEps>.Default.Equals(simulationStageNode, this.simulationStageNode)
-                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U>.Default.Equals(computeStageGroupNode, this.computeStageGroupNode)
-                    && EqualityComparer<Spread<global::_Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I>>.Default.Equals(computeStageGroupStages, this.computeStageGroupStages)
-                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.ComputeSystem_OcnSqFk9cjmLBn6rq0dhKT>.Default.Equals(computeSystemNode, this.computeSystemNode)
-                    && EqualityComparer<Spread<global::_Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I>>.Default.Equals(computeSystemStages, this.computeSystemStages))
+                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.StructuredBufferResource_C>.Default.Equals(particleBufferResource, this.__p_TgIwPx2f5WDPbKdw0RZWrv)
+                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Draw.BufferToMesh_L6ofE10EKRFPXyM183gjGT>.Default.Equals(bufferToMeshNode, this.__p_KkjWrR8v7atNTRlDsEUA9j)
+                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.Models.MeshEntity_C>.Default.Equals(meshEntityNode, this.__p_SEperBuiGHPMUzHSxgJoqv)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic1, this.__monadicValue_VOj8nMOeJk7LxpHbcESoeX)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic2, this.__monadicValue_PS7htngsMz8OQ5izS0t273)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic3, this.__monadicValue_TfONgyJRqebPburnLTWiAf)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic4, this.__monadicValue_PyDDEky6jOIPfMCXfNYL8y)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Color.HSVToRGB_Channels_LgezbXcHC7PLqqSluIwRcR>.Default.Equals(hsvToRgbNode, this.__p_EGIMlEj9zKDQae7HPXM5Ch)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Operation.AgeOverLifeTime_L63dVGA8FhRMrtDsWIyrMT>.Default.Equals(ageOverLifetimeNode, this.__p_QBNFl6Zm8WfNVAgJIfTYkG)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Math.OneMinusOperator<float>>.Default.Equals(oneMinusNode, this.__p_OwMCkJEYGkfQSmsuA8nxaR)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic5, this.__monadicValue_IKLyE8K0QGaMvU2h54n6dn)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyFloatNode, this.__p_KZ6z177M5CxPdecjDMKsjz)
+                    && EqualityComparer<Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(multiplyFloatInputs, this.__pin_group_Input_In_KZ6z177M5CxPdecjDMKsjz)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic6, this.__monadicValue_BIiUGJjUv8QP7yhZAPaono)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>>.Default.Equals(addFloatNode, this.__p_NpIegjKsjDkNEEuuVywoGr)
+                    && EqualityComparer<Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(addFloatInputs, this.__pin_group_Input_In_NpIegjKsjDkNEEuuVywoGr)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(joinXyzwNode, this.__p_OnlBGUpvSWVOVCNVeTI73h)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue>.Default.Equals(splitXyzwNode, this.__p_HtabV1cBRE2NXI2wvBysVN)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Split.xyMz_split_Iplg6QwdJa7ODpEOno1vnX>.Default.Equals(splitXyzNode, this.__p_FMJwqDib2tkNvM01tQRwBN)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.JoinVector2>.Default.Equals(joinXyzNode, this.__p_ToRyIYeBw8kNIhxIK1GPqx)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(joinXyzwAltNode, this.__p_KBZs01CLmjPLxkqmzAabYy)
+                    && EqualityComparer<global::_Fuse_Material_.Fuse.Material.ColorMaterial_Fuse_RzYozbDE3MaM0HuWmWJRzh>.Default.Equals(colorMaterialNode, this.__p_CiB3DMo9LLXPcizBWXyHhy)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Operation.IsAlive_KGqvrs1TtEfPDsR8MtWdww>.Default.Equals(isAliveNode, this.__p_B7U6x5UYcZkMRxkaivH338)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG>.Default.Equals(particlePositionNode, this.__p_FokKLjFa2vqPqYN04oIkvI)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Attribute.Size_Particle_PU7rrzAob6oOOELRssVZS9>.Default.Equals(particleSizeNode, this.__p_VR6kb57YCLLMzdOm7EhvfX)
+                    && EqualityComparer<global::_Fuse_Draw_.Fuse.Draw.Sprite_MaterialExtension_PXaGMZSI98LNrXp5bZMtPi>.Default.Equals(spriteMaterialNode, this.__p_P7wUSY3nX6mLETTfknmt3b)
+                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(groupNode, this.__p_CWEpV5YmdLzOPk0lqkD6xH)
+                    && EqualityComparer<Spread<global::Stride.Engine.Entity>>.Default.Equals(groupChildren, this.__pin_group_Child_In_CWEpV5YmdLzOPk0lqkD6xH)
+                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.Lights.DirectionalLight_C>.Default.Equals(directionalLightNode, this.__p_Fy0ALtNtdRnNVwxwMnyoeA)
+                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.RootScene>.Default.Equals(rootSceneNode, this.__p_EcEjbK94DZeP4aoxuhWIV6)
+                    && EqualityComparer<Spread<global::Stride.Engine.Entity>>.Default.Equals(rootSceneChildren, this.__pin_group_Child_In_EcEjbK94DZeP4aoxuhWIV6)
+                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.Cameras.Camera_QRfqT4IsxfkM7U2j8L63NZ>.Default.Equals(cameraNode, this.__p_Iot1YybICCMPaavDSKabS6)
+                    && EqualityComparer<global::_VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp>.Default.Equals(sceneTextureNode, this.__p_UPQr2txtnXXQLjWOvT9WY4)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Emitter.EmitLoopIndex_Global_Ech84iusDEAN1jNX3Byw3H>.Default.Equals(emitLoopIndexNode, this.__p_GyXqmbByOOQMGfqhQIDBnS)
+                    && EqualityComparer<global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V>.Default.Equals(linearSpreadNode, this.__p_SLKVJZPX2KrNDpM4kKIfbc)
+                    && EqualityComparer<global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V>.Default.Equals(linearSpreadAltNode, this.__p_OaycKPsXy1HM64eL5UjEfW)
+                    && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(vector3Monadic1, this.__monadicValue_DgkkdVryk5lPddsYGcCCnH)
+                    && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(vector3Monadic2, this.__monadicValue_LxkNYD8YFAOODX0kPXG0bM)
+                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Random.Random_FvbmIEoLcuHNtb2NXi46nC<Vector3>>.Default.Equals(randomVector3Node, this.__p_P0Vb6yiYEMrQG22OF88rmV)
+                    && EqualityComparer<Spread<float>>.Default.Equals(spreadFloatNode, this.__cp_Mh7IOpFYmbuL5vmo8SEbyJ)
+                    && EqualityComparer<global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<Spread<float>>>.Default.Equals(dynamicBufferNode, this.__p_SRcM8ASEUQSNfYW8Pabtzy)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<float>>.Default.Equals(bufferInFloatNode, this.__p_Hl6WAlvBa4JLttlTEP0ZTk)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Emitter.EmitCycleIndex_Global_HnSx09J5ntkMbC4DdFquW3>.Default.Equals(emitCycleIndexNode, this.__p_IKHTxog3dcFPfP0RjlhqgD)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<float>>.Default.Equals(getBufferItemNode, this.__p_Ec2HrRrQVsDM8j5lcYqOSN)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector3>>.Default.Equals(multiplyScalarVector3Node, this.__p_MEYItRICy1cMqO8XKit5zT)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic7, this.__monadicValue_UGcvXlhVLQ6NLAh5m43GFR)
+                    && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(vector3Monadic3, this.__monadicValue_SmJCf4AxCtnPFGvfp10gGK)
+                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Random.SphereRandom_Compute_C>.Default.Equals(sphereRandomNode, this.__p_N2yCAa2O2b1LCAtscP8Tuj)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Emitter.EmitLoopIndex_Global_Ech84iusDEAN1jNX3Byw3H>.Default.Equals(emitLoopIndexAltNode, this.__p_D7rFvrznPqDOIXxP3TUuvY)
+                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Random.Random_FvbmIEoLcuHNtb2NXi46nC<float>>.Default.Equals(randomFloatNode, this.__p_UxuxtuJOfbmOoDyiOYhhcw)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic8, this.__monadicValue_D9eSLx1gNhoPxNWDGYJHKo)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Util.SetCommonAttributes_MZS9C1oRSfnPE9yopmJ6hF>.Default.Equals(setCommonAttributesNode, this.__p_EwV4INyILs3PCy8GF2yOe6)
+                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Emission.AmountEmitter_C>.Default.Equals(amountEmitterNode, this.__p_Pm0evYdJbz2L8I3G81NpyB)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.EmissionStage_CEaMpWmo9LQMlYcw2mejAJ>.Default.Equals(emissionStageNode, this.__p_Jej3QiGZm5RNZiqUsTSV76)
+                    && EqualityComparer<Spread<global::_Fuse_Compute_.Fuse.Compute.Emission.IEmitter_I>>.Default.Equals(emissionStageEmitters, this.__pin_group_Emitter_In_Jej3QiGZm5RNZiqUsTSV76)
+                    && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(vector3Monadic4, this.__monadicValue_VXawbqEgj9yMBeU5XexgFe)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic9, this.__monadicValue_F8lRCczh2gAM4qgUunjKvF)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic10, this.__monadicValue_C6yrQFuOSbkLLZVau4ZsgJ)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic11, this.__monadicValue_MngtcbDSD73LuL5lJ152uP)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Operation.BlendOverLifetime_MnQaEOA3UWYMWMmj73yyit>.Default.Equals(blendOverLifetimeNode, this.__p_UMekkhoiQPWMEqJcAIYPt7)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Force.DirectionalForce_SRGFvSYkyt4QQgbRAlQwoX>.Default.Equals(directionalForceNode, this.__p_CXVPdvJdqMqOay2tVzImDs)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic12, this.__monadicValue_HCQXJ3LvEdhLin0fApyKoD)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic13, this.__monadicValue_NXoolDGABAKOM8KrTgzgbx)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic14, this.__monadicValue_Reg1TOwA31WOtIZCaFW8NO)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic15, this.__monadicValue_F8JaOs0zw5OMfedAoImR1f)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Operation.BlendOverLifetime_MnQaEOA3UWYMWMmj73yyit>.Default.Equals(blendOverLifetimeAltNode, this.__p_CTMHNd0LQhFQPX5dQoAeUI)
+                    && EqualityComparer<global::_CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<float>>.Default.Equals(integratorNode, this.__p_Ua9wbEoxnB1N58XFqYiQQx)
+                    && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(floatMonadic16, this.__monadicValue_JLrRc0cjkU5Ml38OO1RnUm)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Force.NoiseForce_Hojxwclm7NWOMZ6JP4cQE9>.Default.Equals(noiseForceNode, this.__p_UNEwtRTl8h4LZvRKIipPgy)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.Force.Drag_S9AXBZJlAViNkVADYcxoFw>.Default.Equals(dragForceNode, this.__p_Nv9OohFGd1CNjxvoFeGbg4)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED>.Default.Equals(gpuVoidGroupNode, this.__p_NE4l6vyrLyZQUg3LnfY43u)
+                    && EqualityComparer<Spread<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>>.Default.Equals(gpuVoidGroupInputs, this.__pin_group_Input_In_NE4l6vyrLyZQUg3LnfY43u)
+                    && EqualityComparer<global::_Fuse_Particles_.Fuse.Particles.SimulationStage_EIlVJq70ygtOE9BfvLnEps>.Default.Equals(simulationStageNode, this.__p_Os2pguwMHX7OvyOSEYfOKa)
+                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U>.Default.Equals(computeStageGroupNode, this.__p_Qaw6r7nbp8kOfpyknlG6li)
+                    && EqualityComparer<Spread<global::_Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I>>.Default.Equals(computeStageGroupStages, this.__pin_group_Compute_Stage_In_Qaw6r7nbp8kOfpyknlG6li)
+                    && EqualityComparer<global::_Fuse_Compute_.Fuse.Compute.ComputeSystem_OcnSqFk9cjmLBn6rq0dhKT>.Default.Equals(computeSystemNode, this.__p_IwIUpuKselVM7M8OvFZfal)
+                    && EqualityComparer<Spread<global::_Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I>>.Default.Equals(computeSystemStages, this.__pin_group_Compute_Stage_In_IwIUpuKselVM7M8OvFZfal))
                 {
                     // Returning the receiver when nothing changed avoids an allocation and lets a
                     // caller detect "no change" by comparing references. Example: with Lifetime
@@ -163,15 +163,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // cannot be seen elsewhere until it is returned. Any field written here must
                     // also be written in the in-place branch, and the reverse, or the two modes
                     // would store different state for the same call.
-                    s.vectorSlot1 = vectorSlot1;
-                    s.vectorSlot2 = vectorSlot2;
-                    s.floatSlot1 = floatSlot1;
-                    s.floatSlot2 = floatSlot2;
-                    s.intSlot1 = intSlot1;
-                    s.intSlot2 = intSlot2;
-                    s.floatSlot3 = floatSlot3;
-                    s.floatSlot4 = floatSlot4;
-                    s.floatSlot5 = floatSlot5;
+                    s.__slot_OZXOMmJBVlxLXqD5jipZ46 = vectorSlot1;
+                    s.__slot_Ss4uHJzBcMgL39qACBSb8t = vectorSlot2;
+                    s.__slot_DKrcVK1HyFvLMLtDgq7sDq = floatSlot1;
+                    s.__slot_JNEw0VyY7fbPGEf9dzxwYH = floatSlot2;
+                    s.__slot_Db4Ds4AqLgnNYAEkbKMQAs = intSlot1;
+                    s.__slot_RoOC4SOwAVZLyI8Kl2VnTd = intSlot2;
+                    s.__slot_KTEBVJJPGB8OuFYOLZPWfH = floatSlot3;
+                    s.__slot_Q2T6xE6bMfHLjauO28lKsN = floatSlot4;
+                    s.__slot_ERGSgGZg8CKNXPOx8z64gZ = floatSlot5;
                     s.outputsize = outputsize;
                     s.SourceColor1 = SourceColor1;
                     // Colour inputs go through EqualityComparer<Color4>.Default rather than ==, so
@@ -204,85 +204,85 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // From here on the inputs are graph nodes and the spreads that feed them. They
                     // are stored exactly as passed. For inputs of reference type, the new instance
                     // and the receiver refer to the same objects.
-                    s.particleBufferResource = particleBufferResource;
-                    s.bufferToMeshNode = bufferToMeshNode;
-                    s.meshEntityNode = meshEntityNode;
-                    s.floatMonadic1 = floatMonadic1;
-                    s.floatMonadic2 = floatMonadic2;
-                    s.floatMonadic3 = floatMonadic3;
-                    s.floatMonadic4 = floatMonadic4;
-                    s.hsvToRgbNode = hsvToRgbNode;
-                    s.ageOverLifetimeNode = ageOverLifetimeNode;
-                    s.oneMinusNode = oneMinusNode;
-                    s.floatMonadic5 = floatMonadic5;
-                    s.multiplyFloatNode = multiplyFloatNode;
+                    s.__p_TgIwPx2f5WDPbKdw0RZWrv = particleBufferResource;
+                    s.__p_KkjWrR8v7atNTRlDsEUA9j = bufferToMeshNode;
+                    s.__p_SEperBuiGHPMUzHSxgJoqv = meshEntityNode;
+                    s.__monadicValue_VOj8nMOeJk7LxpHbcESoeX = floatMonadic1;
+                    s.__monadicValue_PS7htngsMz8OQ5izS0t273 = floatMonadic2;
+                    s.__monadicValue_TfONgyJRqebPburnLTWiAf = floatMonadic3;
+                    s.__monadicValue_PyDDEky6jOIPfMCXfNYL8y = floatMonadic4;
+                    s.__p_EGIMlEj9zKDQae7HPXM5Ch = hsvToRgbNode;
+                    s.__p_QBNFl6Zm8WfNVAgJIfTYkG = ageOverLifetimeNode;
+                    s.__p_OwMCkJEYGkfQSmsuA8nxaR = oneMinusNode;
+                    s.__monadicValue_IKLyE8K0QGaMvU2h54n6dn = floatMonadic5;
+                    s.__p_KZ6z177M5CxPdecjDMKsjz = multiplyFloatNode;
                     // The whole spread is compared as one value by its own Equals, so whether a
                     // change inside it counts as a change depends on that comparison.
-                    s.multiplyFloatInputs = multiplyFloatInputs;
-                    s.floatMonadic6 = floatMonadic6;
-                    s.addFloatNode = addFloatNode;
-                    s.addFloatInputs = addFloatInputs;
-                    s.joinXyzwNode = joinXyzwNode;
-                    s.splitXyzwNode = splitXyzwNode;
-                    s.splitXyzNode = splitXyzNode;
-                    s.joinXyzNode = joinXyzNode;
-                    s.joinXyzwAltNode = joinXyzwAltNode;
-                    s.colorMaterialNode = colorMaterialNode;
-                    s.isAliveNode = isAliveNode;
-                    s.particlePositionNode = particlePositionNode;
-                    s.particleSizeNode = particleSizeNode;
-                    s.spriteMaterialNode = spriteMaterialNode;
-                    s.groupNode = groupNode;
-                    s.groupChildren = groupChildren;
-                    s.directionalLightNode = directionalLightNode;
-                    s.rootSceneNode = rootSceneNode;
-                    s.rootSceneChildren = rootSceneChildren;
-                    s.cameraNode = cameraNode;
-                    s.sceneTextureNode = sceneTextureNode;
-                    s.emitLoopIndexNode = emitLoopIndexNode;
-                    s.linearSpreadNode = linearSpreadNode;
-                    s.linearSpreadAltNode = linearSpreadAltNode;
-                    s.vector3Monadic1 = vector3Monadic1;
-                    s.vector3Monadic2 = vector3Monadic2;
-                    s.randomVector3Node = randomVector3Node;
-                    s.spreadFloatNode = spreadFloatNode;
-                    s.dynamicBufferNode = dynamicBufferNode;
-                    s.bufferInFloatNode = bufferInFloatNode;
-                    s.emitCycleIndexNode = emitCycleIndexNode;
-                    s.getBufferItemNode = getBufferItemNode;
-                    s.multiplyScalarVector3Node = multiplyScalarVector3Node;
-                    s.floatMonadic7 = floatMonadic7;
-                    s.vector3Monadic3 = vector3Monadic3;
-                    s.sphereRandomNode = sphereRandomNode;
-                    s.emitLoopIndexAltNode = emitLoopIndexAltNode;
-                    s.randomFloatNode = randomFloatNode;
-                    s.floatMonadic8 = floatMonadic8;
-                    s.setCommonAttributesNode = setCommonAttributesNode;
-                    s.amountEmitterNode = amountEmitterNode;
-                    s.emissionStageNode = emissionStageNode;
-                    s.emissionStageEmitters = emissionStageEmitters;
-                    s.vector3Monadic4 = vector3Monadic4;
-                    s.floatMonadic9 = floatMonadic9;
-                    s.floatMonadic10 = floatMonadic10;
-                    s.floatMonadic11 = floatMonadic11;
-                    s.blendOverLifetimeNode = blendOverLifetimeNode;
-                    s.directionalForceNode = directionalForceNode;
-                    s.floatMonadic12 = floatMonadic12;
-                    s.floatMonadic13 = floatMonadic13;
-                    s.floatMonadic14 = floatMonadic14;
-                    s.floatMonadic15 = floatMonadic15;
-                    s.blendOverLifetimeAltNode = blendOverLifetimeAltNode;
-                    s.integratorNode = integratorNode;
-                    s.floatMonadic16 = floatMonadic16;
-                    s.noiseForceNode = noiseForceNode;
-                    s.dragForceNode = dragForceNode;
-                    s.gpuVoidGroupNode = gpuVoidGroupNode;
-                    s.gpuVoidGroupInputs = gpuVoidGroupInputs;
-                    s.simulationStageNode = simulationStageNode;
-                    s.computeStageGroupNode = computeStageGroupNode;
-                    s.computeStageGroupStages = computeStageGroupStages;
-                    s.computeSystemNode = computeSystemNode;
-                    s.computeSystemStages = computeSystemStages;
+                    s.__pin_group_Input_In_KZ6z177M5CxPdecjDMKsjz = multiplyFloatInputs;
+                    s.__monadicValue_BIiUGJjUv8QP7yhZAPaono = floatMonadic6;
+                    s.__p_NpIegjKsjDkNEEuuVywoGr = addFloatNode;
+                    s.__pin_group_Input_In_NpIegjKsjDkNEEuuVywoGr = addFloatInputs;
+                    s.__p_OnlBGUpvSWVOVCNVeTI73h = joinXyzwNode;
+                    s.__p_HtabV1cBRE2NXI2wvBysVN = splitXyzwNode;
+                    s.__p_FMJwqDib2tkNvM01tQRwBN = splitXyzNode;
+                    s.__p_ToRyIYeBw8kNIhxIK1GPqx = joinXyzNode;
+                    s.__p_KBZs01CLmjPLxkqmzAabYy = joinXyzwAltNode;
+                    s.__p_CiB3DMo9LLXPcizBWXyHhy = colorMaterialNode;
+                    s.__p_B7U6x5UYcZkMRxkaivH338 = isAliveNode;
+                    s.__p_FokKLjFa2vqPqYN04oIkvI = particlePositionNode;
+                    s.__p_VR6kb57YCLLMzdOm7EhvfX = particleSizeNode;
+                    s.__p_P7wUSY3nX6mLETTfknmt3b = spriteMaterialNode;
+                    s.__p_CWEpV5YmdLzOPk0lqkD6xH = groupNode;
+                    s.__pin_group_Child_In_CWEpV5YmdLzOPk0lqkD6xH = groupChildren;
+                    s.__p_Fy0ALtNtdRnNVwxwMnyoeA = directionalLightNode;
+                    s.__p_EcEjbK94DZeP4aoxuhWIV6 = rootSceneNode;
+                    s.__pin_group_Child_In_EcEjbK94DZeP4aoxuhWIV6 = rootSceneChildren;
+                    s.__p_Iot1YybICCMPaavDSKabS6 = cameraNode;
+                    s.__p_UPQr2txtnXXQLjWOvT9WY4 = sceneTextureNode;
+                    s.__p_GyXqmbByOOQMGfqhQIDBnS = emitLoopIndexNode;
+                    s.__p_SLKVJZPX2KrNDpM4kKIfbc = linearSpreadNode;
+                    s.__p_OaycKPsXy1HM64eL5UjEfW = linearSpreadAltNode;
+                    s.__monadicValue_DgkkdVryk5lPddsYGcCCnH = vector3Monadic1;
+                    s.__monadicValue_LxkNYD8YFAOODX0kPXG0bM = vector3Monadic2;
+                    s.__p_P0Vb6yiYEMrQG22OF88rmV = randomVector3Node;
+                    s.__cp_Mh7IOpFYmbuL5vmo8SEbyJ = spreadFloatNode;
+                    s.__p_SRcM8ASEUQSNfYW8Pabtzy = dynamicBufferNode;
+                    s.__p_Hl6WAlvBa4JLttlTEP0ZTk = bufferInFloatNode;
+                    s.__p_IKHTxog3dcFPfP0RjlhqgD = emitCycleIndexNode;
+                    s.__p_Ec2HrRrQVsDM8j5lcYqOSN = getBufferItemNode;
+                    s.__p_MEYItRICy1cMqO8XKit5zT = multiplyScalarVector3Node;
+                    s.__monadicValue_UGcvXlhVLQ6NLAh5m43GFR = floatMonadic7;
+                    s.__monadicValue_SmJCf4AxCtnPFGvfp10gGK = vector3Monadic3;
+                    s.__p_N2yCAa2O2b1LCAtscP8Tuj = sphereRandomNode;
+                    s.__p_D7rFvrznPqDOIXxP3TUuvY = emitLoopIndexAltNode;
+                    s.__p_UxuxtuJOfbmOoDyiOYhhcw = randomFloatNode;
+                    s.__monadicValue_D9eSLx1gNhoPxNWDGYJHKo = floatMonadic8;
+                    s.__p_EwV4INyILs3PCy8GF2yOe6 = setCommonAttributesNode;
+                    s.__p_Pm0evYdJbz2L8I3G81NpyB = amountEmitterNode;
+                    s.__p_Jej3QiGZm5RNZiqUsTSV76 = emissionStageNode;
+                    s.__pin_group_Emitter_In_Jej3QiGZm5RNZiqUsTSV76 = emissionStageEmitters;
+                    s.__monadicValue_VXawbqEgj9yMBeU5XexgFe = vector3Monadic4;
+                    s.__monadicValue_F8lRCczh2gAM4qgUunjKvF = floatMonadic9;
+                    s.__monadicValue_C6yrQFuOSbkLLZVau4ZsgJ = floatMonadic10;
+                    s.__monadicValue_MngtcbDSD73LuL5lJ152uP = floatMonadic11;
+                    s.__p_UMekkhoiQPWMEqJcAIYPt7 = blendOverLifetimeNode;
+                    s.__p_CXVPdvJdqMqOay2tVzImDs = directionalForceNode;
+                    s.__monadicValue_HCQXJ3LvEdhLin0fApyKoD = floatMonadic12;
+                    s.__monadicValue_NXoolDGABAKOM8KrTgzgbx = floatMonadic13;
+                    s.__monadicValue_Reg1TOwA31WOtIZCaFW8NO = floatMonadic14;
+                    s.__monadicValue_F8JaOs0zw5OMfedAoImR1f = floatMonadic15;
+                    s.__p_CTMHNd0LQhFQPX5dQoAeUI = blendOverLifetimeAltNode;
+                    s.__p_Ua9wbEoxnB1N58XFqYiQQx = integratorNode;
+                    s.__monadicValue_JLrRc0cjkU5Ml38OO1RnUm = floatMonadic16;
+                    s.__p_UNEwtRTl8h4LZvRKIipPgy = noiseForceNode;
+                    s.__p_Nv9OohFGd1CNjxvoFeGbg4 = dragForceNode;
+                    s.__p_NE4l6vyrLyZQUg3LnfY43u = gpuVoidGroupNode;
+                    s.__pin_group_Input_In_NE4l6vyrLyZQUg3LnfY43u = gpuVoidGroupInputs;
+                    s.__p_Os2pguwMHX7OvyOSEYfOKa = simulationStageNode;
+                    s.__p_Qaw6r7nbp8kOfpyknlG6li = computeStageGroupNode;
+                    s.__pin_group_Compute_Stage_In_Qaw6r7nbp8kOfpyknlG6li = computeStageGroupStages;
+                    s.__p_IwIUpuKselVM7M8OvFZfal = computeSystemNode;
+                    s.__pin_group_Compute_Stage_In_IwIUpuKselVM7M8OvFZfal = computeSystemStages;
                 }
                 // From here c refers either to the unchanged receiver or to the new instance.
                 // Neither is modified again before it is returned.
@@ -294,15 +294,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // value is unchanged, and the same instance comes back. A caller in this mode
                 // therefore cannot tell from the returned reference whether any input changed.
                 // These assignments must list the same fields as the copy branch above.
-                this.vectorSlot1 = vectorSlot1;
-                this.vectorSlot2 = vectorSlot2;
-                this.floatSlot1 = floatSlot1;
-                this.floatSlot2 = floatSlot2;
-                this.intSlot1 = intSlot1;
-                this.intSlot2 = intSlot2;
-                this.floatSlot3 = floatSlot3;
-                this.floatSlot4 = floatSlot4;
-                this.floatSlot5 = floatSlot5;
+                this.__slot_OZXOMmJBVlxLXqD5jipZ46 = vectorSlot1;
+                this.__slot_Ss4uHJzBcMgL39qACBSb8t = vectorSlot2;
+                this.__slot_DKrcVK1HyFvLMLtDgq7sDq = floatSlot1;
+                this.__slot_JNEw0VyY7fbPGEf9dzxwYH = floatSlot2;
+                this.__slot_Db4Ds4AqLgnNYAEkbKMQAs = intSlot1;
+                this.__slot_RoOC4SOwAVZLyI8Kl2VnTd = intSlot2;
+                this.__slot_KTEBVJJPGB8OuFYOLZPWfH = floatSlot3;
+                this.__slot_Q2T6xE6bMfHLjauO28lKsN = floatSlot4;
+                this.__slot_ERGSgGZg8CKNXPOx8z64gZ = floatSlot5;
                 this.outputsize = outputsize;
                 this.SourceColor1 = SourceColor1;
                 this.SourceColor2 = SourceColor2;
@@ -321,83 +321,83 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.Enable = Enable;
                 this.Adsr = Adsr;
                 this.Radius = Radius;
-                this.particleBufferResource = particleBufferResource;
-                this.bufferToMeshNode = bufferToMeshNode;
-                this.meshEntityNode = meshEntityNode;
-                this.floatMonadic1 = floatMonadic1;
-                this.floatMonadic2 = floatMonadic2;
-                this.floatMonadic3 = floatMonadic3;
-                this.floatMonadic4 = floatMonadic4;
-                this.hsvToRgbNode = hsvToRgbNode;
-                this.ageOverLifetimeNode = ageOverLifetimeNode;
-                this.oneMinusNode = oneMinusNode;
-                this.floatMonadic5 = floatMonadic5;
-                this.multiplyFloatNode = multiplyFloatNode;
-                this.multiplyFloatInputs = multiplyFloatInputs;
-                this.floatMonadic6 = floatMonadic6;
-                this.addFloatNode = addFloatNode;
-                this.addFloatInputs = addFloatInputs;
-                this.joinXyzwNode = joinXyzwNode;
-                this.splitXyzwNode = splitXyzwNode;
-                this.splitXyzNode = splitXyzNode;
-                this.joinXyzNode = joinXyzNode;
-                this.joinXyzwAltNode = joinXyzwAltNode;
-                this.colorMaterialNode = colorMaterialNode;
-                this.isAliveNode = isAliveNode;
-                this.particlePositionNode = particlePositionNode;
-                this.particleSizeNode = particleSizeNode;
-                this.spriteMaterialNode = spriteMaterialNode;
-                this.groupNode = groupNode;
-                this.groupChildren = groupChildren;
-                this.directionalLightNode = directionalLightNode;
-                this.rootSceneNode = rootSceneNode;
-                this.rootSceneChildren = rootSceneChildren;
-                this.cameraNode = cameraNode;
-                this.sceneTextureNode = sceneTextureNode;
-                this.emitLoopIndexNode = emitLoopIndexNode;
-                this.linearSpreadNode = linearSpreadNode;
-                this.linearSpreadAltNode = linearSpreadAltNode;
-                this.vector3Monadic1 = vector3Monadic1;
-                this.vector3Monadic2 = vector3Monadic2;
-                this.randomVector3Node = randomVector3Node;
-                this.spreadFloatNode = spreadFloatNode;
-                this.dynamicBufferNode = dynamicBufferNode;
-                this.bufferInFloatNode = bufferInFloatNode;
-                this.emitCycleIndexNode = emitCycleIndexNode;
-                this.getBufferItemNode = getBufferItemNode;
-                this.multiplyScalarVector3Node = multiplyScalarVector3Node;
-                this.floatMonadic7 = floatMonadic7;
-                this.vector3Monadic3 = vector3Monadic3;
-                this.sphereRandomNode = sphereRandomNode;
-                this.emitLoopIndexAltNode = emitLoopIndexAltNode;
-                this.randomFloatNode = randomFloatNode;
-                this.floatMonadic8 = floatMonadic8;
-                this.setCommonAttributesNode = setCommonAttributesNode;
-                this.amountEmitterNode = amountEmitterNode;
-                this.emissionStageNode = emissionStageNode;
-                this.emissionStageEmitters = emissionStageEmitters;
-                this.vector3Monadic4 = vector3Monadic4;
-                this.floatMonadic9 = floatMonadic9;
-                this.floatMonadic10 = floatMonadic10;
-                this.floatMonadic11 = floatMonadic11;
-                this.blendOverLifetimeNode = blendOverLifetimeNode;
-                this.directionalForceNode = directionalForceNode;
-                this.floatMonadic12 = floatMonadic12;
-                this.floatMonadic13 = floatMonadic13;
-                this.floatMonadic14 = floatMonadic14;
-                this.floatMonadic15 = floatMonadic15;
-                this.blendOverLifetimeAltNode = blendOverLifetimeAltNode;
-                this.integratorNode = integratorNode;
-                this.floatMonadic16 = floatMonadic16;
-                this.noiseForceNode = noiseForceNode;
-                this.dragForceNode = dragForceNode;
-                this.gpuVoidGroupNode = gpuVoidGroupNode;
-                this.gpuVoidGroupInputs = gpuVoidGroupInputs;
-                this.simulationStageNode = simulationStageNode;
-                this.computeStageGroupNode = computeStageGroupNode;
-                this.computeStageGroupStages = computeStageGroupStages;
-                this.computeSystemNode = computeSystemNode;
-                this.computeSystemStages = computeSystemStages;
+                this.__p_TgIwPx2f5WDPbKdw0RZWrv = particleBufferResource;
+                this.__p_KkjWrR8v7atNTRlDsEUA9j = bufferToMeshNode;
+                this.__p_SEperBuiGHPMUzHSxgJoqv = meshEntityNode;
+                this.__monadicValue_VOj8nMOeJk7LxpHbcESoeX = floatMonadic1;
+                this.__monadicValue_PS7htngsMz8OQ5izS0t273 = floatMonadic2;
+                this.__monadicValue_TfONgyJRqebPburnLTWiAf = floatMonadic3;
+                this.__monadicValue_PyDDEky6jOIPfMCXfNYL8y = floatMonadic4;
+                this.__p_EGIMlEj9zKDQae7HPXM5Ch = hsvToRgbNode;
+                this.__p_QBNFl6Zm8WfNVAgJIfTYkG = ageOverLifetimeNode;
+                this.__p_OwMCkJEYGkfQSmsuA8nxaR = oneMinusNode;
+                this.__monadicValue_IKLyE8K0QGaMvU2h54n6dn = floatMonadic5;
+                this.__p_KZ6z177M5CxPdecjDMKsjz = multiplyFloatNode;
+                this.__pin_group_Input_In_KZ6z177M5CxPdecjDMKsjz = multiplyFloatInputs;
+                this.__monadicValue_BIiUGJjUv8QP7yhZAPaono = floatMonadic6;
+                this.__p_NpIegjKsjDkNEEuuVywoGr = addFloatNode;
+                this.__pin_group_Input_In_NpIegjKsjDkNEEuuVywoGr = addFloatInputs;
+                this.__p_OnlBGUpvSWVOVCNVeTI73h = joinXyzwNode;
+                this.__p_HtabV1cBRE2NXI2wvBysVN = splitXyzwNode;
+                this.__p_FMJwqDib2tkNvM01tQRwBN = splitXyzNode;
+                this.__p_ToRyIYeBw8kNIhxIK1GPqx = joinXyzNode;
+                this.__p_KBZs01CLmjPLxkqmzAabYy = joinXyzwAltNode;
+                this.__p_CiB3DMo9LLXPcizBWXyHhy = colorMaterialNode;
+                this.__p_B7U6x5UYcZkMRxkaivH338 = isAliveNode;
+                this.__p_FokKLjFa2vqPqYN04oIkvI = particlePositionNode;
+                this.__p_VR6kb57YCLLMzdOm7EhvfX = particleSizeNode;
+                this.__p_P7wUSY3nX6mLETTfknmt3b = spriteMaterialNode;
+                this.__p_CWEpV5YmdLzOPk0lqkD6xH = groupNode;
+                this.__pin_group_Child_In_CWEpV5YmdLzOPk0lqkD6xH = groupChildren;
+                this.__p_Fy0ALtNtdRnNVwxwMnyoeA = directionalLightNode;
+                this.__p_EcEjbK94DZeP4aoxuhWIV6 = rootSceneNode;
+                this.__pin_group_Child_In_EcEjbK94DZeP4aoxuhWIV6 = rootSceneChildren;
+                this.__p_Iot1YybICCMPaavDSKabS6 = cameraNode;
+                this.__p_UPQr2txtnXXQLjWOvT9WY4 = sceneTextureNode;
+                this.__p_GyXqmbByOOQMGfqhQIDBnS = emitLoopIndexNode;
+                this.__p_SLKVJZPX2KrNDpM4kKIfbc = linearSpreadNode;
+                this.__p_OaycKPsXy1HM64eL5UjEfW = linearSpreadAltNode;
+                this.__monadicValue_DgkkdVryk5lPddsYGcCCnH = vector3Monadic1;
+                this.__monadicValue_LxkNYD8YFAOODX0kPXG0bM = vector3Monadic2;
+                this.__p_P0Vb6yiYEMrQG22OF88rmV = randomVector3Node;
+                this.__cp_Mh7IOpFYmbuL5vmo8SEbyJ = spreadFloatNode;
+                this.__p_SRcM8ASEUQSNfYW8Pabtzy = dynamicBufferNode;
+                this.__p_Hl6WAlvBa4JLttlTEP0ZTk = bufferInFloatNode;
+                this.__p_IKHTxog3dcFPfP0RjlhqgD = emitCycleIndexNode;
+                this.__p_Ec2HrRrQVsDM8j5lcYqOSN = getBufferItemNode;
+                this.__p_MEYItRICy1cMqO8XKit5zT = multiplyScalarVector3Node;
+                this.__monadicValue_UGcvXlhVLQ6NLAh5m43GFR = floatMonadic7;
+                this.__monadicValue_SmJCf4AxCtnPFGvfp10gGK = vector3Monadic3;
+                this.__p_N2yCAa2O2b1LCAtscP8Tuj = sphereRandomNode;
+                this.__p_D7rFvrznPqDOIXxP3TUuvY = emitLoopIndexAltNode;
+                this.__p_UxuxtuJOfbmOoDyiOYhhcw = randomFloatNode;
+                this.__monadicValue_D9eSLx1gNhoPxNWDGYJHKo = floatMonadic8;
+                this.__p_EwV4INyILs3PCy8GF2yOe6 = setCommonAttributesNode;
+                this.__p_Pm0evYdJbz2L8I3G81NpyB = amountEmitterNode;
+                this.__p_Jej3QiGZm5RNZiqUsTSV76 = emissionStageNode;
+                this.__pin_group_Emitter_In_Jej3QiGZm5RNZiqUsTSV76 = emissionStageEmitters;
+                this.__monadicValue_VXawbqEgj9yMBeU5XexgFe = vector3Monadic4;
+                this.__monadicValue_F8lRCczh2gAM4qgUunjKvF = floatMonadic9;
+                this.__monadicValue_C6yrQFuOSbkLLZVau4ZsgJ = floatMonadic10;
+                this.__monadicValue_MngtcbDSD73LuL5lJ152uP = floatMonadic11;
+                this.__p_UMekkhoiQPWMEqJcAIYPt7 = blendOverLifetimeNode;
+                this.__p_CXVPdvJdqMqOay2tVzImDs = directionalForceNode;
+                this.__monadicValue_HCQXJ3LvEdhLin0fApyKoD = floatMonadic12;
+                this.__monadicValue_NXoolDGABAKOM8KrTgzgbx = floatMonadic13;
+                this.__monadicValue_Reg1TOwA31WOtIZCaFW8NO = floatMonadic14;
+                this.__monadicValue_F8JaOs0zw5OMfedAoImR1f = floatMonadic15;
+                this.__p_CTMHNd0LQhFQPX5dQoAeUI = blendOverLifetimeAltNode;
+                this.__p_Ua9wbEoxnB1N58XFqYiQQx = integratorNode;
+                this.__monadicValue_JLrRc0cjkU5Ml38OO1RnUm = floatMonadic16;
+                this.__p_UNEwtRTl8h4LZvRKIipPgy = noiseForceNode;
+                this.__p_Nv9OohFGd1CNjxvoFeGbg4 = dragForceNode;
+                this.__p_NE4l6vyrLyZQUg3LnfY43u = gpuVoidGroupNode;
+                this.__pin_group_Input_In_NE4l6vyrLyZQUg3LnfY43u = gpuVoidGroupInputs;
+                this.__p_Os2pguwMHX7OvyOSEYfOKa = simulationStageNode;
+                this.__p_Qaw6r7nbp8kOfpyknlG6li = computeStageGroupNode;
+                this.__pin_group_Compute_Stage_In_Qaw6r7nbp8kOfpyknlG6li = computeStageGroupStages;
+                this.__p_IwIUpuKselVM7M8OvFZfal = computeSystemNode;
+                this.__pin_group_Compute_Stage_In_IwIUpuKselVM7M8OvFZfal = computeSystemStages;
                 // In this mode the returned reference is always the receiver.
                 c = this;
             }

@@ -43,7 +43,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			Fuse.ShaderNode<float> noiseStrength = NFStrength;
 			// This slot and the one read into timeStep are never written by this method, so they
 			// only pass their stored values on.
-			bool directionalFlag = __slot_J6QTPalPbQmMOMZE11mqCF;
+			bool directionalFlag = ResetEmitter;
 			float forceX = ForceX;
 			float forceY = ForceY;
 			float forceZ = ForceZ;
@@ -66,7 +66,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			VL.Lib.Collections.Spread<Stride.Graphics.Texture> textures = Texture;
 			Stride.Graphics.SamplerState samplerState = Samplerstate;
 			Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> texCoord = TExtcoord;
-			float timeStep = __slot_JsL6TkgaO8aNHErPWwXusT;
+			float timeStep = ParticleScale;
 			float radius = Radius;
 			int maxParticles = MaxParticles;
 			int sourceGeomIndex = SourceGeomIndex;
@@ -181,7 +181,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				var shapeRadiusNode = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(shapeState.__monadicValue_VX7KRXc265nLdidef4FXrW, radius);
 				var diskPositionNode = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(shapeState.__monadicValue_FyLGGbHaQ2uPq1iHjtSBWb, position);
 				var diskRandom = shapeState.__p_AdDsiQUOyuIMVD1YSeiOzj;
-				diskRandom = diskRandom.Update(__v_PEEfyAXS7GEMF5UJmiEYxZ, shapeRadiusNode, AngleNode, isVolume, diskPositionNode, HelperColor, false, ReorderMode, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> diskPositions, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> diskNormals);
+				diskRandom = diskRandom.Update(IdNode, shapeRadiusNode, AngleNode, isVolume, diskPositionNode, HelperColor, false, ReorderMode, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> diskPositions, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> diskNormals);
 				var boxCenterNode = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(shapeState.__monadicValue_K8qj3Zq9rf8Ot1h9VpUZoJ, position);
 				var boxRandom = shapeState.__p_RLwM6nSTCyDNM9C9BuTHqA;
 				// isConstant goes to both the box and the sphere random.
@@ -192,7 +192,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				sphereRandom = sphereRandom.Update(EmitterIdNode, sphereRadiusNode, isVolume, spherePositionNode, VolumeDistribution, isConstant, LatitudeStart, LongitudeStart, LatitudeEnd, LongitudeEnd, SphereHelperColor, false, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> spherePositions);
 				var trianglePositionNode = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(shapeState.__monadicValue_VoKlO3R6w2PMJwrJMiEQRo, position);
 				var triangleRandom = shapeState.__p_UnIPUszBnWzMZ2eKIHw1zh;
-				triangleRandom = triangleRandom.Update(ParticleTypeIdNode, trianglePositionNode, trianglePointBNode, trianglePointCNode, -1, __v_OyNK61HcH86OigDdMRisgl, false, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> trianglePositions);
+				triangleRandom = triangleRandom.Update(ParticleTypeIdNode, trianglePositionNode, trianglePointBNode, trianglePointCNode, -1, SecondaryHelperColor, false, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> trianglePositions);
 				// The add order fixes the meaning of SourceGeomIndex: 0 box, 1 disk, 2 sphere, 3
 				// triangle. Reordering the adds changes which index picks which shape.
 				var shapesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(shapeState.__pin_group_Input_In_NaX62QtdzU9PTlDIqVq3HH, 4);
@@ -391,7 +391,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			var commonAttributes = __p_KFlR8C4hPeMPXaAuH8qF1a;
 			// Spawn attributes for each new particle: position from the shape, the velocity, the
 			// random size, finalSize and the stored lifetime.
-			commonAttributes = commonAttributes.Update(_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Fuse.GpuStruct>(), SpawnIdNode, emitterPositions, velocity, __v_HS0otrJe8HiPi6kcayU36I, randomSize, OrientationNode, finalSize, TargetNode, ColorNode, lifetimeNode, AgeNode, true, _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Fuse.compute.GpuVoid>(), true, out Fuse.ShaderNode<Fuse.compute.GpuVoid> emission);
+			commonAttributes = commonAttributes.Update(_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Fuse.GpuStruct>(), SpawnIdNode, emitterPositions, velocity, ForceNode, randomSize, OrientationNode, finalSize, TargetNode, ColorNode, lifetimeNode, AgeNode, true, _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Fuse.compute.GpuVoid>(), true, out Fuse.ShaderNode<Fuse.compute.GpuVoid> emission);
 			// Emission amount: Adsr is squared, then mapped from [0,1] onto [0, particleCount]
 			// without clamping, and Frac keeps the whole part. With 24 particles, Adsr 0.5 gives
 			// 0.25 * 24 = 6, and Adsr 0.8 gives 15.36, so 15.
@@ -481,7 +481,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// The same distance function drives this conform force and the ray-marched helper
 			// entity further down.
 			var conformToSdf = __p_PNc8MXSlVs6OkPgS1IWUZd;
-			conformToSdf = conformToSdf.Update(signedDistanceField, DifferentiationMode, attractionSpeed, attractionStrength, stickDistance, stickStrength, __v_E9EFyllaUpmOn2OWnT4ywj, false, sdfEnabled, __v_ScopoimoZGTNon68qC2udE, out Fuse.ShaderNode<Fuse.compute.GpuVoid> sdfForceField);
+			conformToSdf = conformToSdf.Update(signedDistanceField, DifferentiationMode, attractionSpeed, attractionStrength, stickDistance, stickStrength, GradientHelperColor, false, sdfEnabled, MassNode, out Fuse.ShaderNode<Fuse.compute.GpuVoid> sdfForceField);
 
 			var forceGroup = __p_H20iTovfpk4MeY3VQ75NVE;
 			// There are five slots: directional, noise, drag and SDF force, with an empty default
@@ -627,7 +627,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			_Fuse_Compute_.Fuse.Compute.IComputeResourceProvider_I particleResource = particleBuffer;
 			var bufferToMesh = __p_HJ3FOS8HxRXOmngKLbMlal;
 			_Fuse_Compute_.Fuse.Compute.Buffer.IIndicesProvider_I noIndices = null;
-			bufferToMesh = bufferToMesh.Update(particleResource, __v_LjYpennDupkNHWB2CK9Tou, noIndices, VisibleBounds, out Stride.Rendering.Mesh mesh);
+			bufferToMesh = bufferToMesh.Update(particleResource, Topology, noIndices, VisibleBounds, out Stride.Rendering.Mesh mesh);
 			var meshEntity = __p_GIgcGZ3fnsqP3zuKyjazdX;
 			meshEntity = meshEntity.SetMesh(mesh, false);
 			Stride.Graphics.Texture noColorTexture = null;
@@ -641,7 +641,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			var colorSample = __p_GGONofrKsKyMdhSppuoYcU;
 			colorSample = colorSample.Update(colorTextureProvider, colorSamplerNode, texCoord, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> sampledColor);
 			var pbr = __p_Hd0ReB5ILQSLtJ7rLKXxq7;
-			pbr = pbr.Update(sampledColor, MetalnessNode, __v_TNP1vKmonStPipJvN8Rf5M, out Stride.Rendering.Material particleStrideMaterial, out _Fuse_Material_.Fuse.Material.Material_Fuse_C particleMaterial, out bool particleMaterialChanged);
+			pbr = pbr.Update(sampledColor, MetalnessNode, BaseRoughnessNode, out Stride.Rendering.Material particleStrideMaterial, out _Fuse_Material_.Fuse.Material.Material_Fuse_C particleMaterial, out bool particleMaterialChanged);
 			var isAlive = __p_EQqYqdmXB8uOriutFEzRWW;
 			isAlive = isAlive.Update(_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Fuse.GpuStruct>(), out Fuse.ShaderNode<bool> aliveNode, out Fuse.Not notAlive);
 			var positionAttribute = __p_FTuxlbXtqiBQERGnVba9Ph;

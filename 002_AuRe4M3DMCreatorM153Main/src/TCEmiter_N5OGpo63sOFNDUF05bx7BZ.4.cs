@@ -20,98 +20,98 @@ public sealed partial class @TCEmiter_N5OGpo63sOFNDUF05bx7BZ : global::VL.Core.P
 		// deeply.
 		global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 		var rootScene = global::_VL_Stride_Engine_.Stride.RootScene.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EcNrmL27AYgP1gowetMOJ4"));
-		rootSceneNode = rootScene;
+		__p_EcEjbK94DZeP4aoxuhWIV6 = rootScene;
 		var group = global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CWRbM0QtlBfUUl9upbL8kT"));
-		groupNode = group;
+		__p_CWEpV5YmdLzOPk0lqkD6xH = group;
 		var meshEntity = global::_VL_Stride_Engine_.Stride.Models.MeshEntity_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SEperBuiGHPMUzHSxgJoqv"));
-		meshEntityNode = meshEntity;
+		__p_SEperBuiGHPMUzHSxgJoqv = meshEntity;
 		var bufferToMesh = global::_Fuse_Compute_.Fuse.Compute.Draw.BufferToMesh_L6ofE10EKRFPXyM183gjGT.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KkrPnJ2s0omKMAzRrLJQ1q"));
-		bufferToMeshNode = bufferToMesh;
+		__p_KkjWrR8v7atNTRlDsEUA9j = bufferToMesh;
 		// The particle buffer is built from a slot field, so that slot must already be set when
 		// this runs. The same buffer object is later handed to the compute stage group, so the
 		// storage the stages write to and the storage drawn from it is the same.
-		var particleBuffer = global::_Fuse_Compute_.Fuse.Compute.StructuredBufferResource_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TgZiBb4k9BPMgQvh4HBOcn"), __slot_A13vy1ut5nhONRg3DNwh6v);
-		particleBufferResource = particleBuffer;
+		var particleBuffer = global::_Fuse_Compute_.Fuse.Compute.StructuredBufferResource_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TgZiBb4k9BPMgQvh4HBOcn"), ParticleName);
+		__p_TgIwPx2f5WDPbKdw0RZWrv = particleBuffer;
 		var spriteMaterial = global::_Fuse_Draw_.Fuse.Draw.Sprite_MaterialExtension_PXaGMZSI98LNrXp5bZMtPi.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "P7fFWF4gU8qHGPQmfsil9f"));
-		spriteMaterialNode = spriteMaterial;
+		__p_P7wUSY3nX6mLETTfknmt3b = spriteMaterial;
 		var colorMaterial = global::_Fuse_Material_.Fuse.Material.ColorMaterial_Fuse_RzYozbDE3MaM0HuWmWJRzh.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CiZ4EJn5HXSHotqGCOhWbu"));
 		// Some nodes are stored in generated "__p_" fields and others in named fields. Both kinds
 		// are kept so the update and dispose code can reach each node created here.
 		__p_CiB3DMo9LLXPcizBWXyHhy = colorMaterial;
 		var joinXyzwAlt = global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KBXk35LSjrCEszfqhWeqXl"));
-		joinXyzwAltNode = joinXyzwAlt;
+		__p_KBZs01CLmjPLxkqmzAabYy = joinXyzwAlt;
 		var joinXyz = global::_Fuse_Core_.Fuse.Value.Join.JoinVector2.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ToXdNHfRf0bZCqyIP8WFpf"));
-		joinXyzNode = joinXyz;
+		__p_ToRyIYeBw8kNIhxIK1GPqx = joinXyz;
 		var splitXyz = global::_Fuse_Core_.Fuse.Value.Split.xyMz_split_Iplg6QwdJa7ODpEOno1vnX.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FMZakHre4toYvA90kNOwOB"));
-		splitXyzNode = splitXyz;
+		__p_FMJwqDib2tkNvM01tQRwBN = splitXyz;
 		var splitXyzw = global::_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HtdjM3pJQA2BEJ5ejEizVD"));
 		__p_HtabV1cBRE2NXI2wvBysVN = splitXyzw;
 		// Second instance of the same join type as joinXyzwAlt. The two are separate nodes with
 		// separate sub-context ids, so they carry independent state and must not be merged.
 		var joinXyzw = global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OnlBGUpvSWVOVCNVeTI73h"));
-		joinXyzwNode = joinXyzw;
+		__p_OnlBGUpvSWVOVCNVeTI73h = joinXyzw;
 		var hsvToRgb = global::_Fuse_Core_.Fuse.Color.HSVToRGB_Channels_LgezbXcHC7PLqqSluIwRcR.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EGNTuGq0eDKPfc5VOKK9Cu"));
-		hsvToRgbNode = hsvToRgb;
+		__p_EGIMlEj9zKDQae7HPXM5Ch = hsvToRgb;
 		var addFloat = global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NpIegjKsjDkNEEuuVywoGr"));
-		addFloatNode = addFloat;
+		__p_NpIegjKsjDkNEEuuVywoGr = addFloat;
 		var multiplyFloat = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KZ9b569T7HnMqtwzOCItzx"));
-		multiplyFloatNode = multiplyFloat;
+		__p_KZ6z177M5CxPdecjDMKsjz = multiplyFloat;
 		var oneMinus = global::_Fuse_Core_.Fuse.Math.OneMinusOperator<float>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OwKTwLQHTdbOWodmI2ytkC"));
-		oneMinusNode = oneMinus;
+		__p_OwMCkJEYGkfQSmsuA8nxaR = oneMinus;
 		var ageOverLifetime = global::_Fuse_Particles_.Fuse.Particles.Operation.AgeOverLifeTime_L63dVGA8FhRMrtDsWIyrMT.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QBQHu4Wh1PjAOFcVNaKJdH"));
-		ageOverLifetimeNode = ageOverLifetime;
+		__p_QBNFl6Zm8WfNVAgJIfTYkG = ageOverLifetime;
 		var isAlive = global::_Fuse_Particles_.Fuse.Particles.Operation.IsAlive_KGqvrs1TtEfPDsR8MtWdww.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "B7R8r9JMlXgDBzhqacY741"));
-		isAliveNode = isAlive;
+		__p_B7U6x5UYcZkMRxkaivH338 = isAlive;
 		var particlePosition = global::_Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FoaDKpUl4mmIfHC00oWnoP"));
-		particlePositionNode = particlePosition;
+		__p_FokKLjFa2vqPqYN04oIkvI = particlePosition;
 		var particleSize = global::_Fuse_Particles_.Fuse.Particles.Attribute.Size_Particle_PU7rrzAob6oOOELRssVZS9.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VR8ku70MPTEAvsMt1CywdL"));
-		particleSizeNode = particleSize;
+		__p_VR6kb57YCLLMzdOm7EhvfX = particleSize;
 		var directionalLight = global::_VL_Stride_Engine_.Stride.Lights.DirectionalLight_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Fy8CItXgxNfVFeuzHixgyX"));
-		directionalLightNode = directionalLight;
+		__p_Fy0ALtNtdRnNVwxwMnyoeA = directionalLight;
 		// Random nodes are generic over their value type. This one yields Vector3, and the one
 		// further down yields float.
 		var randomVector3 = global::_Fuse_Compute_.Fuse.Compute.Random.Random_FvbmIEoLcuHNtb2NXi46nC<global::Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "P0Bx8xqTPGcOM25CY34rzK"));
-		randomVector3Node = randomVector3;
+		__p_P0Vb6yiYEMrQG22OF88rmV = randomVector3;
 		var emitLoopIndex = global::_Fuse_Particles_.Fuse.Particles.Emitter.EmitLoopIndex_Global_Ech84iusDEAN1jNX3Byw3H.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GyXqmbByOOQMGfqhQIDBnS"));
-		emitLoopIndexNode = emitLoopIndex;
+		__p_GyXqmbByOOQMGfqhQIDBnS = emitLoopIndex;
 		var linearSpread = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SLCCIIFZ4AiHOpV8lZMecy"));
-		linearSpreadNode = linearSpread;
+		__p_SLKVJZPX2KrNDpM4kKIfbc = linearSpread;
 		// Second LinearSpread with its own id. Like the join nodes, each instance keeps its own
 		// state.
 		var linearSpreadAlt = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OaqxWAySi0US52wK3DbPzI"));
-		linearSpreadAltNode = linearSpreadAlt;
+		__p_OaycKPsXy1HM64eL5UjEfW = linearSpreadAlt;
 		// A dynamic GPU buffer fed by a spread of floats. Its values reach shader code through the
 		// float BufferIn and GetItem nodes created next to it.
 		var dynamicBuffer = global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<float>>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SRwU4KTGFFAXfFS4Qpubhz"));
 		__p_SRcM8ASEUQSNfYW8Pabtzy = dynamicBuffer;
 		var bufferInFloat = global::_Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<float>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Hl8HOlaMf8QFzafBRX0FSx"));
-		bufferInFloatNode = bufferInFloat;
+		__p_Hl6WAlvBa4JLttlTEP0ZTk = bufferInFloat;
 		var multiplyScalarVector3 = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<global::Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MEVFoHJAc9mYmF3HFzg3gY"));
-		multiplyScalarVector3Node = multiplyScalarVector3;
+		__p_MEYItRICy1cMqO8XKit5zT = multiplyScalarVector3;
 		var getBufferItem = global::_Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<float>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ec6OfLcBWcQY3j4duIwQTT"));
-		getBufferItemNode = getBufferItem;
+		__p_Ec2HrRrQVsDM8j5lcYqOSN = getBufferItem;
 		var emitCycleIndex = global::_Fuse_Particles_.Fuse.Particles.Emitter.EmitCycleIndex_Global_HnSx09J5ntkMbC4DdFquW3.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IKDZini7htYXgJ7WmahgtY"));
-		emitCycleIndexNode = emitCycleIndex;
+		__p_IKHTxog3dcFPfP0RjlhqgD = emitCycleIndex;
 		var sceneTexture = global::_VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UPPk1qkznNDTEwEVbV9YN1"));
-		sceneTextureNode = sceneTexture;
+		__p_UPQr2txtnXXQLjWOvT9WY4 = sceneTexture;
 		// The camera is created with an empty name and an empty default sequence of extra entity
 		// components.
 		var camera = global::_VL_Stride_Engine_.Stride.Cameras.Camera_QRfqT4IsxfkM7U2j8L63NZ.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ioc3OlnUDUYZlwgBDRzrH8"), "", global::_VL_Collections_.Collections.Sequence._Operations_.CreateDefault<global::Stride.Engine.EntityComponent>());
-		cameraNode = camera;
+		__p_Iot1YybICCMPaavDSKabS6 = camera;
 		var sphereRandom = global::_Fuse_Compute_.Fuse.Compute.Random.SphereRandom_Compute_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "N2jHQj6M7x6XKClngW6Mya"));
 		__p_N2yCAa2O2b1LCAtscP8Tuj = sphereRandom;
 		var setCommonAttributes = global::_Fuse_Particles_.Fuse.Particles.Util.SetCommonAttributes_MZS9C1oRSfnPE9yopmJ6hF.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EwY8PYkRGx1QYt9NP1mOk7"));
-		setCommonAttributesNode = setCommonAttributes;
+		__p_EwV4INyILs3PCy8GF2yOe6 = setCommonAttributes;
 		var randomFloat = global::_Fuse_Compute_.Fuse.Compute.Random.Random_FvbmIEoLcuHNtb2NXi46nC<float>.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UxuxtuJOfbmOoDyiOYhhcw"));
-		randomFloatNode = randomFloat;
+		__p_UxuxtuJOfbmOoDyiOYhhcw = randomFloat;
 		var emitLoopIndexAlt = global::_Fuse_Particles_.Fuse.Particles.Emitter.EmitLoopIndex_Global_Ech84iusDEAN1jNX3Byw3H.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "D7yDeucqRsSRQNfW7CFzaD"));
-		emitLoopIndexAltNode = emitLoopIndexAlt;
+		__p_D7rFvrznPqDOIXxP3TUuvY = emitLoopIndexAlt;
 		// The emission stage is created with no emitter yet (null). It is filled later, through
 		// the emitter input pin group that is cleared below.
 		var emissionStage = global::_Fuse_Particles_.Fuse.Particles.EmissionStage_CEaMpWmo9LQMlYcw2mejAJ.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Jej1VnGDy5DQEdsXvQML33"), null);
-		emissionStageNode = emissionStage;
+		__p_Jej3QiGZm5RNZiqUsTSV76 = emissionStage;
 		var amountEmitter = global::_Fuse_Compute_.Fuse.Compute.Emission.AmountEmitter_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Pm8myCnPcq6G4P8R04SdvI"));
-		amountEmitterNode = amountEmitter;
+		__p_Pm0evYdJbz2L8I3G81NpyB = amountEmitter;
 		// The compute system takes AttributeValues at creation, so that member must be ready
 		// before this point.
 		var computeSystem = global::_Fuse_Compute_.Fuse.Compute.ComputeSystem_OcnSqFk9cjmLBn6rq0dhKT.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IwYSlpJicrMT2O4NsCVmvw"), AttributeValues);
@@ -119,26 +119,26 @@ public sealed partial class @TCEmiter_N5OGpo63sOFNDUF05bx7BZ : global::VL.Core.P
 		// Groups the compute stages over the particle buffer created above. Passing any other
 		// buffer would split simulation from drawing.
 		var computeStageGroup = global::_Fuse_Compute_.Fuse.Compute.Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Qaz9k9szg6qDxycrgvB5qt"), particleBuffer);
-		computeStageGroupNode = computeStageGroup;
+		__p_Qaw6r7nbp8kOfpyknlG6li = computeStageGroup;
 		// Created with no stage input (null) and an empty name.
 		var simulationStage = global::_Fuse_Particles_.Fuse.Particles.SimulationStage_EIlVJq70ygtOE9BfvLnEps.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Os8zowkYHO3GgmOYZAeMWg"), null, "");
-		simulationStageNode = simulationStage;
+		__p_Os2pguwMHX7OvyOSEYfOKa = simulationStage;
 		var gpuVoidGroup = global::_Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NE2o1kliWkCGTq1VnjA51z"));
-		gpuVoidGroupNode = gpuVoidGroup;
+		__p_NE4l6vyrLyZQUg3LnfY43u = gpuVoidGroup;
 		var directionalForce = global::_Fuse_Particles_.Fuse.Particles.Force.DirectionalForce_SRGFvSYkyt4QQgbRAlQwoX.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CXADmlOmyWfLdq4aHxZnRw"));
-		directionalForceNode = directionalForce;
+		__p_CXVPdvJdqMqOay2tVzImDs = directionalForce;
 		var blendOverLifetime = global::_Fuse_Particles_.Fuse.Particles.Operation.BlendOverLifetime_MnQaEOA3UWYMWMmj73yyit.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UMekkhoiQPWMEqJcAIYPt7"));
-		blendOverLifetimeNode = blendOverLifetime;
+		__p_UMekkhoiQPWMEqJcAIYPt7 = blendOverLifetime;
 		var noiseForce = global::_Fuse_Particles_.Fuse.Particles.Force.NoiseForce_Hojxwclm7NWOMZ6JP4cQE9.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UNNdzEKr3s1ZKlMWEecDsp"));
-		noiseForceNode = noiseForce;
+		__p_UNEwtRTl8h4LZvRKIipPgy = noiseForce;
 		var blendOverLifetimeAlt = global::_Fuse_Particles_.Fuse.Particles.Operation.BlendOverLifetime_MnQaEOA3UWYMWMmj73yyit.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CTWDWv1WDbIUCJ2dPmSyVQ"));
-		blendOverLifetimeAltNode = blendOverLifetimeAlt;
+		__p_CTMHNd0LQhFQPX5dQoAeUI = blendOverLifetimeAlt;
 		// The integrator starts from 0f. It is bound through the adaptive implementations of this
 		// patch, which supply the float operations it needs.
 		var integrator = global::_CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<float>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ua9wqMjeoJ1W31OTpEhVSz"), 0f);
-		integratorNode = integrator;
+		__p_Ua9wbEoxnB1N58XFqYiQQx = integrator;
 		var dragForce = global::_Fuse_Particles_.Fuse.Particles.Force.Drag_S9AXBZJlAViNkVADYcxoFw.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Nv0AbvQYw5ZGhvweGtQbo7"));
-		dragForceNode = dragForce;
+		__p_Nv9OohFGd1CNjxvoFeGbg4 = dragForce;
 		// The settings reset below writes through this reference, which is the same object the
 		// method returns.
 		var self = this;
@@ -156,7 +156,7 @@ public sealed partial class @TCEmiter_N5OGpo63sOFNDUF05bx7BZ : global::VL.Core.P
 		__pin_group_Input_In_NpIegjKsjDkNEEuuVywoGr = null;
 		__pin_group_Child_In_CWEpV5YmdLzOPk0lqkD6xH = null;
 		__pin_group_Child_In_EcEjbK94DZeP4aoxuhWIV6 = null;
-		vector3Monadic1 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>,global::Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DglleYenk2yFiyyTCoUYbB"));
+		__monadicValue_DgkkdVryk5lPddsYGcCCnH = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>,global::Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DglleYenk2yFiyyTCoUYbB"));
 		__monadicValue_LxkNYD8YFAOODX0kPXG0bM = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>,global::Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LxiWRF5HXMHIJE2oJRI3lP"));
 		__monadicValue_UGcvXlhVLQ6NLAh5m43GFR = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>,float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UGbaNrnGLC0VGRa4g34PWP"));
 		__monadicValue_SmJCf4AxCtnPFGvfp10gGK = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>,global::Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SmLFs4EuRcoROBqya57aTP"));
@@ -164,7 +164,7 @@ public sealed partial class @TCEmiter_N5OGpo63sOFNDUF05bx7BZ : global::VL.Core.P
 		__pin_group_Emitter_In_Jej3QiGZm5RNZiqUsTSV76 = null;
 		__monadicValue_VXawbqEgj9yMBeU5XexgFe = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>,global::Stride.Core.Mathematics.Vector3>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VXawbqEgj9yMBeU5XexgFe"));
 		__monadicValue_F8lRCczh2gAM4qgUunjKvF = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>,float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F8zGIfod1cNH4zeIjnaCkJ"));
-		floatMonadic10 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>,float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C6gjOGsNIbrZBAGdi4RluS"));
+		__monadicValue_C6yrQFuOSbkLLZVau4ZsgJ = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>,float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "C6gjOGsNIbrZBAGdi4RluS"));
 		__monadicValue_MngtcbDSD73LuL5lJ152uP = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>,float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MnrqbrIKT16YlQ5bU993rI"));
 		__monadicValue_HCQXJ3LvEdhLin0fApyKoD = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>,float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HCPFO9ReFbcPar8bKspYsL"));
 		__monadicValue_NXoolDGABAKOM8KrTgzgbx = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>,float>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NXoolDGABAKOM8KrTgzgbx"));
@@ -177,13 +177,13 @@ public sealed partial class @TCEmiter_N5OGpo63sOFNDUF05bx7BZ : global::VL.Core.P
 		// From here on, every internal slot and public setting is put at its starting value:
 		// default vectors and colours, zero numbers, false, or null. With these values the emitter
 		// has zero lifetime, zero counts and Enable off until the host sets its inputs.
-		self.vectorSlot1 = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-		self.vectorSlot2 = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-		self.floatSlot1 = 0f;
+		self.__slot_OZXOMmJBVlxLXqD5jipZ46 = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+		self.__slot_Ss4uHJzBcMgL39qACBSb8t = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+		self.__slot_DKrcVK1HyFvLMLtDgq7sDq = 0f;
 		self.__slot_JNEw0VyY7fbPGEf9dzxwYH = 0f;
-		self.intSlot1 = 0;
+		self.__slot_Db4Ds4AqLgnNYAEkbKMQAs = 0;
 		self.__slot_RoOC4SOwAVZLyI8Kl2VnTd = 0;
-		self.floatSlot3 = 0f;
+		self.__slot_KTEBVJJPGB8OuFYOLZPWfH = 0f;
 		self.__slot_Q2T6xE6bMfHLjauO28lKsN = 0f;
 		self.__slot_ERGSgGZg8CKNXPOx8z64gZ = 0f;
 		// Zero output size. Anything that allocates a texture from this size must wait for a real
@@ -213,7 +213,7 @@ public sealed partial class @TCEmiter_N5OGpo63sOFNDUF05bx7BZ : global::VL.Core.P
 		self.Adsr = 0f;
 		self.Radius = 0f;
 		// Starts as the default float spread, which the dynamic buffer above can upload.
-		self.spreadFloatNode = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
+		self.__cp_Mh7IOpFYmbuL5vmo8SEbyJ = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
 	    // Returns the same instance it was called on, now fully wired and reset.
 	    return self;
         #pragma warning restore CS1591 // Missing XML comment for publicly visible type or member

@@ -51,25 +51,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// key intact. Editing a key string makes lookups by the old string fall through to
 			// null.
 			if (key == "__slot_OZXOMmJBVlxLXqD5jipZ46"){
-				return vectorSlot1;
+				return __slot_OZXOMmJBVlxLXqD5jipZ46;
 			}
 			if (key == "__slot_Ss4uHJzBcMgL39qACBSb8t"){
-				return vectorSlot2;
+				return __slot_Ss4uHJzBcMgL39qACBSb8t;
 			}
 			if (key == "__slot_DKrcVK1HyFvLMLtDgq7sDq"){
-				return floatSlot1;
+				return __slot_DKrcVK1HyFvLMLtDgq7sDq;
 			}
 			if (key == "__slot_JNEw0VyY7fbPGEf9dzxwYH"){
 				return __slot_JNEw0VyY7fbPGEf9dzxwYH;
 			}
 			if (key == "__slot_Db4Ds4AqLgnNYAEkbKMQAs"){
-				return intSlot1;
+				return __slot_Db4Ds4AqLgnNYAEkbKMQAs;
 			}
 			if (key == "__slot_RoOC4SOwAVZLyI8Kl2VnTd"){
 				return __slot_RoOC4SOwAVZLyI8Kl2VnTd;
 			}
 			if (key == "__slot_KTEBVJJPGB8OuFYOLZPWfH"){
-				return floatSlot3;
+				return __slot_KTEBVJJPGB8OuFYOLZPWfH;
 			}
 			if (key == "__slot_Q2T6xE6bMfHLjauO28lKsN"){
 				return __slot_Q2T6xE6bMfHLjauO28lKsN;
@@ -154,13 +154,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// Keys starting with "__p_" return the emitter's internal nodes, such as the particle
 			// buffer, the mesh nodes and the scene nodes.
 			if (key == "__p_TgIwPx2f5WDPbKdw0RZWrv"){
-				return particleBufferResource;
+				return __p_TgIwPx2f5WDPbKdw0RZWrv;
 			}
 			if (key == "__p_KkjWrR8v7atNTRlDsEUA9j"){
-				return bufferToMeshNode;
+				return __p_KkjWrR8v7atNTRlDsEUA9j;
 			}
 			if (key == "__p_SEperBuiGHPMUzHSxgJoqv"){
-				return meshEntityNode;
+				return __p_SEperBuiGHPMUzHSxgJoqv;
 			}
 			// Keys starting with "__monadicValue_" return monadic value holders. Some map to
 			// renamed fields, for example "__monadicValue_DgkkdVryk5lPddsYGcCCnH" returns
@@ -178,19 +178,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				return __monadicValue_PyDDEky6jOIPfMCXfNYL8y;
 			}
 			if (key == "__p_EGIMlEj9zKDQae7HPXM5Ch"){
-				return hsvToRgbNode;
+				return __p_EGIMlEj9zKDQae7HPXM5Ch;
 			}
 			if (key == "__p_QBNFl6Zm8WfNVAgJIfTYkG"){
-				return ageOverLifetimeNode;
+				return __p_QBNFl6Zm8WfNVAgJIfTYkG;
 			}
 			if (key == "__p_OwMCkJEYGkfQSmsuA8nxaR"){
-				return oneMinusNode;
+				return __p_OwMCkJEYGkfQSmsuA8nxaR;
 			}
 			if (key == "__monadicValue_IKLyE8K0QGaMvU2h54n6dn"){
 				return __monadicValue_IKLyE8K0QGaMvU2h54n6dn;
 			}
 			if (key == "__p_KZ6z177M5CxPdecjDMKsjz"){
-				return multiplyFloatNode;
+				return __p_KZ6z177M5CxPdecjDMKsjz;
 			}
 			// Keys starting with "__pin_group_" return the pin group held for the node whose id
 			// ends the key. Here that is the "Input" group of the node stored under
@@ -202,99 +202,99 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				return __monadicValue_BIiUGJjUv8QP7yhZAPaono;
 			}
 			if (key == "__p_NpIegjKsjDkNEEuuVywoGr"){
-				return addFloatNode;
+				return __p_NpIegjKsjDkNEEuuVywoGr;
 			}
 			if (key == "__pin_group_Input_In_NpIegjKsjDkNEEuuVywoGr"){
 				return __pin_group_Input_In_NpIegjKsjDkNEEuuVywoGr;
 			}
 			if (key == "__p_OnlBGUpvSWVOVCNVeTI73h"){
-				return joinXyzwNode;
+				return __p_OnlBGUpvSWVOVCNVeTI73h;
 			}
 			if (key == "__p_HtabV1cBRE2NXI2wvBysVN"){
 				return __p_HtabV1cBRE2NXI2wvBysVN;
 			}
 			if (key == "__p_FMJwqDib2tkNvM01tQRwBN"){
-				return splitXyzNode;
+				return __p_FMJwqDib2tkNvM01tQRwBN;
 			}
 			if (key == "__p_ToRyIYeBw8kNIhxIK1GPqx"){
-				return joinXyzNode;
+				return __p_ToRyIYeBw8kNIhxIK1GPqx;
 			}
 			if (key == "__p_KBZs01CLmjPLxkqmzAabYy"){
-				return joinXyzwAltNode;
+				return __p_KBZs01CLmjPLxkqmzAabYy;
 			}
 			if (key == "__p_CiB3DMo9LLXPcizBWXyHhy"){
 				return __p_CiB3DMo9LLXPcizBWXyHhy;
 			}
 			if (key == "__p_B7U6x5UYcZkMRxkaivH338"){
-				return isAliveNode;
+				return __p_B7U6x5UYcZkMRxkaivH338;
 			}
 			if (key == "__p_FokKLjFa2vqPqYN04oIkvI"){
-				return particlePositionNode;
+				return __p_FokKLjFa2vqPqYN04oIkvI;
 			}
 			if (key == "__p_VR6kb57YCLLMzdOm7EhvfX"){
-				return particleSizeNode;
+				return __p_VR6kb57YCLLMzdOm7EhvfX;
 			}
 			if (key == "__p_P7wUSY3nX6mLETTfknmt3b"){
-				return spriteMaterialNode;
+				return __p_P7wUSY3nX6mLETTfknmt3b;
 			}
 			if (key == "__p_CWEpV5YmdLzOPk0lqkD6xH"){
-				return groupNode;
+				return __p_CWEpV5YmdLzOPk0lqkD6xH;
 			}
 			if (key == "__pin_group_Child_In_CWEpV5YmdLzOPk0lqkD6xH"){
 				return __pin_group_Child_In_CWEpV5YmdLzOPk0lqkD6xH;
 			}
 			if (key == "__p_Fy0ALtNtdRnNVwxwMnyoeA"){
-				return directionalLightNode;
+				return __p_Fy0ALtNtdRnNVwxwMnyoeA;
 			}
 			if (key == "__p_EcEjbK94DZeP4aoxuhWIV6"){
-				return rootSceneNode;
+				return __p_EcEjbK94DZeP4aoxuhWIV6;
 			}
 			if (key == "__pin_group_Child_In_EcEjbK94DZeP4aoxuhWIV6"){
 				return __pin_group_Child_In_EcEjbK94DZeP4aoxuhWIV6;
 			}
 			if (key == "__p_Iot1YybICCMPaavDSKabS6"){
-				return cameraNode;
+				return __p_Iot1YybICCMPaavDSKabS6;
 			}
 			if (key == "__p_UPQr2txtnXXQLjWOvT9WY4"){
-				return sceneTextureNode;
+				return __p_UPQr2txtnXXQLjWOvT9WY4;
 			}
 			if (key == "__p_GyXqmbByOOQMGfqhQIDBnS"){
-				return emitLoopIndexNode;
+				return __p_GyXqmbByOOQMGfqhQIDBnS;
 			}
 			if (key == "__p_SLKVJZPX2KrNDpM4kKIfbc"){
-				return linearSpreadNode;
+				return __p_SLKVJZPX2KrNDpM4kKIfbc;
 			}
 			if (key == "__p_OaycKPsXy1HM64eL5UjEfW"){
-				return linearSpreadAltNode;
+				return __p_OaycKPsXy1HM64eL5UjEfW;
 			}
 			if (key == "__monadicValue_DgkkdVryk5lPddsYGcCCnH"){
-				return vector3Monadic1;
+				return __monadicValue_DgkkdVryk5lPddsYGcCCnH;
 			}
 			if (key == "__monadicValue_LxkNYD8YFAOODX0kPXG0bM"){
 				return __monadicValue_LxkNYD8YFAOODX0kPXG0bM;
 			}
 			if (key == "__p_P0Vb6yiYEMrQG22OF88rmV"){
-				return randomVector3Node;
+				return __p_P0Vb6yiYEMrQG22OF88rmV;
 			}
 			// This is the only key with the "__cp_" prefix. It returns spreadFloatNode, so it
 			// cannot be reached with a "__p_" key.
 			if (key == "__cp_Mh7IOpFYmbuL5vmo8SEbyJ"){
-				return spreadFloatNode;
+				return __cp_Mh7IOpFYmbuL5vmo8SEbyJ;
 			}
 			if (key == "__p_SRcM8ASEUQSNfYW8Pabtzy"){
 				return __p_SRcM8ASEUQSNfYW8Pabtzy;
 			}
 			if (key == "__p_Hl6WAlvBa4JLttlTEP0ZTk"){
-				return bufferInFloatNode;
+				return __p_Hl6WAlvBa4JLttlTEP0ZTk;
 			}
 			if (key == "__p_IKHTxog3dcFPfP0RjlhqgD"){
-				return emitCycleIndexNode;
+				return __p_IKHTxog3dcFPfP0RjlhqgD;
 			}
 			if (key == "__p_Ec2HrRrQVsDM8j5lcYqOSN"){
-				return getBufferItemNode;
+				return __p_Ec2HrRrQVsDM8j5lcYqOSN;
 			}
 			if (key == "__p_MEYItRICy1cMqO8XKit5zT"){
-				return multiplyScalarVector3Node;
+				return __p_MEYItRICy1cMqO8XKit5zT;
 			}
 			if (key == "__monadicValue_UGcvXlhVLQ6NLAh5m43GFR"){
 				return __monadicValue_UGcvXlhVLQ6NLAh5m43GFR;
@@ -306,22 +306,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				return __p_N2yCAa2O2b1LCAtscP8Tuj;
 			}
 			if (key == "__p_D7rFvrznPqDOIXxP3TUuvY"){
-				return emitLoopIndexAltNode;
+				return __p_D7rFvrznPqDOIXxP3TUuvY;
 			}
 			if (key == "__p_UxuxtuJOfbmOoDyiOYhhcw"){
-				return randomFloatNode;
+				return __p_UxuxtuJOfbmOoDyiOYhhcw;
 			}
 			if (key == "__monadicValue_D9eSLx1gNhoPxNWDGYJHKo"){
 				return __monadicValue_D9eSLx1gNhoPxNWDGYJHKo;
 			}
 			if (key == "__p_EwV4INyILs3PCy8GF2yOe6"){
-				return setCommonAttributesNode;
+				return __p_EwV4INyILs3PCy8GF2yOe6;
 			}
 			if (key == "__p_Pm0evYdJbz2L8I3G81NpyB"){
-				return amountEmitterNode;
+				return __p_Pm0evYdJbz2L8I3G81NpyB;
 			}
 			if (key == "__p_Jej3QiGZm5RNZiqUsTSV76"){
-				return emissionStageNode;
+				return __p_Jej3QiGZm5RNZiqUsTSV76;
 			}
 			if (key == "__pin_group_Emitter_In_Jej3QiGZm5RNZiqUsTSV76"){
 				return __pin_group_Emitter_In_Jej3QiGZm5RNZiqUsTSV76;
@@ -333,16 +333,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				return __monadicValue_F8lRCczh2gAM4qgUunjKvF;
 			}
 			if (key == "__monadicValue_C6yrQFuOSbkLLZVau4ZsgJ"){
-				return floatMonadic10;
+				return __monadicValue_C6yrQFuOSbkLLZVau4ZsgJ;
 			}
 			if (key == "__monadicValue_MngtcbDSD73LuL5lJ152uP"){
 				return __monadicValue_MngtcbDSD73LuL5lJ152uP;
 			}
 			if (key == "__p_UMekkhoiQPWMEqJcAIYPt7"){
-				return blendOverLifetimeNode;
+				return __p_UMekkhoiQPWMEqJcAIYPt7;
 			}
 			if (key == "__p_CXVPdvJdqMqOay2tVzImDs"){
-				return directionalForceNode;
+				return __p_CXVPdvJdqMqOay2tVzImDs;
 			}
 			if (key == "__monadicValue_HCQXJ3LvEdhLin0fApyKoD"){
 				return __monadicValue_HCQXJ3LvEdhLin0fApyKoD;
@@ -357,34 +357,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				return __monadicValue_F8JaOs0zw5OMfedAoImR1f;
 			}
 			if (key == "__p_CTMHNd0LQhFQPX5dQoAeUI"){
-				return blendOverLifetimeAltNode;
+				return __p_CTMHNd0LQhFQPX5dQoAeUI;
 			}
 			// The simulation forces integratorNode, noiseForceNode and dragForceNode are reached
 			// by separate keys. The groups that hold them can be read under their own "__p_" and
 			// "__pin_group_" keys below.
 			if (key == "__p_Ua9wbEoxnB1N58XFqYiQQx"){
-				return integratorNode;
+				return __p_Ua9wbEoxnB1N58XFqYiQQx;
 			}
 			if (key == "__monadicValue_JLrRc0cjkU5Ml38OO1RnUm"){
 				return __monadicValue_JLrRc0cjkU5Ml38OO1RnUm;
 			}
 			if (key == "__p_UNEwtRTl8h4LZvRKIipPgy"){
-				return noiseForceNode;
+				return __p_UNEwtRTl8h4LZvRKIipPgy;
 			}
 			if (key == "__p_Nv9OohFGd1CNjxvoFeGbg4"){
-				return dragForceNode;
+				return __p_Nv9OohFGd1CNjxvoFeGbg4;
 			}
 			if (key == "__p_NE4l6vyrLyZQUg3LnfY43u"){
-				return gpuVoidGroupNode;
+				return __p_NE4l6vyrLyZQUg3LnfY43u;
 			}
 			if (key == "__pin_group_Input_In_NE4l6vyrLyZQUg3LnfY43u"){
 				return __pin_group_Input_In_NE4l6vyrLyZQUg3LnfY43u;
 			}
 			if (key == "__p_Os2pguwMHX7OvyOSEYfOKa"){
-				return simulationStageNode;
+				return __p_Os2pguwMHX7OvyOSEYfOKa;
 			}
 			if (key == "__p_Qaw6r7nbp8kOfpyknlG6li"){
-				return computeStageGroupNode;
+				return __p_Qaw6r7nbp8kOfpyknlG6li;
 			}
 			if (key == "__pin_group_Compute_Stage_In_Qaw6r7nbp8kOfpyknlG6li"){
 				return __pin_group_Compute_Stage_In_Qaw6r7nbp8kOfpyknlG6li;

@@ -323,12 +323,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             public PbrTextureHolder(global::_AuRe4M3DMCreatorM1_5_3_.Main.TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH.PbrTextureHolder other)
             {
-                __p_GtzODvEgFU6NCkLTiFSATS = other.__p_GtzODvEgFU6NCkLTiFSATS;
+                Creator = other.Creator;
             }
             
             void System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GtzODvEgFU6NCkLTiFSATS);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Creator);
             }
         }
         

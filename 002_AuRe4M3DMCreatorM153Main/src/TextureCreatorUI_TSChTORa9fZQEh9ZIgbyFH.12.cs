@@ -494,7 +494,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     // The slot is read inside the frame, so the read and the InState query run
                     // under the same current app host.
-                    string state = TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH.__slot_VdFD3ZvCTD6OZU9kdY8Df1;
+                    string state = TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH.HoveredStateName;
                     _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R validation;
                     _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.InState(element, state, out validation);
                     return validation;

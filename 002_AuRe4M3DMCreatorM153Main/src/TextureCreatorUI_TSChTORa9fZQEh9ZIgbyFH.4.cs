@@ -44,16 +44,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             RuntimeHelpers.EnsureSufficientExecutionStack();
             Color4 backgroundColor = Color4Setting3;
             Color4 borderColor = Color4Setting4;
-            Color4 hoverBackgroundColor = __slot_KaRlsqUCSCYPFBirE525Pt;
-            string firstCaption = __slot_Clly3QT8wrVLl5fLnYXXhY;
-            string secondCaption = __slot_ApueeDyz70VP0EcPsUGZ3A;
-            string thirdCaption = __slot_M4z7CNHUF96M0ftY6VMLsp;
-            Vector2 togglePosition = __slot_Iez0sXnP6NeO7tc0qlm4iz;
-            string toggleText = __slot_LgTYRWR6a6NLbD1ldcja0V;
-            bool toggleValue = __slot_SwFcCkfclv8Lf8jY8ns7kh;
+            Color4 hoverBackgroundColor = Color4Setting5;
+            string firstCaption = SourceTypeLabel;
+            string secondCaption = Color1Label;
+            string thirdCaption = Color2Label;
+            Vector2 togglePosition = Vector2Setting9;
+            string toggleText = PreviewOnModelLabel;
+            bool toggleValue = BoolSetting8;
             Spread<string> tabLabels = StringSpreadA;
-            Vector2 tabsSize = __slot_DZELjGe6MfEQFD1ZXm1I8e;
-            Spread<Vector2> storedPositions = __slot_DdXEq3zueevPc6GrAjveBC;
+            Vector2 tabsSize = Vector2Setting6;
+            Spread<Vector2> storedPositions = Vector2SpreadA;
             Vector2 boundsVector1, boundsVector2;
             float boundsFloat1;
             Vector2 boundsVector3;
@@ -115,7 +115,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(cellPositions, thirdDefaultPosition, thirdIndex, out thirdPosition);
             Text_UNYsS3dTHuoMNQLdalx4Y4 thirdText = __p_BD5VdUulPllNTcBmftUzUQ;
             thirdText = Text_UNYsS3dTHuoMNQLdalx4Y4.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BD4BaYdjFzcLWsLyetKvJW"));
-            Vector2 thirdSize = __v_GCUmFor9O1vNtlBoouWAWo;
+            Vector2 thirdSize = Vector2Size9;
             RectangleAnchor thirdAnchor = RectangleAnchor28;
             thirdText = thirdText.SetPositionSize(thirdPosition, thirdSize, thirdAnchor);
             bool thirdFlag = false;
@@ -149,7 +149,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             float captionSize = 0.11f;
             Color4 captionColor = Color4TextColor3;
             float captionSpacing = 1.5f;
-            SKTextAlign captionHorizontalAlignment = __v_S1eI3kXoNGwMWY9N2lowx4;
+            SKTextAlign captionHorizontalAlignment = TextHorizontalAlignment3;
             VerticalTextAlignment captionVerticalAlignment = TextVerticalAlignment3;
             Spread<float> captionPadding = FloatSpreadTextPadding3;
             StyleRule_Spectral_R captionRule;
@@ -158,7 +158,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             captionSetters = captionSetters.Update(captionSelector, captionEnabled, captionFont, captionFontStyle, captionSize, captionColor, captionSpacing, captionHorizontalAlignment, captionVerticalAlignment, captionPadding, out captionRule);
             BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb backgroundSetters = __p_PATPkK2M3dmPbwr8RMO3nM;
             backgroundSetters = BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PADJeJ3V5xiGoab3KGD9bF"));
-            Func<IElementum_I, Validation_R> backgroundSelector = __v_BwkDZhXsmc6PVkj0XunEHz;
+            Func<IElementum_I, Validation_R> backgroundSelector = SelectorFunc4;
             bool backgroundEnabled = true;
             SkiaPaint_R fillPaint = SkiaPaintFill1;
             Spread<float> backgroundPadding = FloatSpreadPadding1;
@@ -183,14 +183,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         // The state name is re-read from the slot on every call, so changing that
                         // slot later changes which state counts as hovered without rebuilding the
                         // rule.
-                        string hoverState = __slot_VdFD3ZvCTD6OZU9kdY8Df1;
+                        string hoverState = HoveredStateName;
                         Validation_R validation;
                         _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.InState(element, hoverState, out validation);
                         return validation;
                     }
                 };
             bool hoverEnabled = true;
-            SkiaPaint_R hoverFillPaint = __v_VEnqhSQ6GY2Psak6r1YCyU;
+            SkiaPaint_R hoverFillPaint = SkiaPaintFill2;
             Spread<float> hoverPadding = FloatSpreadPadding2;
             bool hoverStrokeEnabled = true;
             SkiaPaint_R hoverStrokePaint = SkiaPaintStroke2;
@@ -211,7 +211,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             TabsLayout tabs = __p_AfNITdEiejNPj3n5MHMea9;
             tabs = TabsLayout.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AfIHVePxucFPn1r4RYNjy2"));
             Vector2 tabsPosition = Vector2Position2;
-            RectangleAnchor tabsAnchor = __v_TY8ZC7jczGRNBF1o7JReaz;
+            RectangleAnchor tabsAnchor = RectangleAnchor30;
             // Tab size comes from a slot, while position and anchor come from fixed values.
             tabs = tabs.SetPositionSize(tabsPosition, tabsSize, tabsAnchor);
             Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 group1 = __p_N1uMr3S3EQLNaqsrnjRXez;

@@ -185,11 +185,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         {
                             slot = new SlotState();
                             slot.PbrGenerator = PBRGeneratorBuild_OAriKqxrgkZN4jt0w6aEUu.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Acb4NQ43Ev6Y6GTOwZCCb0"));
-                            slot.__p_MNATekXbNhFLMOCIA9BLhH = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MNNPbmWhHdUOIARXE3RXdN"));
+                            slot.TogEdge = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MNNPbmWhHdUOIARXE3RXdN"));
                         }
                         // The delayed bool is turned into an edge pulse, so the generator sees one
                         // trigger per reload instead of a level that stays high.
-                        var togEdge = slot.__p_MNATekXbNhFLMOCIA9BLhH.Update(textureTrigger, out var OnTextureTriggered, out _);
+                        var togEdge = slot.TogEdge.Update(textureTrigger, out var OnTextureTriggered, out _);
                         // Bang_In and Adsr_In pass straight through to the generator, so only XML
                         // slices react to them.
                         var generator = slot.PbrGenerator.Update(colorPath, OnTextureTriggered, Bang_In, Adsr_In, out var generated);
@@ -215,13 +215,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         textureE = DiffuseTexture;
                         textureF = MetalTexture;
                         textureG = EmissiveTexture;
-                        var slotChanged = !(object.Equals(togEdge, slot.__p_MNATekXbNhFLMOCIA9BLhH) && OnTextureTriggered == slot.__slot_SVb96sAMPcpNZgMp9Hcotn && object.Equals(generator, slot.PbrGenerator));
+                        var slotChanged = !(object.Equals(togEdge, slot.TogEdge) && OnTextureTriggered == slot.Slot && object.Equals(generator, slot.PbrGenerator));
                         if (!__GetContext__().IsImmutable || slotChanged)
                         {
                             if (__GetContext__().IsImmutable)
                                 slot = new SlotState(slot);
-                            slot.__p_MNATekXbNhFLMOCIA9BLhH = togEdge;
-                            slot.__slot_SVb96sAMPcpNZgMp9Hcotn = OnTextureTriggered;
+                            slot.TogEdge = togEdge;
+                            slot.Slot = OnTextureTriggered;
                             slot.PbrGenerator = generator;
                         }
                     }
@@ -352,7 +352,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The H thumbnail and Preview_texture_Out come from the untransformed first H texture
             // below instead.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Graphics.Texture>(texturesG, null, 0, out var sliceForH);
-            var transformH = __p_JYjJE4NsJ2nO1FAN1cBYRT;
+            var transformH = TransformNodeH;
             VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(transformH.Inputs[0], ref sliceForH);
             VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.SamplerState>(transformH.Inputs[2], ref samplerState);
             _CoreLibBasics_._2D.Transform._Operations_.TransformSRT(InputMatrix8, scaling, rotation, translation, out var matrixH);
@@ -367,7 +367,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Thumbnails keep a fixed order A to H: colour, roughness, height, normal, diffuse,
             // metal, emissive, then the H slot. Anything indexing textureSpread_Out or the
             // triplanar input depends on this order.
-            var thumbnailBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Graphics.Texture>(__pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA, 8);
+            var thumbnailBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Graphics.Texture>(InputTextures, 8);
             thumbnailBuilder.Add(previewA);
             thumbnailBuilder.Add(previewB);
             thumbnailBuilder.Add(previewC);
@@ -379,21 +379,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var @Thumbnails_Out = thumbnailBuilder.Commit();
             _VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Graphics.Texture>(Thumbnails_Out, out var textureSpread);
 
-            var textureInA = __p_CEtYsYkFwORMac7eAU0adN;
+            var textureInA = TextureInputA;
             textureInA = textureInA.Update(previewA, false, out var textureInputA);
-            var samplerA = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(__monadicValue_B0IIHaYCHFEPAR1mwgsGcr, samplerState);
+            var samplerA = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(SamplerNodeA, samplerState);
             var sampleA = SampleNodeA;
             sampleA = sampleA.Update(textureInputA, samplerA, texCoord, out var tex_Samples);
 
             var textureInB = TextureInputB;
             textureInB = textureInB.Update(previewB, false, out var textureInputB);
-            var samplerB = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(__monadicValue_CI13eRCGctcPndYXLVgpM1, samplerState);
+            var samplerB = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(SamplerNodeB, samplerState);
             var sampleB = SampleNodeB;
             sampleB = sampleB.Update(textureInputB, samplerB, texCoord, out var sampleValueB);
 
             var textureInC = TextureInputC;
             textureInC = textureInC.Update(previewC, false, out var textureInputC);
-            var samplerC = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(__monadicValue_F72cPB2yphwPlThHTKLhYp, samplerState);
+            var samplerC = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(SamplerNodeC, samplerState);
             var sampleC = SampleNodeC;
             sampleC = sampleC.Update(textureInputC, samplerC, texCoord, out var sampleValueC);
 
@@ -403,10 +403,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // next setter must be called on.
             pbr = pbr.Update(tex_Samples, sampleValueB, sampleValueC, out var material, out _, out var pbrFlag);
 
-            var textureInD = __p_HjgreQpZbANOq0fDs4J9mA;
+            var textureInD = TextureInputD;
             // Displacement is driven by slot E's preview.
             textureInD = textureInD.Update(previewE, false, out var textureInputD);
-            var samplerD = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(__monadicValue_UF2OQYf3AhTOt2S4uoFpg1, samplerState);
+            var samplerD = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(SamplerNodeD, samplerState);
             var sampleD = SampleNodeD;
             sampleD = sampleD.Update(textureInputD, samplerD, texCoord, out var heightSample);
             var displacement = DisplacementNode;
@@ -417,7 +417,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The normal map is sampled from slot D's preview, so the letters of these input and
             // sample nodes do not match the texture slot they read.
             textureInE = textureInE.Update(previewD, false, out var textureInputE);
-            var samplerE = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(__monadicValue_SChSkpSPkE7ObY5q2p66XY, samplerState);
+            var samplerE = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(SamplerNodeE, samplerState);
             var sampleE = SampleNodeE;
             sampleE = sampleE.Update(textureInputE, samplerE, texCoord, out var normalSample);
             var normal = NormalNode;
@@ -427,7 +427,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var textureInF = TextureInputF;
             // Occlusion is sampled from slot F's preview.
             textureInF = textureInF.Update(previewF, false, out var textureInputF);
-            var samplerF = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(__monadicValue_EfmzROaNgS7MVq0FMu2Ywy, samplerState);
+            var samplerF = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(SamplerNodeF, samplerState);
             var sampleF = SampleNodeF;
             sampleF = sampleF.Update(textureInputF, samplerF, texCoord, out var occlusionSample);
             var occlusion = OcclusionNode;
@@ -436,7 +436,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             var textureInG = TextureInputG;
             textureInG = textureInG.Update(previewG, false, out var textureInputG);
-            var samplerG = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(__monadicValue_PTa3b2clgPLQJuStZNj5wc, samplerState);
+            var samplerG = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(SamplerNodeG, samplerState);
             var sampleG = SampleNodeG;
             sampleG = sampleG.Update(textureInputG, samplerG, texCoord, out var emissiveColor);
             var samplerH = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(SamplerNodeH, samplerState);
@@ -450,7 +450,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             pbr = pbr.SetCullMode(CullingMode);
 
-            var alphaNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(__monadicValue_QaUc7do758WPI6HAZavHdX, alpha);
+            var alphaNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(AlphaNode, alpha);
             // Transparency is on unless Z is strictly above 1. For example, Z = 0.5 gives isOpaque
             // false and a transparent blend, with alpha 0.5 from the next call on. Z = 1 is still
             // transparent, and Z = 1.5 switches transparency off.
@@ -474,23 +474,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The node counts as unchanged only when every sub-node, list and stored input equals
             // its stored counterpart, including this call's Z against the Alpha kept from the last
             // call.
-            var unchanged = object.Equals(onOpen, OnOpenHandler) && opened == __slot_Uz71M4LUBHJLECOYw5URxe && object.Equals(loop, LoopLifetime)
+            var unchanged = object.Equals(onOpen, OnOpenHandler) && opened == BoolSlotA && object.Equals(loop, LoopLifetime)
                 && object.Equals(texturesA, TextureListA) && object.Equals(texturesB, TextureListB) && object.Equals(texturesC, TextureListC) && object.Equals(texturesD, TextureListD)
                 && object.Equals(texturesE, TextureListE) && object.Equals(texturesF, TextureListF) && object.Equals(texturesG, TextureListG) && object.Equals(texturesH, TextureListH)
-                && object.Equals(transformA, TransformNodeA) && transformTexture_In == __slot_EPiobvE9OknNN1P909rgBk
+                && object.Equals(transformA, TransformNodeA) && transformTexture_In == Vector3Slot
                 && object.Equals(transformB, TransformNodeB) && object.Equals(transformC, TransformNodeC) && object.Equals(transformD, TransformNodeD)
                 && object.Equals(transformE, TransformNodeE) && object.Equals(transformF, TransformNodeF) && object.Equals(transformG, TransformNodeG)
-                && object.Equals(transformH, __p_JYjJE4NsJ2nO1FAN1cBYRT) && object.Equals(Thumbnails_Out, __pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA)
-                && object.Equals(textureInA, __p_CEtYsYkFwORMac7eAU0adN) && object.Equals(sampleA, SampleNodeA)
+                && object.Equals(transformH, TransformNodeH) && object.Equals(Thumbnails_Out, InputTextures)
+                && object.Equals(textureInA, TextureInputA) && object.Equals(sampleA, SampleNodeA)
                 && object.Equals(textureInB, TextureInputB) && object.Equals(sampleB, SampleNodeB)
                 && object.Equals(textureInC, TextureInputC) && object.Equals(sampleC, SampleNodeC)
                 && object.Equals(pbr, PbrMaterialNode)
-                && object.Equals(textureInD, __p_HjgreQpZbANOq0fDs4J9mA) && object.Equals(sampleD, SampleNodeD) && object.Equals(displacement, DisplacementNode)
+                && object.Equals(textureInD, TextureInputD) && object.Equals(sampleD, SampleNodeD) && object.Equals(displacement, DisplacementNode)
                 && object.Equals(textureInE, TextureInputE) && object.Equals(sampleE, SampleNodeE) && object.Equals(normal, NormalNode)
                 && object.Equals(textureInF, TextureInputF) && object.Equals(sampleF, SampleNodeF) && object.Equals(occlusion, OcclusionNode)
                 && object.Equals(textureInG, TextureInputG) && object.Equals(sampleG, SampleNodeG) && object.Equals(sampleH, SampleNodeH) && object.Equals(emissive, EmissiveNode)
                 && transformZ == Alpha && object.Equals(blend, BlendNode)
-                && pbrFlag == __slot_KzblLG2ACWMQF2KjWMmIaX && isOpaque == __slot_TO2iE0pLHe0LbN6JWdA8Pd && isTransparent == __slot_MjbEOrIO0BJLBXKLl04PH2 && transformZ == __slot_HZq8BuRC1QQOgikmClx8G8;
+                && pbrFlag == BoolSlotD && isOpaque == BoolSlotC && isTransparent == BoolSlotB && transformZ == FloatSlot;
 
             TextureSelector_DMIMSG8NPg3NqQcltJ44Rp @__result__ = this;
             // In a mutable context the new state is always written back into this. In an immutable
@@ -501,7 +501,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (__GetContext__().IsImmutable)
                     @__result__ = new TextureSelector_DMIMSG8NPg3NqQcltJ44Rp(this);
                 @__result__.OnOpenHandler = onOpen;
-                @__result__.__slot_Uz71M4LUBHJLECOYw5URxe = opened;
+                @__result__.BoolSlotA = opened;
                 @__result__.LoopLifetime = loop;
                 @__result__.TextureListA = texturesA;
                 @__result__.TextureListB = texturesB;
@@ -512,23 +512,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 @__result__.TextureListG = texturesG;
                 @__result__.TextureListH = texturesH;
                 @__result__.TransformNodeA = transformA;
-                @__result__.__slot_EPiobvE9OknNN1P909rgBk = transformTexture_In;
+                @__result__.Vector3Slot = transformTexture_In;
                 @__result__.TransformNodeB = transformB;
                 @__result__.TransformNodeC = transformC;
                 @__result__.TransformNodeD = transformD;
                 @__result__.TransformNodeE = transformE;
                 @__result__.TransformNodeF = transformF;
                 @__result__.TransformNodeG = transformG;
-                @__result__.__p_JYjJE4NsJ2nO1FAN1cBYRT = transformH;
-                @__result__.__pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA = Thumbnails_Out;
-                @__result__.__p_CEtYsYkFwORMac7eAU0adN = textureInA;
+                @__result__.TransformNodeH = transformH;
+                @__result__.InputTextures = Thumbnails_Out;
+                @__result__.TextureInputA = textureInA;
                 @__result__.SampleNodeA = sampleA;
                 @__result__.TextureInputB = textureInB;
                 @__result__.SampleNodeB = sampleB;
                 @__result__.TextureInputC = textureInC;
                 @__result__.SampleNodeC = sampleC;
                 @__result__.PbrMaterialNode = pbr;
-                @__result__.__p_HjgreQpZbANOq0fDs4J9mA = textureInD;
+                @__result__.TextureInputD = textureInD;
                 @__result__.SampleNodeD = sampleD;
                 @__result__.DisplacementNode = displacement;
                 @__result__.TextureInputE = textureInE;
@@ -543,10 +543,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 @__result__.EmissiveNode = emissive;
                 @__result__.Alpha = transformZ;
                 @__result__.BlendNode = blend;
-                @__result__.__slot_KzblLG2ACWMQF2KjWMmIaX = pbrFlag;
-                @__result__.__slot_TO2iE0pLHe0LbN6JWdA8Pd = isOpaque;
-                @__result__.__slot_MjbEOrIO0BJLBXKLl04PH2 = isTransparent;
-                @__result__.__slot_HZq8BuRC1QQOgikmClx8G8 = transformZ;
+                @__result__.BoolSlotD = pbrFlag;
+                @__result__.BoolSlotC = isOpaque;
+                @__result__.BoolSlotB = isTransparent;
+                @__result__.FloatSlot = transformZ;
             }
 
             return @__result__;

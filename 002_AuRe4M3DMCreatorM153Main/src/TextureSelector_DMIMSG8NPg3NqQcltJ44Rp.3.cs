@@ -60,7 +60,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             transformF = VL.AppServices.CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
             var transformG = TransformNodeG;
             transformG = VL.AppServices.CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
-            var transformH = __p_JYjJE4NsJ2nO1FAN1cBYRT;
+            var transformH = TransformNodeH;
             transformH = VL.AppServices.CompilationHelper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
             var emissive = EmissiveNode;
             emissive = _Fuse_Material_.Fuse.Material.ShadingAttributes.Emissive_Fuse_C.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Jp3hZlFAiDKFMQXhkCR338"));
@@ -77,7 +77,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             blend = _Fuse_Material_.Fuse.Material.MiscAttributes.Transparency.Blend_Fuse_C.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VbeNYZ0MzZZK6D06swcmiK"));
             var textureInputC = TextureInputC;
             textureInputC = _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MtNhmwXRbYnZsENwn5zeLR"));
-            var textureInputH = __p_HjgreQpZbANOq0fDs4J9mA;
+            var textureInputH = TextureInputD;
             textureInputH = _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HjpqwQcUfEQXp1jFa7N7bF"));
             var textureInputF = TextureInputF;
             textureInputF = _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "H1CfDaxnZ6nRI0x88lpQdS"));
@@ -92,7 +92,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             pbrMaterial = _Fuse_Material_.Fuse.Material.PBRMaterial_Fuse_C.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "D7trfSEQJiGSJms9xjUONW"));
             var sampleA = SampleNodeA;
             sampleA = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<global::Stride.Core.Mathematics.Vector4, global::Stride.Core.Mathematics.Vector2>.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JA2oZGg6fHoHF4et5QcfTb"));
-            var textureInputA = __p_CEtYsYkFwORMac7eAU0adN;
+            var textureInputA = TextureInputA;
             textureInputA = _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CEiBkVeEnXIMtx5fKN3kiQ"));
             var sampleB = SampleNodeB;
             sampleB = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<System.Single, global::Stride.Core.Mathematics.Vector2>.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VEzJfkWRNOvO0rmk3Wa957"));
@@ -113,21 +113,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // except the monadic values below, which are written straight to fields.
             var @this = this;
             // The input pin group starts out empty and must be set before it is read.
-            __pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA = null;
+            InputTextures = null;
             // These eight monadic values each wrap a shader node of SamplerState, so each sampled
             // texture can get its own sampler value. The last one is stored in SamplerNodeH, not
             // in a generated field.
-            __monadicValue_B0IIHaYCHFEPAR1mwgsGcr = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "B0IIHaYCHFEPAR1mwgsGcr"));
-            __monadicValue_CI13eRCGctcPndYXLVgpM1 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CI56fXRWwtkLxkRZLXfqY1"));
-            __monadicValue_F72cPB2yphwPlThHTKLhYp = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F78gLI6cyzjDmOrFTJQqMx"));
-            __monadicValue_UF2OQYf3AhTOt2S4uoFpg1 = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UF0YDLb2FpYQn3U8gbVgb5"));
-            __monadicValue_SChSkpSPkE7ObY5q2p66XY = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SCmOnhIJdV9MoI3u8k26NP"));
-            __monadicValue_EfmzROaNgS7MVq0FMu2Ywy = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EfetFRkWdG2ZUi5VXa3Gwj"));
-            __monadicValue_PTa3b2clgPLQJuStZNj5wc = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PTw7r9antCWBNhRgDKz5gt"));
+            SamplerNodeA = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "B0IIHaYCHFEPAR1mwgsGcr"));
+            SamplerNodeB = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CI56fXRWwtkLxkRZLXfqY1"));
+            SamplerNodeC = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F78gLI6cyzjDmOrFTJQqMx"));
+            SamplerNodeD = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UF0YDLb2FpYQn3U8gbVgb5"));
+            SamplerNodeE = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SCmOnhIJdV9MoI3u8k26NP"));
+            SamplerNodeF = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EfetFRkWdG2ZUi5VXa3Gwj"));
+            SamplerNodeG = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PTw7r9antCWBNhRgDKz5gt"));
             SamplerNodeH = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BNXjuiygnmpKvz9WRnM2Zs"));
             // This monadic value wraps a shader node of Single, unlike the eight sampler values
             // above.
-            __monadicValue_QaUc7do758WPI6HAZavHdX = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::System.Single>, global::System.Single>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QaYp2bd143OHV3JFJycBfE"));
+            AlphaNode = VL.AppServices.CompilationHelper.CreateMonadicValue<Fuse.ShaderNode<global::System.Single>, global::System.Single>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QaYp2bd143OHV3JFJycBfE"));
             @this.PbrReaderDir = pbrReader;
             @this.triplanar = triplanarNode;
             @this.SamplerStateNode = samplerStateNode;
@@ -142,21 +142,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             @this.TransformNodeE = transformE;
             @this.TransformNodeF = transformF;
             @this.TransformNodeG = transformG;
-            @this.__p_JYjJE4NsJ2nO1FAN1cBYRT = transformH;
+            @this.TransformNodeH = transformH;
             @this.EmissiveNode = emissive;
             @this.SampleNodeG = sampleG;
             @this.TextureInputG = textureInputG;
             @this.SampleNodeH = sampleH;
             @this.BlendNode = blend;
             @this.TextureInputC = textureInputC;
-            @this.__p_HjgreQpZbANOq0fDs4J9mA = textureInputH;
+            @this.TextureInputD = textureInputH;
             @this.TextureInputF = textureInputF;
             @this.NormalNode = normal;
             @this.SampleNodeE = sampleE;
             @this.TextureInputE = textureInputE;
             @this.PbrMaterialNode = pbrMaterial;
             @this.SampleNodeA = sampleA;
-            @this.__p_CEtYsYkFwORMac7eAU0adN = textureInputA;
+            @this.TextureInputA = textureInputA;
             @this.SampleNodeB = sampleB;
             @this.TextureInputB = textureInputB;
             @this.SampleNodeC = sampleC;
@@ -166,12 +166,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             @this.SampleNodeF = sampleF;
             // The scalar slots start at zero or false, and Alpha starts at 0. A consumer that
             // reads Alpha before it is set therefore sees full transparency.
-            @this.__slot_EPiobvE9OknNN1P909rgBk = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            @this.__slot_Uz71M4LUBHJLECOYw5URxe = false;
-            @this.__slot_HZq8BuRC1QQOgikmClx8G8 = 0.000000f;
-            @this.__slot_MjbEOrIO0BJLBXKLl04PH2 = false;
-            @this.__slot_TO2iE0pLHe0LbN6JWdA8Pd = false;
-            @this.__slot_KzblLG2ACWMQF2KjWMmIaX = false;
+            @this.Vector3Slot = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            @this.BoolSlotA = false;
+            @this.FloatSlot = 0.000000f;
+            @this.BoolSlotB = false;
+            @this.BoolSlotC = false;
+            @this.BoolSlotD = false;
             @this.Alpha = 0.000000f;
             // No loop lifetime exists until one is assigned later.
             @this.LoopLifetime = null;

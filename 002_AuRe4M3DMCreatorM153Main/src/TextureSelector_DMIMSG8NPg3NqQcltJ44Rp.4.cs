@@ -41,12 +41,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // NaN never equals itself, so a stored NaN makes every call in an immutable
                 // context return a fresh copy.
                 var s
-                = (__slot_EPiobvE9OknNN1P909rgBk != this.__slot_EPiobvE9OknNN1P909rgBk
-                || __slot_Uz71M4LUBHJLECOYw5URxe != this.__slot_Uz71M4LUBHJLECOYw5URxe
-                || __slot_HZq8BuRC1QQOgikmClx8G8 != this.__slot_HZq8BuRC1QQOgikmClx8G8
-                || __slot_MjbEOrIO0BJLBXKLl04PH2 != this.__slot_MjbEOrIO0BJLBXKLl04PH2
-                || __slot_TO2iE0pLHe0LbN6JWdA8Pd != this.__slot_TO2iE0pLHe0LbN6JWdA8Pd
-                || __slot_KzblLG2ACWMQF2KjWMmIaX != this.__slot_KzblLG2ACWMQF2KjWMmIaX
+                = (__slot_EPiobvE9OknNN1P909rgBk != this.Vector3Slot
+                || __slot_Uz71M4LUBHJLECOYw5URxe != this.BoolSlotA
+                || __slot_HZq8BuRC1QQOgikmClx8G8 != this.FloatSlot
+                || __slot_MjbEOrIO0BJLBXKLl04PH2 != this.BoolSlotB
+                || __slot_TO2iE0pLHe0LbN6JWdA8Pd != this.BoolSlotC
+                || __slot_KzblLG2ACWMQF2KjWMmIaX != this.BoolSlotD
                 || Alpha != this.Alpha
                 || !global::System.Collections.Generic.EqualityComparer<pbrDirectoryReader_C>.Default.Equals(PbrReaderDir, this.PbrReaderDir)
                 || !global::System.Collections.Generic.EqualityComparer<global::Stride.Graphics.SamplerState>.Default.Equals(Samplerstate, this.Samplerstate)
@@ -69,48 +69,48 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 || !global::System.Collections.Generic.EqualityComparer<global::VL.Core.IVLNode?>.Default.Equals(TransformNodeE, this.TransformNodeE)
                 || !global::System.Collections.Generic.EqualityComparer<global::VL.Core.IVLNode?>.Default.Equals(TransformNodeF, this.TransformNodeF)
                 || !global::System.Collections.Generic.EqualityComparer<global::VL.Core.IVLNode?>.Default.Equals(TransformNodeG, this.TransformNodeG)
-                || !global::System.Collections.Generic.EqualityComparer<global::VL.Core.IVLNode?>.Default.Equals(__p_JYjJE4NsJ2nO1FAN1cBYRT, this.__p_JYjJE4NsJ2nO1FAN1cBYRT)
-                || !global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture>>.Default.Equals(__pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA, this.__pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA)
-                || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>.Default.Equals(__p_CEtYsYkFwORMac7eAU0adN, this.__p_CEtYsYkFwORMac7eAU0adN)
-                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_B0IIHaYCHFEPAR1mwgsGcr, this.__monadicValue_B0IIHaYCHFEPAR1mwgsGcr)
+                || !global::System.Collections.Generic.EqualityComparer<global::VL.Core.IVLNode?>.Default.Equals(__p_JYjJE4NsJ2nO1FAN1cBYRT, this.TransformNodeH)
+                || !global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture>>.Default.Equals(__pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA, this.InputTextures)
+                || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>.Default.Equals(__p_CEtYsYkFwORMac7eAU0adN, this.TextureInputA)
+                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_B0IIHaYCHFEPAR1mwgsGcr, this.SamplerNodeA)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<global::Stride.Core.Mathematics.Vector4, global::Stride.Core.Mathematics.Vector2>>.Default.Equals(SampleNodeA, this.SampleNodeA)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>.Default.Equals(TextureInputB, this.TextureInputB)
-                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_CI13eRCGctcPndYXLVgpM1, this.__monadicValue_CI13eRCGctcPndYXLVgpM1)
+                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_CI13eRCGctcPndYXLVgpM1, this.SamplerNodeB)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, global::Stride.Core.Mathematics.Vector2>>.Default.Equals(SampleNodeB, this.SampleNodeB)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>.Default.Equals(TextureInputC, this.TextureInputC)
-                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_F72cPB2yphwPlThHTKLhYp, this.__monadicValue_F72cPB2yphwPlThHTKLhYp)
+                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_F72cPB2yphwPlThHTKLhYp, this.SamplerNodeC)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, global::Stride.Core.Mathematics.Vector2>>.Default.Equals(SampleNodeC, this.SampleNodeC)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Material_.Fuse.Material.PBRMaterial_Fuse_C>.Default.Equals(PbrMaterialNode, this.PbrMaterialNode)
-                || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>.Default.Equals(__p_HjgreQpZbANOq0fDs4J9mA, this.__p_HjgreQpZbANOq0fDs4J9mA)
-                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_UF2OQYf3AhTOt2S4uoFpg1, this.__monadicValue_UF2OQYf3AhTOt2S4uoFpg1)
+                || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>.Default.Equals(__p_HjgreQpZbANOq0fDs4J9mA, this.TextureInputD)
+                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_UF2OQYf3AhTOt2S4uoFpg1, this.SamplerNodeD)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, global::Stride.Core.Mathematics.Vector2>>.Default.Equals(SampleNodeD, this.SampleNodeD)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Material_.Fuse.Material.GeometryAttributes.Displacement_Fuse_C>.Default.Equals(DisplacementNode, this.DisplacementNode)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>.Default.Equals(TextureInputE, this.TextureInputE)
-                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_SChSkpSPkE7ObY5q2p66XY, this.__monadicValue_SChSkpSPkE7ObY5q2p66XY)
+                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_SChSkpSPkE7ObY5q2p66XY, this.SamplerNodeE)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<global::Stride.Core.Mathematics.Vector3, global::Stride.Core.Mathematics.Vector2>>.Default.Equals(SampleNodeE, this.SampleNodeE)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Material_.Fuse.Material.GeometryAttributes.Normal_Fuse_C>.Default.Equals(NormalNode, this.NormalNode)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>.Default.Equals(TextureInputF, this.TextureInputF)
-                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_EfmzROaNgS7MVq0FMu2Ywy, this.__monadicValue_EfmzROaNgS7MVq0FMu2Ywy)
+                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_EfmzROaNgS7MVq0FMu2Ywy, this.SamplerNodeF)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, global::Stride.Core.Mathematics.Vector2>>.Default.Equals(SampleNodeF, this.SampleNodeF)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Material_.Fuse.Material.MiscAttributes.Occlusion_Fuse_C>.Default.Equals(OcclusionNode, this.OcclusionNode)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>.Default.Equals(TextureInputG, this.TextureInputG)
-                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_PTa3b2clgPLQJuStZNj5wc, this.__monadicValue_PTa3b2clgPLQJuStZNj5wc)
+                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(__monadicValue_PTa3b2clgPLQJuStZNj5wc, this.SamplerNodeG)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<global::Stride.Core.Mathematics.Vector4, global::Stride.Core.Mathematics.Vector2>>.Default.Equals(SampleNodeG, this.SampleNodeG)
                 || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>>.Default.Equals(SamplerNodeH, this.SamplerNodeH)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, global::Stride.Core.Mathematics.Vector2>>.Default.Equals(SampleNodeH, this.SampleNodeH)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Material_.Fuse.Material.ShadingAttributes.Emissive_Fuse_C>.Default.Equals(EmissiveNode, this.EmissiveNode)
-                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(__monadicValue_QaUc7do758WPI6HAZavHdX, this.__monadicValue_QaUc7do758WPI6HAZavHdX)
+                || !global::System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(__monadicValue_QaUc7do758WPI6HAZavHdX, this.AlphaNode)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Material_.Fuse.Material.MiscAttributes.Transparency.Blend_Fuse_C>.Default.Equals(BlendNode, this.BlendNode)
                 || !global::System.Collections.Generic.EqualityComparer<global::VL.Core.IVLNode>.Default.Equals(SamplerStateNode, this.SamplerStateNode)
                 || !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX>.Default.Equals(TexCoordNode, this.TexCoordNode))
                     ? new TextureSelector_DMIMSG8NPg3NqQcltJ44Rp(this)
                     {
-                        __slot_EPiobvE9OknNN1P909rgBk = __slot_EPiobvE9OknNN1P909rgBk,
-                        __slot_Uz71M4LUBHJLECOYw5URxe = __slot_Uz71M4LUBHJLECOYw5URxe,
-                        __slot_HZq8BuRC1QQOgikmClx8G8 = __slot_HZq8BuRC1QQOgikmClx8G8,
-                        __slot_MjbEOrIO0BJLBXKLl04PH2 = __slot_MjbEOrIO0BJLBXKLl04PH2,
-                        __slot_TO2iE0pLHe0LbN6JWdA8Pd = __slot_TO2iE0pLHe0LbN6JWdA8Pd,
-                        __slot_KzblLG2ACWMQF2KjWMmIaX = __slot_KzblLG2ACWMQF2KjWMmIaX,
+                        Vector3Slot = __slot_EPiobvE9OknNN1P909rgBk,
+                        BoolSlotA = __slot_Uz71M4LUBHJLECOYw5URxe,
+                        FloatSlot = __slot_HZq8BuRC1QQOgikmClx8G8,
+                        BoolSlotB = __slot_MjbEOrIO0BJLBXKLl04PH2,
+                        BoolSlotC = __slot_TO2iE0pLHe0LbN6JWdA8Pd,
+                        BoolSlotD = __slot_KzblLG2ACWMQF2KjWMmIaX,
                         Alpha = Alpha,
                         PbrReaderDir = PbrReaderDir,
                         Samplerstate = Samplerstate,
@@ -133,37 +133,37 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         TransformNodeE = TransformNodeE,
                         TransformNodeF = TransformNodeF,
                         TransformNodeG = TransformNodeG,
-                        __p_JYjJE4NsJ2nO1FAN1cBYRT = __p_JYjJE4NsJ2nO1FAN1cBYRT,
-                        __pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA = __pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA,
-                        __p_CEtYsYkFwORMac7eAU0adN = __p_CEtYsYkFwORMac7eAU0adN,
-                        __monadicValue_B0IIHaYCHFEPAR1mwgsGcr = __monadicValue_B0IIHaYCHFEPAR1mwgsGcr,
+                        TransformNodeH = __p_JYjJE4NsJ2nO1FAN1cBYRT,
+                        InputTextures = __pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA,
+                        TextureInputA = __p_CEtYsYkFwORMac7eAU0adN,
+                        SamplerNodeA = __monadicValue_B0IIHaYCHFEPAR1mwgsGcr,
                         SampleNodeA = SampleNodeA,
                         TextureInputB = TextureInputB,
-                        __monadicValue_CI13eRCGctcPndYXLVgpM1 = __monadicValue_CI13eRCGctcPndYXLVgpM1,
+                        SamplerNodeB = __monadicValue_CI13eRCGctcPndYXLVgpM1,
                         SampleNodeB = SampleNodeB,
                         TextureInputC = TextureInputC,
-                        __monadicValue_F72cPB2yphwPlThHTKLhYp = __monadicValue_F72cPB2yphwPlThHTKLhYp,
+                        SamplerNodeC = __monadicValue_F72cPB2yphwPlThHTKLhYp,
                         SampleNodeC = SampleNodeC,
                         PbrMaterialNode = PbrMaterialNode,
-                        __p_HjgreQpZbANOq0fDs4J9mA = __p_HjgreQpZbANOq0fDs4J9mA,
-                        __monadicValue_UF2OQYf3AhTOt2S4uoFpg1 = __monadicValue_UF2OQYf3AhTOt2S4uoFpg1,
+                        TextureInputD = __p_HjgreQpZbANOq0fDs4J9mA,
+                        SamplerNodeD = __monadicValue_UF2OQYf3AhTOt2S4uoFpg1,
                         SampleNodeD = SampleNodeD,
                         DisplacementNode = DisplacementNode,
                         TextureInputE = TextureInputE,
-                        __monadicValue_SChSkpSPkE7ObY5q2p66XY = __monadicValue_SChSkpSPkE7ObY5q2p66XY,
+                        SamplerNodeE = __monadicValue_SChSkpSPkE7ObY5q2p66XY,
                         SampleNodeE = SampleNodeE,
                         NormalNode = NormalNode,
                         TextureInputF = TextureInputF,
-                        __monadicValue_EfmzROaNgS7MVq0FMu2Ywy = __monadicValue_EfmzROaNgS7MVq0FMu2Ywy,
+                        SamplerNodeF = __monadicValue_EfmzROaNgS7MVq0FMu2Ywy,
                         SampleNodeF = SampleNodeF,
                         OcclusionNode = OcclusionNode,
                         TextureInputG = TextureInputG,
-                        __monadicValue_PTa3b2clgPLQJuStZNj5wc = __monadicValue_PTa3b2clgPLQJuStZNj5wc,
+                        SamplerNodeG = __monadicValue_PTa3b2clgPLQJuStZNj5wc,
                         SampleNodeG = SampleNodeG,
                         SamplerNodeH = SamplerNodeH,
                         SampleNodeH = SampleNodeH,
                         EmissiveNode = EmissiveNode,
-                        __monadicValue_QaUc7do758WPI6HAZavHdX = __monadicValue_QaUc7do758WPI6HAZavHdX,
+                        AlphaNode = __monadicValue_QaUc7do758WPI6HAZavHdX,
                         BlendNode = BlendNode,
                         SamplerStateNode = SamplerStateNode,
                         TexCoordNode = TexCoordNode
@@ -182,12 +182,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // the new value equals the old one, so this path gives no signal of change. Anyone
                 // else holding this object sees the new values at once. The writes do not depend
                 // on each other, so their order carries no meaning.
-                this.__slot_EPiobvE9OknNN1P909rgBk = __slot_EPiobvE9OknNN1P909rgBk;
-                this.__slot_Uz71M4LUBHJLECOYw5URxe = __slot_Uz71M4LUBHJLECOYw5URxe;
-                this.__slot_HZq8BuRC1QQOgikmClx8G8 = __slot_HZq8BuRC1QQOgikmClx8G8;
-                this.__slot_MjbEOrIO0BJLBXKLl04PH2 = __slot_MjbEOrIO0BJLBXKLl04PH2;
-                this.__slot_TO2iE0pLHe0LbN6JWdA8Pd = __slot_TO2iE0pLHe0LbN6JWdA8Pd;
-                this.__slot_KzblLG2ACWMQF2KjWMmIaX = __slot_KzblLG2ACWMQF2KjWMmIaX;
+                this.Vector3Slot = __slot_EPiobvE9OknNN1P909rgBk;
+                this.BoolSlotA = __slot_Uz71M4LUBHJLECOYw5URxe;
+                this.FloatSlot = __slot_HZq8BuRC1QQOgikmClx8G8;
+                this.BoolSlotB = __slot_MjbEOrIO0BJLBXKLl04PH2;
+                this.BoolSlotC = __slot_TO2iE0pLHe0LbN6JWdA8Pd;
+                this.BoolSlotD = __slot_KzblLG2ACWMQF2KjWMmIaX;
                 // Alpha is stored as given, with no clamping to any range in this method.
                 this.Alpha = Alpha;
                 this.PbrReaderDir = PbrReaderDir;
@@ -213,37 +213,37 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.TransformNodeE = TransformNodeE;
                 this.TransformNodeF = TransformNodeF;
                 this.TransformNodeG = TransformNodeG;
-                this.__p_JYjJE4NsJ2nO1FAN1cBYRT = __p_JYjJE4NsJ2nO1FAN1cBYRT;
-                this.__pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA = __pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA;
-                this.__p_CEtYsYkFwORMac7eAU0adN = __p_CEtYsYkFwORMac7eAU0adN;
-                this.__monadicValue_B0IIHaYCHFEPAR1mwgsGcr = __monadicValue_B0IIHaYCHFEPAR1mwgsGcr;
+                this.TransformNodeH = __p_JYjJE4NsJ2nO1FAN1cBYRT;
+                this.InputTextures = __pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA;
+                this.TextureInputA = __p_CEtYsYkFwORMac7eAU0adN;
+                this.SamplerNodeA = __monadicValue_B0IIHaYCHFEPAR1mwgsGcr;
                 this.SampleNodeA = SampleNodeA;
                 this.TextureInputB = TextureInputB;
-                this.__monadicValue_CI13eRCGctcPndYXLVgpM1 = __monadicValue_CI13eRCGctcPndYXLVgpM1;
+                this.SamplerNodeB = __monadicValue_CI13eRCGctcPndYXLVgpM1;
                 this.SampleNodeB = SampleNodeB;
                 this.TextureInputC = TextureInputC;
-                this.__monadicValue_F72cPB2yphwPlThHTKLhYp = __monadicValue_F72cPB2yphwPlThHTKLhYp;
+                this.SamplerNodeC = __monadicValue_F72cPB2yphwPlThHTKLhYp;
                 this.SampleNodeC = SampleNodeC;
                 this.PbrMaterialNode = PbrMaterialNode;
-                this.__p_HjgreQpZbANOq0fDs4J9mA = __p_HjgreQpZbANOq0fDs4J9mA;
-                this.__monadicValue_UF2OQYf3AhTOt2S4uoFpg1 = __monadicValue_UF2OQYf3AhTOt2S4uoFpg1;
+                this.TextureInputD = __p_HjgreQpZbANOq0fDs4J9mA;
+                this.SamplerNodeD = __monadicValue_UF2OQYf3AhTOt2S4uoFpg1;
                 this.SampleNodeD = SampleNodeD;
                 this.DisplacementNode = DisplacementNode;
                 this.TextureInputE = TextureInputE;
-                this.__monadicValue_SChSkpSPkE7ObY5q2p66XY = __monadicValue_SChSkpSPkE7ObY5q2p66XY;
+                this.SamplerNodeE = __monadicValue_SChSkpSPkE7ObY5q2p66XY;
                 this.SampleNodeE = SampleNodeE;
                 this.NormalNode = NormalNode;
                 this.TextureInputF = TextureInputF;
-                this.__monadicValue_EfmzROaNgS7MVq0FMu2Ywy = __monadicValue_EfmzROaNgS7MVq0FMu2Ywy;
+                this.SamplerNodeF = __monadicValue_EfmzROaNgS7MVq0FMu2Ywy;
                 this.SampleNodeF = SampleNodeF;
                 this.OcclusionNode = OcclusionNode;
                 this.TextureInputG = TextureInputG;
-                this.__monadicValue_PTa3b2clgPLQJuStZNj5wc = __monadicValue_PTa3b2clgPLQJuStZNj5wc;
+                this.SamplerNodeG = __monadicValue_PTa3b2clgPLQJuStZNj5wc;
                 this.SampleNodeG = SampleNodeG;
                 this.SamplerNodeH = SamplerNodeH;
                 this.SampleNodeH = SampleNodeH;
                 this.EmissiveNode = EmissiveNode;
-                this.__monadicValue_QaUc7do758WPI6HAZavHdX = __monadicValue_QaUc7do758WPI6HAZavHdX;
+                this.AlphaNode = __monadicValue_QaUc7do758WPI6HAZavHdX;
                 this.BlendNode = BlendNode;
                 this.SamplerStateNode = SamplerStateNode;
                 this.TexCoordNode = TexCoordNode;

@@ -42,27 +42,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             if (key == "__slot_EPiobvE9OknNN1P909rgBk")
             {
-                return __slot_EPiobvE9OknNN1P909rgBk;
+                return Vector3Slot;
             }
             if (key == "__slot_Uz71M4LUBHJLECOYw5URxe")
             {
-                return __slot_Uz71M4LUBHJLECOYw5URxe;
+                return BoolSlotA;
             }
             if (key == "__slot_HZq8BuRC1QQOgikmClx8G8")
             {
-                return __slot_HZq8BuRC1QQOgikmClx8G8;
+                return FloatSlot;
             }
             if (key == "__slot_MjbEOrIO0BJLBXKLl04PH2")
             {
-                return __slot_MjbEOrIO0BJLBXKLl04PH2;
+                return BoolSlotB;
             }
             if (key == "__slot_TO2iE0pLHe0LbN6JWdA8Pd")
             {
-                return __slot_TO2iE0pLHe0LbN6JWdA8Pd;
+                return BoolSlotC;
             }
             if (key == "__slot_KzblLG2ACWMQF2KjWMmIaX")
             {
-                return __slot_KzblLG2ACWMQF2KjWMmIaX;
+                return BoolSlotD;
             }
             if (key == "Alpha")
             {
@@ -158,19 +158,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__p_JYjJE4NsJ2nO1FAN1cBYRT")
             {
-                return __p_JYjJE4NsJ2nO1FAN1cBYRT;
+                return TransformNodeH;
             }
             if (key == "__pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA")
             {
-                return __pin_group_Input_In_RDL3hw0B03zMCOHjuILvdA;
+                return InputTextures;
             }
             if (key == "__p_CEtYsYkFwORMac7eAU0adN")
             {
-                return __p_CEtYsYkFwORMac7eAU0adN;
+                return TextureInputA;
             }
             if (key == "__monadicValue_B0IIHaYCHFEPAR1mwgsGcr")
             {
-                return __monadicValue_B0IIHaYCHFEPAR1mwgsGcr;
+                return SamplerNodeA;
             }
             if (key == "__p_JA4eOLh8tNaQI4ml3HjcFt")
             {
@@ -182,7 +182,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__monadicValue_CI13eRCGctcPndYXLVgpM1")
             {
-                return __monadicValue_CI13eRCGctcPndYXLVgpM1;
+                return SamplerNodeB;
             }
             if (key == "__p_VEcItaOARAmM7evx5Ji136")
             {
@@ -194,7 +194,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__monadicValue_F72cPB2yphwPlThHTKLhYp")
             {
-                return __monadicValue_F72cPB2yphwPlThHTKLhYp;
+                return SamplerNodeC;
             }
             if (key == "__p_HnQktNHf2NwLj9vGSqba0y")
             {
@@ -206,11 +206,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__p_HjgreQpZbANOq0fDs4J9mA")
             {
-                return __p_HjgreQpZbANOq0fDs4J9mA;
+                return TextureInputD;
             }
             if (key == "__monadicValue_UF2OQYf3AhTOt2S4uoFpg1")
             {
-                return __monadicValue_UF2OQYf3AhTOt2S4uoFpg1;
+                return SamplerNodeD;
             }
             if (key == "__p_OMvdmwdDESkQGz69i8ZAKL")
             {
@@ -226,7 +226,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__monadicValue_SChSkpSPkE7ObY5q2p66XY")
             {
-                return __monadicValue_SChSkpSPkE7ObY5q2p66XY;
+                return SamplerNodeE;
             }
             if (key == "__p_TfB1LRx7FsyLBx1ITT9Yyf")
             {
@@ -242,7 +242,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__monadicValue_EfmzROaNgS7MVq0FMu2Ywy")
             {
-                return __monadicValue_EfmzROaNgS7MVq0FMu2Ywy;
+                return SamplerNodeF;
             }
             if (key == "__p_BYYSByBqGONPbL0Je9aP0n")
             {
@@ -258,7 +258,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__monadicValue_PTa3b2clgPLQJuStZNj5wc")
             {
-                return __monadicValue_PTa3b2clgPLQJuStZNj5wc;
+                return SamplerNodeG;
             }
             if (key == "__p_F3VH0yrCyjhMCgVwk1UlCw")
             {
@@ -281,7 +281,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__monadicValue_QaUc7do758WPI6HAZavHdX")
             {
-                return __monadicValue_QaUc7do758WPI6HAZavHdX;
+                return AlphaNode;
             }
             if (key == "__p_VbwXNZ4KjQGN7H35wwqayA")
             {

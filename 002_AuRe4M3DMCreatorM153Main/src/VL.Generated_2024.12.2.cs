@@ -125,49 +125,49 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             c.TransformNode = TransformNode;
             // The SetVar parameters are stored as references, not unwrapped values. Later writes
             // through those SetVar objects show up here without another call to this method.
-            c.__monadicValue_N310YEfBeiuMzguzID9yyP = __monadicValue_N310YEfBeiuMzguzID9yyP;
-            c.__monadicValue_CMER0Q7QOaWPr3a8kQrH3N = __monadicValue_CMER0Q7QOaWPr3a8kQrH3N;
+            c.BlackColor = __monadicValue_N310YEfBeiuMzguzID9yyP;
+            c.WhiteColor = __monadicValue_CMER0Q7QOaWPr3a8kQrH3N;
             // The Condition parameters are typed object, so any value is accepted here. A wrong
             // type only surfaces where the field is later read and cast.
             c.ConditionOne = ConditionOne;
             c.ConditionTwo = ConditionTwo;
             c.ConditionThree = ConditionThree;
-            c.__monadicValue_Nu3MQaXshH6P79UhPZS91e = __monadicValue_Nu3MQaXshH6P79UhPZS91e;
-            c.__monadicValue_GIj7kQaaF1IPyQ48wpmY0t = __monadicValue_GIj7kQaaF1IPyQ48wpmY0t;
+            c.GammaOne = __monadicValue_Nu3MQaXshH6P79UhPZS91e;
+            c.FromOne = __monadicValue_GIj7kQaaF1IPyQ48wpmY0t;
             c.ToOne = ToOne;
             c.ConditionFour = ConditionFour;
             c.BackgroundColorOne = BackgroundColorOne;
-            c.__monadicValue_Db3quE6QSUENHKMoNFy8ZW = __monadicValue_Db3quE6QSUENHKMoNFy8ZW;
+            c.HaloColorOne = __monadicValue_Db3quE6QSUENHKMoNFy8ZW;
             c.ConditionFive = ConditionFive;
-            c.__monadicValue_G6l7sM1OWdIPBKHscU5Lzi = __monadicValue_G6l7sM1OWdIPBKHscU5Lzi;
-            c.__monadicValue_NvJYaw9hlrGQJciGORoSSD = __monadicValue_NvJYaw9hlrGQJciGORoSSD;
-            c.__monadicValue_KbN8T9iInLHMPoryeHlyzx = __monadicValue_KbN8T9iInLHMPoryeHlyzx;
-            c.__monadicValue_OApm3cnETelP2ptDUSJoav = __monadicValue_OApm3cnETelP2ptDUSJoav;
+            c.BackgroundColorTwo = __monadicValue_G6l7sM1OWdIPBKHscU5Lzi;
+            c.HaloColorTwo = __monadicValue_NvJYaw9hlrGQJciGORoSSD;
+            c.FromTwo = __monadicValue_KbN8T9iInLHMPoryeHlyzx;
+            c.ToTwo = __monadicValue_OApm3cnETelP2ptDUSJoav;
             c.GammaTwo = GammaTwo;
             c.ConditionSix = ConditionSix;
             c.ConditionSeven = ConditionSeven;
-            c.__monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV = __monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV;
-            c.__monadicValue_D2H7J0Dd1k1LxKOiJSxRZE = __monadicValue_D2H7J0Dd1k1LxKOiJSxRZE;
+            c.BubbleColor = __monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV;
+            c.BackgroundColorThree = __monadicValue_D2H7J0Dd1k1LxKOiJSxRZE;
             c.ConditionEight = ConditionEight;
-            c.__monadicValue_Ro2C6ivZGwrNgaJNN2BHu5 = __monadicValue_Ro2C6ivZGwrNgaJNN2BHu5;
-            c.__monadicValue_FdpklshLPGdN5BH4nreWFZ = __monadicValue_FdpklshLPGdN5BH4nreWFZ;
-            c.__monadicValue_U2oscY6HXjIPcQMTdFtwt5 = __monadicValue_U2oscY6HXjIPcQMTdFtwt5;
+            c.ColorA = __monadicValue_Ro2C6ivZGwrNgaJNN2BHu5;
+            c.ColorB = __monadicValue_FdpklshLPGdN5BH4nreWFZ;
+            c.ColorC = __monadicValue_U2oscY6HXjIPcQMTdFtwt5;
             c.ConditionNine = ConditionNine;
-            c.__monadicValue_LbQXAbzgdWyLjniSy6pAai = __monadicValue_LbQXAbzgdWyLjniSy6pAai;
-            c.__monadicValue_T79qnywySAMPlpIZNdqYVg = __monadicValue_T79qnywySAMPlpIZNdqYVg;
+            c.BackgroundColorFour = __monadicValue_LbQXAbzgdWyLjniSy6pAai;
+            c.ElectricityColor = __monadicValue_T79qnywySAMPlpIZNdqYVg;
             c.ConditionTen = ConditionTen;
             c.BackgroundColorFive = BackgroundColorFive;
-            c.__monadicValue_Q29WkJ2dPDALkGn8wAI8Yq = __monadicValue_Q29WkJ2dPDALkGn8wAI8Yq;
+            c.ColorOne = __monadicValue_Q29WkJ2dPDALkGn8wAI8Yq;
             c.ConditionEleven = ConditionEleven;
-            c.__monadicValue_DgJxIej4P9XLByBB1RsVRt = __monadicValue_DgJxIej4P9XLByBB1RsVRt;
+            c.Fader = __monadicValue_DgJxIej4P9XLByBB1RsVRt;
             c.ConditionTwelve = ConditionTwelve;
             c.ConditionThirteen = ConditionThirteen;
             c.ConditionFourteen = ConditionFourteen;
-            c.__monadicValue_Bl9IfLzavseMK3ahZgI2IU = __monadicValue_Bl9IfLzavseMK3ahZgI2IU;
+            c.Hue = __monadicValue_Bl9IfLzavseMK3ahZgI2IU;
             c.ConditionFifteen = ConditionFifteen;
             // The nested string spread is stored as the same reference the caller passed. Changing
             // that spread elsewhere changes what this node reports.
-            c.__pin_group_Input_In_JhioiVIhlWGL5wYnXpfPJF = __pin_group_Input_In_JhioiVIhlWGL5wYnXpfPJF;
+            c.InputPinGroup = __pin_group_Input_In_JhioiVIhlWGL5wYnXpfPJF;
             c.CheckerboardNode = CheckerboardNode;
             c.SamplerStateNode = SamplerStateNode;
             // Returning this rather than void lets the call be used where a node value is
@@ -255,9 +255,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 case "__p_Ay6S92UDeRQMfM8a84vgk8":
                     return this.TransformNode;
                 case "__monadicValue_N310YEfBeiuMzguzID9yyP":
-                    return this.__monadicValue_N310YEfBeiuMzguzID9yyP;
+                    return this.BlackColor;
                 case "__monadicValue_CMER0Q7QOaWPr3a8kQrH3N":
-                    return this.__monadicValue_CMER0Q7QOaWPr3a8kQrH3N;
+                    return this.WhiteColor;
                 // The ConditionOne to ConditionFifteen members are keyed by their own identifiers.
                 // The case string, not the Condition number, must be used to read them.
                 case "__if_LwQbn5DPFimOuPOvPAVIy7":
@@ -267,9 +267,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 case "__if_IXHoLmdoI4FMx2IRD7LkAM":
                     return this.ConditionThree;
                 case "__monadicValue_Nu3MQaXshH6P79UhPZS91e":
-                    return this.__monadicValue_Nu3MQaXshH6P79UhPZS91e;
+                    return this.GammaOne;
                 case "__monadicValue_GIj7kQaaF1IPyQ48wpmY0t":
-                    return this.__monadicValue_GIj7kQaaF1IPyQ48wpmY0t;
+                    return this.FromOne;
                 // This identifier returns ToOne, even though its prefix matches the keys that
                 // return members of the same name.
                 case "__monadicValue_BzWU1w9i1vWQWVFSRGAZBj":
@@ -280,17 +280,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 case "__monadicValue_APkUsuXRvzIPqPqwsmqG74":
                     return this.BackgroundColorOne;
                 case "__monadicValue_Db3quE6QSUENHKMoNFy8ZW":
-                    return this.__monadicValue_Db3quE6QSUENHKMoNFy8ZW;
+                    return this.HaloColorOne;
                 case "__if_G5PVnmLNDvVOnsNnryrAVd":
                     return this.ConditionFive;
                 case "__monadicValue_G6l7sM1OWdIPBKHscU5Lzi":
-                    return this.__monadicValue_G6l7sM1OWdIPBKHscU5Lzi;
+                    return this.BackgroundColorTwo;
                 case "__monadicValue_NvJYaw9hlrGQJciGORoSSD":
-                    return this.__monadicValue_NvJYaw9hlrGQJciGORoSSD;
+                    return this.HaloColorTwo;
                 case "__monadicValue_KbN8T9iInLHMPoryeHlyzx":
-                    return this.__monadicValue_KbN8T9iInLHMPoryeHlyzx;
+                    return this.FromTwo;
                 case "__monadicValue_OApm3cnETelP2ptDUSJoav":
-                    return this.__monadicValue_OApm3cnETelP2ptDUSJoav;
+                    return this.ToTwo;
                 // This identifier returns GammaTwo.
                 case "__monadicValue_RxOzSuX6mT4QMCFTNtxjvz":
                     return this.GammaTwo;
@@ -299,34 +299,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 case "__if_AFKnQMRrSmMPZcEUAb9cxQ":
                     return this.ConditionSeven;
                 case "__monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV":
-                    return this.__monadicValue_HD9XhuQ1cWqMhXQ5pgI2LV;
+                    return this.BubbleColor;
                 case "__monadicValue_D2H7J0Dd1k1LxKOiJSxRZE":
-                    return this.__monadicValue_D2H7J0Dd1k1LxKOiJSxRZE;
+                    return this.BackgroundColorThree;
                 case "__if_DuCWCzICQKEMSLq5HmQqT8":
                     return this.ConditionEight;
                 case "__monadicValue_Ro2C6ivZGwrNgaJNN2BHu5":
-                    return this.__monadicValue_Ro2C6ivZGwrNgaJNN2BHu5;
+                    return this.ColorA;
                 case "__monadicValue_FdpklshLPGdN5BH4nreWFZ":
-                    return this.__monadicValue_FdpklshLPGdN5BH4nreWFZ;
+                    return this.ColorB;
                 case "__monadicValue_U2oscY6HXjIPcQMTdFtwt5":
-                    return this.__monadicValue_U2oscY6HXjIPcQMTdFtwt5;
+                    return this.ColorC;
                 case "__if_CzKHgN6JCxiMotLSXo5J1K":
                     return this.ConditionNine;
                 case "__monadicValue_LbQXAbzgdWyLjniSy6pAai":
-                    return this.__monadicValue_LbQXAbzgdWyLjniSy6pAai;
+                    return this.BackgroundColorFour;
                 case "__monadicValue_T79qnywySAMPlpIZNdqYVg":
-                    return this.__monadicValue_T79qnywySAMPlpIZNdqYVg;
+                    return this.ElectricityColor;
                 case "__if_DK7f9UigcWnLc94i9bcIH5":
                     return this.ConditionTen;
                 // This identifier returns BackgroundColorFive.
                 case "__monadicValue_LNQuqdMhvD7NWPRmqhpQwX":
                     return this.BackgroundColorFive;
                 case "__monadicValue_Q29WkJ2dPDALkGn8wAI8Yq":
-                    return this.__monadicValue_Q29WkJ2dPDALkGn8wAI8Yq;
+                    return this.ColorOne;
                 case "__if_TY9nJl7IfA5NXQcuDVAiA0":
                     return this.ConditionEleven;
                 case "__monadicValue_DgJxIej4P9XLByBB1RsVRt":
-                    return this.__monadicValue_DgJxIej4P9XLByBB1RsVRt;
+                    return this.Fader;
                 case "__if_BTh4bE4inxbLgelmTHVtFO":
                     return this.ConditionTwelve;
                 case "__if_JifDNfjY859PASvD4OYyAo":
@@ -334,11 +334,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 case "__if_VTwIEqKza6NPnzpQqcF3RR":
                     return this.ConditionFourteen;
                 case "__monadicValue_Bl9IfLzavseMK3ahZgI2IU":
-                    return this.__monadicValue_Bl9IfLzavseMK3ahZgI2IU;
+                    return this.Hue;
                 case "__if_NEmILqcysUQNJcGo8PmRsw":
                     return this.ConditionFifteen;
                 case "__pin_group_Input_In_JhioiVIhlWGL5wYnXpfPJF":
-                    return this.__pin_group_Input_In_JhioiVIhlWGL5wYnXpfPJF;
+                    return this.InputPinGroup;
                 // This returns CheckerboardNode. The next case returns SamplerStateNode, again
                 // under identifiers that differ from the member names.
                 case "__p_RyR5YYmNP4IL4tlHD7j0hB":

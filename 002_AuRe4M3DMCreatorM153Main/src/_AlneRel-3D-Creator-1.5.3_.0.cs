@@ -24,62 +24,62 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The three slot fields are assigned first to follow the argument order used in
             // __With__. Keeping both lists in the same order makes a missing or extra field easy
             // to spot.
-            __slot_Kt9zd7nr7UNLaBilyCMKG5 = other.__slot_Kt9zd7nr7UNLaBilyCMKG5;
-            __slot_IiN8vyKkgwsN3Ysm8HcLZo = other.__slot_IiN8vyKkgwsN3Ysm8HcLZo;
-            __slot_Bwy0XxU7P1pNRuToopS43B = other.__slot_Bwy0XxU7P1pNRuToopS43B;
+            PathSlot = other.PathSlot;
+            VersionSlot = other.VersionSlot;
+            ResetSlot = other.ResetSlot;
             // ModelFiles and FontIndex keep their own names as dictionary keys in __With__, unlike
             // most of the pins that follow.
             ModelFiles = other.ModelFiles;
             FontIndex = other.FontIndex;
             FXMultiPin = other.FXMultiPin;
-            __pin_group_Input_In_NABjS8CyrW5OAIU1BFb7mH = other.__pin_group_Input_In_NABjS8CyrW5OAIU1BFb7mH;
+            PositionsInput = other.PositionsInput;
             TextureSelectorPin = other.TextureSelectorPin;
-            __pin_group_Input_In_OnbF9e4FvduPOc76xjHlGl = other.__pin_group_Input_In_OnbF9e4FvduPOc76xjHlGl;
+            MaterialsInput = other.MaterialsInput;
             SetDiffusePerInstancePin = other.SetDiffusePerInstancePin;
             BoxPin = other.BoxPin;
-            __p_G5qr86rnCKaLayfo0Z6nqk = other.__p_G5qr86rnCKaLayfo0Z6nqk;
-            __pin_group_Input_In_DzJQZxMGNSPOjBVTDK22yZ = other.__pin_group_Input_In_DzJQZxMGNSPOjBVTDK22yZ;
+            BoxInstancing = other.BoxInstancing;
+            CylinderComponentsInput = other.CylinderComponentsInput;
             CylinderPin = other.CylinderPin;
             CylinderInstancing = other.CylinderInstancing;
-            __pin_group_Input_In_BiZILlnLqSTN4C4kJf7lWu = other.__pin_group_Input_In_BiZILlnLqSTN4C4kJf7lWu;
+            SphereComponentsInput = other.SphereComponentsInput;
             SpherePin = other.SpherePin;
             SphereInstancing = other.SphereInstancing;
-            __pin_group_Input_In_UiWUbKGnjQ7M6xhELKJ4AK = other.__pin_group_Input_In_UiWUbKGnjQ7M6xhELKJ4AK;
-            __p_LHm0VNIgna5MO8qeb3dlix = other.__p_LHm0VNIgna5MO8qeb3dlix;
+            ConeComponentsInput = other.ConeComponentsInput;
+            ConePin = other.ConePin;
             ConeInstancing = other.ConeInstancing;
-            __pin_group_Input_In_HYQvY8r6U2HPMsos6VsxBm = other.__pin_group_Input_In_HYQvY8r6U2HPMsos6VsxBm;
+            TorusComponentsInput = other.TorusComponentsInput;
             TorusPin = other.TorusPin;
             TorusInstancing = other.TorusInstancing;
-            __pin_group_Input_In_U4d4KA0bXIRMnJa2JGADnf = other.__pin_group_Input_In_U4d4KA0bXIRMnJa2JGADnf;
+            CapsuleComponentsInput = other.CapsuleComponentsInput;
             CapsulePin = other.CapsulePin;
-            __p_E5P3YJvLfokN9nsoMnvmEv = other.__p_E5P3YJvLfokN9nsoMnvmEv;
-            __pin_group_Input_In_DARXQUiQmIgNubPwrUw3Rx = other.__pin_group_Input_In_DARXQUiQmIgNubPwrUw3Rx;
+            CapsuleInstancing = other.CapsuleInstancing;
+            FileModelComponentsInput = other.FileModelComponentsInput;
             ChangedPin = other.ChangedPin;
             IfValue = other.IfValue;
-            __pin_group_Input_In_CUjsFaPuN4GLLN6yjVYuqo = other.__pin_group_Input_In_CUjsFaPuN4GLLN6yjVYuqo;
+            TextEntriesInput = other.TextEntriesInput;
             FileModelPin = other.FileModelPin;
             FileModelInstancing = other.FileModelInstancing;
-            __pin_group_Input_In_MsFz1GgHgQZQJQgLt4kIfi = other.__pin_group_Input_In_MsFz1GgHgQZQJQgLt4kIfi;
-            __pin_group_Input_In_EdyafqQhodnQQrnEw46SNN = other.__pin_group_Input_In_EdyafqQhodnQQrnEw46SNN;
+            FontComponentsInput = other.FontComponentsInput;
+            ConditionsInput = other.ConditionsInput;
             // The cache is carried over as well, so a copy starts from the source node's cached
             // state rather than an empty one.
-            __cache_RflrayS5CI0OHXlNuij0lE = other.__cache_RflrayS5CI0OHXlNuij0lE;
+            EntityCache = other.EntityCache;
             FontSelectorPin = other.FontSelectorPin;
             FontInstancing = other.FontInstancing;
-            __pin_group_Input_In_FBf7959x0bHLvSBZJiLPY2 = other.__pin_group_Input_In_FBf7959x0bHLvSBZJiLPY2;
+            Text3dComponentsInput = other.Text3dComponentsInput;
             Text3dPin = other.Text3dPin;
-            __pin_group_Input_In_QjjkIDBDhZXOXewLSmBM5B = other.__pin_group_Input_In_QjjkIDBDhZXOXewLSmBM5B;
+            TextureSetsInput = other.TextureSetsInput;
             EmitterPin = other.EmitterPin;
             PrimaryDamperPin = other.PrimaryDamperPin;
             SecondaryDamperPin = other.SecondaryDamperPin;
             TertiaryDamperPin = other.TertiaryDamperPin;
             AusdfCreatorPin = other.AusdfCreatorPin;
-            __pin_group_Input_In_PAAngTdjmDbLTXcW5SwomD = other.__pin_group_Input_In_PAAngTdjmDbLTXcW5SwomD;
+            EntitiesInput = other.EntitiesInput;
             GroupPin = other.GroupPin;
             // This child pin group shares its identifier suffix with GroupPin, whose stored key is
             // "__p_RB4FYsgdHhPPrLnP5WmLjt". Renaming one without the other breaks the visible
             // pairing between them.
-            __pin_group_Child_In_RB4FYsgdHhPPrLnP5WmLjt = other.__pin_group_Child_In_RB4FYsgdHhPPrLnP5WmLjt;
+            GroupChildrenInput = other.GroupChildrenInput;
             ProcessPriorityPin = other.ProcessPriorityPin;
         }
         
@@ -101,55 +101,55 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // would keep their existing values. Each field is passed by ref so GetValueOrExisting
             // can fall back to its current content when the key is absent.
             return __WITH__(
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__slot_Kt9zd7nr7UNLaBilyCMKG5", ref this.__slot_Kt9zd7nr7UNLaBilyCMKG5),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__slot_IiN8vyKkgwsN3Ysm8HcLZo", ref this.__slot_IiN8vyKkgwsN3Ysm8HcLZo),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__slot_Bwy0XxU7P1pNRuToopS43B", ref this.__slot_Bwy0XxU7P1pNRuToopS43B),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__slot_Kt9zd7nr7UNLaBilyCMKG5", ref this.PathSlot),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__slot_IiN8vyKkgwsN3Ysm8HcLZo", ref this.VersionSlot),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__slot_Bwy0XxU7P1pNRuToopS43B", ref this.ResetSlot),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "ModelFiles", ref this.ModelFiles),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "FontIndex", ref this.FontIndex),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_MOOrkZH6P1xOZmjqjLDsvM", ref this.FXMultiPin),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_NABjS8CyrW5OAIU1BFb7mH", ref this.__pin_group_Input_In_NABjS8CyrW5OAIU1BFb7mH),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_NABjS8CyrW5OAIU1BFb7mH", ref this.PositionsInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_Qre5aBUnOVTO9ux2oRoBZ6", ref this.TextureSelectorPin),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_OnbF9e4FvduPOc76xjHlGl", ref this.__pin_group_Input_In_OnbF9e4FvduPOc76xjHlGl),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_OnbF9e4FvduPOc76xjHlGl", ref this.MaterialsInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_VA0T2SMVwXfNkfYhT3z2Su", ref this.SetDiffusePerInstancePin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_S32Np8mUZ9iO3p7dK28smy", ref this.BoxPin),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_G5qr86rnCKaLayfo0Z6nqk", ref this.__p_G5qr86rnCKaLayfo0Z6nqk),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_DzJQZxMGNSPOjBVTDK22yZ", ref this.__pin_group_Input_In_DzJQZxMGNSPOjBVTDK22yZ),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_G5qr86rnCKaLayfo0Z6nqk", ref this.BoxInstancing),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_DzJQZxMGNSPOjBVTDK22yZ", ref this.CylinderComponentsInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_L8C0eDE5Le7MsSXfySgiwo", ref this.CylinderPin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_OLWzP1dMn8RMm10RHyT85s", ref this.CylinderInstancing),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_BiZILlnLqSTN4C4kJf7lWu", ref this.__pin_group_Input_In_BiZILlnLqSTN4C4kJf7lWu),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_BiZILlnLqSTN4C4kJf7lWu", ref this.SphereComponentsInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_I4gfKODzQ6jMgrwPAnGyHq", ref this.SpherePin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_U3ookFCKZXlLEOOf9pWrqP", ref this.SphereInstancing),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_UiWUbKGnjQ7M6xhELKJ4AK", ref this.__pin_group_Input_In_UiWUbKGnjQ7M6xhELKJ4AK),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_LHm0VNIgna5MO8qeb3dlix", ref this.__p_LHm0VNIgna5MO8qeb3dlix),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_UiWUbKGnjQ7M6xhELKJ4AK", ref this.ConeComponentsInput),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_LHm0VNIgna5MO8qeb3dlix", ref this.ConePin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_AdqQ0rHapSGO3iMV5SqjPI", ref this.ConeInstancing),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_HYQvY8r6U2HPMsos6VsxBm", ref this.__pin_group_Input_In_HYQvY8r6U2HPMsos6VsxBm),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_HYQvY8r6U2HPMsos6VsxBm", ref this.TorusComponentsInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_OrrMBkwetLgMk5oY2TIZBz", ref this.TorusPin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_C7UlvC20fxpMdzGudNe4Wi", ref this.TorusInstancing),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_U4d4KA0bXIRMnJa2JGADnf", ref this.__pin_group_Input_In_U4d4KA0bXIRMnJa2JGADnf),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_U4d4KA0bXIRMnJa2JGADnf", ref this.CapsuleComponentsInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_Q5qyL1Q96M4PhWNDpiuCth", ref this.CapsulePin),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_E5P3YJvLfokN9nsoMnvmEv", ref this.__p_E5P3YJvLfokN9nsoMnvmEv),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_DARXQUiQmIgNubPwrUw3Rx", ref this.__pin_group_Input_In_DARXQUiQmIgNubPwrUw3Rx),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_E5P3YJvLfokN9nsoMnvmEv", ref this.CapsuleInstancing),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_DARXQUiQmIgNubPwrUw3Rx", ref this.FileModelComponentsInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_Jc2lKSuozpwPOVnycyuyZa", ref this.ChangedPin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_ASm7UEKXSAWQXEtyxdcrVU", ref this.IfValue),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_CUjsFaPuN4GLLN6yjVYuqo", ref this.__pin_group_Input_In_CUjsFaPuN4GLLN6yjVYuqo),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_CUjsFaPuN4GLLN6yjVYuqo", ref this.TextEntriesInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_JM7xGD0I7DFNXfO3GeSWEz", ref this.FileModelPin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_FsTd8GHcnN9PZn3mDTKhfr", ref this.FileModelInstancing),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_MsFz1GgHgQZQJQgLt4kIfi", ref this.__pin_group_Input_In_MsFz1GgHgQZQJQgLt4kIfi),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_EdyafqQhodnQQrnEw46SNN", ref this.__pin_group_Input_In_EdyafqQhodnQQrnEw46SNN),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__cache_RflrayS5CI0OHXlNuij0lE", ref this.__cache_RflrayS5CI0OHXlNuij0lE),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_MsFz1GgHgQZQJQgLt4kIfi", ref this.FontComponentsInput),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_EdyafqQhodnQQrnEw46SNN", ref this.ConditionsInput),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__cache_RflrayS5CI0OHXlNuij0lE", ref this.EntityCache),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_TQe231PKsYENMgW78MYbJs", ref this.FontSelectorPin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_CnjmmgbQMBjOFoSdkANsZQ", ref this.FontInstancing),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_FBf7959x0bHLvSBZJiLPY2", ref this.__pin_group_Input_In_FBf7959x0bHLvSBZJiLPY2),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_FBf7959x0bHLvSBZJiLPY2", ref this.Text3dComponentsInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_MlwNRQB6loAMkKi6zDIfXC", ref this.Text3dPin),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_QjjkIDBDhZXOXewLSmBM5B", ref this.__pin_group_Input_In_QjjkIDBDhZXOXewLSmBM5B),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_QjjkIDBDhZXOXewLSmBM5B", ref this.TextureSetsInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_HuZSqN7Od4nPmChoBkDeAX", ref this.EmitterPin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_V43JgTdEnDlMhLH2lHE4BB", ref this.PrimaryDamperPin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_EFgMZLS4Q0xQVbJRwuTn3b", ref this.SecondaryDamperPin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_UyReCxIBXMuLmQGLdBn1EQ", ref this.TertiaryDamperPin),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_DeKryiTf3rQPwGn2ySFUQS", ref this.AusdfCreatorPin),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_PAAngTdjmDbLTXcW5SwomD", ref this.__pin_group_Input_In_PAAngTdjmDbLTXcW5SwomD),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_PAAngTdjmDbLTXcW5SwomD", ref this.EntitiesInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_RB4FYsgdHhPPrLnP5WmLjt", ref this.GroupPin),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Child_In_RB4FYsgdHhPPrLnP5WmLjt", ref this.__pin_group_Child_In_RB4FYsgdHhPPrLnP5WmLjt),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__pin_group_Child_In_RB4FYsgdHhPPrLnP5WmLjt", ref this.GroupChildrenInput),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_VGESKvaQ3nyLaTmZW6zpZu", ref this.ProcessPriorityPin)
             );
         }

@@ -23,38 +23,38 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // distinct second id, so no two values share a context. There are 19 of them in total:
             // 6 sampler-state values, 6 Vector3 values and 7 float values. Every one is passed to
             // the dispose helper again in Dispose.
-            __monadicValue_FgGOkP1r3mnNGuXzNv3hdh = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","FgSJeH3d1tsIIhCcGy9ihe"));
-            __monadicValue_UfJY0ZbdkAKPuH0GzE9qoC = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","UfPV9JofxOQUyJ2GpG4olE"));
-            __monadicValue_DEOHSH1lM5COCFKXUBzJhr = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","DEOHSH1lM5COCFKXUBzJhr"));
-            __monadicValue_IpIDW82VEc7PUQmHdmBnqq = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","IpDLU31XXc2INFwBmtDrue"));
-            __monadicValue_VOnYzDpPDb9PSJPJdJUgZ5 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","VOxGrRqPFt4HOKUMbMEsD8"));
+            SamplerNodeA = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","FgSJeH3d1tsIIhCcGy9ihe"));
+            SharpnessNode = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","UfPV9JofxOQUyJ2GpG4olE"));
+            ScaleNodeA = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","DEOHSH1lM5COCFKXUBzJhr"));
+            SamplerNodeB = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","IpDLU31XXc2INFwBmtDrue"));
+            ScaleNodeB = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","VOxGrRqPFt4HOKUMbMEsD8"));
             // This is one of the six sampler-state values, kept under its own field name. Dispose
             // still releases it with the rest.
             SamplerNodeC = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","PgqeLXoLQeJOTcJbSfRw0p"));
-            __monadicValue_TZkiTddrBCrP94pk2WCtff = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","TZptDbayBNqJ78vg5HWjpm"));
-            __monadicValue_Ghwzx1GbothPNnUwaT9q1Q = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","Ghtzu9GnvbkMFgObeA0r6N"));
-            __monadicValue_Qz9kO42xIw0L6wncqfaIes = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","Qz1uD14pFs9J1gasztmVlq"));
-            __monadicValue_I2owFsPb538PmeXs6HnrKb = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","I2goTvEe666OasMd0XgdSj"));
-            __monadicValue_ESKEex8oJZ2MebMAZ33bvr = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","ESTPcz8cXM9HfnHKO25bpy"));
-            __monadicValue_FcgwU6v4CuuLEKDErZzHzk = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","FcleF8l2TeuACQHZzUeKgu"));
-            __monadicValue_IjZgEqlhpbKOG2H0durqNn = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","IjZgEqlhpbKOG2H0durqNn"));
-            __monadicValue_D4dTMHftsOMNOBwXrYrZaF = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","D4xUWRfiyFJERVuBtYdIiV"));
-            __monadicValue_ELbKkttyZ2tNbRfMyB7UMB = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","ELmUzxqxC4bWzPjMiS7WCV"));
-            __monadicValue_CgVWeQxf4T0MpP1cE2oWRZ = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","CgMCtTrg5R4CgF9hG7tHFB"));
-            __monadicValue_U7bBSBW0ppSLOyTl3mSYMg = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","U7eMQBL3uxPXUkCa9bTZOn"));
-            __monadicValue_Cb512sFBsgOMuEdZVdNF0U = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","Cb916dBNybUKaVgCRrTN8Y"));
-            __monadicValue_RR2GoizaZPjPMKmCyogg67 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","RR2GoizaZPjPMKmCyogg67"));
+            ScaleNodeC = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","TZptDbayBNqJ78vg5HWjpm"));
+            SamplerNodeD = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","Ghtzu9GnvbkMFgObeA0r6N"));
+            ScaleNodeD = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","Qz1uD14pFs9J1gasztmVlq"));
+            SamplerNodeE = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","I2goTvEe666OasMd0XgdSj"));
+            ScaleNodeE = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","ESTPcz8cXM9HfnHKO25bpy"));
+            SamplerNodeF = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","FcleF8l2TeuACQHZzUeKgu"));
+            ScaleNodeF = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","IjZgEqlhpbKOG2H0durqNn"));
+            DisplacementIntensityNode = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","D4xUWRfiyFJERVuBtYdIiV"));
+            DirectLightingInfluenceNode = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","ELmUzxqxC4bWzPjMiS7WCV"));
+            CavityNode = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","CgMCtTrg5R4CgF9hG7tHFB"));
+            DiffuseCavityNode = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","U7eMQBL3uxPXUkCa9bTZOn"));
+            SpecularCavityNode = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","Cb916dBNybUKaVgCRrTN8Y"));
+            AlphaNode = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(currentContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","RR2GoizaZPjPMKmCyogg67"));
 
             // These slots, the textures spread, Sampler, Scale and Material are given defaults
             // here but are never passed to the dispose helper in Dispose.
             Vector3Slot = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            __slot_UKS8qoc1EXRQLDL43HS3nk = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector4>();
-            __slot_QqZKY6uRg0aOaT4ydW7jAs = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
-            __slot_Mlh1asPG0dqP9YL2ppcZco = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
-            __slot_Mos6qXQcepmMGKrmjZ8SAn = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector4>();
-            __slot_OlcbU2zpPWROzUun0nCd3E = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
+            Vector4SlotA = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector4>();
+            FloatSlotA = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
+            FloatSlotB = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
+            Vector4SlotB = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector4>();
+            FloatSlotC = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
             FloatSlotD = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
-            __slot_PoOpEVdizYOL8EWYxieb9b = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
+            FloatSlotE = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
             textures = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
             // Sampler starts as null, not as a default sampler state. Anything reading it before
             // an input is assigned sees null.
@@ -69,7 +69,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             RegionDelegateA = global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, Vector4>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
             TriPlanarVector4A = global::_Fuse_Material_.Fuse.Material.TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<Vector4>.CreateDefault();
             TextureInB = global::_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C.CreateDefault();
-            __p_IaFfieknCD8LYMoLVfg20D = global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, float>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
+            RegionDelegateB = global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, float>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
             TriPlanarFloatA = global::_Fuse_Material_.Fuse.Material.TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<float>.CreateDefault();
             // This node is created only on the float chain that starts at TextureInB. It has the
             // float type, matching TriPlanarFloatA.
@@ -91,10 +91,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             RegionDelegateF = global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, Vector4>.CreateDefault<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
             TriPlanarVector4B = global::_Fuse_Material_.Fuse.Material.TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<Vector4>.CreateDefault();
             // This swizzle takes the X component of a Vector4 value.
-            __p_EYm7uetCqTALD3RQRITmlz = global::_Fuse_Core_.Fuse.Value.Swizzle.SwizzleX<Vector4>.CreateDefault();
+            SwizzleXNode = global::_Fuse_Core_.Fuse.Value.Swizzle.SwizzleX<Vector4>.CreateDefault();
             // This field starts as null and is still passed to the dispose helper, the same as
             // CelShadingModel.
-            __p_IoajaUygCr0OvbmS5r5i7y = null;
+            LambertModel = null;
             // The PBR material and its attribute nodes are all created here, so every one is
             // non-null before Dispose runs. The only exception is CelShadingModel.
             PbrMaterial = global::_Fuse_Material_.Fuse.Material.PBRMaterial_Fuse_Advanced_C.CreateDefault();
@@ -144,18 +144,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TriPlanarFloatD);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GainNodeB);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(OcclusionAttribute);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EYm7uetCqTALD3RQRITmlz);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SwizzleXNode);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RegionDelegateF);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextureInF);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TriPlanarVector4B);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(EmissiveAttribute);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(CelShadingModel);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IaFfieknCD8LYMoLVfg20D);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RegionDelegateB);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextureInB);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TriPlanarFloatA);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ZeroOneToMinusOneOneNode);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MetalnessAttribute);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IoajaUygCr0OvbmS5r5i7y);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LambertModel);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RegionDelegateA);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TriPlanarVector4A);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DiffuseAttribute);
@@ -173,25 +173,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextureInA);
                 // The 19 shader values come last, in the same order they were created in
                 // __CreateDefault__.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_FgGOkP1r3mnNGuXzNv3hdh);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_UfJY0ZbdkAKPuH0GzE9qoC);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_DEOHSH1lM5COCFKXUBzJhr);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_IpIDW82VEc7PUQmHdmBnqq);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_VOnYzDpPDb9PSJPJdJUgZ5);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SamplerNodeA);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SharpnessNode);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ScaleNodeA);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SamplerNodeB);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ScaleNodeB);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SamplerNodeC);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_TZkiTddrBCrP94pk2WCtff);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Ghwzx1GbothPNnUwaT9q1Q);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Qz9kO42xIw0L6wncqfaIes);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_I2owFsPb538PmeXs6HnrKb);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_ESKEex8oJZ2MebMAZ33bvr);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_FcgwU6v4CuuLEKDErZzHzk);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_IjZgEqlhpbKOG2H0durqNn);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_D4dTMHftsOMNOBwXrYrZaF);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_ELbKkttyZ2tNbRfMyB7UMB);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_CgVWeQxf4T0MpP1cE2oWRZ);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_U7bBSBW0ppSLOyTl3mSYMg);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Cb512sFBsgOMuEdZVdNF0U);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_RR2GoizaZPjPMKmCyogg67);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ScaleNodeC);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SamplerNodeD);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ScaleNodeD);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SamplerNodeE);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ScaleNodeE);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SamplerNodeF);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ScaleNodeF);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DisplacementIntensityNode);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DirectLightingInfluenceNode);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(CavityNode);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DiffuseCavityNode);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SpecularCavityNode);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(AlphaNode);
             }
         }
         

@@ -74,9 +74,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     bumpNodes = new BumpGlowNodes()
                     {
-                        GlowParamA = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("TGE9g6TMsjUMi6JLLBU6mC")),
-                        GlowParamB = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Cc3ii5X2M9tMW4I18O9vhD")),
-                        GlowParamC = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("ID4J0yLyq6zLl5cHFjADLY"))
+                        DepthValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("TGE9g6TMsjUMi6JLLBU6mC")),
+                        ShapeValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Cc3ii5X2M9tMW4I18O9vhD")),
+                        MaxRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("ID4J0yLyq6zLl5cHFjADLY"))
                     };
                     bumpNodes.BumpNode = Helper.CreateNodeById(context, "Bump", "Stride.Textures.Filter");
                     bumpNodes.NormalGlowNode = Helper.CreateNodeById(context, "NormalGlow", "Stride.Textures.Filter");
@@ -87,11 +87,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var glowNode = bumpNodes.NormalGlowNode;
                 Helper.WritePin<Texture>(glowNode.Inputs[0], ref textureIn);
                 _VL_Collections_.Collections.Spread._Operations_.Decons<float>(fxData, out var values);
-                var glowX = Helper.SetAndReturn<SetVarFloat, float>(bumpNodes.GlowParamA, Map(At(values, 0), -2f, 2f));
+                var glowX = Helper.SetAndReturn<SetVarFloat, float>(bumpNodes.DepthValue, Map(At(values, 0), -2f, 2f));
                 Helper.WritePin<SetVarFloat>(glowNode.Inputs[3], ref glowX);
-                var glowY = Helper.SetAndReturn<SetVarFloat, float>(bumpNodes.GlowParamB, Map(At(values, 1), -2f, 2f));
+                var glowY = Helper.SetAndReturn<SetVarFloat, float>(bumpNodes.ShapeValue, Map(At(values, 1), -2f, 2f));
                 Helper.WritePin<SetVarFloat>(glowNode.Inputs[4], ref glowY);
-                var glowZ = Helper.SetAndReturn<SetVarFloat, float>(bumpNodes.GlowParamC, Map(At(values, 2), 0f, 1f));
+                var glowZ = Helper.SetAndReturn<SetVarFloat, float>(bumpNodes.MaxRadiusValue, Map(At(values, 2), 0f, 1f));
                 Helper.WritePin<SetVarFloat>(glowNode.Inputs[5], ref glowZ);
                 Helper.ReadPin<Texture>(glowNode.Outputs[0], out var normalTexture);
                 Helper.WritePin<Texture>(bumpNode.Inputs[2], ref normalTexture);
@@ -240,17 +240,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     dots = new DotsState()
                     {
-                        DotsAmountValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("IjrXyAXmraSMUTJbrSSm62")),
-                        CellCountValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("GkBY67guVFVP9wrlCndq5R")),
+                        SmoothValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("IjrXyAXmraSMUTJbrSSm62")),
+                        PixelSizeValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("GkBY67guVFVP9wrlCndq5R")),
                         ScaleValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("L3I1k2WFCmZLIztcxZRjmW")),
                         StitchSizeValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QANm7wvOlBuMoa7M9Sl9d5")),
                         MaskDarkValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("TPFz1sXUhwTPQD6FcEMSvH")),
                         MaskLightValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("KrwgJ3dcXCcLorc1Z3gvOJ")),
-                        ScanlineValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("GDUXRAux37MMlcNjn3wjHM")),
-                        CurvatureValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("NiQl5YRKF8rNbse63eJNbz")),
-                        OffsetValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("GqrXtJagd8JQbO7sKvKt2W")),
+                        HardScanValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("GDUXRAux37MMlcNjn3wjHM")),
+                        HardPixValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("NiQl5YRKF8rNbse63eJNbz")),
+                        WarpValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("GqrXtJagd8JQbO7sKvKt2W")),
                         ResolutionValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("N1NBXWefSfRNdOukFG0QDV")),
-                        RingOffsetValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("DBCYRs3MFSKL2k3XkOtV4D"))
+                        DirectionValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("DBCYRs3MFSKL2k3XkOtV4D"))
                     };
                     dots.DotsNode = Helper.CreateNodeById(context, "Dots", "Stride.Textures.Filter");
                     dots.CrossStitchNode = Helper.CreateNodeById(context, "CrossStitch", "Stride.Textures.Filter");
@@ -259,18 +259,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     dots.RingBuffer = _VL_Addons_Stride_.Stride.TextureFX.Filter.Misc.RingBuffer_C.Create(Sub("RJ1u2EjYg3HNk7N6u9MoaK"));
                     dots.CrtNode = _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.CrtFilter.Create(Sub("UCHQBgnnxpbOZAwE9A6zE7"));
                 }
-                var ringVector = RingBufferVector;
+                var ringVector = DefaultOffset;
                 _VL_Collections_.Collections.Spread._Operations_.Decons<float>(fxData, out var values);
                 // The same cell count is used on both axes, so the dot grid stays square.
                 var cellCount = Map(At(values, 0), 1f, 64f);
-                var dotsAmount = Helper.SetAndReturn<SetVarFloat, float>(dots.DotsAmountValue, Map(At(values, 1), 0f, 1f));
+                var dotsAmount = Helper.SetAndReturn<SetVarFloat, float>(dots.SmoothValue, Map(At(values, 1), 0f, 1f));
                 var dotsNode = dots.DotsNode;
                 Helper.WritePin<Texture>(dotsNode.Inputs[0], ref polarOut);
                 var dotsFlag = false;
                 Helper.WritePin<bool>(dotsNode.Inputs[2], ref dotsFlag);
                 var dotsInverse = Not(Above(At(values, 2), 0.5f));
                 Helper.WritePin<bool>(dotsNode.Inputs[3], ref dotsInverse);
-                var cells = Helper.SetAndReturn<SetVarVector2, Vector2>(dots.CellCountValue, Join2(cellCount, cellCount));
+                var cells = Helper.SetAndReturn<SetVarVector2, Vector2>(dots.PixelSizeValue, Join2(cellCount, cellCount));
                 Helper.WritePin<SetVarVector2>(dotsNode.Inputs[4], ref cells);
                 Helper.WritePin<SetVarFloat>(dotsNode.Inputs[5], ref dotsAmount);
                 var scale = Helper.SetAndReturn<SetVarVector2, Vector2>(dots.ScaleValue, Join2(Map(At(values, 3), 0.1f, 2f), Map(At(values, 4), 0.1f, 2f)));
@@ -296,9 +296,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 crt = crt.SetTexture_(stitchTexture);
                 var maskDark = Helper.SetAndReturn<SetVarFloat, float>(dots.MaskDarkValue, At(values, 12));
                 var maskLight = Helper.SetAndReturn<SetVarFloat, float>(dots.MaskLightValue, At(values, 13));
-                var scanline = Helper.SetAndReturn<SetVarFloat, float>(dots.ScanlineValue, At(values, 14));
-                var curvature = Helper.SetAndReturn<SetVarFloat, float>(dots.CurvatureValue, Map(At(values, 19), -20f, 20f));
-                var crtOffset = Helper.SetAndReturn<SetVarVector2, Vector2>(dots.OffsetValue, Join2(Map(At(values, 15), -2f, 2f), Map(At(values, 16), -2f, 2f)));
+                var scanline = Helper.SetAndReturn<SetVarFloat, float>(dots.HardScanValue, At(values, 14));
+                var curvature = Helper.SetAndReturn<SetVarFloat, float>(dots.HardPixValue, Map(At(values, 19), -20f, 20f));
+                var crtOffset = Helper.SetAndReturn<SetVarVector2, Vector2>(dots.WarpValue, Join2(Map(At(values, 15), -2f, 2f), Map(At(values, 16), -2f, 2f)));
                 var resolution = Helper.SetAndReturn<SetVarVector2, Vector2>(dots.ResolutionValue, Join2(Map(At(values, 17), 20f, 100f), Map(At(values, 18), 20f, 100f)));
                 crt = crt.SetParameters(maskDark, maskLight, scanline, curvature, crtOffset, resolution);
                 crt = crt.Update_(Above(At(values, 11), 0.5f));
@@ -310,13 +310,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // example, 0.5 gives 64.5, which becomes 64. It is also stored so that a change
                 // forces a state copy.
                 var frameCount = Whole(Map(At(values, 10), 1f, 128f));
-                var ringOffset = Helper.SetAndReturn<SetVarVector2, Vector2>(dots.RingOffsetValue, ringVector);
+                var ringOffset = Helper.SetAndReturn<SetVarVector2, Vector2>(dots.DirectionValue, ringVector);
                 ring = ring.SetParameters(frameCount, ringOffset);
                 ring = ring.Update_(ringEnabled);
                 Texture ringTexture = default;
                 ring = ring.GetTexture_(ref ringTexture);
                 dotsOut = ringTexture;
-                if (!context.IsImmutable || !(Same(dotsNode, dots.DotsNode) && Same(stitchNode, dots.CrossStitchNode) && Same(crt, dots.CrtNode) && Same(ring, dots.RingBuffer) && frameCount == dots.FrameCount))
+                if (!context.IsImmutable || !(Same(dotsNode, dots.DotsNode) && Same(stitchNode, dots.CrossStitchNode) && Same(crt, dots.CrtNode) && Same(ring, dots.RingBuffer) && frameCount == dots.SlotIndex))
                 {
                     if (context.IsImmutable)
                         dots = new DotsState(dots);
@@ -324,7 +324,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     dots.CrossStitchNode = stitchNode;
                     dots.CrtNode = crt;
                     dots.RingBuffer = ring;
-                    dots.FrameCount = frameCount;
+                    dots.SlotIndex = frameCount;
                 }
             }
             else
@@ -333,14 +333,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
 
             // Effect 3: edge, erode, blur glow and posterize
-            var edge = Helper.Restore<EdgeState>(InterfaceRef4, context);
+            var edge = Helper.Restore<EdgeGlowState>(InterfaceRef4, context);
             Texture edgeOut;
             var edgeActive = IsSelected(3);
             if (edgeActive)
             {
                 if (edge == null)
                 {
-                    edge = new EdgeState()
+                    edge = new EdgeGlowState()
                     {
                         RadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("F8qxIHkbiC2NpikWxRHfcV")),
                         ThresholdValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("EU936ZLT3vNPvvRBp2shSC")),
@@ -426,7 +426,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (!context.IsImmutable || !(Same(edgeNode, edge.EdgeNode) && Same(erodeNode, edge.ErodeNode) && Same(blurNode, edge.BlurGlowNode) && Same(posterizeNode, edge.PosterizeNode) && levels == edge.SlotVector && Same(firstLfo, edge.FirstLfo) && Same(secondLfo, edge.LfoPinB) && Same(thirdLfo, edge.LfoPinC) && Same(fourthLfo, edge.FourthLfo)))
                 {
                     if (context.IsImmutable)
-                        edge = new EdgeState(edge);
+                        edge = new EdgeGlowState(edge);
                     edge.EdgeNode = edgeNode;
                     edge.ErodeNode = erodeNode;
                     edge.BlurGlowNode = blurNode;
@@ -452,13 +452,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     mosaic = new MosaicPinSet()
                     {
-                        DivisionsValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Eb3yL0ehl8RLljW99hDZzn")),
-                        RotationValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("P7sWFwZoLbDQae7xgsF1Xq")),
+                        IterationZoomValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Eb3yL0ehl8RLljW99hDZzn")),
+                        KaleidoscopeRotationValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("P7sWFwZoLbDQae7xgsF1Xq")),
                         ZoomValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("FOVcwxWfG9hQEYuwIihpdJ")),
-                        AngleValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Tgk8zKMMxGoMYUKWPwItua")),
+                        CellRotationValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Tgk8zKMMxGoMYUKWPwItua")),
                         CellsValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("QWW9pIoSHKILJ1IHc7aO2l")),
-                        MosaicAmountValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("STELNy12qztL0CPx9O9rws")),
-                        CellScaleValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("KHiJtDGqu6aM3VFDLeG9zX"))
+                        MosaicRotationValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("STELNy12qztL0CPx9O9rws")),
+                        ScalingValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("KHiJtDGqu6aM3VFDLeG9zX"))
                     };
                     mosaic.MosaicPin = Helper.CreateNodeById(context, "Mosaic", "Stride.Textures.Filter");
                     mosaic.KaleidoscopePin = Helper.CreateNodeById(context, "Kaleidoscope", "Stride.Textures.Filter");
@@ -479,13 +479,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.WritePin<Vector2>(kaleidoscopeNode.Inputs[10], ref kaleidoscopeScale);
                 var kaleidoscopeFlag = true;
                 Helper.WritePin<bool>(kaleidoscopeNode.Inputs[11], ref kaleidoscopeFlag);
-                var divisions = Helper.SetAndReturn<SetVarFloat, float>(mosaic.DivisionsValue, Map(At(values, 3), 1f, 2f));
+                var divisions = Helper.SetAndReturn<SetVarFloat, float>(mosaic.IterationZoomValue, Map(At(values, 3), 1f, 2f));
                 Helper.WritePin<SetVarFloat>(kaleidoscopeNode.Inputs[12], ref divisions);
-                var rotation = Helper.SetAndReturn<SetVarFloat, float>(mosaic.RotationValue, At(values, 4));
+                var rotation = Helper.SetAndReturn<SetVarFloat, float>(mosaic.KaleidoscopeRotationValue, At(values, 4));
                 Helper.WritePin<SetVarFloat>(kaleidoscopeNode.Inputs[13], ref rotation);
                 var zoom = Helper.SetAndReturn<SetVarFloat, float>(mosaic.ZoomValue, Map(At(values, 5), -1f, 1f));
                 Helper.WritePin<SetVarFloat>(kaleidoscopeNode.Inputs[14], ref zoom);
-                var angle = Helper.SetAndReturn<SetVarFloat, float>(mosaic.AngleValue, At(values, 10));
+                var angle = Helper.SetAndReturn<SetVarFloat, float>(mosaic.CellRotationValue, At(values, 10));
                 Helper.WritePin<SetVarFloat>(kaleidoscopeNode.Inputs[15], ref angle);
                 Helper.WritePin<bool>(kaleidoscopeNode.Inputs[22], ref kaleidoscopeEnabled);
                 Helper.ReadPin<Texture>(kaleidoscopeNode.Outputs[0], out var kaleidoscopeTexture);
@@ -498,9 +498,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.WritePin<bool>(mosaicNode.Inputs[3], ref mosaicFlag);
                 var cellsVar = Helper.SetAndReturn<SetVarVector2, Vector2>(mosaic.CellsValue, Join2(Map(At(values, 14), 1f, 20f), Map(At(values, 15), 1f, 20f)));
                 Helper.WritePin<SetVarVector2>(mosaicNode.Inputs[4], ref cellsVar);
-                var mosaicAmount = Helper.SetAndReturn<SetVarFloat, float>(mosaic.MosaicAmountValue, At(values, 17));
+                var mosaicAmount = Helper.SetAndReturn<SetVarFloat, float>(mosaic.MosaicRotationValue, At(values, 17));
                 Helper.WritePin<SetVarFloat>(mosaicNode.Inputs[5], ref mosaicAmount);
-                var cellScale = Helper.SetAndReturn<SetVarVector2, Vector2>(mosaic.CellScaleValue, Join2(Map(At(values, 18), 0.01f, 10f), Map(At(values, 19), 0.01f, 10f)));
+                var cellScale = Helper.SetAndReturn<SetVarVector2, Vector2>(mosaic.ScalingValue, Join2(Map(At(values, 18), 0.01f, 10f), Map(At(values, 19), 0.01f, 10f)));
                 Helper.WritePin<SetVarVector2>(mosaicNode.Inputs[6], ref cellScale);
                 Helper.WritePin<bool>(mosaicNode.Inputs[12], ref mosaicEnabled);
                 Helper.ReadPin<Texture>(mosaicNode.Outputs[0], out mosaicOut);
@@ -526,15 +526,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     tunnel = new MagnifyPinSet()
                     {
-                        TunnelTimeValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("PJPpqJ7TvOtPQECLgYzRud")),
-                        TunnelRotationValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("KqRSkOJLTfCQKbPem29jKf")),
-                        TunnelDepthValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QNv9J7cbqFlNvXAa1XuPDx")),
-                        TunnelOffsetValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("KdPoLJmphU6NJFlUcUu4Qs")),
-                        TunnelScaleValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QFBBeuAeiexM3OTvRUcsxX")),
-                        TunnelColorValue = Helper.CreateMonadicValue<SetVarColor, Color4>(Sub("QZzMiVHOsXnPZU0cMXCh6D")),
+                        TimeValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("PJPpqJ7TvOtPQECLgYzRud")),
+                        RotationValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("KqRSkOJLTfCQKbPem29jKf")),
+                        DistanceValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QNv9J7cbqFlNvXAa1XuPDx")),
+                        OffsetValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("KdPoLJmphU6NJFlUcUu4Qs")),
+                        FogDistanceValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QFBBeuAeiexM3OTvRUcsxX")),
+                        FogColorValue = Helper.CreateMonadicValue<SetVarColor, Color4>(Sub("QZzMiVHOsXnPZU0cMXCh6D")),
                         InnerRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Lwa35qZJjYfQHCv3Nh9XHc")),
                         OuterRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("EVS5Rr9cxRYMBulLU2fxB6")),
-                        MagnifyFactorValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Efuj2zVTtueM9e9MMWscNp"))
+                        OuterRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Efuj2zVTtueM9e9MMWscNp"))
                     };
                     tunnel.MagnifyPin = Helper.CreateNodeById(context, "Magnify", "Stride.Textures.Filter");
                     tunnel.TunnelsPin = Helper.CreateNodeById(context, "Tunnels", "Stride.Textures.Filter");
@@ -558,17 +558,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // still resets the oscillator whatever the envelope is.
                 var speed = Minus(Map(At(values, 8), 0f, 10f), Map(envelope, 0f, 0.9f));
                 var lfo = StepLfo(tunnel.LfoPin, speed, Or(IsZero(At(values, 8)), false), out var tunnelPhase, out _);
-                var tunnelTime = Helper.SetAndReturn<SetVarFloat, float>(tunnel.TunnelTimeValue, Map(tunnelPhase, -10f, 10f));
+                var tunnelTime = Helper.SetAndReturn<SetVarFloat, float>(tunnel.TimeValue, Map(tunnelPhase, -10f, 10f));
                 Helper.WritePin<SetVarFloat>(tunnelNode.Inputs[4], ref tunnelTime);
-                var tunnelRotation = Helper.SetAndReturn<SetVarFloat, float>(tunnel.TunnelRotationValue, Map(At(values, 9), -1.6f, 1.6f));
+                var tunnelRotation = Helper.SetAndReturn<SetVarFloat, float>(tunnel.RotationValue, Map(At(values, 9), -1.6f, 1.6f));
                 Helper.WritePin<SetVarFloat>(tunnelNode.Inputs[5], ref tunnelRotation);
-                var tunnelDepth = Helper.SetAndReturn<SetVarFloat, float>(tunnel.TunnelDepthValue, Map(At(values, 10), -5f, 10f));
+                var tunnelDepth = Helper.SetAndReturn<SetVarFloat, float>(tunnel.DistanceValue, Map(At(values, 10), -5f, 10f));
                 Helper.WritePin<SetVarFloat>(tunnelNode.Inputs[6], ref tunnelDepth);
-                var tunnelOffset = Helper.SetAndReturn<SetVarFloat, float>(tunnel.TunnelOffsetValue, Map(At(values, 11), -1f, 1f));
+                var tunnelOffset = Helper.SetAndReturn<SetVarFloat, float>(tunnel.OffsetValue, Map(At(values, 11), -1f, 1f));
                 Helper.WritePin<SetVarFloat>(tunnelNode.Inputs[7], ref tunnelOffset);
-                var tunnelScale = Helper.SetAndReturn<SetVarFloat, float>(tunnel.TunnelScaleValue, Map(At(values, 12), 0.01f, 3f));
+                var tunnelScale = Helper.SetAndReturn<SetVarFloat, float>(tunnel.FogDistanceValue, Map(At(values, 12), 0.01f, 3f));
                 Helper.WritePin<SetVarFloat>(tunnelNode.Inputs[8], ref tunnelScale);
-                var tunnelColor = Helper.SetAndReturn<SetVarColor, Color4>(tunnel.TunnelColorValue, FromHsv(At(values, 13), At(values, 14), At(values, 15), 0.8f));
+                var tunnelColor = Helper.SetAndReturn<SetVarColor, Color4>(tunnel.FogColorValue, FromHsv(At(values, 13), At(values, 14), At(values, 15), 0.8f));
                 Helper.WritePin<SetVarColor>(tunnelNode.Inputs[9], ref tunnelColor);
                 var tunnelEnabled = Above(At(values, 6), 0.5f);
                 Helper.WritePin<bool>(tunnelNode.Inputs[15], ref tunnelEnabled);
@@ -581,7 +581,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.WritePin<SetVarFloat>(magnifyNode.Inputs[3], ref innerRadius);
                 var outerRadius = Helper.SetAndReturn<SetVarFloat, float>(tunnel.OuterRadiusValue, Map(At(values, 4), 0f, 5f));
                 Helper.WritePin<SetVarFloat>(magnifyNode.Inputs[4], ref outerRadius);
-                var magnifyFactor = Helper.SetAndReturn<SetVarFloat, float>(tunnel.MagnifyFactorValue, Map(At(values, 5), 0f, 1.5f));
+                var magnifyFactor = Helper.SetAndReturn<SetVarFloat, float>(tunnel.OuterRadiusValue, Map(At(values, 5), 0f, 1.5f));
                 Helper.WritePin<SetVarFloat>(magnifyNode.Inputs[5], ref magnifyFactor);
                 Helper.WritePin<bool>(magnifyNode.Inputs[11], ref magnifyEnabled);
                 Helper.ReadPin<Texture>(magnifyNode.Outputs[0], out var magnifyTexture);
@@ -629,23 +629,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     distort = new DistortState()
                     {
-                        BubbleTimeValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("DvD08JGK2rVNhbUKQNMSf9")),
-                        BubbleScaleValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("VcXhSCbfv18Lsy6Yrl2q4d")),
+                        Time = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("DvD08JGK2rVNhbUKQNMSf9")),
+                        Frequency = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("VcXhSCbfv18Lsy6Yrl2q4d")),
                         Contrast = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("SNCknKRADXdLNqYXvFLKUJ")),
-                        FlowStrengthValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("ExXcjaJPnpqLV4HRD0oSpK")),
-                        FlowSpeedValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("PR3tFpiIKXSPOXzY0NnmRG")),
-                        TimeOffsetValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("DVMJV6tC4I5MpEK6UTFLso")),
-                        NormalStrengthValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("DCFWSRRzV2DPwjj2v3y7uE")),
-                        NormalRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QfvKn8kDCgcL8OvpW4Rrbe")),
-                        MultiplierValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("EfLb60AkUGkLg4y29sX0nh")),
-                        DilateAmountValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("CRi43e4R5KFLNoTERXmUt2")),
-                        EchoAmountValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("D34MxY6ovpEM24VHOphHvj")),
-                        EchoDecayValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("PJKtTi24RejOAcNTHCA3cT")),
-                        CenterSlot = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(),
-                        DrosteCenterValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("Cj053IctqtgNezbBbNCK7c")),
+                        Amount = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("ExXcjaJPnpqLV4HRD0oSpK")),
+                        MapSmooth = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("PR3tFpiIKXSPOXzY0NnmRG")),
+                        AddInput2 = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("DVMJV6tC4I5MpEK6UTFLso")),
+                        Radius = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("DCFWSRRzV2DPwjj2v3y7uE")),
+                        Depth = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QfvKn8kDCgcL8OvpW4Rrbe")),
+                        MultiplyInput2 = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("EfLb60AkUGkLg4y29sX0nh")),
+                        Separation = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("CRi43e4R5KFLNoTERXmUt2")),
+                        Speed = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("D34MxY6ovpEM24VHOphHvj")),
+                        Fade = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("PJKtTi24RejOAcNTHCA3cT")),
+                        Vector2SlotI0EGR = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(),
+                        Center = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("Cj053IctqtgNezbBbNCK7c")),
                         Twirl = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("LkbzhgC9KdfQOiMawLbMtV"))
                     };
-                    var integratorStart = DistortIntegratorStart;
+                    var integratorStart = ZeroFactor;
                     distort.DistortFlow = _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Distort_Flow_C.Create(Sub("COdGUiKk6IyLLsCzkGJq7W"));
                     distort.BubbleNoise = _VL_Addons_Stride_.Stride.TextureFX.Source.Noise.BubbleNoise_C.Create(Sub("CthUdmd0QeVOskZTILR23V"));
                     // The integrator starts from DistortIntegratorStart only on creation. After
@@ -661,7 +661,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     distort.TextureValueMapInput = _VL_Addons_Stride_.Stride.TextureFX.Inputs.ValueMap_GUehiHSdActPTNPUNnVyiq.Create(Sub("TmZqvCs47HrPQzhZS81TMl"));
                     distort.MultiplyValue = _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Operations.OperatorMultiply_VBMyNtatVpwMyhKFHrKpuZ<float>.Create(Sub("D1QrH0scjhbN3zL5PowQLl"));
                 }
-                var multiplier = DistortMultiplier;
+                var multiplier = NegativeFactor;
                 _VL_Collections_.Collections.Spread._Operations_.Decons<float>(fxData, out var values);
                 var flowEnabled = Above(At(values, 0), 0.5f);
                 var flow = distort.DistortFlow;
@@ -673,8 +673,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var integrator = distort.Integrator;
                 integrator = integrator.Step<AdaptiveImplementations>(frequency);
                 integrator = integrator.GetValue(out var time);
-                var bubbleTime = Helper.SetAndReturn<SetVarFloat, float>(distort.BubbleTimeValue, time);
-                var bubbleScale = Helper.SetAndReturn<SetVarFloat, float>(distort.BubbleScaleValue, Map(At(values, 4), 0.1f, 5f));
+                var bubbleTime = Helper.SetAndReturn<SetVarFloat, float>(distort.Time, time);
+                var bubbleScale = Helper.SetAndReturn<SetVarFloat, float>(distort.Frequency, Map(At(values, 4), 0.1f, 5f));
                 var contrast = Helper.SetAndReturn<SetVarFloat, float>(distort.Contrast, Map(At(values, 5), -1.5f, 1.5f));
                 var bubbles = distort.BubbleNoise;
                 bubbles = bubbles.SetParameters(BackgroundColor, BubbleColor, bubbleTime, bubbleScale, contrast);
@@ -686,9 +686,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 bubbles = bubbles.GetTexture_(ref bubbleTexture);
                 var flowSteps = Whole(Map(At(values, 1), 1f, 500f));
                 var flowStrength = Map(At(values, 2), 0f, 2f);
-                var flowStrengthVar = Helper.SetAndReturn<SetVarFloat, float>(distort.FlowStrengthValue, flowStrength);
+                var flowStrengthVar = Helper.SetAndReturn<SetVarFloat, float>(distort.Amount, flowStrength);
                 var flowSpeed = Map(At(values, 3), 0.01f, 1f);
-                var flowSpeedVar = Helper.SetAndReturn<SetVarFloat, float>(distort.FlowSpeedValue, flowSpeed);
+                var flowSpeedVar = Helper.SetAndReturn<SetVarFloat, float>(distort.MapSmooth, flowSpeed);
                 flow = flow.SetParameters(bubbleTexture, flowSteps, flowStrengthVar, flowSpeedVar);
                 flow = flow.Update_(flowEnabled);
                 Texture flowTexture = default;
@@ -697,7 +697,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The same integrated time is added to the mapped noise channel. That sum then
                 // feeds both components of the Droste offset vector, once directly and once
                 // multiplied.
-                var timeOffset = Helper.SetAndReturn<SetVarFloat, float>(distort.TimeOffsetValue, time);
+                var timeOffset = Helper.SetAndReturn<SetVarFloat, float>(distort.AddInput2, time);
                 var valueMap = distort.TextureValueMapInput;
                 VL.Stride.Shaders.ShaderFX.DeclSampler noSampler = null;
                 SetVarFloat mappedValue = default;
@@ -710,14 +710,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var normalMap = distort.NormalMap;
                 normalMap = normalMap.SetTexture_(bubbleTexture);
                 var normalStrength = Map(At(values, 12), 1f, 10f);
-                var normalStrengthVar = Helper.SetAndReturn<SetVarFloat, float>(distort.NormalStrengthValue, normalStrength);
+                var normalStrengthVar = Helper.SetAndReturn<SetVarFloat, float>(distort.Radius, normalStrength);
                 var normalRadius = Map(At(values, 13), 0.1f, 5f);
-                var normalRadiusVar = Helper.SetAndReturn<SetVarFloat, float>(distort.NormalRadiusValue, normalRadius);
+                var normalRadiusVar = Helper.SetAndReturn<SetVarFloat, float>(distort.Depth, normalRadius);
                 normalMap = normalMap.SetParameters(normalStrengthVar, normalRadiusVar);
                 normalMap = normalMap.Update_(true);
                 Texture normalTexture = default;
                 normalMap = normalMap.GetTexture_(ref normalTexture);
-                var multiplierVar = Helper.SetAndReturn<SetVarFloat, float>(distort.MultiplierValue, multiplier);
+                var multiplierVar = Helper.SetAndReturn<SetVarFloat, float>(distort.MultiplyInput2, multiplier);
                 var multiply = distort.MultiplyValue;
                 multiply = multiply.Update<AdaptiveImplementations>(sum, multiplierVar, out var product);
                 var vector2Value = distort.Vector2Value;
@@ -729,17 +729,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The 0..1 slot maps to 0..2.5 and is truncated to a morphology ordinal in 0..2.
                 var dilateTypeIndex = Whole(Map(At(values, 8), 0f, 2.5f));
                 _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.MorphologyType>(dilateTypeIndex, out var dilateType);
-                var dilateAmount = Helper.SetAndReturn<SetVarFloat, float>(distort.DilateAmountValue, Map(At(values, 10), 0.1f, 10f));
-                dilate = dilate.SetParameters(dilateSize, dilateType, dilateAmount, DilateThreshold, materialValue);
+                var dilateAmount = Helper.SetAndReturn<SetVarFloat, float>(distort.Separation, Map(At(values, 10), 0.1f, 10f));
+                dilate = dilate.SetParameters(dilateSize, dilateType, dilateAmount, SecondaryMinThreshold, materialValue);
                 dilate = dilate.Update_(Above(At(values, 7), 0.5f));
                 Texture dilateTexture = default;
                 dilate = dilate.GetTexture_(ref dilateTexture);
                 var echo = distort.DisplaceEcho;
                 echo = echo.SetTexture_(dilateTexture);
                 var echoAmount = Map(At(values, 14), 0.001f, 0.1f);
-                var echoAmountVar = Helper.SetAndReturn<SetVarFloat, float>(distort.EchoAmountValue, echoAmount);
+                var echoAmountVar = Helper.SetAndReturn<SetVarFloat, float>(distort.Speed, echoAmount);
                 var echoDecay = At(values, 15);
-                var echoDecayVar = Helper.SetAndReturn<SetVarFloat, float>(distort.EchoDecayValue, echoDecay);
+                var echoDecayVar = Helper.SetAndReturn<SetVarFloat, float>(distort.Fade, echoDecay);
                 echo = echo.SetParameters(normalTexture, echoAmountVar, echoDecayVar, false);
                 echo = echo.Update_(Above(At(values, 11), 0.5f));
                 Texture echoTexture = default;
@@ -748,7 +748,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 droste = droste.SetTexture_(echoTexture);
                 _CoreLibBasics_.Primitive.Int2._Operations_.Int2_Create(Whole(Map(At(values, 17), 1f, 20f)), Whole(Map(At(values, 18), 1f, 20f)), out var drosteRepeats);
                 var drosteCenter = Join2(Map(At(values, 20), -0.5f, 0.5f), Map(At(values, 21), -0.5f, 0.5f));
-                var drosteCenterVar = Helper.SetAndReturn<SetVarVector2, Vector2>(distort.DrosteCenterValue, drosteCenter);
+                var drosteCenterVar = Helper.SetAndReturn<SetVarVector2, Vector2>(distort.Center, drosteCenter);
                 var twirl = Helper.SetAndReturn<SetVarFloat, float>(distort.Twirl, Map(At(values, 19), 0.09f, 1f));
                 droste = droste.SetParameters(drosteRepeats, offsetVector, drosteCenterVar, twirl);
                 droste = droste.Update_(Above(At(values, 16), 0.5f));
@@ -757,7 +757,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 distortOut = drosteTexture;
                 // Plain value slots are compared by value alongside the node identities. A changed
                 // parameter alone then still forces a copy in an immutable context.
-                if (!context.IsImmutable || !(Same(flow, distort.DistortFlow) && frequency == distort.FloatSlotCA53c && Same(integrator, distort.Integrator) && Same(bubbles, distort.BubbleNoise) && flowSteps == distort.IntSlotHVGYF && flowStrength == distort.FloatSlotElGjw && flowSpeed == distort.FloatSlotVrKfn && Same(valueMap, distort.TextureValueMapInput) && Same(addValue, distort.AddValue) && Same(materialMap, distort.MaterialValueMap) && Same(normalMap, distort.NormalMap) && normalStrength == distort.FloatSlotMludC && normalRadius == distort.FloatSlotT2JTv && Same(multiply, distort.MultiplyValue) && Same(vector2Value, distort.Vector2Value) && Same(dilate, distort.Dilate) && dilateTypeIndex == distort.IntSlotR2zfh && Same(echo, distort.DisplaceEcho) && echoAmount == distort.FloatSlotQY5jc && echoDecay == distort.FloatSlotSnbsH && Same(droste, distort.Droste) && drosteCenter == distort.CenterSlot))
+                if (!context.IsImmutable || !(Same(flow, distort.DistortFlow) && frequency == distort.FloatSlotCA53c && Same(integrator, distort.Integrator) && Same(bubbles, distort.BubbleNoise) && flowSteps == distort.IntSlotHVGYF && flowStrength == distort.FloatSlotElGjw && flowSpeed == distort.FloatSlotVrKfn && Same(valueMap, distort.TextureValueMapInput) && Same(addValue, distort.AddValue) && Same(materialMap, distort.MaterialValueMap) && Same(normalMap, distort.NormalMap) && normalStrength == distort.FloatSlotMludC && normalRadius == distort.FloatSlotT2JTv && Same(multiply, distort.MultiplyValue) && Same(vector2Value, distort.Vector2Value) && Same(dilate, distort.Dilate) && dilateTypeIndex == distort.IntSlotR2zfh && Same(echo, distort.DisplaceEcho) && echoAmount == distort.FloatSlotQY5jc && echoDecay == distort.FloatSlotSnbsH && Same(droste, distort.Droste) && drosteCenter == distort.Vector2SlotI0EGR))
                 {
                     if (context.IsImmutable)
                         distort = new DistortState(distort);
@@ -782,7 +782,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     distort.FloatSlotQY5jc = echoAmount;
                     distort.FloatSlotSnbsH = echoDecay;
                     distort.Droste = droste;
-                    distort.CenterSlot = drosteCenter;
+                    distort.Vector2SlotI0EGR = drosteCenter;
                 }
             }
             else
@@ -799,22 +799,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     glow = new GlowState()
                     {
-                        BubbleScaleValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("P7co6nzkE35P2ts4MqIE3W")),
-                        BubbleTimeValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("DIILCFkBg2aOd7IZ0emwry")),
-                        BubbleContrastValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("PRbHr6JRkbeOXXd95bbJq9")),
-                        GlowParamA = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("ADAXQ5Sddh7PvlvrrSZP3e")),
-                        GlowParamB = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("KRWW4YaPE15M6M0q5Vi9j7")),
-                        GlowParamC = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("AY3DLZeewCCOCWlcgyVjpD")),
-                        GlowParamD = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("UGeyonZOsFfNJBSoCBFKsb")),
-                        GlowParamE = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("UmGutFgpN85Nl9kdMvzKE2")),
+                        FrequencyInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("P7co6nzkE35P2ts4MqIE3W")),
+                        TimeInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("DIILCFkBg2aOd7IZ0emwry")),
+                        ContrastInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("PRbHr6JRkbeOXXd95bbJq9")),
+                        ShapeInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("ADAXQ5Sddh7PvlvrrSZP3e")),
+                        HighlightBoostInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("KRWW4YaPE15M6M0q5Vi9j7")),
+                        ExposureInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("AY3DLZeewCCOCWlcgyVjpD")),
+                        SaturationInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("UGeyonZOsFfNJBSoCBFKsb")),
+                        AutoExposureFactorInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("UmGutFgpN85Nl9kdMvzKE2")),
                         MaxRadiusInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("BP5UvdFqJQpQMZuMyRJ2Fy")),
-                        GlowPassesValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("LgcpjjzXpuhNcEHBnCILaS")),
-                        CenterValue = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("UqaFlE9Jo9cOiqjOEqsulG")),
-                        RadialStrengthValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("GKAXp3gSzJAMOCOkzcmDCA")),
-                        RadialFalloffValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Kq6GvKCSa5JOGB0UQOP1cL")),
-                        RadialLengthValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("JDAWEr1yqucOQVNeWkI1S0"))
+                        PreBlurWidthInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("LgcpjjzXpuhNcEHBnCILaS")),
+                        DirectionInput = Helper.CreateMonadicValue<SetVarVector2, Vector2>(Sub("UqaFlE9Jo9cOiqjOEqsulG")),
+                        WeightInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("GKAXp3gSzJAMOCOkzcmDCA")),
+                        SecondExposureInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Kq6GvKCSa5JOGB0UQOP1cL")),
+                        DecayInput = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("JDAWEr1yqucOQVNeWkI1S0"))
                     };
-                    var integratorStart = GlowIntegratorStart;
+                    var integratorStart = SecondaryZeroFactor;
                     glow.BubbleNoiseNode = _VL_Addons_Stride_.Stride.TextureFX.Source.Noise.BubbleNoise_C.Create(Sub("K70VwBL6k3fNkOCc4YiJVv"));
                     glow.IntegratorNode = _CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<float>.Create<AdaptiveImplementations>(Sub("J5FzA27UG7aQOFaLrRzzMy"), integratorStart);
                     glow.ValueMapNode = _VL_Addons_Stride_.Stride.TextureFX.Inputs.ValueMap_GUehiHSdActPTNPUNnVyiq.Create(Sub("Cwxz3kSfUtuQJgUiaMT8G0"));
@@ -824,13 +824,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 }
                 _VL_Collections_.Collections.Spread._Operations_.Decons<float>(fxData, out var values);
                 var radialLength = Map(At(values, 16), 0.01f, 2f);
-                var bubbleScale = Helper.SetAndReturn<SetVarFloat, float>(glow.BubbleScaleValue, Map(At(values, 0), 0.1f, 5f));
+                var bubbleScale = Helper.SetAndReturn<SetVarFloat, float>(glow.FrequencyInput, Map(At(values, 0), 0.1f, 5f));
                 var frequency = Plus(Map(At(values, 2), 0f, 0.38f), Map(adsr, 0f, 0.5f));
                 var integrator = glow.IntegratorNode;
                 integrator = integrator.Step<AdaptiveImplementations>(frequency);
                 integrator = integrator.GetValue(out var time);
-                var bubbleTime = Helper.SetAndReturn<SetVarFloat, float>(glow.BubbleTimeValue, time);
-                var bubbleContrast = Helper.SetAndReturn<SetVarFloat, float>(glow.BubbleContrastValue, Map(At(values, 1), -1.5f, 1.5f));
+                var bubbleTime = Helper.SetAndReturn<SetVarFloat, float>(glow.TimeInput, time);
+                var bubbleContrast = Helper.SetAndReturn<SetVarFloat, float>(glow.ContrastInput, Map(At(values, 1), -1.5f, 1.5f));
                 var bubbles = glow.BubbleNoiseNode;
                 bubbles = bubbles.SetParameters(SecondaryBackgroundColor, SecondaryBubbleColor, bubbleTime, bubbleScale, bubbleContrast);
                 // The source texture for the glow also comes from Info on the incoming frame, and
@@ -848,16 +848,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 SetVarFloat glowMask = default;
                 secondValueMap = secondValueMap.Update(bubbleTexture, SecondaryChannelType, noSampler, ref glowMask);
                 var param4 = At(values, 4);
-                var glowA = Helper.SetAndReturn<SetVarFloat, float>(glow.GlowParamA, param4);
+                var glowA = Helper.SetAndReturn<SetVarFloat, float>(glow.ShapeInput, param4);
                 var param5 = At(values, 5);
-                var glowB = Helper.SetAndReturn<SetVarFloat, float>(glow.GlowParamB, param5);
+                var glowB = Helper.SetAndReturn<SetVarFloat, float>(glow.HighlightBoostInput, param5);
                 var param6 = At(values, 6);
-                var glowC = Helper.SetAndReturn<SetVarFloat, float>(glow.GlowParamC, param6);
+                var glowC = Helper.SetAndReturn<SetVarFloat, float>(glow.ExposureInput, param6);
                 var param7 = At(values, 7);
-                var glowD = Helper.SetAndReturn<SetVarFloat, float>(glow.GlowParamD, param7);
-                var glowE = Helper.SetAndReturn<SetVarFloat, float>(glow.GlowParamE, At(values, 8));
+                var glowD = Helper.SetAndReturn<SetVarFloat, float>(glow.SaturationInput, param7);
+                var glowE = Helper.SetAndReturn<SetVarFloat, float>(glow.AutoExposureFactorInput, At(values, 8));
                 var maxRadius = Helper.SetAndReturn<SetVarFloat, float>(glow.MaxRadiusInput, At(values, 9));
-                var passes = Helper.SetAndReturn<SetVarFloat, float>(glow.GlowPassesValue, Map(At(values, 10), 1f, 20f));
+                var passes = Helper.SetAndReturn<SetVarFloat, float>(glow.PreBlurWidthInput, Map(At(values, 10), 1f, 20f));
                 glowFilter = glowFilter.SetParameters(true, TextureSampler, glowMask, glowA, glowB, glowC, glowD, glowE, maxRadius, passes);
                 glowFilter = glowFilter.Update_(glowEnabled);
                 Texture glowTexture = default;
@@ -867,19 +867,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 valueMap = valueMap.Update(bubbleTexture, TertiaryChannelType, noSampler, ref radialMask);
                 var radial = glow.RadialGlowNode;
                 radial = radial.SetTexture_(glowTexture);
-                var radialCenter = Helper.SetAndReturn<SetVarVector2, Vector2>(glow.CenterValue, Join2(Map(At(values, 12), -0.5f, 0.5f), Map(At(values, 13), -0.5f, 0.5f)));
-                var radialStrength = Helper.SetAndReturn<SetVarFloat, float>(glow.RadialStrengthValue, Map(At(values, 14), 0f, 2f));
-                var radialFalloff = Helper.SetAndReturn<SetVarFloat, float>(glow.RadialFalloffValue, At(values, 15));
-                var radialLengthVar = Helper.SetAndReturn<SetVarFloat, float>(glow.RadialLengthValue, radialLength);
+                var radialCenter = Helper.SetAndReturn<SetVarVector2, Vector2>(glow.DirectionInput, Join2(Map(At(values, 12), -0.5f, 0.5f), Map(At(values, 13), -0.5f, 0.5f)));
+                var radialStrength = Helper.SetAndReturn<SetVarFloat, float>(glow.WeightInput, Map(At(values, 14), 0f, 2f));
+                var radialFalloff = Helper.SetAndReturn<SetVarFloat, float>(glow.SecondExposureInput, At(values, 15));
+                var radialLengthVar = Helper.SetAndReturn<SetVarFloat, float>(glow.DecayInput, radialLength);
                 // The first argument is a fixed value of 64, not a slot value.
-                radial = radial.SetParameters(64, radialCenter, radialMask, radialStrength, radialFalloff, radialLengthVar, GlowColor);
+                radial = radial.SetParameters(64, radialCenter, radialMask, radialStrength, radialFalloff, radialLengthVar, SecondaryForegroundColor);
                 radial = radial.Update_(Above(At(values, 11), 0.5f));
                 Texture radialTexture = default;
                 radial = radial.GetTexture_(ref radialTexture);
                 glowOut = radialTexture;
                 // Only the raw slots 4..7 are kept for comparison here. The other glow parameters
                 // go through their SetVar objects, which the state already holds.
-                if (!context.IsImmutable || !(frequency == glow.FrequencyStoredValue && Same(integrator, glow.IntegratorNode) && Same(bubbles, glow.BubbleNoiseNode) && Same(glowFilter, glow.GlowNode) && Same(secondValueMap, glow.SecondValueMapNode) && param4 == glow.FloatSlotQSLo3 && param5 == glow.FloatSlotIzFOs && param6 == glow.FloatSlotTsSrX && param7 == glow.FloatSlotN8AhG && Same(valueMap, glow.ValueMapNode) && Same(radial, glow.RadialGlowNode)))
+                if (!context.IsImmutable || !(frequency == glow.FrequencyStoredValue && Same(integrator, glow.IntegratorNode) && Same(bubbles, glow.BubbleNoiseNode) && Same(glowFilter, glow.GlowNode) && Same(secondValueMap, glow.SecondValueMapNode) && param4 == glow.StoredValue1 && param5 == glow.StoredValue2 && param6 == glow.StoredValue3 && param7 == glow.StoredValue4 && Same(valueMap, glow.ValueMapNode) && Same(radial, glow.RadialGlowNode)))
                 {
                     if (context.IsImmutable)
                         glow = new GlowState(glow);
@@ -888,10 +888,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     glow.BubbleNoiseNode = bubbles;
                     glow.GlowNode = glowFilter;
                     glow.SecondValueMapNode = secondValueMap;
-                    glow.FloatSlotQSLo3 = param4;
-                    glow.FloatSlotIzFOs = param5;
-                    glow.FloatSlotTsSrX = param6;
-                    glow.FloatSlotN8AhG = param7;
+                    glow.StoredValue1 = param4;
+                    glow.StoredValue2 = param5;
+                    glow.StoredValue3 = param6;
+                    glow.StoredValue4 = param7;
                     glow.ValueMapNode = valueMap;
                     glow.RadialGlowNode = radial;
                 }
@@ -907,18 +907,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // IsSelected reads the selection stored before that. A change of selectorValue
             // therefore reaches the effect stages two calls later.
             _VL_Collections_.Collections.Spread._Operations_.SetSlice<bool>(baseBooleans, true, selector, out var newSelection);
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(FxNames, "", selector, out var newFxName);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(BumpModeNames, "", selector, out var newFxName);
             // These are eleven label lists in order, one for each effect index 0..7 followed by
             // three spare slots. The Switch picks one by the stored selector.
-            var builder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(ParamNamesInputs, 11);
-            builder.Add(BumpParamNames);
-            builder.Add(PolarParamNames);
-            builder.Add(DotsParamNames);
-            builder.Add(EdgeParamNames);
-            builder.Add(KaleidoscopeParamNames);
-            builder.Add(TunnelParamNames);
-            builder.Add(DistortParamNames);
-            builder.Add(GlowParamNames);
+            var builder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(__pin_group_Input_In_VBn6AQn13jnOgduB5q3Ku0, 11);
+            builder.Add(BumpParameterNames);
+            builder.Add(PolarParameterNames);
+            builder.Add(PixelatorParameterNames);
+            builder.Add(ReshaperParameterNames);
+            builder.Add(MirrorsParameterNames);
+            builder.Add(TunnelerParameterNames);
+            builder.Add(DeformParameterNames);
+            builder.Add(GlowParameterNames);
             builder.Add(SpareSlotA);
             builder.Add(SpareSlotB);
             builder.Add(SpareSlotC);
@@ -926,7 +926,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.Collections.Spread<string>, AdaptiveImplementations>(selector, paramNamesInputs, out var newParamNames);
             // The final node is given brightness and red-shift values but stays disabled, and its
             // output is discarded, so it has no effect on TextureOut.
-            var finalNode = FinalColorNode;
+            var finalNode = __p_VlK1ffU1bgpLnimpZ47n2G;
             var brightness = Brightness;
             Helper.WritePin<SetVarFloat>(finalNode.Inputs[2], ref brightness);
             var redShift = RedShift;
@@ -948,7 +948,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 && Same<object>(bumpNodes, InterfaceRef1) && Same<object>(polar, InterfaceRef2) && Same<object>(dots, InterfaceRef3) && Same<object>(edge, InterfaceRef4)
                 && Same<object>(mosaic, InterfaceRef5) && Same<object>(tunnel, InterfaceRef6) && Same<object>(distort, InterfaceRef7) && Same<object>(glow, InterfaceRef8)
                 && Same(glowOut, TextureOut) && newSelector == Selector && Same(newSelection, SelectionSpread) && newFxName == SelectedFXname
-                && Same(paramNamesInputs, ParamNamesInputs) && Same(newParamNames, SelectedFxParamNames) && Same(finalNode, FinalColorNode);
+                && Same(paramNamesInputs, __pin_group_Input_In_VBn6AQn13jnOgduB5q3Ku0) && Same(newParamNames, SelectedFxParamNames) && Same(finalNode, __p_VlK1ffU1bgpLnimpZ47n2G);
             // This applies the same copy-on-change rule to the whole object. A mutable context is
             // written in place. An immutable context gets a new instance only when an input, a
             // stage state or a derived value changed, otherwise this same instance is returned.
@@ -972,9 +972,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 souceFXSelector_Q4jprT4hhizLgVPawO6T6I1.Selector = newSelector;
                 souceFXSelector_Q4jprT4hhizLgVPawO6T6I1.SelectionSpread = newSelection;
                 souceFXSelector_Q4jprT4hhizLgVPawO6T6I1.SelectedFXname = newFxName;
-                souceFXSelector_Q4jprT4hhizLgVPawO6T6I1.ParamNamesInputs = paramNamesInputs;
+                souceFXSelector_Q4jprT4hhizLgVPawO6T6I1.__pin_group_Input_In_VBn6AQn13jnOgduB5q3Ku0 = paramNamesInputs;
                 souceFXSelector_Q4jprT4hhizLgVPawO6T6I1.SelectedFxParamNames = newParamNames;
-                souceFXSelector_Q4jprT4hhizLgVPawO6T6I1.FinalColorNode = finalNode;
+                souceFXSelector_Q4jprT4hhizLgVPawO6T6I1.__p_VlK1ffU1bgpLnimpZ47n2G = finalNode;
             }
             return souceFXSelector_Q4jprT4hhizLgVPawO6T6I1;
 

@@ -28,7 +28,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::VL.Lib.Collections.Spread<bool> baseBooleansState = default(global::VL.Lib.Collections.Spread<bool>);
             // The base booleans start from a shared static slot, so all instances created this way
             // begin with the same spread.
-            baseBooleansState = souceFXSelector_Q4jprT4hhizLgVPawO6T6I.__slot_BFE3He0SU41Pcsu7yG3Gww;
+            baseBooleansState = souceFXSelector_Q4jprT4hhizLgVPawO6T6I.EffectEnabledStates;
             basebooleans = baseBooleansState;
             
             global::VL.Lib.Collections.Spread<string> modeNamesState = null;
@@ -115,7 +115,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(InterfaceRef6);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(InterfaceRef5);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(InterfaceRef4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__if_SDq0hECocmBPFSyROYYS2h);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(InterfaceRef3);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(InterfaceRef2);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(InterfaceRef1);
             }
@@ -170,7 +170,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // affects every copy holding them.
             this.InterfaceRef1 = other.InterfaceRef1;
             this.InterfaceRef2 = other.InterfaceRef2;
-            this.__if_SDq0hECocmBPFSyROYYS2h = other.__if_SDq0hECocmBPFSyROYYS2h;
+            this.InterfaceRef3 = other.InterfaceRef3;
             this.InterfaceRef4 = other.InterfaceRef4;
             this.InterfaceRef5 = other.InterfaceRef5;
             this.InterfaceRef6 = other.InterfaceRef6;
@@ -201,7 +201,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, "Bang", ref this.Bang),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_HziOEw6krlePxR8ld8VUX4", ref this.InterfaceRef1),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_GT7jMnvnaSpNONjlF4E44B", ref this.InterfaceRef2),
-                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_SDq0hECocmBPFSyROYYS2h", ref this.__if_SDq0hECocmBPFSyROYYS2h),
+                VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_SDq0hECocmBPFSyROYYS2h", ref this.InterfaceRef3),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_T0AFlP7ZJu7Pl3nKgQ2evk", ref this.InterfaceRef4),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_LOtkBlI8mGBLoU8hJDb8fA", ref this.InterfaceRef5),
                 VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__if_RfLrkkRAdHZLEFfsS7uS2E", ref this.InterfaceRef6),
@@ -222,7 +222,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // When nothing differs, the same instance is returned, so callers can detect no
                 // change by reference equality; equality here uses each type's default comparer,
                 // so textures and nodes compare by reference.
-                if (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<string>>.Default.Equals(__slot_KiZxFaYDXEPLLt88nTxpA5, this.__slot_KiZxFaYDXEPLLt88nTxpA5) && global::System.Collections.Generic.EqualityComparer<global::Stride.Graphics.Texture>.Default.Equals(TestureIn, this.TestureIn) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<float>>.Default.Equals(DataFxin, this.DataFxin) && global::System.Collections.Generic.EqualityComparer<global::Stride.Graphics.Texture>.Default.Equals(TextureOut, this.TextureOut) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<bool>>.Default.Equals(basebooleans, this.basebooleans) && Selector == this.Selector && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<bool>>.Default.Equals(SelectionSpread, this.SelectionSpread) && SelectedFXname == this.SelectedFXname && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<string>>.Default.Equals(SelectedFxParamNames, this.SelectedFxParamNames) && Adsr == this.Adsr && Bang == this.Bang && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef1, this.InterfaceRef1) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef2, this.InterfaceRef2) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(__if_SDq0hECocmBPFSyROYYS2h, this.__if_SDq0hECocmBPFSyROYYS2h) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef4, this.InterfaceRef4) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef5, this.InterfaceRef5) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef6, this.InterfaceRef6) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef7, this.InterfaceRef7) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef8, this.InterfaceRef8) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>>>.Default.Equals(__pin_group_Input_In_VBn6AQn13jnOgduB5q3Ku0, this.__pin_group_Input_In_VBn6AQn13jnOgduB5q3Ku0) && global::System.Collections.Generic.EqualityComparer<global::VL.Core.IVLNode>.Default.Equals(__p_VlK1ffU1bgpLnimpZ47n2G, this.__p_VlK1ffU1bgpLnimpZ47n2G))
+                if (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<string>>.Default.Equals(__slot_KiZxFaYDXEPLLt88nTxpA5, this.__slot_KiZxFaYDXEPLLt88nTxpA5) && global::System.Collections.Generic.EqualityComparer<global::Stride.Graphics.Texture>.Default.Equals(TestureIn, this.TestureIn) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<float>>.Default.Equals(DataFxin, this.DataFxin) && global::System.Collections.Generic.EqualityComparer<global::Stride.Graphics.Texture>.Default.Equals(TextureOut, this.TextureOut) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<bool>>.Default.Equals(basebooleans, this.basebooleans) && Selector == this.Selector && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<bool>>.Default.Equals(SelectionSpread, this.SelectionSpread) && SelectedFXname == this.SelectedFXname && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<string>>.Default.Equals(SelectedFxParamNames, this.SelectedFxParamNames) && Adsr == this.Adsr && Bang == this.Bang && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef1, this.InterfaceRef1) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef2, this.InterfaceRef2) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(__if_SDq0hECocmBPFSyROYYS2h, this.InterfaceRef3) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef4, this.InterfaceRef4) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef5, this.InterfaceRef5) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef6, this.InterfaceRef6) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef7, this.InterfaceRef7) && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(InterfaceRef8, this.InterfaceRef8) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>>>.Default.Equals(__pin_group_Input_In_VBn6AQn13jnOgduB5q3Ku0, this.__pin_group_Input_In_VBn6AQn13jnOgduB5q3Ku0) && global::System.Collections.Generic.EqualityComparer<global::VL.Core.IVLNode>.Default.Equals(__p_VlK1ffU1bgpLnimpZ47n2G, this.__p_VlK1ffU1bgpLnimpZ47n2G))
                     updated = this;
                 else
                 {
@@ -243,7 +243,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     updated.Bang = Bang;
                     updated.InterfaceRef1 = InterfaceRef1;
                     updated.InterfaceRef2 = InterfaceRef2;
-                    updated.__if_SDq0hECocmBPFSyROYYS2h = __if_SDq0hECocmBPFSyROYYS2h;
+                    updated.InterfaceRef3 = __if_SDq0hECocmBPFSyROYYS2h;
                     updated.InterfaceRef4 = InterfaceRef4;
                     updated.InterfaceRef5 = InterfaceRef5;
                     updated.InterfaceRef6 = InterfaceRef6;
@@ -271,7 +271,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.Bang = Bang;
                 this.InterfaceRef1 = InterfaceRef1;
                 this.InterfaceRef2 = InterfaceRef2;
-                this.__if_SDq0hECocmBPFSyROYYS2h = __if_SDq0hECocmBPFSyROYYS2h;
+                this.InterfaceRef3 = __if_SDq0hECocmBPFSyROYYS2h;
                 this.InterfaceRef4 = InterfaceRef4;
                 this.InterfaceRef5 = InterfaceRef5;
                 this.InterfaceRef6 = InterfaceRef6;
@@ -314,7 +314,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 case "__if_GT7jMnvnaSpNONjlF4E44B":
                     return this.InterfaceRef2;
                 case "__if_SDq0hECocmBPFSyROYYS2h":
-                    return this.__if_SDq0hECocmBPFSyROYYS2h;
+                    return this.InterfaceRef3;
                 case "__if_T0AFlP7ZJu7Pl3nKgQ2evk":
                     return this.InterfaceRef4;
                 case "__if_LOtkBlI8mGBLoU8hJDb8fA":

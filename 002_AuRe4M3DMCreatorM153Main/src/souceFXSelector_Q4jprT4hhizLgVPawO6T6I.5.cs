@@ -5,7 +5,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     
     public sealed partial class souceFXSelector_Q4jprT4hhizLgVPawO6T6I : VL.Core.PatchedObject<souceFXSelector_Q4jprT4hhizLgVPawO6T6I>, System.IDisposable
     {
-        private sealed partial class __KOMlg4BecE4MSenhVMN6aB : System.IDisposable
+        private sealed partial class EdgeGlowState : System.IDisposable
         {
             /// <summary>
             /// Releases the managed fields of this nested part one by one. Each call is shielded,
@@ -16,21 +16,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // The generated fields are disposed alongside the named ones. Leaving any of them
                 // out would keep their node or oscillator alive after this part is gone.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EUBfm1h6ZFTPboyJINCKye);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PosterizeNode);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FourthLfo);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LfoPinC);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LfoPinB);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FirstLfo);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BlurGlowNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GqZOwnsmInFPgV6VaLhyHd);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ErodeNode);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(EdgeNode);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RadiusValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_EU936ZLT3vNPvvRBp2shSC);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_JxX5sBMmSpmL4t6i6PXARv);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_OblVQQtY0tAN888fsmgD0w);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_H04ahOhKiWyMbWqmcvosyh);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_HtbhnmE4EZjLvzxAICVTF6);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_QcgMaNl0ZuqOuy09rVCH4L);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BrightnessValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SeparationValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MaxThresholdValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GlowShapeValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GlowBrightnessValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GlowRadiusValue);
             }
         }
         

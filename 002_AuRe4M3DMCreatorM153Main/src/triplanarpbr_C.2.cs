@@ -37,7 +37,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             TextureInA = TextureInA.Update(gram_17, default (bool), out Fuse.TextureInput ColorTexture);
             //node: setandreturn (Fuse.ShaderNode<Stride.Graphics.SamplerState>)
             Fuse.ShaderNode<Stride.Graphics.SamplerState> ColorSampler = 
-VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.SamplerState>, Stride.Graphics.SamplerState>(__monadicValue_FgGOkP1r3mnNGuXzNv3hdh, Sampler);
+VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.SamplerState>, Stride.Graphics.SamplerState>(SamplerNodeA, Sampler);
             // The host is captured on this call so the region lambdas below can make it current
             // with MakeCurrentIfNone when they run without one. All six regions share this one
             // capture.
@@ -51,7 +51,7 @@ VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.Sa
                     // The sub-context id pairs the DocumentId from the method attribute with this
                     // node's own id. Each sample region uses a distinct id, so no two regions
                     // share a context.
-                    _i.__p_STCxpvphcWcNANhoVjSDu6 = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<Stride.Core.Mathematics.Vector4, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","STKquptgzQwRSHllEgZDf1"));
+                    _i.Sample = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<Stride.Core.Mathematics.Vector4, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","STKquptgzQwRSHllEgZDf1"));
                     return _i;
                 }
             }), ( s_22,  Input_1_In_24) =>
@@ -62,35 +62,35 @@ VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.Sa
                     // restored. The tuple returned below carries it out again, so the inner sample
                     // node keeps its identity across calls.
                     ColorSampleStateA _i = VL.AppServices.CompilationHelper.Restore<ColorSampleStateA>(s_22, Context);
-                    _i.__p_STCxpvphcWcNANhoVjSDu6 = _i.__p_STCxpvphcWcNANhoVjSDu6.Update(ColorTexture, ColorSampler, Input_1_In_24, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> Sample_27);
+                    _i.Sample = _i.Sample.Update(ColorTexture, ColorSampler, Input_1_In_24, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> Sample_27);
                     return System.Tuple.Create(( object )_i, Sample_27);
                 }
             }, out Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector4> color);
             // Unlike the other five projections, the colour projection takes its second input from
             // a slot value wrapped here, not from a SharpnessNode field.
-            Fuse.ShaderNode<float> gram_32 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(__monadicValue_UfJY0ZbdkAKPuH0GzE9qoC, __slot_Kc0NkijQck3NVT15OuXX5U);
+            Fuse.ShaderNode<float> gram_32 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<float>, float>(SharpnessNode, DefaultFactorC);
             // Scale is read once, so all six projections see the same value this call. Each one
             // still gets its own SetAndReturn wrapper.
             Stride.Core.Mathematics.Vector3 triplanarpbr_0 = Scale;
             Vector3Slot = triplanarpbr_0;
             Stride.Core.Mathematics.Vector3 gram_34 = triplanarpbr_0;
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_33 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(__monadicValue_DEOHSH1lM5COCFKXUBzJhr, gram_34);
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_33 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(ScaleNodeA, gram_34);
             // The projection combines the lookup delegate, the scale node and this projection's
             // own position and normal nodes into a single Vector4 shader node.
             TriPlanarVector4A = TriPlanarVector4A.Update(color, gram_32, gram_33, PositionNode1, NormalNode1, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> gram_36);
-            __slot_UKS8qoc1EXRQLDL43HS3nk = gram_36;
+            Vector4SlotA = gram_36;
             //node: _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C 
             TextureInB = TextureInB.Update(gram_18, default (bool), out Fuse.TextureInput FloatTextureA);
             //node: setandreturn (Fuse.ShaderNode<Stride.Graphics.SamplerState>)
             Fuse.ShaderNode<Stride.Graphics.SamplerState> FloatSamplerA = 
-VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.SamplerState>, Stride.Graphics.SamplerState>(__monadicValue_IpIDW82VEc7PUQmHdmBnqq, Sampler);
+VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.SamplerState>, Stride.Graphics.SamplerState>(SamplerNodeB, Sampler);
             //node: _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float> 
-            __p_IaFfieknCD8LYMoLVfg20D = __p_IaFfieknCD8LYMoLVfg20D.Update(new System.Func<object>( () =>
+            RegionDelegateB = RegionDelegateB.Update(new System.Func<object>( () =>
             {
                 using (VL.Core.AppHost.Frame _c = fallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateA _i = new FloatSampleStateA();
-                    _i.__p_MwXo84ZzyOhNIEjfdRrGh0 = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","MwQv55IybRpBSNdkiQlRd1"));
+                    _i.Sample = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","MwQv55IybRpBSNdkiQlRd1"));
                     return _i;
                 }
             }), ( s_47,  Input_1_In_48) =>
@@ -98,19 +98,19 @@ VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.Sa
                 using (VL.Core.AppHost.Frame _c = fallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateA _i = VL.AppServices.CompilationHelper.Restore<FloatSampleStateA>(s_47, Context);
-                    _i.__p_MwXo84ZzyOhNIEjfdRrGh0 = _i.__p_MwXo84ZzyOhNIEjfdRrGh0.Update(FloatTextureA, FloatSamplerA, Input_1_In_48, out Fuse.ShaderNode<float> Sample_27);
+                    _i.Sample = _i.Sample.Update(FloatTextureA, FloatSamplerA, Input_1_In_48, out Fuse.ShaderNode<float> Sample_27);
                     return System.Tuple.Create(( object )_i, Sample_27);
                 }
             }, out Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector2, float> color_1);
             // This copies Scale again rather than reading the property, so a change to Scale
             // during this call cannot reach later projections.
             Stride.Core.Mathematics.Vector3 gram_48 = triplanarpbr_0;
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_47 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(__monadicValue_VOnYzDpPDb9PSJPJdJUgZ5, gram_48);
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_47 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(ScaleNodeB, gram_48);
             TriPlanarFloatA = TriPlanarFloatA.Update(color_1, SharpnessNode1, gram_47, PositionNode2, NormalNode2, out Fuse.ShaderNode<float> gram_50);
             // Only the first scalar map is passed through ZeroOneToMinusOneOneNode before it is
             // stored. The other scalar outputs keep the range their projection produced.
             ZeroOneToMinusOneOneNode = ZeroOneToMinusOneOneNode.Update(gram_50, out Fuse.ShaderNode<float> gram_51);
-            __slot_QqZKY6uRg0aOaT4ydW7jAs = gram_51;
+            FloatSlotA = gram_51;
             //node: _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C 
             TextureInC = TextureInC.Update(gram_19, default (bool), out Fuse.TextureInput FloatTextureB);
             //node: setandreturn (Fuse.ShaderNode<Stride.Graphics.SamplerState>)
@@ -122,7 +122,7 @@ VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.Sa
                 using (VL.Core.AppHost.Frame _c = fallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateB _i = new FloatSampleStateB();
-                    _i.__p_LeDJGUOsk8tNK9itWUbGLJ = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","LeUWNQJki4tYH3jeHEeSIR"));
+                    _i.Sample = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","LeUWNQJki4tYH3jeHEeSIR"));
                     return _i;
                 }
             }), ( s_72,  Input_1_In_73) =>
@@ -130,30 +130,30 @@ VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.Sa
                 using (VL.Core.AppHost.Frame _c = fallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateB _i = VL.AppServices.CompilationHelper.Restore<FloatSampleStateB>(s_72, Context);
-                    _i.__p_LeDJGUOsk8tNK9itWUbGLJ = _i.__p_LeDJGUOsk8tNK9itWUbGLJ.Update(FloatTextureB, FloatSamplerB, Input_1_In_73, out Fuse.ShaderNode<float> Sample_27);
+                    _i.Sample = _i.Sample.Update(FloatTextureB, FloatSamplerB, Input_1_In_73, out Fuse.ShaderNode<float> Sample_27);
                     return System.Tuple.Create(( object )_i, Sample_27);
                 }
             }, out Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector2, float> color_2);
             Stride.Core.Mathematics.Vector3 gram_74 = triplanarpbr_0;
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_73 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(__monadicValue_TZkiTddrBCrP94pk2WCtff, gram_74);
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_73 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(ScaleNodeC, gram_74);
             TriPlanarFloatB = TriPlanarFloatB.Update(color_2, SharpnessNode2, gram_73, PositionNode3, NormalNode3, out Fuse.ShaderNode<float> gram_76);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> gram_80;
             // Only the float output of the gain node is stored. The Vector4 output gram_80 is
             // discarded.
-            GainNodeA = GainNodeA.Update(gram_76, __v_HOFgeWilhMnO67JK35R1m3, out Fuse.ShaderNode<float> gram_79, out gram_80);
-            __slot_Mlh1asPG0dqP9YL2ppcZco = gram_79;
+            GainNodeA = GainNodeA.Update(gram_76, ControlNode1, out Fuse.ShaderNode<float> gram_79, out gram_80);
+            FloatSlotB = gram_79;
             //node: _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C 
             TextureInD = TextureInD.Update(gram_21, default (bool), out Fuse.TextureInput SpareTextureA);
             //node: setandreturn (Fuse.ShaderNode<Stride.Graphics.SamplerState>)
             Fuse.ShaderNode<Stride.Graphics.SamplerState> SpareSamplerA = 
-VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.SamplerState>, Stride.Graphics.SamplerState>(__monadicValue_Ghwzx1GbothPNnUwaT9q1Q, Sampler);
+VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.SamplerState>, Stride.Graphics.SamplerState>(SamplerNodeD, Sampler);
             //node: _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float> 
             RegionDelegateD = RegionDelegateD.Update(new System.Func<object>( () =>
             {
                 using (VL.Core.AppHost.Frame _c = fallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateC _i = new FloatSampleStateC();
-                    _i.__p_CS8rbFDRWXbO6fAQT50omd = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","CS3rxKTVQVqC2bGEE34rzr"));
+                    _i.Sample = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","CS3rxKTVQVqC2bGEE34rzr"));
                     return _i;
                 }
             }), ( s_99,  Input_1_In_100) =>
@@ -161,26 +161,26 @@ VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.Sa
                 using (VL.Core.AppHost.Frame _c = fallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateC _i = VL.AppServices.CompilationHelper.Restore<FloatSampleStateC>(s_99, Context);
-                    _i.__p_CS8rbFDRWXbO6fAQT50omd = _i.__p_CS8rbFDRWXbO6fAQT50omd.Update(SpareTextureA, SpareSamplerA, Input_1_In_100, out Fuse.ShaderNode<float> Sample_27);
+                    _i.Sample = _i.Sample.Update(SpareTextureA, SpareSamplerA, Input_1_In_100, out Fuse.ShaderNode<float> Sample_27);
                     return System.Tuple.Create(( object )_i, Sample_27);
                 }
             }, out Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector2, float> color_3);
             Stride.Core.Mathematics.Vector3 gram_105 = triplanarpbr_0;
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_104 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(__monadicValue_Qz9kO42xIw0L6wncqfaIes, gram_105);
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_104 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(ScaleNodeD, gram_105);
             TriPlanarFloatC = TriPlanarFloatC.Update(color_3, SharpnessNode3, gram_104, PositionNode4, NormalNode4, out Fuse.ShaderNode<float> gram_107);
-            __slot_PoOpEVdizYOL8EWYxieb9b = gram_107;
+            FloatSlotE = gram_107;
             //node: _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C 
             TextureInE = TextureInE.Update(gram_22, default (bool), out Fuse.TextureInput SpareTextureB);
             //node: setandreturn (Fuse.ShaderNode<Stride.Graphics.SamplerState>)
             Fuse.ShaderNode<Stride.Graphics.SamplerState> SpareSamplerB = 
-VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.SamplerState>, Stride.Graphics.SamplerState>(__monadicValue_I2owFsPb538PmeXs6HnrKb, Sampler);
+VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.SamplerState>, Stride.Graphics.SamplerState>(SamplerNodeE, Sampler);
             //node: _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float> 
             RegionDelegateE = RegionDelegateE.Update(new System.Func<object>( () =>
             {
                 using (VL.Core.AppHost.Frame _c = fallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateD _i = new FloatSampleStateD();
-                    _i.__p_F2H7OFt5JwZNheSlBZBR1e = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","F2N0MXk8CmBMagIySOGV8g"));
+                    _i.Sample = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","F2N0MXk8CmBMagIySOGV8g"));
                     return _i;
                 }
             }), ( s_122,  Input_1_In_123) =>
@@ -188,12 +188,12 @@ VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.Sa
                 using (VL.Core.AppHost.Frame _c = fallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateD _i = VL.AppServices.CompilationHelper.Restore<FloatSampleStateD>(s_122, Context);
-                    _i.__p_F2H7OFt5JwZNheSlBZBR1e = _i.__p_F2H7OFt5JwZNheSlBZBR1e.Update(SpareTextureB, SpareSamplerB, Input_1_In_123, out Fuse.ShaderNode<float> Sample_27);
+                    _i.Sample = _i.Sample.Update(SpareTextureB, SpareSamplerB, Input_1_In_123, out Fuse.ShaderNode<float> Sample_27);
                     return System.Tuple.Create(( object )_i, Sample_27);
                 }
             }, out Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector2, float> color_4);
             Stride.Core.Mathematics.Vector3 gram_131 = triplanarpbr_0;
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_130 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(__monadicValue_ESKEex8oJZ2MebMAZ33bvr, gram_131);
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_130 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(ScaleNodeE, gram_131);
             TriPlanarFloatD = TriPlanarFloatD.Update(color_4, SharpnessNode4, gram_130, PositionNode5, NormalNode5, out Fuse.ShaderNode<float> gram_133);
             Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> gram_137;
             // This gain is driven by ControlNode2, while the first gain uses the plain value
@@ -203,34 +203,34 @@ VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.Sa
             // Index 6 is sampled as Vector4 like the colour map, but it goes through its own state
             // type and projection.
             TextureInF = TextureInF.Update(gram_23, default (bool), out Fuse.TextureInput SpareTextureC);
-            Fuse.ShaderNode<Stride.Graphics.SamplerState> SpareSamplerC = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.SamplerState>, Stride.Graphics.SamplerState>(__monadicValue_FcgwU6v4CuuLEKDErZzHzk, Sampler);
+            Fuse.ShaderNode<Stride.Graphics.SamplerState> SpareSamplerC = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Graphics.SamplerState>, Stride.Graphics.SamplerState>(SamplerNodeF, Sampler);
             RegionDelegateF = RegionDelegateF.Update(new System.Func<object>( () =>
             {
                 using (VL.Core.AppHost.Frame _c = fallbackAppHost.MakeCurrentIfNone())
                 {
-                    __GRx0vmODsonOAzZoTLx6lh _i = new __GRx0vmODsonOAzZoTLx6lh();
-                    _i.__p_GzcXe0e3ZVlMH8hvojm7KG = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<Stride.Core.Mathematics.Vector4, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","GzzCg1s1XDmVS4sfvrs5OI"));
+                    ColorSampleStateB _i = new ColorSampleStateB();
+                    _i.Sample = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<Stride.Core.Mathematics.Vector4, Stride.Core.Mathematics.Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU","GzzCg1s1XDmVS4sfvrs5OI"));
                     return _i;
                 }
             }), ( s_149,  Input_1_In_150) =>
             {
                 using (VL.Core.AppHost.Frame _c = fallbackAppHost.MakeCurrentIfNone())
                 {
-                    __GRx0vmODsonOAzZoTLx6lh _i = VL.AppServices.CompilationHelper.Restore<__GRx0vmODsonOAzZoTLx6lh>(s_149, Context);
-                    _i.__p_GzcXe0e3ZVlMH8hvojm7KG = _i.__p_GzcXe0e3ZVlMH8hvojm7KG.Update(SpareTextureC, SpareSamplerC, Input_1_In_150, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> Sample_27);
+                    ColorSampleStateB _i = VL.AppServices.CompilationHelper.Restore<ColorSampleStateB>(s_149, Context);
+                    _i.Sample = _i.Sample.Update(SpareTextureC, SpareSamplerC, Input_1_In_150, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> Sample_27);
                     return System.Tuple.Create(( object )_i, Sample_27);
                 }
             }, out Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector4> color_5);
             Stride.Core.Mathematics.Vector3 gram_158 = triplanarpbr_0;
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_157 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(__monadicValue_IjZgEqlhpbKOG2H0durqNn, gram_158);
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> gram_157 = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(ScaleNodeF, gram_158);
             // The result nor is stored as a channel of its own and also feeds the node below. Both
             // uses therefore read the same projected value.
             TriPlanarVector4B = TriPlanarVector4B.Update(color_5, SharpnessNode5, gram_157, PositionNode6, NormalNode6, out Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> nor);
-            __slot_Mos6qXQcepmMGKrmjZ8SAn = nor;
+            Vector4SlotB = nor;
             // The float derived from nor goes to a separate slot, so this channel and nor are
             // always built from the same frame's inputs.
-            __p_EYm7uetCqTALD3RQRITmlz = __p_EYm7uetCqTALD3RQRITmlz.Update(nor, out Fuse.ShaderNode<float> gram_159);
-            __slot_OlcbU2zpPWROzUun0nCd3E = gram_159;
+            SwizzleXNode = SwizzleXNode.Update(nor, out Fuse.ShaderNode<float> gram_159);
+            FloatSlotC = gram_159;
             return this;
         }
     }

@@ -19,29 +19,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C SetMaterial()
         {
-            var diffuseColor = this.__slot_UKS8qoc1EXRQLDL43HS3nk;
-            var metalness = this.__slot_QqZKY6uRg0aOaT4ydW7jAs;
-            var glossiness = this.__slot_Mlh1asPG0dqP9YL2ppcZco;
-            var emissiveColor = this.__slot_Mos6qXQcepmMGKrmjZ8SAn;
-            var emissiveIntensity = this.__slot_OlcbU2zpPWROzUun0nCd3E;
+            var diffuseColor = this.Vector4SlotA;
+            var metalness = this.FloatSlotA;
+            var glossiness = this.FloatSlotB;
+            var emissiveColor = this.Vector4SlotB;
+            var emissiveIntensity = this.FloatSlotC;
             // Occlusion is read from FloatSlotD, not from one of the generated slots used for the
             // other per-instance inputs.
             var occlusion = this.FloatSlotD;
             // These inputs come from static fields, so every instance shares the same lighting
             // influence, cavity, displacement intensity, Fresnel function and alpha.
             var directLightingInfluence = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.DefaultDirectLightingInfluence;
-            var cavity = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.__slot_RIwLTcmT4syOTWEvDSZcyn;
-            var diffuseCavity = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.__slot_COrsWB5YOkmMi3MGcYZaEA;
-            var specularCavity = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.__slot_Oiyezw0XyuaPXgUs6thv0K;
-            var displacement = this.__slot_PoOpEVdizYOL8EWYxieb9b;
-            var displacementIntensity = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.__slot_FkkEEjvB89MO6Sro0o1F3I;
+            var cavity = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.DefaultOverrideA;
+            var diffuseCavity = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.DefaultOverrideB;
+            var specularCavity = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.DefaultOverrideC;
+            var displacement = this.FloatSlotE;
+            var displacementIntensity = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.DefaultFactorA;
             var fresnelFunction = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.DefaultFresnelFunction;
-            var alpha = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.__slot_Rvc7bw4OCYZLhnkQA69S5Z;
-            var lambertNode = this.__p_IoajaUygCr0OvbmS5r5i7y;
+            var alpha = global::_AuRe4M3DMCreatorM1_5_3_.Main.triplanarpbr_C.DefaultFactorD;
+            var lambertNode = this.LambertModel;
             global::VL.AppServices.CompilationHelper.ReadPin<global::Stride.Rendering.Materials.MaterialDiffuseLambertModelFeature>(lambertNode.Outputs[0], out var lambertNode_diffuseModel);
             // The node is written back after reading its pin, in case the read replaced the stored
             // value. The same read-then-store pattern is kept for every attribute below.
-            this.__p_IoajaUygCr0OvbmS5r5i7y = lambertNode;
+            this.LambertModel = lambertNode;
             global::Stride.Rendering.Materials.IMaterialDiffuseModelFeature diffuseModel = lambertNode_diffuseModel;
             var pbrMaterial = this.PbrMaterial;
             // The material handed out at the end is the output read by this Update call, which
@@ -50,7 +50,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.PbrMaterial = pbrMaterial;
             // SetAndReturn stores the value in this instance's holder each call. Update then
             // receives that holder instead of the raw static value.
-            var displacementIntensity_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.__monadicValue_D4dTMHftsOMNOBwXrYrZaF, displacementIntensity);
+            var displacementIntensity_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.DisplacementIntensityNode, displacementIntensity);
             var displacementAttribute = this.DisplacementAttribute;
             // Each attribute's Update returns the instance to keep. The field must be reassigned,
             // or the next call works on a stale attribute.
@@ -91,16 +91,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.EmissiveAttribute = emissiveAttribute;
             pbrMaterial = pbrMaterial.SetEmissive(emissiveAttribute);
             this.PbrMaterial = pbrMaterial;
-            var directLightingInfluence_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.__monadicValue_ELbKkttyZ2tNbRfMyB7UMB, directLightingInfluence);
-            var cavity_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.__monadicValue_CgVWeQxf4T0MpP1cE2oWRZ, cavity);
-            var diffuseCavity_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.__monadicValue_U7bBSBW0ppSLOyTl3mSYMg, diffuseCavity);
-            var specularCavity_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.__monadicValue_Cb512sFBsgOMuEdZVdNF0U, specularCavity);
+            var directLightingInfluence_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.DirectLightingInfluenceNode, directLightingInfluence);
+            var cavity_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.CavityNode, cavity);
+            var diffuseCavity_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.DiffuseCavityNode, diffuseCavity);
+            var specularCavity_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.SpecularCavityNode, specularCavity);
             var occlusionAttribute = this.OcclusionAttribute;
             occlusionAttribute = occlusionAttribute.Update(occlusion, directLightingInfluence_in, cavity_in, diffuseCavity_in, specularCavity_in, true);
             this.OcclusionAttribute = occlusionAttribute;
             pbrMaterial = pbrMaterial.SetOcclusion(occlusionAttribute);
             this.PbrMaterial = pbrMaterial;
-            var alpha_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.__monadicValue_RR2GoizaZPjPMKmCyogg67, alpha);
+            var alpha_in = global::VL.AppServices.CompilationHelper.SetAndReturn(this.AlphaNode, alpha);
             var blendAttribute = this.BlendAttribute;
             // Transparency reuses the same diffuse colour input as the diffuse attribute, so
             // changing one affects the blend as well.

@@ -18,33 +18,33 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             // The monadic values wrap Fuse shader nodes over sampler states, Vector3 and float.
             // There are six sampler, six Vector3 and seven float values in all; each gets its own
             // sub-context under the shared first identifier.
-            __monadicValue_FgGOkP1r3mnNGuXzNv3hdh = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FgSJeH3d1tsIIhCcGy9ihe"));
+            SamplerNodeA = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FgSJeH3d1tsIIhCcGy9ihe"));
             // Float shader-node inputs are created separately from the sampler and Vector3 ones
             // but keyed the same way.
-            __monadicValue_UfJY0ZbdkAKPuH0GzE9qoC = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UfPV9JofxOQUyJ2GpG4olE"));
-            __monadicValue_DEOHSH1lM5COCFKXUBzJhr = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DEOHSH1lM5COCFKXUBzJhr"));
-            __monadicValue_IpIDW82VEc7PUQmHdmBnqq = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IpDLU31XXc2INFwBmtDrue"));
-            __monadicValue_VOnYzDpPDb9PSJPJdJUgZ5 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VOxGrRqPFt4HOKUMbMEsD8"));
+            SharpnessNode = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UfPV9JofxOQUyJ2GpG4olE"));
+            ScaleNodeA = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DEOHSH1lM5COCFKXUBzJhr"));
+            SamplerNodeB = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IpDLU31XXc2INFwBmtDrue"));
+            ScaleNodeB = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VOxGrRqPFt4HOKUMbMEsD8"));
             // The sub-context identifier here does not match the field name, unlike the
             // neighbouring lines. Renaming the field must not change the identifier string.
             SamplerNodeC = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PgqeLXoLQeJOTcJbSfRw0p"));
-            __monadicValue_TZkiTddrBCrP94pk2WCtff = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TZptDbayBNqJ78vg5HWjpm"));
-            __monadicValue_Ghwzx1GbothPNnUwaT9q1Q = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ghtzu9GnvbkMFgObeA0r6N"));
-            __monadicValue_Qz9kO42xIw0L6wncqfaIes = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Qz1uD14pFs9J1gasztmVlq"));
-            __monadicValue_I2owFsPb538PmeXs6HnrKb = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "I2goTvEe666OasMd0XgdSj"));
-            __monadicValue_ESKEex8oJZ2MebMAZ33bvr = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ESTPcz8cXM9HfnHKO25bpy"));
-            __monadicValue_FcgwU6v4CuuLEKDErZzHzk = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FcleF8l2TeuACQHZzUeKgu"));
-            __monadicValue_IjZgEqlhpbKOG2H0durqNn = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IjZgEqlhpbKOG2H0durqNn"));
-            __monadicValue_D4dTMHftsOMNOBwXrYrZaF = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "D4xUWRfiyFJERVuBtYdIiV"));
-            __monadicValue_ELbKkttyZ2tNbRfMyB7UMB = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ELmUzxqxC4bWzPjMiS7WCV"));
-            __monadicValue_CgVWeQxf4T0MpP1cE2oWRZ = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CgMCtTrg5R4CgF9hG7tHFB"));
-            __monadicValue_U7bBSBW0ppSLOyTl3mSYMg = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "U7eMQBL3uxPXUkCa9bTZOn"));
-            __monadicValue_Cb512sFBsgOMuEdZVdNF0U = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Cb916dBNybUKaVgCRrTN8Y"));
-            __monadicValue_RR2GoizaZPjPMKmCyogg67 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RR2GoizaZPjPMKmCyogg67"));
+            ScaleNodeC = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TZptDbayBNqJ78vg5HWjpm"));
+            SamplerNodeD = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ghtzu9GnvbkMFgObeA0r6N"));
+            ScaleNodeD = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Qz1uD14pFs9J1gasztmVlq"));
+            SamplerNodeE = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "I2goTvEe666OasMd0XgdSj"));
+            ScaleNodeE = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ESTPcz8cXM9HfnHKO25bpy"));
+            SamplerNodeF = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState>, global::Stride.Graphics.SamplerState>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FcleF8l2TeuACQHZzUeKgu"));
+            ScaleNodeF = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IjZgEqlhpbKOG2H0durqNn"));
+            DisplacementIntensityNode = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "D4xUWRfiyFJERVuBtYdIiV"));
+            DirectLightingInfluenceNode = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ELmUzxqxC4bWzPjMiS7WCV"));
+            CavityNode = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CgMCtTrg5R4CgF9hG7tHFB"));
+            DiffuseCavityNode = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "U7eMQBL3uxPXUkCa9bTZOn"));
+            SpecularCavityNode = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Cb916dBNybUKaVgCRrTN8Y"));
+            AlphaNode = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RR2GoizaZPjPMKmCyogg67"));
             // Scale is copied from the stored slot rather than reset to a default. A value already
             // held by the instance survives a repeated call to __Create__, unlike the nodes below,
             // which are all rebuilt.
-            global::Stride.Core.Mathematics.Vector3 scale_value = this.__slot_KicObRLRIJyOtBL4zPlVyg;
+            global::Stride.Core.Mathematics.Vector3 scale_value = this.DefaultVector;
             this.Scale = scale_value;
             // Each member below follows one pattern: read the field, overwrite it with a newly
             // created instance, then store it back. The value read first is never used, so every
@@ -105,11 +105,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             // TriPlanar nodes A to D.
             regionDelegateA_value = global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, global::Stride.Core.Mathematics.Vector2, global::Stride.Core.Mathematics.Vector4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MUHz9zPq2YzGzOgAhBQlNl"));
             this.RegionDelegateA = regionDelegateA_value;
-            global::VL.Core.IVLNode lambertModel_value = this.__p_IoajaUygCr0OvbmS5r5i7y;
+            global::VL.Core.IVLNode lambertModel_value = this.LambertModel;
             // This node is resolved by its name and category strings at run time, not by a type. A
             // misspelled name or category compiles fine and only fails when this line runs.
             lambertModel_value = global::VL.AppServices.CompilationHelper.CreateNodeById(c, "Lambert", "Stride.Advanced.Materials.ShadingAttributes.DiffuseModel");
-            this.__p_IoajaUygCr0OvbmS5r5i7y = lambertModel_value;
+            this.LambertModel = lambertModel_value;
             global::_Fuse_Material_.Fuse.Material.ShadingAttributes.Metalness_Fuse_C metalnessAttribute_value = this.MetalnessAttribute;
             metalnessAttribute_value = global::_Fuse_Material_.Fuse.Material.ShadingAttributes.Metalness_Fuse_C.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DuQcOz8hIOENLrQJwKMBp4"));
             this.MetalnessAttribute = metalnessAttribute_value;
@@ -125,9 +125,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             this.TextureInB = textureInB_value;
             // The field name here does not follow the Letter naming used by the other delegates.
             // The sub-context identifier matches the field, not the local name.
-            global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, global::Stride.Core.Mathematics.Vector2, float> regionDelegateB_value = this.__p_IaFfieknCD8LYMoLVfg20D;
+            global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, global::Stride.Core.Mathematics.Vector2, float> regionDelegateB_value = this.RegionDelegateB;
             regionDelegateB_value = global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, global::Stride.Core.Mathematics.Vector2, float>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IaQjjvubOX2CIYdLXla17K"));
-            this.__p_IaFfieknCD8LYMoLVfg20D = regionDelegateB_value;
+            this.RegionDelegateB = regionDelegateB_value;
             global::VL.Core.IVLNode celShadingModel_value = this.CelShadingModel;
             // Same string lookup as the Lambert node, but this one comes from the specular-model
             // category. Its name and category must stay in step with the library that defines it.
@@ -148,9 +148,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             regionDelegateF_value = global::_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, global::Stride.Core.Mathematics.Vector2, global::Stride.Core.Mathematics.Vector4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AoxeAB8FuKTIoYNIExIERb"));
             this.RegionDelegateF = regionDelegateF_value;
             // SwizzleX is created over Vector4, so it takes a Vector4 shader node as input.
-            global::_Fuse_Core_.Fuse.Value.Swizzle.SwizzleX<global::Stride.Core.Mathematics.Vector4> swizzleX_value = this.__p_EYm7uetCqTALD3RQRITmlz;
+            global::_Fuse_Core_.Fuse.Value.Swizzle.SwizzleX<global::Stride.Core.Mathematics.Vector4> swizzleX_value = this.SwizzleXNode;
             swizzleX_value = global::_Fuse_Core_.Fuse.Value.Swizzle.SwizzleX<global::Stride.Core.Mathematics.Vector4>.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EYw3uimUzJFFZ9LSIJNigj"));
-            this.__p_EYm7uetCqTALD3RQRITmlz = swizzleX_value;
+            this.SwizzleXNode = swizzleX_value;
             global::_Fuse_Material_.Fuse.Material.MiscAttributes.Occlusion_Fuse_C occlusionAttribute_value = this.OcclusionAttribute;
             occlusionAttribute_value = global::_Fuse_Material_.Fuse.Material.MiscAttributes.Occlusion_Fuse_C.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BJUEzsxNGcWArX8LBibl2w"));
             this.OcclusionAttribute = occlusionAttribute_value;
@@ -176,14 +176,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             this.Vector3Slot = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             // Vector4 and float shader-node slots start from the default node for their type. Code
             // that reads them before they are set gets that default, not null.
-            this.__slot_UKS8qoc1EXRQLDL43HS3nk = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector4>();
-            this.__slot_QqZKY6uRg0aOaT4ydW7jAs = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
-            this.__slot_Mlh1asPG0dqP9YL2ppcZco = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
-            this.__slot_Mos6qXQcepmMGKrmjZ8SAn = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector4>();
-            this.__slot_OlcbU2zpPWROzUun0nCd3E = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
+            this.Vector4SlotA = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector4>();
+            this.FloatSlotA = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
+            this.FloatSlotB = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
+            this.Vector4SlotB = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector4>();
+            this.FloatSlotC = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
             // FloatSlotD is reset like the unnamed float slots around it.
             this.FloatSlotD = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
-            this.__slot_PoOpEVdizYOL8EWYxieb9b = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
+            this.FloatSlotE = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
             // textures starts as an empty spread. Code that iterates it must handle zero entries
             // until textures are assigned.
             this.textures = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();

@@ -22,15 +22,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Vector3Slot is looked up in __With__ under the key "__slot_DmxvMwyk6YXMNLX27MsBCx",
             // not under its own name. Renaming this field does not change that key.
             Vector3Slot = other.Vector3Slot;
-            __slot_UKS8qoc1EXRQLDL43HS3nk = other.__slot_UKS8qoc1EXRQLDL43HS3nk;
-            __slot_QqZKY6uRg0aOaT4ydW7jAs = other.__slot_QqZKY6uRg0aOaT4ydW7jAs;
-            __slot_Mlh1asPG0dqP9YL2ppcZco = other.__slot_Mlh1asPG0dqP9YL2ppcZco;
-            __slot_Mos6qXQcepmMGKrmjZ8SAn = other.__slot_Mos6qXQcepmMGKrmjZ8SAn;
-            __slot_OlcbU2zpPWROzUun0nCd3E = other.__slot_OlcbU2zpPWROzUun0nCd3E;
+            Vector4SlotA = other.Vector4SlotA;
+            FloatSlotA = other.FloatSlotA;
+            FloatSlotB = other.FloatSlotB;
+            Vector4SlotB = other.Vector4SlotB;
+            FloatSlotC = other.FloatSlotC;
             // FloatSlotD is stored under the key "__slot_MjtrO8lhqHgMKEfB8vGBMo" in __With__. The
             // field name and the dictionary key must be kept apart when either one is edited.
             FloatSlotD = other.FloatSlotD;
-            __slot_PoOpEVdizYOL8EWYxieb9b = other.__slot_PoOpEVdizYOL8EWYxieb9b;
+            FloatSlotE = other.FloatSlotE;
             // textures, Sampler, Scale and Material are the only fields whose dictionary keys
             // match their field names. Callers of __With__ can pass these by name; every other
             // field needs its generated key.
@@ -43,17 +43,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Keep the same grouping when a chain is added or removed, so this list stays aligned
             // with __With__.
             TextureInA = other.TextureInA;
-            __monadicValue_FgGOkP1r3mnNGuXzNv3hdh = other.__monadicValue_FgGOkP1r3mnNGuXzNv3hdh;
+            SamplerNodeA = other.SamplerNodeA;
             // RegionDelegateA and RegionDelegateF yield Vector4. The four delegates between them
             // yield float, and so do the triplanar nodes they feed.
             RegionDelegateA = other.RegionDelegateA;
-            __monadicValue_UfJY0ZbdkAKPuH0GzE9qoC = other.__monadicValue_UfJY0ZbdkAKPuH0GzE9qoC;
-            __monadicValue_DEOHSH1lM5COCFKXUBzJhr = other.__monadicValue_DEOHSH1lM5COCFKXUBzJhr;
+            SharpnessNode = other.SharpnessNode;
+            ScaleNodeA = other.ScaleNodeA;
             TriPlanarVector4A = other.TriPlanarVector4A;
             TextureInB = other.TextureInB;
-            __monadicValue_IpIDW82VEc7PUQmHdmBnqq = other.__monadicValue_IpIDW82VEc7PUQmHdmBnqq;
-            __p_IaFfieknCD8LYMoLVfg20D = other.__p_IaFfieknCD8LYMoLVfg20D;
-            __monadicValue_VOnYzDpPDb9PSJPJdJUgZ5 = other.__monadicValue_VOnYzDpPDb9PSJPJdJUgZ5;
+            SamplerNodeB = other.SamplerNodeB;
+            RegionDelegateB = other.RegionDelegateB;
+            ScaleNodeB = other.ScaleNodeB;
             TriPlanarFloatA = other.TriPlanarFloatA;
             // ZeroOneToMinusOneOneNode, GainNodeA, GainNodeB and the SwizzleX node are shared
             // intermediate nodes rather than per-texture inputs. Leaving one of them out of the
@@ -62,47 +62,47 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             TextureInC = other.TextureInC;
             SamplerNodeC = other.SamplerNodeC;
             RegionDelegateC = other.RegionDelegateC;
-            __monadicValue_TZkiTddrBCrP94pk2WCtff = other.__monadicValue_TZkiTddrBCrP94pk2WCtff;
+            ScaleNodeC = other.ScaleNodeC;
             TriPlanarFloatB = other.TriPlanarFloatB;
             GainNodeA = other.GainNodeA;
             TextureInD = other.TextureInD;
-            __monadicValue_Ghwzx1GbothPNnUwaT9q1Q = other.__monadicValue_Ghwzx1GbothPNnUwaT9q1Q;
+            SamplerNodeD = other.SamplerNodeD;
             RegionDelegateD = other.RegionDelegateD;
-            __monadicValue_Qz9kO42xIw0L6wncqfaIes = other.__monadicValue_Qz9kO42xIw0L6wncqfaIes;
+            ScaleNodeD = other.ScaleNodeD;
             TriPlanarFloatC = other.TriPlanarFloatC;
             TextureInE = other.TextureInE;
-            __monadicValue_I2owFsPb538PmeXs6HnrKb = other.__monadicValue_I2owFsPb538PmeXs6HnrKb;
+            SamplerNodeE = other.SamplerNodeE;
             RegionDelegateE = other.RegionDelegateE;
-            __monadicValue_ESKEex8oJZ2MebMAZ33bvr = other.__monadicValue_ESKEex8oJZ2MebMAZ33bvr;
+            ScaleNodeE = other.ScaleNodeE;
             TriPlanarFloatD = other.TriPlanarFloatD;
             GainNodeB = other.GainNodeB;
             TextureInF = other.TextureInF;
-            __monadicValue_FcgwU6v4CuuLEKDErZzHzk = other.__monadicValue_FcgwU6v4CuuLEKDErZzHzk;
+            SamplerNodeF = other.SamplerNodeF;
             RegionDelegateF = other.RegionDelegateF;
-            __monadicValue_IjZgEqlhpbKOG2H0durqNn = other.__monadicValue_IjZgEqlhpbKOG2H0durqNn;
+            ScaleNodeF = other.ScaleNodeF;
             TriPlanarVector4B = other.TriPlanarVector4B;
             // The two IVLNode-typed fields, this one and CelShadingModel, are copied as
             // interfaces. No concrete type is fixed for them, and __With__ accepts any IVLNode
             // under their keys.
-            __p_EYm7uetCqTALD3RQRITmlz = other.__p_EYm7uetCqTALD3RQRITmlz;
-            __p_IoajaUygCr0OvbmS5r5i7y = other.__p_IoajaUygCr0OvbmS5r5i7y;
+            SwizzleXNode = other.SwizzleXNode;
+            LambertModel = other.LambertModel;
             // PbrMaterial and the attribute nodes below it make up the material assembly. The copy
             // reuses the same attribute instances, so changing one of them through either object
             // affects both.
             PbrMaterial = other.PbrMaterial;
-            __monadicValue_D4dTMHftsOMNOBwXrYrZaF = other.__monadicValue_D4dTMHftsOMNOBwXrYrZaF;
+            DisplacementIntensityNode = other.DisplacementIntensityNode;
             DisplacementAttribute = other.DisplacementAttribute;
             GlossinessAttribute = other.GlossinessAttribute;
             DiffuseAttribute = other.DiffuseAttribute;
             MetalnessAttribute = other.MetalnessAttribute;
             CelShadingModel = other.CelShadingModel;
             EmissiveAttribute = other.EmissiveAttribute;
-            __monadicValue_ELbKkttyZ2tNbRfMyB7UMB = other.__monadicValue_ELbKkttyZ2tNbRfMyB7UMB;
-            __monadicValue_CgVWeQxf4T0MpP1cE2oWRZ = other.__monadicValue_CgVWeQxf4T0MpP1cE2oWRZ;
-            __monadicValue_U7bBSBW0ppSLOyTl3mSYMg = other.__monadicValue_U7bBSBW0ppSLOyTl3mSYMg;
-            __monadicValue_Cb512sFBsgOMuEdZVdNF0U = other.__monadicValue_Cb512sFBsgOMuEdZVdNF0U;
+            DirectLightingInfluenceNode = other.DirectLightingInfluenceNode;
+            CavityNode = other.CavityNode;
+            DiffuseCavityNode = other.DiffuseCavityNode;
+            SpecularCavityNode = other.SpecularCavityNode;
             OcclusionAttribute = other.OcclusionAttribute;
-            __monadicValue_RR2GoizaZPjPMKmCyogg67 = other.__monadicValue_RR2GoizaZPjPMKmCyogg67;
+            AlphaNode = other.AlphaNode;
             BlendAttribute = other.BlendAttribute;
         }
         /// <summary>
@@ -119,67 +119,67 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values) => __WITH__
         (
             CompilationHelper.GetValueOrExisting<Vector3>(values, "__slot_DmxvMwyk6YXMNLX27MsBCx", ref Vector3Slot),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector4>>(values, "__slot_UKS8qoc1EXRQLDL43HS3nk", ref __slot_UKS8qoc1EXRQLDL43HS3nk),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__slot_QqZKY6uRg0aOaT4ydW7jAs", ref __slot_QqZKY6uRg0aOaT4ydW7jAs),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__slot_Mlh1asPG0dqP9YL2ppcZco", ref __slot_Mlh1asPG0dqP9YL2ppcZco),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector4>>(values, "__slot_Mos6qXQcepmMGKrmjZ8SAn", ref __slot_Mos6qXQcepmMGKrmjZ8SAn),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__slot_OlcbU2zpPWROzUun0nCd3E", ref __slot_OlcbU2zpPWROzUun0nCd3E),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector4>>(values, "__slot_UKS8qoc1EXRQLDL43HS3nk", ref Vector4SlotA),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__slot_QqZKY6uRg0aOaT4ydW7jAs", ref FloatSlotA),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__slot_Mlh1asPG0dqP9YL2ppcZco", ref FloatSlotB),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector4>>(values, "__slot_Mos6qXQcepmMGKrmjZ8SAn", ref Vector4SlotB),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__slot_OlcbU2zpPWROzUun0nCd3E", ref FloatSlotC),
             CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__slot_MjtrO8lhqHgMKEfB8vGBMo", ref FloatSlotD),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__slot_PoOpEVdizYOL8EWYxieb9b", ref __slot_PoOpEVdizYOL8EWYxieb9b),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__slot_PoOpEVdizYOL8EWYxieb9b", ref FloatSlotE),
             CompilationHelper.GetValueOrExisting<Spread<Stride.Graphics.Texture>>(values, "textures", ref textures),
             CompilationHelper.GetValueOrExisting<Stride.Graphics.SamplerState>(values, "Sampler", ref Sampler),
             CompilationHelper.GetValueOrExisting<Vector3>(values, "Scale", ref Scale),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.Material_Fuse_C>(values, "Material", ref Material),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>(values, "__p_LfGRxemW3wiLuCvO5zwItj", ref TextureInA),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_FgGOkP1r3mnNGuXzNv3hdh", ref __monadicValue_FgGOkP1r3mnNGuXzNv3hdh),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_FgGOkP1r3mnNGuXzNv3hdh", ref SamplerNodeA),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, Vector4>>(values, "__p_MUAf1yDm6DpLuRpYmFTjQe", ref RegionDelegateA),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_UfJY0ZbdkAKPuH0GzE9qoC", ref __monadicValue_UfJY0ZbdkAKPuH0GzE9qoC),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_DEOHSH1lM5COCFKXUBzJhr", ref __monadicValue_DEOHSH1lM5COCFKXUBzJhr),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_UfJY0ZbdkAKPuH0GzE9qoC", ref SharpnessNode),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_DEOHSH1lM5COCFKXUBzJhr", ref ScaleNodeA),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<Vector4>>(values, "__p_T7boaefzrOZNI7kYuq2nke", ref TriPlanarVector4A),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>(values, "__p_Gv5p7SnRvwEQJUT6pgW90S", ref TextureInB),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_IpIDW82VEc7PUQmHdmBnqq", ref __monadicValue_IpIDW82VEc7PUQmHdmBnqq),
-            CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, float>>(values, "__p_IaFfieknCD8LYMoLVfg20D", ref __p_IaFfieknCD8LYMoLVfg20D),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_VOnYzDpPDb9PSJPJdJUgZ5", ref __monadicValue_VOnYzDpPDb9PSJPJdJUgZ5),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_IpIDW82VEc7PUQmHdmBnqq", ref SamplerNodeB),
+            CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, float>>(values, "__p_IaFfieknCD8LYMoLVfg20D", ref RegionDelegateB),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_VOnYzDpPDb9PSJPJdJUgZ5", ref ScaleNodeB),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<float>>(values, "__p_FR1s9vWsgrBN9AiXtijQH2", ref TriPlanarFloatA),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Math.ZeroOneToMinusOneOne_KrDmd5gnuCrL0Ps9UFsv7o<float>>(values, "__p_EvN5ZyA7vxMQIkKeXMePPJ", ref ZeroOneToMinusOneOneNode),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>(values, "__p_AbA9o35gDQuMxHCZc1RlGF", ref TextureInC),
             CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_PgbuOGcEUfQMRmKzJkKq8h", ref SamplerNodeC),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, float>>(values, "__p_PcHoi85hWF3M1X7BFcpCJc", ref RegionDelegateC),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_TZkiTddrBCrP94pk2WCtff", ref __monadicValue_TZkiTddrBCrP94pk2WCtff),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_TZkiTddrBCrP94pk2WCtff", ref ScaleNodeC),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<float>>(values, "__p_FhhcCZG3wSgPh6cqGdNKW9", ref TriPlanarFloatB),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Math.Gain_Odeje4trGPROTn3hEOkTnt<float>>(values, "__p_PHNJX6J3eMSNCt87Kv6E9d", ref GainNodeA),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>(values, "__p_KKwJxBdMhLIOHFtpoqGC20", ref TextureInD),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_Ghwzx1GbothPNnUwaT9q1Q", ref __monadicValue_Ghwzx1GbothPNnUwaT9q1Q),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_Ghwzx1GbothPNnUwaT9q1Q", ref SamplerNodeD),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, float>>(values, "__p_FwVXtJDFYmEN2bxm9rQW1X", ref RegionDelegateD),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_Qz9kO42xIw0L6wncqfaIes", ref __monadicValue_Qz9kO42xIw0L6wncqfaIes),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_Qz9kO42xIw0L6wncqfaIes", ref ScaleNodeD),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<float>>(values, "__p_OlT6o90Poa5NK2XeW39G33", ref TriPlanarFloatC),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>(values, "__p_IpPMSiASCriQBDhf3W2osq", ref TextureInE),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_I2owFsPb538PmeXs6HnrKb", ref __monadicValue_I2owFsPb538PmeXs6HnrKb),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_I2owFsPb538PmeXs6HnrKb", ref SamplerNodeE),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, float>>(values, "__p_UJLRAH2QxtfOK4pZD8N9aZ", ref RegionDelegateE),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_ESKEex8oJZ2MebMAZ33bvr", ref __monadicValue_ESKEex8oJZ2MebMAZ33bvr),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_ESKEex8oJZ2MebMAZ33bvr", ref ScaleNodeE),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<float>>(values, "__p_PRZtDU8fO35OsSZL55xEoT", ref TriPlanarFloatD),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Math.Gain_Odeje4trGPROTn3hEOkTnt<float>>(values, "__p_HDOjMW9PofLLaK83R0DVp8", ref GainNodeB),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C>(values, "__p_QhYe3I8NXYJPin16RQaEZx", ref TextureInF),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_FcgwU6v4CuuLEKDErZzHzk", ref __monadicValue_FcgwU6v4CuuLEKDErZzHzk),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Stride.Graphics.SamplerState>>(values, "__monadicValue_FcgwU6v4CuuLEKDErZzHzk", ref SamplerNodeF),
             CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Function.Delegate_Region_Fuse_1MG1_C<object, Vector2, Vector4>>(values, "__p_AonxDY6JyQELmEDWPpCGRs", ref RegionDelegateF),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_IjZgEqlhpbKOG2H0durqNn", ref __monadicValue_IjZgEqlhpbKOG2H0durqNn),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<Vector3>>(values, "__monadicValue_IjZgEqlhpbKOG2H0durqNn", ref ScaleNodeF),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<Vector4>>(values, "__p_RdZajr4ugaSOR5QKL2epvS", ref TriPlanarVector4B),
-            CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Value.Swizzle.SwizzleX<Vector4>>(values, "__p_EYm7uetCqTALD3RQRITmlz", ref __p_EYm7uetCqTALD3RQRITmlz),
-            CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_IoajaUygCr0OvbmS5r5i7y", ref __p_IoajaUygCr0OvbmS5r5i7y),
+            CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Value.Swizzle.SwizzleX<Vector4>>(values, "__p_EYm7uetCqTALD3RQRITmlz", ref SwizzleXNode),
+            CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_IoajaUygCr0OvbmS5r5i7y", ref LambertModel),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.PBRMaterial_Fuse_Advanced_C>(values, "__p_HeLzVgZqLIlOhTfSrhQmCi", ref PbrMaterial),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_D4dTMHftsOMNOBwXrYrZaF", ref __monadicValue_D4dTMHftsOMNOBwXrYrZaF),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_D4dTMHftsOMNOBwXrYrZaF", ref DisplacementIntensityNode),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.GeometryAttributes.Displacement_Fuse_C>(values, "__p_AMRoCkpm7YrMKPzoDRTiGq", ref DisplacementAttribute),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.GeometryAttributes.Glossiness_Fuse_C>(values, "__p_JtuYav179mFNqFuRSv8Ku5", ref GlossinessAttribute),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.ShadingAttributes.Diffuse_Fuse_C>(values, "__p_IbVQhUn4EDLN6wjZXopJgE", ref DiffuseAttribute),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.ShadingAttributes.Metalness_Fuse_C>(values, "__p_DuTeDy4cNQQNTrSLkJWRy8", ref MetalnessAttribute),
             CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_TOfdLBGzrPRM2yofQiNNI3", ref CelShadingModel),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.ShadingAttributes.Emissive_Fuse_C>(values, "__p_GIp4fxEZDNDLOvGa3c95bH", ref EmissiveAttribute),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_ELbKkttyZ2tNbRfMyB7UMB", ref __monadicValue_ELbKkttyZ2tNbRfMyB7UMB),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_CgVWeQxf4T0MpP1cE2oWRZ", ref __monadicValue_CgVWeQxf4T0MpP1cE2oWRZ),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_U7bBSBW0ppSLOyTl3mSYMg", ref __monadicValue_U7bBSBW0ppSLOyTl3mSYMg),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_Cb512sFBsgOMuEdZVdNF0U", ref __monadicValue_Cb512sFBsgOMuEdZVdNF0U),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_ELbKkttyZ2tNbRfMyB7UMB", ref DirectLightingInfluenceNode),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_CgVWeQxf4T0MpP1cE2oWRZ", ref CavityNode),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_U7bBSBW0ppSLOyTl3mSYMg", ref DiffuseCavityNode),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_Cb512sFBsgOMuEdZVdNF0U", ref SpecularCavityNode),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.MiscAttributes.Occlusion_Fuse_C>(values, "__p_BJUIwolBSsKNnM3TDxbl1d", ref OcclusionAttribute),
-            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_RR2GoizaZPjPMKmCyogg67", ref __monadicValue_RR2GoizaZPjPMKmCyogg67),
+            CompilationHelper.GetValueOrExisting<Fuse.ShaderNode<float>>(values, "__monadicValue_RR2GoizaZPjPMKmCyogg67", ref AlphaNode),
             CompilationHelper.GetValueOrExisting<_Fuse_Material_.Fuse.Material.MiscAttributes.Transparency.Blend_Fuse_C>(values, "__p_RFQ5902ZjHsP1m9r1nZKbG", ref BlendAttribute)
         );
     }

@@ -18,10 +18,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // makes a copy, so any other holder of the reference sees the new values too.
             var c = this;
             this.Vector3Slot = Vector3Slot;
-            this.ColorSlotA = ColorSlotA;
+            this.Vector4SlotA = ColorSlotA;
             this.FloatSlotA = FloatSlotA;
             this.FloatSlotB = FloatSlotB;
-            this.ColorSlotB = ColorSlotB;
+            this.Vector4SlotB = ColorSlotB;
             this.FloatSlotC = FloatSlotC;
             this.FloatSlotD = FloatSlotD;
             this.FloatSlotE = FloatSlotE;
@@ -36,7 +36,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.TextureInA = TextureInA;
             this.SamplerNodeA = SamplerNodeA;
             this.RegionDelegateA = RegionDelegateA;
-            this.FloatNodeA = FloatNodeA;
+            this.SharpnessNode = FloatNodeA;
             this.ScaleNodeA = ScaleNodeA;
             this.TriPlanarVector4A = TriPlanarVector4A;
             this.TextureInB = TextureInB;
@@ -68,21 +68,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.ScaleNodeF = ScaleNodeF;
             this.TriPlanarVector4B = TriPlanarVector4B;
             this.SwizzleXNode = SwizzleXNode;
-            this.SubPatchNode = SubPatchNode;
+            this.LambertModel = SubPatchNode;
             this.PbrMaterial = PbrMaterial;
-            this.FloatNodeB = FloatNodeB;
+            this.DisplacementIntensityNode = FloatNodeB;
             this.DisplacementAttribute = DisplacementAttribute;
             this.GlossinessAttribute = GlossinessAttribute;
             this.DiffuseAttribute = DiffuseAttribute;
             this.MetalnessAttribute = MetalnessAttribute;
             this.CelShadingModel = CelShadingModel;
             this.EmissiveAttribute = EmissiveAttribute;
-            this.FloatNodeC = FloatNodeC;
-            this.FloatNodeD = FloatNodeD;
-            this.FloatNodeE = FloatNodeE;
-            this.FloatNodeF = FloatNodeF;
+            this.DirectLightingInfluenceNode = FloatNodeC;
+            this.CavityNode = FloatNodeD;
+            this.DiffuseCavityNode = FloatNodeE;
+            this.SpecularCavityNode = FloatNodeF;
             this.OcclusionAttribute = OcclusionAttribute;
-            this.FloatNodeG = FloatNodeG;
+            this.AlphaNode = FloatNodeG;
             this.BlendAttribute = BlendAttribute;
             // Returns this instance rather than a new object, so the result and the receiver are
             // always the same reference.
@@ -108,7 +108,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // every case keeps the same return-then-break shape.
                     break;
                 case "__slot_UKS8qoc1EXRQLDL43HS3nk":
-                    return ColorSlotA;
+                    return Vector4SlotA;
                     break;
                 case "__slot_QqZKY6uRg0aOaT4ydW7jAs":
                     return FloatSlotA;
@@ -117,7 +117,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     return FloatSlotB;
                     break;
                 case "__slot_Mos6qXQcepmMGKrmjZ8SAn":
-                    return ColorSlotB;
+                    return Vector4SlotB;
                     break;
                 case "__slot_OlcbU2zpPWROzUun0nCd3E":
                     return FloatSlotC;
@@ -160,7 +160,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     return RegionDelegateA;
                     break;
                 case "__monadicValue_UfJY0ZbdkAKPuH0GzE9qoC":
-                    return FloatNodeA;
+                    return SharpnessNode;
                     break;
                 case "__monadicValue_DEOHSH1lM5COCFKXUBzJhr":
                     return ScaleNodeA;
@@ -260,7 +260,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     return SwizzleXNode;
                     break;
                 case "__p_IoajaUygCr0OvbmS5r5i7y":
-                    return SubPatchNode;
+                    return LambertModel;
                     break;
                 // The keys from here on return the PBR material node and the attributes it is
                 // built from: displacement, glossiness, diffuse, metalness, emissive, occlusion
@@ -269,7 +269,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     return PbrMaterial;
                     break;
                 case "__monadicValue_D4dTMHftsOMNOBwXrYrZaF":
-                    return FloatNodeB;
+                    return DisplacementIntensityNode;
                     break;
                 case "__p_AMRoCkpm7YrMKPzoDRTiGq":
                     return DisplacementAttribute;
@@ -290,22 +290,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     return EmissiveAttribute;
                     break;
                 case "__monadicValue_ELbKkttyZ2tNbRfMyB7UMB":
-                    return FloatNodeC;
+                    return DirectLightingInfluenceNode;
                     break;
                 case "__monadicValue_CgVWeQxf4T0MpP1cE2oWRZ":
-                    return FloatNodeD;
+                    return CavityNode;
                     break;
                 case "__monadicValue_U7bBSBW0ppSLOyTl3mSYMg":
-                    return FloatNodeE;
+                    return DiffuseCavityNode;
                     break;
                 case "__monadicValue_Cb512sFBsgOMuEdZVdNF0U":
-                    return FloatNodeF;
+                    return SpecularCavityNode;
                     break;
                 case "__p_BJUIwolBSsKNnM3TDxbl1d":
                     return OcclusionAttribute;
                     break;
                 case "__monadicValue_RR2GoizaZPjPMKmCyogg67":
-                    return FloatNodeG;
+                    return AlphaNode;
                     break;
                 case "__p_RFQ5902ZjHsP1m9r1nZKbG":
                     return BlendAttribute;

@@ -14,12 +14,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             internal object CreateSampleStateX()
             {
                 // The frame is disposed when the block exits, even if creation throws.
-                using (AppHost.Frame frame = __fallback___19.MakeCurrentIfNone())
+                using (AppHost.Frame frame = FallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateC state = new FloatSampleStateC();
                     // Each axis uses a different second id here, so the three samplers get
                     // separate sub-contexts.
-                    state.__p_CS8rbFDRWXbO6fAQT50omd = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CS3rxKTVQVqC2bGEE34rzr"));
+                    state.Sample = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CS3rxKTVQVqC2bGEE34rzr"));
                     return state;
                 }
             }
@@ -30,7 +30,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             internal Tuple<object, Fuse.ShaderNode<float>> SampleX(object state, Fuse.ShaderNode<Vector2> coordinates)
             {
-                using (AppHost.Frame frame = __fallback___19.MakeCurrentIfNone())
+                using (AppHost.Frame frame = FallbackAppHost.MakeCurrentIfNone())
                 {
                     // The state arrives untyped, so it must be the object made by
                     // CreateSampleStateX or returned by an earlier SampleX, not a Y or Z state.
@@ -39,7 +39,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // Update hands back the node to keep. Storing it in the state is what carries
                     // the sampler over to the next frame, and dropping it would restart sampling
                     // from the old node.
-                    restored.__p_CS8rbFDRWXbO6fAQT50omd = restored.__p_CS8rbFDRWXbO6fAQT50omd.Update(SpareTextureA, SpareSamplerA, coordinates, out value);
+                    restored.Sample = restored.Sample.Update(SpareTextureA, SpareSamplerA, coordinates, out value);
                     // Callers must pass this returned state into the next SampleX call, alongside
                     // the sampled value.
                     return Tuple.Create<object, Fuse.ShaderNode<float>>(restored, value);
@@ -48,28 +48,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             internal object CreateSampleStateY()
             {
-                using (AppHost.Frame frame = __fallback___19.MakeCurrentIfNone())
+                using (AppHost.Frame frame = FallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateD state = new FloatSampleStateD();
-                    state.__p_F2H7OFt5JwZNheSlBZBR1e = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F2N0MXk8CmBMagIySOGV8g"));
+                    state.Sample = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<float, Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F2N0MXk8CmBMagIySOGV8g"));
                     return state;
                 }
             }
 
             internal Tuple<object, Fuse.ShaderNode<float>> SampleY(object state, Fuse.ShaderNode<Vector2> coordinates)
             {
-                using (AppHost.Frame frame = __fallback___19.MakeCurrentIfNone())
+                using (AppHost.Frame frame = FallbackAppHost.MakeCurrentIfNone())
                 {
                     FloatSampleStateD restored = VL.AppServices.CompilationHelper.Restore<FloatSampleStateD>(state, Context);
                     Fuse.ShaderNode<float> value;
-                    restored.__p_F2H7OFt5JwZNheSlBZBR1e = restored.__p_F2H7OFt5JwZNheSlBZBR1e.Update(SpareTextureB, SpareSamplerB, coordinates, out value);
+                    restored.Sample = restored.Sample.Update(SpareTextureB, SpareSamplerB, coordinates, out value);
                     return Tuple.Create<object, Fuse.ShaderNode<float>>(restored, value);
                 }
             }
 
             internal object CreateSampleStateZ()
             {
-                using (AppHost.Frame frame = __fallback___19.MakeCurrentIfNone())
+                using (AppHost.Frame frame = FallbackAppHost.MakeCurrentIfNone())
                 {
                     ColorSampleStateB state = new ColorSampleStateB();
                     state.Sample = _Fuse_Core_.Fuse.Texture.Sample_PZ2g7PdnVasMFyNGmtPPfs<Vector4, Vector2>.Create(Context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GzzCg1s1XDmVS4sfvrs5OI"));
@@ -79,7 +79,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             internal Tuple<object, Fuse.ShaderNode<Vector4>> SampleZColor(object state, Fuse.ShaderNode<Vector2> coordinates)
             {
-                using (AppHost.Frame frame = __fallback___19.MakeCurrentIfNone())
+                using (AppHost.Frame frame = FallbackAppHost.MakeCurrentIfNone())
                 {
                     ColorSampleStateB restored = VL.AppServices.CompilationHelper.Restore<ColorSampleStateB>(state, Context);
                     Fuse.ShaderNode<Vector4> value;

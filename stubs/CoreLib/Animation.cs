@@ -286,7 +286,7 @@ namespace _VL_Animation_.Animation
                 }
                 else if (dt > 0)
                 {
-                    // Critically damped spring integrated exactly over dt.
+                    // Critically damped spring stepped over dt (e^-x by its usual rational approximation).
                     var omega = 4f / filterTime;
                     var x = omega * dt;
                     var exp = 1f / (1f + x + 0.48f * x * x + 0.235f * x * x * x);

@@ -350,38 +350,71 @@ namespace _VL_Collections_.Collections.Spread
     {
     }
 
+    /// <summary>Keeps the output made for the last inputs, so unchanged inputs give back the same spread instance.</summary>
+    internal sealed class LastOutput<TInputs, TOutput>
+    {
+        TInputs FInputs;
+        TOutput FOutput;
+        bool FHasOutput;
+
+        public TOutput Get(TInputs inputs, Func<TInputs, TOutput> make)
+        {
+            if (!FHasOutput || !EqualityComparer<TInputs>.Default.Equals(inputs, FInputs))
+            {
+                FOutput = make(inputs);
+                FInputs = inputs;
+                FHasOutput = true;
+            }
+            return FOutput;
+        }
+    }
+
     public class LinearSpread_UXyN8H5ad7xPndIfMqu94V
     {
+        readonly LastOutput<(float, float, LinearSpreadAlignment, float, int), Spread<float>> FLast = new LastOutput<(float, float, LinearSpreadAlignment, float, int), Spread<float>>();
+
         public static LinearSpread_UXyN8H5ad7xPndIfMqu94V Create(NodeContext nodeContext) => new LinearSpread_UXyN8H5ad7xPndIfMqu94V();
         public static LinearSpread_UXyN8H5ad7xPndIfMqu94V CreateDefault() => new LinearSpread_UXyN8H5ad7xPndIfMqu94V();
 
         public LinearSpread_UXyN8H5ad7xPndIfMqu94V Update(float center, float width, LinearSpreadAlignment alignment, float phase, int count, out Spread<float> output)
         {
-            _Operations_.CreateLinearSpread(center, width, alignment, phase, count, out output);
+            output = FLast.Get((center, width, alignment, phase, count), i =>
+            {
+                _Operations_.CreateLinearSpread(i.Item1, i.Item2, i.Item3, i.Item4, i.Item5, out var result);
+                return result;
+            });
             return this;
         }
     }
 
     public class CircleSpread_VtJNkGC54V8Ncx7LSXj8yA
     {
+        readonly LastOutput<(Vector2, Vector2, float, float, int), Spread<Vector2>> FLast = new LastOutput<(Vector2, Vector2, float, float, int), Spread<Vector2>>();
+
         public static CircleSpread_VtJNkGC54V8Ncx7LSXj8yA Create(NodeContext nodeContext) => new CircleSpread_VtJNkGC54V8Ncx7LSXj8yA();
         public static CircleSpread_VtJNkGC54V8Ncx7LSXj8yA CreateDefault() => new CircleSpread_VtJNkGC54V8Ncx7LSXj8yA();
 
         public CircleSpread_VtJNkGC54V8Ncx7LSXj8yA Update(Vector2 center, Vector2 radius, float factor, float phase, int count, out Spread<Vector2> output)
         {
-            _Operations_.CreateCircleSpread(center, radius, factor, phase, count, out output);
+            output = FLast.Get((center, radius, factor, phase, count), i =>
+            {
+                _Operations_.CreateCircleSpread(i.Item1, i.Item2, i.Item3, i.Item4, i.Item5, out var result);
+                return result;
+            });
             return this;
         }
     }
 
     public class GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1
     {
+        readonly LastOutput<(Vector2, Vector2, LinearSpreadAlignment, Vector2, Int2), Spread<Vector2>> FLast = new LastOutput<(Vector2, Vector2, LinearSpreadAlignment, Vector2, Int2), Spread<Vector2>>();
+
         public static GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 Create(NodeContext nodeContext) => new GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1();
         public static GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 CreateDefault() => new GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1();
 
         public GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 Update(Vector2 center, Vector2 size, LinearSpreadAlignment alignment, Vector2 phase, Int2 count, out Spread<Vector2> output)
         {
-            output = _Operations_.GridSpread2D(center, size, alignment, phase, count);
+            output = FLast.Get((center, size, alignment, phase, count), i => _Operations_.GridSpread2D(i.Item1, i.Item2, i.Item3, i.Item4, i.Item5));
             return this;
         }
     }
@@ -389,10 +422,18 @@ namespace _VL_Collections_.Collections.Spread
     /// <summary>Hexagon centres of the given radius, count.X by count.Y around the center; pointy puts a corner on top (rows shifted) instead of a flat side (columns shifted).</summary>
     public class HexGridSpread__2D_U4wxvrTtAK2MQs93CKjwhp
     {
+        readonly LastOutput<(Vector2, float, bool, Int2), Spread<Vector2>> FLast = new LastOutput<(Vector2, float, bool, Int2), Spread<Vector2>>();
+
         public static HexGridSpread__2D_U4wxvrTtAK2MQs93CKjwhp Create(NodeContext nodeContext) => new HexGridSpread__2D_U4wxvrTtAK2MQs93CKjwhp();
         public static HexGridSpread__2D_U4wxvrTtAK2MQs93CKjwhp CreateDefault() => new HexGridSpread__2D_U4wxvrTtAK2MQs93CKjwhp();
 
         public HexGridSpread__2D_U4wxvrTtAK2MQs93CKjwhp Update(Vector2 center, float radius, bool pointy, Int2 count, out Spread<Vector2> output)
+        {
+            output = FLast.Get((center, radius, pointy, count), i => Make(i.Item1, i.Item2, i.Item3, i.Item4));
+            return this;
+        }
+
+        static Spread<Vector2> Make(Vector2 center, float radius, bool pointy, Int2 count)
         {
             var items = new List<Vector2>();
             var root3 = (float)global::System.Math.Sqrt(3.0);
@@ -407,8 +448,7 @@ namespace _VL_Collections_.Collections.Spread
                     var y = row * dy + (!pointy && col % 2 == 1 ? dy * 0.5f : 0f);
                     items.Add(new Vector2(center.X - width * 0.5f + x, center.Y - height * 0.5f + y));
                 }
-            output = items.ToSpread();
-            return this;
+            return items.ToSpread();
         }
     }
 }

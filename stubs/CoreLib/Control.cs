@@ -142,7 +142,6 @@ namespace _CoreLibBasics_.Control
         public SampleAndHold(T initialValue) { FValue = initialValue; }
 
         public static SampleAndHold<T> Create(NodeContext nodeContext, T initialValue) => new SampleAndHold<T>(initialValue);
-        public static SampleAndHold<T> CreateDefault() => new SampleAndHold<T>(default(T));
 
         public SampleAndHold<T> SetValue(T value, bool sample)
         {

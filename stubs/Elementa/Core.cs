@@ -54,8 +54,18 @@ namespace _VL_Elementa_Core_.Elementa.Component
 
 namespace _VL_Elementa_Query_.Elementa.Query.Validation
 {
+    using global::_VL_Elementa_Core_.Elementa.Core;
+
     /// <summary>The answer of a selector about one elementum.</summary>
     public sealed class Validation_R { }
+
+    public static class _Operations_
+    {
+        public static Validation_R CreateDefault() => new Validation_R();
+
+        /// <summary>Whether an element is in the named state; the stand-in's elements take no state, so the answer is the empty validation.</summary>
+        public static void InState(IElementum_I element, string state, out Validation_R validation) { validation = new Validation_R(); }
+    }
 }
 
 namespace _VL_Elementa_Query_.Elementa.Query.Validation.Validation

@@ -60,15 +60,28 @@ namespace _VL_Elementa_Widget_Tabs_.Elementa.Layout
     /// <summary>Tabs: nothing of its settings is read back.</summary>
     public class TabsLayout
     {
+        internal Tabs_UunuoFHtsAoNTvmJYrzlKU Twin;
 
-        public static TabsLayout Create(NodeContext nodeContext) => new Tabs_UunuoFHtsAoNTvmJYrzlKU();
-        public static Tabs_UunuoFHtsAoNTvmJYrzlKU CreateDefault() => new Tabs_UunuoFHtsAoNTvmJYrzlKU();
+        public static TabsLayout Create(NodeContext nodeContext) => new TabsLayout();
+        public static Tabs_UunuoFHtsAoNTvmJYrzlKU CreateDefault() => new TabsLayout();
 
         public TabsLayout SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
         public TabsLayout SetLabels(Spread<string> labels) => this;
     }
 
-    public class Tabs_UunuoFHtsAoNTvmJYrzlKU : TabsLayout { }
+    /// <summary>The tabs under their hashed name: the same node (each converts to the other).</summary>
+    public sealed class Tabs_UunuoFHtsAoNTvmJYrzlKU
+    {
+        readonly TabsLayout FNode;
+
+        Tabs_UunuoFHtsAoNTvmJYrzlKU(TabsLayout node) { FNode = node; }
+
+        public static implicit operator TabsLayout(Tabs_UunuoFHtsAoNTvmJYrzlKU value) => value?.FNode;
+        public static implicit operator Tabs_UunuoFHtsAoNTvmJYrzlKU(TabsLayout value) => value == null ? null : value.Twin ?? (value.Twin = new Tabs_UunuoFHtsAoNTvmJYrzlKU(value));
+
+        public Tabs_UunuoFHtsAoNTvmJYrzlKU SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { FNode.SetPositionSize(position, size, anchor); return this; }
+        public Tabs_UunuoFHtsAoNTvmJYrzlKU SetLabels(Spread<string> labels) { FNode.SetLabels(labels); return this; }
+    }
 }
 
 namespace _VL_Elementa_Widget_Panel_.Elementa.Widget

@@ -273,11 +273,12 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
     {
         readonly Elementum FElementum;
         readonly WidgetValue<int> FValue = new WidgetValue<int>(0);
+        internal RadioGroup_F4ctQCxH92sMOCxoqvqGJs Twin;
 
         public RadioGroup() { FElementum = new Elementum(this); }
 
-        public static RadioGroup_F4ctQCxH92sMOCxoqvqGJs Create(NodeContext nodeContext) => new RadioGroup_F4ctQCxH92sMOCxoqvqGJs();
-        public static RadioGroup_F4ctQCxH92sMOCxoqvqGJs CreateDefault() => new RadioGroup_F4ctQCxH92sMOCxoqvqGJs();
+        public static RadioGroup Create(NodeContext nodeContext) => new RadioGroup();
+        public static RadioGroup_F4ctQCxH92sMOCxoqvqGJs CreateDefault() => new RadioGroup();
 
         public RadioGroup SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
         public RadioGroup SetElementCount(int count) => this;
@@ -289,12 +290,24 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
         public RadioGroup GetValue(out int value) { value = FValue.Value; return this; }
     }
 
-    public class RadioGroup_F4ctQCxH92sMOCxoqvqGJs : RadioGroup
+    /// <summary>The radio group under its hashed name: the same node (each converts to the other), sharing one state.</summary>
+    public sealed class RadioGroup_F4ctQCxH92sMOCxoqvqGJs
     {
-        public new RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
-        public new RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetElementCount(int count) => this;
-        public new RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetLabels(Spread<string> labels) => this;
-        public new RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetValue(int value, bool force, bool silent) { base.SetValue(value, force, silent); return this; }
+        readonly RadioGroup FNode;
+
+        RadioGroup_F4ctQCxH92sMOCxoqvqGJs(RadioGroup node) { FNode = node; }
+
+        public static implicit operator RadioGroup(RadioGroup_F4ctQCxH92sMOCxoqvqGJs value) => value?.FNode;
+        public static implicit operator RadioGroup_F4ctQCxH92sMOCxoqvqGJs(RadioGroup value) => value == null ? null : value.Twin ?? (value.Twin = new RadioGroup_F4ctQCxH92sMOCxoqvqGJs(value));
+
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { FNode.SetPositionSize(position, size, anchor); return this; }
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetElementCount(int count) { FNode.SetElementCount(count); return this; }
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetLabels(Spread<string> labels) { FNode.SetLabels(labels); return this; }
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetOrientation(global::Elementa.Orientation orientation) { FNode.SetOrientation(orientation); return this; }
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetValue(int value, bool force, bool silent) { FNode.SetValue(value, force, silent); return this; }
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetExternalComponents(Spread<IComponent> components) { FNode.SetExternalComponents(components); return this; }
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs GetWidget(out IElementum_I widget) { FNode.GetWidget(out widget); return this; }
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs GetValue(out int value) { FNode.GetValue(out value); return this; }
     }
 }
 
@@ -305,11 +318,12 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
     {
         readonly Elementum FElementum;
         readonly WidgetValue<global::VL.Lib.IO.Path> FValue = new WidgetValue<global::VL.Lib.IO.Path>(global::VL.Lib.IO.Path.Default);
+        internal PathDialog_OOzuo9zQlCtM4QzFUfgTJt Twin;
 
         public PathDialog() { FElementum = new Elementum(this); }
 
-        public static PathDialog_OOzuo9zQlCtM4QzFUfgTJt Create(NodeContext nodeContext) => new PathDialog_OOzuo9zQlCtM4QzFUfgTJt();
-        public static PathDialog_OOzuo9zQlCtM4QzFUfgTJt CreateDefault() => new PathDialog_OOzuo9zQlCtM4QzFUfgTJt();
+        public static PathDialog_OOzuo9zQlCtM4QzFUfgTJt Create(NodeContext nodeContext) => new PathDialog();
+        public static PathDialog_OOzuo9zQlCtM4QzFUfgTJt CreateDefault() => new PathDialog();
 
         public PathDialog SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
         public PathDialog SetDialogAttributes(bool folder, global::VL.Lib.IO.Path initialDirectory, string filter, bool save) => this;
@@ -320,9 +334,23 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
         public PathDialog GetValue(out string value) { value = FValue.Value.ToString(); return this; }
     }
 
-    public class PathDialog_OOzuo9zQlCtM4QzFUfgTJt : PathDialog
+    /// <summary>The path dialog under its hashed name: the same node (each converts to the other), sharing one state.</summary>
+    public sealed class PathDialog_OOzuo9zQlCtM4QzFUfgTJt
     {
-        public new PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
+        readonly PathDialog FNode;
+
+        PathDialog_OOzuo9zQlCtM4QzFUfgTJt(PathDialog node) { FNode = node; }
+
+        public static implicit operator PathDialog(PathDialog_OOzuo9zQlCtM4QzFUfgTJt value) => value?.FNode;
+        public static implicit operator PathDialog_OOzuo9zQlCtM4QzFUfgTJt(PathDialog value) => value == null ? null : value.Twin ?? (value.Twin = new PathDialog_OOzuo9zQlCtM4QzFUfgTJt(value));
+
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { FNode.SetPositionSize(position, size, anchor); return this; }
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetDialogAttributes(bool folder, global::VL.Lib.IO.Path initialDirectory, string filter, bool save) { FNode.SetDialogAttributes(folder, initialDirectory, filter, save); return this; }
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetDefault(string text) { FNode.SetDefault(text); return this; }
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetValue(global::VL.Lib.IO.Path value, bool force, bool silent) { FNode.SetValue(value, force, silent); return this; }
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetExternalComponents(Spread<IComponent> components) { FNode.SetExternalComponents(components); return this; }
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt GetWidget(out IElementum_I widget) { FNode.GetWidget(out widget); return this; }
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt GetValue(out string value) { FNode.GetValue(out value); return this; }
     }
 }
 
@@ -355,12 +383,13 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
     /// <summary>An image element; the image is shown by nothing.</summary>
     public class Image
     {
-        internal readonly Elementum FElementum;
+        readonly Elementum FElementum;
+        internal Image_DKr3qkRmju4OOtqvvJ1G6o Twin;
 
         public Image() { FElementum = new Elementum(this); }
 
-        public static Image_DKr3qkRmju4OOtqvvJ1G6o Create(NodeContext nodeContext) => new Image_DKr3qkRmju4OOtqvvJ1G6o();
-        public static Image_DKr3qkRmju4OOtqvvJ1G6o CreateDefault() => new Image_DKr3qkRmju4OOtqvvJ1G6o();
+        public static Image_DKr3qkRmju4OOtqvvJ1G6o Create(NodeContext nodeContext) => new Image();
+        public static Image_DKr3qkRmju4OOtqvvJ1G6o CreateDefault() => new Image();
 
         public Image SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
         public Image SetImage(global::VL.Lib.Basics.Imaging.IImage image, SizeMode sizeMode) => this;
@@ -368,11 +397,20 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
         public Image GetWidget(out IElementum_I widget) { widget = FElementum; return this; }
     }
 
-    public class Image_DKr3qkRmju4OOtqvvJ1G6o : Image
+    /// <summary>The image element under its hashed name: the same node (each converts to the other), sharing one state.</summary>
+    public sealed class Image_DKr3qkRmju4OOtqvvJ1G6o
     {
-        public new Image_DKr3qkRmju4OOtqvvJ1G6o SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
-        public new Image_DKr3qkRmju4OOtqvvJ1G6o SetImage(global::VL.Lib.Basics.Imaging.IImage image, SizeMode sizeMode) => this;
-        public new Image_DKr3qkRmju4OOtqvvJ1G6o GetWidget(out IElementum_I widget) { widget = FElementum; return this; }
+        readonly Image FNode;
+
+        Image_DKr3qkRmju4OOtqvvJ1G6o(Image node) { FNode = node; }
+
+        public static implicit operator Image(Image_DKr3qkRmju4OOtqvvJ1G6o value) => value?.FNode;
+        public static implicit operator Image_DKr3qkRmju4OOtqvvJ1G6o(Image value) => value == null ? null : value.Twin ?? (value.Twin = new Image_DKr3qkRmju4OOtqvvJ1G6o(value));
+
+        public Image_DKr3qkRmju4OOtqvvJ1G6o SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { FNode.SetPositionSize(position, size, anchor); return this; }
+        public Image_DKr3qkRmju4OOtqvvJ1G6o SetImage(global::VL.Lib.Basics.Imaging.IImage image, SizeMode sizeMode) { FNode.SetImage(image, sizeMode); return this; }
+        public Image_DKr3qkRmju4OOtqvvJ1G6o SetExternalComponents(Spread<IComponent> components) { FNode.SetExternalComponents(components); return this; }
+        public Image_DKr3qkRmju4OOtqvvJ1G6o GetWidget(out IElementum_I widget) { FNode.GetWidget(out widget); return this; }
     }
 
     /// <summary>The image element under its older name.</summary>

@@ -3,5 +3,5 @@ namespace _Fuse_Core_.Fuse.Animation { public static class NamespaceMarker { } }
 namespace _Fuse_Core_.Fuse.Compile { public static class NamespaceMarker { } }
 namespace _Fuse_Core_.Fuse.Operate { public static class NamespaceMarker { } }
 namespace _Fuse_Core_.Fuse.Util { public static class NamespaceMarker { } }
-namespace _Fuse_Domain_.Fuse.Domain._2D { public static class NamespaceMarker { } }
 namespace _VL_Fuse_.My.Fuse.Mathematics { public static class NamespaceMarker { } }
+namespace Fuse.Core { public static class NamespaceMarker { } }

@@ -16,7 +16,7 @@ namespace Stride.Engine
         public List<Entity> Children { get; } = new List<Entity>();
     }
     public class Scene { public List<Entity> Entities { get; } = new List<Entity>(); public List<Scene> Children { get; } = new List<Scene>(); }
-    public class SceneInstance { public SceneInstance() { } public SceneInstance(Scene rootScene) { RootScene = rootScene; } public Scene RootScene { get; set; } = new Scene(); }
+    public class SceneInstance { public Scene RootScene { get; } = new Scene(); }
     public class InstancingComponent : EntityComponent { public Matrix[] WorldMatrices { get; set; } = new Matrix[0]; }
     public class LightShaftComponent : EntityComponent { }
     public class LightShaftBoundingVolumeComponent : EntityComponent { }

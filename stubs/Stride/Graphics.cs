@@ -1,6 +1,4 @@
 // Stand-in for the 3D engine's graphics layer (Stride.Graphics, and the texture asset setting Stride.Assets.Textures.AlphaFormat): textures and buffers keep their description, no GPU resource is made.
-using Stride.Core.Mathematics;
-
 namespace Stride.Graphics
 {
     public enum PixelFormat { None, R8G8B8A8_UNorm, R8G8B8A8_UNorm_SRgb, B8G8R8A8_UNorm, B8G8R8A8_UNorm_SRgb, B8G8R8X8_UNorm, B8G8R8X8_UNorm_SRgb, R16G16B16A16_Float, R32G32B32A32_Float, R32_Float, R16_Float, D24_UNorm_S8_UInt, D32_Float }
@@ -21,12 +19,10 @@ namespace Stride.Graphics
         public Texture(int width, int height, PixelFormat format) { Width = width; Height = height; Format = format; }
         public int Width { get; set; }
         public int Height { get; set; }
-        public int Depth { get; set; } = 1;
         public int MipLevels { get; set; } = 1;
         public int ArraySize { get; set; } = 1;
         public PixelFormat Format { get; set; }
         public TextureFlags Flags { get; set; }
-        public Int2 Size => new Int2(Width, Height);
     }
     public class Buffer : GraphicsResource { public int ElementCount { get; set; } }
     public struct SamplerStateDescription { }
@@ -35,6 +31,7 @@ namespace Stride.Graphics
     public class BlendState : GraphicsResource { }
     public static class BlendStates { }
     public struct DepthStencilStateDescription { }
+    public struct RasterizerStateDescription { }
     public class DepthStencilState : GraphicsResource { }
     public class GraphicsDevice { }
     public class SpriteFont { }

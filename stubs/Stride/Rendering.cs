@@ -1,9 +1,9 @@
-// Stand-in for the 3D engine's renderer (Stride.Rendering.*): materials, models, post effects, lights and shadows as plain settings holders; nothing is drawn.
+// Stand-in for the 3D engine's renderer (Stride.Rendering.*, Stride.Shaders): materials, models, post effects, lights and shadows as plain settings holders; nothing is drawn.
 namespace Stride.Rendering
 {
     public class Material { }
     public class Mesh { }
-    public class Model { public System.Collections.Generic.List<Mesh> Meshes { get; } = new System.Collections.Generic.List<Mesh>(); }
+    public class Model { }
     public class Effect { }
     public enum RenderGroup { Group0, Group1, Group2, Group3, Group4, Group5, Group6, Group7, Group8, Group9, Group10, Group11, Group12, Group13, Group14, Group15, Group16, Group17, Group18, Group19, Group20, Group21, Group22, Group23, Group24, Group25, Group26, Group27, Group28, Group29, Group30, Group31 }
     [System.Flags] public enum RenderGroupMask : uint { None = 0, Group0 = 1, Group1 = 2, Group2 = 4, Group3 = 8, Group4 = 16, Group5 = 32, Group6 = 64, Group7 = 128, All = 0xffffffff }
@@ -31,7 +31,7 @@ namespace Stride.Rendering.Images
     public class DepthOfField { }
     public class LensFlare { }
     public class LightStreak { }
-    public class ColorTransform { public bool Enabled { get; set; } = true; }
+    public class ColorTransform { }
     public class FilmGrain : ColorTransform { }
     public class ToneMap : ColorTransform { }
     public class Vignetting : ColorTransform { }
@@ -49,9 +49,9 @@ namespace Stride.Rendering.Lights
 {
     public interface ILightShadowMapFilterType { }
     public enum LightShadowMapFilterTypePcfSize { Filter3x3, Filter5x5, Filter7x7 }
-    public class LightShadowMapFilterTypePcf : ILightShadowMapFilterType { public LightShadowMapFilterTypePcfSize FilterSize { get; set; } }
+    public class LightShadowMapFilterTypePcf : ILightShadowMapFilterType { }
     public class LightStandardShadowMap { }
-    public class LightDirectionalShadowMap : LightStandardShadowMap { }
+    public class LightDirectionalShadowMap { }
     public class LightPointShadowMap { }
 }
 
@@ -69,4 +69,9 @@ namespace Stride.Rendering.Materials
     public class MaterialNormalMapFeature : IMaterialSurfaceFeature { }
     public class MaterialOcclusionMapFeature : IMaterialOcclusionFeature { }
     public class MaterialEmissiveMapFeature : IMaterialEmissiveFeature { }
+}
+
+namespace Stride.Shaders
+{
+    public class Sampler { }
 }

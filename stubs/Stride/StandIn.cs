@@ -7,8 +7,13 @@ namespace Stride.StandIns
 {
     internal static class Empty
     {
+        /// <summary>The empty value of a type, made once and shared: nodes give the same output every frame.</summary>
+        public static T Of<T>() => Shared<T>.Value;
+
+        static class Shared<T> { public static readonly T Value = Make<T>(); }
+
         /// <summary>"" for text, an empty Spread or array, a new object for classes with a parameterless constructor, else the default.</summary>
-        public static T Of<T>()
+        static T Make<T>()
         {
             var t = typeof(T);
             if (t == typeof(string)) return (T)(object)"";
@@ -19,6 +24,10 @@ namespace Stride.StandIns
             var ctor = t.IsAbstract ? null : t.GetConstructor(Type.EmptyTypes);
             return ctor != null ? (T)ctor.Invoke(null) : default;
         }
+
+        /// <summary>A texture description of the given size and format: the one a node already gave when it still fits, else a new one.</summary>
+        public static Graphics.Texture Sized(Graphics.Texture existing, Core.Mathematics.Int2 size, Graphics.PixelFormat format)
+            => existing != null && existing.Width == size.X && existing.Height == size.Y && existing.Format == format ? existing : new Graphics.Texture(size.X, size.Y, format);
 
         /// <summary>Replaces the content of a list a node keeps with the items it was given.</summary>
         public static void Fill<T>(List<T> list, IEnumerable<T> items) { list.Clear(); if (items != null) list.AddRange(items); }

@@ -282,9 +282,10 @@ namespace _VL_Skia_.Graphics.Skia.Paint
     {
         (SkiaPaint_R, Color4, SKShader) FInputs;
         SkiaPaint_R FOutput;
+        internal Fill_UsNlhFP5Z8VOaaHSrZXiyC Twin;
 
-        public static FillPaint Create(NodeContext nodeContext) => new Fill_UsNlhFP5Z8VOaaHSrZXiyC();
-        public static FillPaint CreateDefault() => new Fill_UsNlhFP5Z8VOaaHSrZXiyC();
+        public static FillPaint Create(NodeContext nodeContext) => new FillPaint();
+        public static FillPaint CreateDefault() => new FillPaint();
 
         public FillPaint Update(SkiaPaint_R input, Color4 color, SKShader shader, out SkiaPaint_R output)
         {
@@ -302,7 +303,18 @@ namespace _VL_Skia_.Graphics.Skia.Paint
         }
     }
 
-    public class Fill_UsNlhFP5Z8VOaaHSrZXiyC : FillPaint { }
+    /// <summary>The fill node under its hashed name: the same node (each converts to the other), sharing one state.</summary>
+    public sealed class Fill_UsNlhFP5Z8VOaaHSrZXiyC
+    {
+        readonly FillPaint FNode;
+
+        Fill_UsNlhFP5Z8VOaaHSrZXiyC(FillPaint node) { FNode = node; }
+
+        public static implicit operator FillPaint(Fill_UsNlhFP5Z8VOaaHSrZXiyC value) => value?.FNode;
+        public static implicit operator Fill_UsNlhFP5Z8VOaaHSrZXiyC(FillPaint value) => value == null ? null : value.Twin ?? (value.Twin = new Fill_UsNlhFP5Z8VOaaHSrZXiyC(value));
+
+        public Fill_UsNlhFP5Z8VOaaHSrZXiyC Update(SkiaPaint_R input, Color4 color, SKShader shader, out SkiaPaint_R output) { FNode.Update(input, color, shader, out output); return this; }
+    }
 
     /// <summary>Sets stroke colour, width, join, cap and miter on a copy of the paint it is given.</summary>
     public sealed class Stroke_ApdGyamrLDXOTiJpdyhyN9
@@ -360,9 +372,10 @@ namespace _VL_Skia_.Graphics.Skia.Paint
     {
         (SkiaPaint_R, Vector2, Vector2, Color4, SKDropShadowImageFilterShadowMode) FInputs;
         SkiaPaint_R FOutput;
+        internal DropShadow_JPSDFyhw2edQJMfB46nSz2 Twin;
 
-        public static DropShadow Create(NodeContext nodeContext) => new DropShadow_JPSDFyhw2edQJMfB46nSz2();
-        public static DropShadow_JPSDFyhw2edQJMfB46nSz2 CreateDefault() => new DropShadow_JPSDFyhw2edQJMfB46nSz2();
+        public static DropShadow Create(NodeContext nodeContext) => new DropShadow();
+        public static DropShadow_JPSDFyhw2edQJMfB46nSz2 CreateDefault() => new DropShadow();
 
         public DropShadow Update(SkiaPaint_R input, Vector2 offset, Vector2 sigma, Color4 color, SKDropShadowImageFilterShadowMode mode, out SkiaPaint_R output)
         {
@@ -382,7 +395,22 @@ namespace _VL_Skia_.Graphics.Skia.Paint
         }
     }
 
-    public class DropShadow_JPSDFyhw2edQJMfB46nSz2 : DropShadow { }
+    /// <summary>The drop shadow node under its hashed name: the same node (each converts to the other), sharing one state.</summary>
+    public sealed class DropShadow_JPSDFyhw2edQJMfB46nSz2
+    {
+        readonly DropShadow FNode;
+
+        DropShadow_JPSDFyhw2edQJMfB46nSz2(DropShadow node) { FNode = node; }
+
+        public static implicit operator DropShadow(DropShadow_JPSDFyhw2edQJMfB46nSz2 value) => value?.FNode;
+        public static implicit operator DropShadow_JPSDFyhw2edQJMfB46nSz2(DropShadow value) => value == null ? null : value.Twin ?? (value.Twin = new DropShadow_JPSDFyhw2edQJMfB46nSz2(value));
+
+        public DropShadow_JPSDFyhw2edQJMfB46nSz2 Update(SkiaPaint_R input, Vector2 offset, Vector2 sigma, Color4 color, SKDropShadowImageFilterShadowMode mode, out SkiaPaint_R output)
+        {
+            FNode.Update(input, offset, sigma, color, mode, out output);
+            return this;
+        }
+    }
 }
 
 namespace _VL_Skia_.Graphics.Skia.Paint.MaskFilters

@@ -52,11 +52,11 @@ namespace VL.Core.Skia
     public static class CanvasElementum { }
 }
 
-namespace VL.Skia.Egl { public static class NamespaceMarker { } }
-namespace VL.Skia.GL { public static class NamespaceMarker { } }
-namespace VL.Skia.Sdl { public static class NamespaceMarker { } }
-namespace VL.Skia.Graphics.Skia.IO { public static class NamespaceMarker { } }
-namespace VL.Skia.Graphics.Skia.Geometry { public static class NamespaceMarker { } }
-namespace _VL_Skia_.Graphics.Skia._Operations_ { public static class NamespaceMarker { } }
-namespace _VL_Skia_.Graphics.Skia._Statics_ { public static class NamespaceMarker { } }
-namespace SkiaSharp.Extended.Svg { public static class NamespaceMarker { } }
+namespace VL.Skia.Egl { internal static class __NamespaceMarker__ { } }
+namespace VL.Skia.GL { internal static class __NamespaceMarker__ { } }
+namespace VL.Skia.Sdl { internal static class __NamespaceMarker__ { } }
+namespace VL.Skia.Graphics.Skia.IO { internal static class __NamespaceMarker__ { } }
+namespace VL.Skia.Graphics.Skia.Geometry { internal static class __NamespaceMarker__ { } }
+namespace _VL_Skia_.Graphics.Skia._Operations_ { internal static class __NamespaceMarker__ { } }
+namespace _VL_Skia_.Graphics.Skia._Statics_ { internal static class __NamespaceMarker__ { } }
+namespace SkiaSharp.Extended.Svg { internal static class __NamespaceMarker__ { } }

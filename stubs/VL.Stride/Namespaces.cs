@@ -61,5 +61,8 @@ namespace _VL_Stride_Assets_.Stride.Assets { public static class NamespaceMarker
 namespace _VL_Stride_Graphics_.Stride.Graphics { public static class NamespaceMarker { } }
 namespace _VL_Stride_Rendering_.Stride.Rendering.Materials { public static class NamespaceMarker { } }
 namespace _VL_Stride_Rendering_.Stride.Rendering.Materials.ComputeColors { public static class NamespaceMarker { } }
-namespace _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils { public static class NamespaceMarker { } }
 namespace _VL_Stride_Specific_.Stride { public static class NamespaceMarker { } }
+namespace _VL_TextureFX_TextureFX { public static class NamespaceMarker { } }
+namespace _VL_TextureFX_TextureFX._Operations_ { public static class NamespaceMarker { } }
+namespace _VL_TextureFX_TextureFX._Statics_ { public static class NamespaceMarker { } }
+namespace _VL_TextureFX_TextureFX._Statics_._Operations_ { public static class NamespaceMarker { } }

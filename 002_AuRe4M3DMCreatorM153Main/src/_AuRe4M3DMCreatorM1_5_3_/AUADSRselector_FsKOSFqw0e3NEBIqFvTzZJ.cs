@@ -41,7 +41,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_
                 // The field name and the sub-context key differ here. The key string, not the
                 // field name, identifies this input, so renaming the field is fine but the key
                 // must stay.
-                signalInput03 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(__c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GqUVmTpdKm4VguZGMnNbCV"));
+                __monadicValue_GqDTaNljTm0LgcDRQaJmRD = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(__c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GqUVmTpdKm4VguZGMnNbCV"));
                 __monadicValue_V0as7uwdDloPiPyXgwIaDG = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(__c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "V0kv6wtmWoqXdGbYctKyDN"));
                 __monadicValue_Ji6rtptNByhOZdZgHAYchq = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(__c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ji2pwhdIUciVPoBbNWPluz"));
                 __monadicValue_OVcRsZqxSCNNO0J2Y7ru4I = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(__c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OVcNaFfbKLNVG0T3R8ti3C"));
@@ -76,7 +76,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_
                 __monadicValue_VfHYpurSpMhLdH6OPXwe69 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(__c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VfVXtzwHzIrPpG8OQRei88"));
                 // As with signalInput03, the key string here is not the field name and must stay
                 // fixed even if the field is renamed.
-                signalInput36 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(__c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VvAOvHPEklxWqZ2bllcbkW"));
+                __monadicValue_VvJRvUXKznrPbE1qtlgwuX = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(__c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VvAOvHPEklxWqZ2bllcbkW"));
                 // This is the only signal input that carries a Vector3 and not a float. It is
                 // disposed in the same way as the others.
                 __monadicValue_MJJeed8TtjXLfChHkiOhPK = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(__c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MJBcnb4HkaCJcWmUohPsCH"));
@@ -160,7 +160,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_
                     // or extra entry easy to spot.
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_IFzPr5QGPpnLRS0qXRQUkQ);
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_SIljWAvRjiRNWiSxxoYGST);
-                    global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(signalInput03);
+                    global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_GqDTaNljTm0LgcDRQaJmRD);
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_V0as7uwdDloPiPyXgwIaDG);
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Ji6rtptNByhOZdZgHAYchq);
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_OVcRsZqxSCNNO0J2Y7ru4I);
@@ -193,7 +193,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_EuvlNjA7AsSLvxlo6noQj0);
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_UZo6UMs76IDNv7KnSBJxq7);
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_VfHYpurSpMhLdH6OPXwe69);
-                    global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(signalInput36);
+                    global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_VvJRvUXKznrPbE1qtlgwuX);
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MJJeed8TtjXLfChHkiOhPK);
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_U4JWe2WJIV5LkkUFqIgS4M);
                     global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_B3gU3yFGiyGLWyGyz41KL6);
@@ -226,6 +226,102 @@ namespace _AuRe4M3DMCreatorM1_5_3_
             /// sets no fields itself.
             /// </summary>
             public AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ(global::VL.Core.NodeContext context, uint identity) : base(context, identity) { }
+            /// <summary>
+            /// Used internally for the process of creating a copy: every field is taken over from
+            /// other as it stands, so node and state objects are shared with it.
+            /// </summary>
+            public AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ(AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ other)
+                : base(other)
+            {
+                this.SlotPosition = other.SlotPosition;
+                this.Adsr = other.Adsr;
+                this.PoseMin = other.PoseMin;
+                this.PoseMAx = other.PoseMAx;
+                this.PtoX = other.PtoX;
+                this.Ptoy = other.Ptoy;
+                this.PtoZ = other.PtoZ;
+                this.StoX = other.StoX;
+                this.StoY = other.StoY;
+                this.StoZ = other.StoZ;
+                this.RtoX = other.RtoX;
+                this.RtoY = other.RtoY;
+                this.RtoZ = other.RtoZ;
+                this.ToP1 = other.ToP1;
+                this.ToP2 = other.ToP2;
+                this.ToP3 = other.ToP3;
+                this.SizeMin = other.SizeMin;
+                this.SizeMAx = other.SizeMAx;
+                this.RotMin = other.RotMin;
+                this.RotMAx = other.RotMAx;
+                this.SDtoX = other.SDtoX;
+                this.SDtoY = other.SDtoY;
+                this.SDtoZ = other.SDtoZ;
+                this.SDotMin = other.SDotMin;
+                this.SDotMAx = other.SDotMAx;
+                this.ParamotMin = other.ParamotMin;
+                this.ParamotMAx = other.ParamotMAx;
+                this.__monadicValue_IFzPr5QGPpnLRS0qXRQUkQ = other.__monadicValue_IFzPr5QGPpnLRS0qXRQUkQ;
+                this.__monadicValue_SIljWAvRjiRNWiSxxoYGST = other.__monadicValue_SIljWAvRjiRNWiSxxoYGST;
+                this.__monadicValue_GqDTaNljTm0LgcDRQaJmRD = other.__monadicValue_GqDTaNljTm0LgcDRQaJmRD;
+                this.__if_DXDFYIjYVMWMa2Qz3hcQdn = other.__if_DXDFYIjYVMWMa2Qz3hcQdn;
+                this.__monadicValue_V0as7uwdDloPiPyXgwIaDG = other.__monadicValue_V0as7uwdDloPiPyXgwIaDG;
+                this.__monadicValue_Ji6rtptNByhOZdZgHAYchq = other.__monadicValue_Ji6rtptNByhOZdZgHAYchq;
+                this.__monadicValue_OVcRsZqxSCNNO0J2Y7ru4I = other.__monadicValue_OVcRsZqxSCNNO0J2Y7ru4I;
+                this.__if_F3gfaJm4SnKNsM9rVav3fU = other.__if_F3gfaJm4SnKNsM9rVav3fU;
+                this.__monadicValue_TSUokYSCXsyMRAZzt14rOc = other.__monadicValue_TSUokYSCXsyMRAZzt14rOc;
+                this.__monadicValue_BcP6RTaAwhPQcHRFetvZ1t = other.__monadicValue_BcP6RTaAwhPQcHRFetvZ1t;
+                this.__monadicValue_PE67vzlTfVXNNHN8x3beLM = other.__monadicValue_PE67vzlTfVXNNHN8x3beLM;
+                this.__if_JMjZdo6YtpFLe3RVFF2exT = other.__if_JMjZdo6YtpFLe3RVFF2exT;
+                this.__monadicValue_L3N9vQWKpNyQAmBBnEFUZH = other.__monadicValue_L3N9vQWKpNyQAmBBnEFUZH;
+                this.__monadicValue_SjXrEPN3kMbOdelMPLyOMh = other.__monadicValue_SjXrEPN3kMbOdelMPLyOMh;
+                this.__monadicValue_KZ3CNPgubD2LRYaCMDIPmD = other.__monadicValue_KZ3CNPgubD2LRYaCMDIPmD;
+                this.__if_QcBYLHfSFYoLO5YN2pk7QM = other.__if_QcBYLHfSFYoLO5YN2pk7QM;
+                this.__monadicValue_JiYJnABdHLcOJE3S20ISUZ = other.__monadicValue_JiYJnABdHLcOJE3S20ISUZ;
+                this.__monadicValue_J0AAQYi6oeMPMTuHYYz6B8 = other.__monadicValue_J0AAQYi6oeMPMTuHYYz6B8;
+                this.__monadicValue_AFT6Gz4uRHhNP2gwbDnGGm = other.__monadicValue_AFT6Gz4uRHhNP2gwbDnGGm;
+                this.__if_AqUAO5BHmBzLYQWCX1AuaQ = other.__if_AqUAO5BHmBzLYQWCX1AuaQ;
+                this.__monadicValue_CHR3383ES1YOZJV6wJaEBw = other.__monadicValue_CHR3383ES1YOZJV6wJaEBw;
+                this.__monadicValue_PMx5yWLBPI4NHDYawpQ8UD = other.__monadicValue_PMx5yWLBPI4NHDYawpQ8UD;
+                this.__monadicValue_JUZWwoHskjyPATW54NEibL = other.__monadicValue_JUZWwoHskjyPATW54NEibL;
+                this.__if_EvmvcDp0Pc0MkHfM3EW9YD = other.__if_EvmvcDp0Pc0MkHfM3EW9YD;
+                this.__monadicValue_T9bLZZG7BdWLXHefVSHlnI = other.__monadicValue_T9bLZZG7BdWLXHefVSHlnI;
+                this.__monadicValue_IXthEE9ZMtqMOaTnA1wFs0 = other.__monadicValue_IXthEE9ZMtqMOaTnA1wFs0;
+                this.__monadicValue_BOfWOX1sQnELmjCQURzBkm = other.__monadicValue_BOfWOX1sQnELmjCQURzBkm;
+                this.__if_PkNOz4S5TxCOPJSSci0W9p = other.__if_PkNOz4S5TxCOPJSSci0W9p;
+                this.__monadicValue_T9RERYOcvyxL7FJbqb4Irt = other.__monadicValue_T9RERYOcvyxL7FJbqb4Irt;
+                this.__monadicValue_AqrlL8vkJXHPQMBfEX7STO = other.__monadicValue_AqrlL8vkJXHPQMBfEX7STO;
+                this.__monadicValue_HFiJRjZOo6jND5eTdIg9Ux = other.__monadicValue_HFiJRjZOo6jND5eTdIg9Ux;
+                this.__if_J1uxc1t1pCfNTVNLUx53JM = other.__if_J1uxc1t1pCfNTVNLUx53JM;
+                this.__monadicValue_VIV1YTZSvOCQc2K14L0lyi = other.__monadicValue_VIV1YTZSvOCQc2K14L0lyi;
+                this.__monadicValue_NppnfZ6YyGSQRN6hZGNiZ6 = other.__monadicValue_NppnfZ6YyGSQRN6hZGNiZ6;
+                this.__monadicValue_Eu29Adqv9BHLKPhW8kjbd7 = other.__monadicValue_Eu29Adqv9BHLKPhW8kjbd7;
+                this.__if_JZ0f9jBvZpCLbfVSNoyyHV = other.__if_JZ0f9jBvZpCLbfVSNoyyHV;
+                this.__monadicValue_Fftqt0JRmDrOPs90M1DWF4 = other.__monadicValue_Fftqt0JRmDrOPs90M1DWF4;
+                this.__monadicValue_R8MInBADSOYNnEQGdO9yIt = other.__monadicValue_R8MInBADSOYNnEQGdO9yIt;
+                this.__monadicValue_Cri0u1zdreuQJdEs1A3opv = other.__monadicValue_Cri0u1zdreuQJdEs1A3opv;
+                this.__if_JmwOutnn6RlNRirskgyCKI = other.__if_JmwOutnn6RlNRirskgyCKI;
+                this.__monadicValue_ATLUz2UmUYWObFcxqbPX0v = other.__monadicValue_ATLUz2UmUYWObFcxqbPX0v;
+                this.__monadicValue_ETDwdqltIRdNEf8Gc1nWF4 = other.__monadicValue_ETDwdqltIRdNEf8Gc1nWF4;
+                this.__monadicValue_EuvlNjA7AsSLvxlo6noQj0 = other.__monadicValue_EuvlNjA7AsSLvxlo6noQj0;
+                this.__if_C9eTgvW5l74Msoa3znmuRT = other.__if_C9eTgvW5l74Msoa3znmuRT;
+                this.__monadicValue_UZo6UMs76IDNv7KnSBJxq7 = other.__monadicValue_UZo6UMs76IDNv7KnSBJxq7;
+                this.__monadicValue_VfHYpurSpMhLdH6OPXwe69 = other.__monadicValue_VfHYpurSpMhLdH6OPXwe69;
+                this.__monadicValue_VvJRvUXKznrPbE1qtlgwuX = other.__monadicValue_VvJRvUXKznrPbE1qtlgwuX;
+                this.__if_LNygR4OH0CPQUmVBMJAehV = other.__if_LNygR4OH0CPQUmVBMJAehV;
+                this.__monadicValue_MJJeed8TtjXLfChHkiOhPK = other.__monadicValue_MJJeed8TtjXLfChHkiOhPK;
+                this.__monadicValue_U4JWe2WJIV5LkkUFqIgS4M = other.__monadicValue_U4JWe2WJIV5LkkUFqIgS4M;
+                this.__monadicValue_B3gU3yFGiyGLWyGyz41KL6 = other.__monadicValue_B3gU3yFGiyGLWyGyz41KL6;
+                this.__monadicValue_OHYWoxffbxoLWl6xPz8Evo = other.__monadicValue_OHYWoxffbxoLWl6xPz8Evo;
+                this.__if_LmNyfWlV4PbNjcLBIW7x9S = other.__if_LmNyfWlV4PbNjcLBIW7x9S;
+                this.__monadicValue_MRpvS1x9w93LI0rHlYMWyf = other.__monadicValue_MRpvS1x9w93LI0rHlYMWyf;
+                this.__monadicValue_CSD3zd0aesbOLnRXsYHsOW = other.__monadicValue_CSD3zd0aesbOLnRXsYHsOW;
+                this.__monadicValue_NRLTXWEvqNzOfmH1ysT9Rc = other.__monadicValue_NRLTXWEvqNzOfmH1ysT9Rc;
+                this.__if_EoYw1yuHp5rPuqLe9He868 = other.__if_EoYw1yuHp5rPuqLe9He868;
+                this.__monadicValue_PMxJD1RkjhyPSkoXcpIMIk = other.__monadicValue_PMxJD1RkjhyPSkoXcpIMIk;
+                this.__monadicValue_LYCnCF7KC75Omj21JGwQyO = other.__monadicValue_LYCnCF7KC75Omj21JGwQyO;
+                this.__monadicValue_SXIZ01IayYgNEk3N6emd4R = other.__monadicValue_SXIZ01IayYgNEk3N6emd4R;
+                this.__if_AIvWPoEEWU1Ors3WuICeWG = other.__if_AIvWPoEEWU1Ors3WuICeWG;
+            }
         }
     }
 }

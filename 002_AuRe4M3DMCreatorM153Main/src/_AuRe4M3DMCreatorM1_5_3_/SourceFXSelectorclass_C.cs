@@ -290,24 +290,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_
 				/// </summary>
 				public MagnifyRippleState(MagnifyRippleState other)
 				{
-					__p_UzI9TaDiQtINBT9S4C5Zzd = other.__p_UzI9TaDiQtINBT9S4C5Zzd;
+					MagnifyNode = other.MagnifyNode;
 					TunnelsNode = other.TunnelsNode;
-					__p_VC7pARtA026NsLeuStto9q = other.__p_VC7pARtA026NsLeuStto9q;
+					TunnelsLfo = other.TunnelsLfo;
 					RippleNode = other.RippleNode;
 					CopyTextureNode = other.CopyTextureNode;
 					// Envelope state is copied along with the nodes, so a copied stage resumes
 					// mid-envelope instead of restarting.
 					Adsr = other.Adsr;
 					SlotIndex = other.SlotIndex;
-					__monadicValue_RWlpWgPgxbHL8n8z4xgO7k = other.__monadicValue_RWlpWgPgxbHL8n8z4xgO7k;
-					__monadicValue_Vc75ClKe1zGMRxveAhQuLL = other.__monadicValue_Vc75ClKe1zGMRxveAhQuLL;
-					__monadicValue_VTx0snEBlBfLeoNnhRqv26 = other.__monadicValue_VTx0snEBlBfLeoNnhRqv26;
+					TimeVar = other.TimeVar;
+					RotationVar = other.RotationVar;
+					DistanceVar = other.DistanceVar;
 					OffsetVar = other.OffsetVar;
-					__monadicValue_UNhHCX47S6mNggofx3QU4d = other.__monadicValue_UNhHCX47S6mNggofx3QU4d;
+					FogDistanceVar = other.FogDistanceVar;
 					FogColorVar = other.FogColorVar;
-					__monadicValue_AF8JjLs8QyqNvEqrutcGe3 = other.__monadicValue_AF8JjLs8QyqNvEqrutcGe3;
-					__monadicValue_OiW8iTeWUCkPAIpUtoe1gn = other.__monadicValue_OiW8iTeWUCkPAIpUtoe1gn;
-					__monadicValue_MbB4U2fAtFnNOCrCRu6pbW = other.__monadicValue_MbB4U2fAtFnNOCrCRu6pbW;
+					InnerRadiusVar = other.InnerRadiusVar;
+					MagnificationVar = other.MagnificationVar;
+					OuterRadiusVar = other.OuterRadiusVar;
 				}
 				/// <summary>
 				/// Releases the ripple, copy and tunnel nodes first, then the shader variables that
@@ -321,21 +321,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_
 					// released.
 					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RippleNode);
 					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(CopyTextureNode);
-					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UzI9TaDiQtINBT9S4C5Zzd);
+					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MagnifyNode);
 					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TunnelsNode);
-					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VC7pARtA026NsLeuStto9q);
+					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TunnelsLfo);
 					// Each SetVar used by this stage must be listed here as well as in the copy
 					// constructor. A variable left out of this list is not released with the
 					// stage.
-					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_RWlpWgPgxbHL8n8z4xgO7k);
-					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Vc75ClKe1zGMRxveAhQuLL);
-					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_VTx0snEBlBfLeoNnhRqv26);
+					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TimeVar);
+					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RotationVar);
+					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DistanceVar);
 					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(OffsetVar);
-					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_UNhHCX47S6mNggofx3QU4d);
+					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FogDistanceVar);
 					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FogColorVar);
-					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_AF8JjLs8QyqNvEqrutcGe3);
-					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_OiW8iTeWUCkPAIpUtoe1gn);
-					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MbB4U2fAtFnNOCrCRu6pbW);
+					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(InnerRadiusVar);
+					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MagnificationVar);
+					VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(OuterRadiusVar);
 				}
 			}
 		}

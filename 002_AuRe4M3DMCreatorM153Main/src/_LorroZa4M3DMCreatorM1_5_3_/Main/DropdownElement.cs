@@ -177,7 +177,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var qq = CompilationHelper.Restore<LabelBlockState>(gx.State, c);
                 if (qq == null)
                 {
-                    qq = new LabelBlockState { BackgroundStyleRules = null, BackgroundComponents = null, __pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF = null };
+                    qq = new LabelBlockState { BackgroundStyleRules = null, BackgroundComponents = null, GroupInputs = null };
                     var rh = LabelOffset;
                     var ri = RowOffset;
                     var rj = ZeroOffset;
@@ -231,7 +231,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 qy = qy.GetWidget(out var rb);
                 // Order matters: the background is added before the label, so the label is the
                 // second input of the group.
-                var rc = VL.Core.Utils.CollectionBuilders.GetBuilder(qq.__pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF, 2);
+                var rc = VL.Core.Utils.CollectionBuilders.GetBuilder(qq.GroupInputs, 2);
                 rc.Add(rb);
                 rc.Add(qt);
                 var rd = rc.Commit();
@@ -241,7 +241,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 rf = rf.GetElementum(out var rg);
                 if (__GetContext__().IsImmutable)
                 {
-                    if (EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(qr, qq.Label) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qw, qq.BackgroundStyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(qu, qq.BackgroundStyle) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ra, qq.BackgroundComponents) && EqualityComparer<_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(qy, qq.Background) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(rd, qq.__pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF) && EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(rf, qq.Group))
+                    if (EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(qr, qq.Label) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qw, qq.BackgroundStyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(qu, qq.BackgroundStyle) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ra, qq.BackgroundComponents) && EqualityComparer<_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(qy, qq.Background) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(rd, qq.GroupInputs) && EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(rf, qq.Group))
                     {
                     }
                     else
@@ -252,7 +252,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         aaz.BackgroundStyle = qu;
                         aaz.BackgroundComponents = ra;
                         aaz.Background = qy;
-                        aaz.__pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF = rd;
+                        aaz.GroupInputs = rd;
                         aaz.Group = rf;
                         qq = aaz;
                     }
@@ -264,7 +264,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     qq.BackgroundStyle = qu;
                     qq.BackgroundComponents = ra;
                     qq.Background = qy;
-                    qq.__pin_group_Input_In_TtLmcxjclSsOFjYyixOtqF = rd;
+                    qq.GroupInputs = rd;
                     qq.Group = rf;
                 }
                 gz = ValueTuple.Create<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(rg);
@@ -304,10 +304,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 if (hr)
                     hs.DisposeOutputs();
-                var rt = CompilationHelper.Restore<__Rbl4jJEmAS1MpdueL77iTx>(hs.State, c);
+                var rt = CompilationHelper.Restore<ToggleState>(hs.State, c);
                 if (rt == null)
                 {
-                    rt = new __Rbl4jJEmAS1MpdueL77iTx { __pin_group_Input_In_EWLtJYoGoS5L8b0D3vBFEX = null, __pin_group_Style_Rule_In_EbvJ4NkqK25O2qR3oizg1R = null, __pin_group_Component_In_LUa64LslifDNLiyxSLj0qg = null };
+                    rt = new ToggleState { __pin_group_Input_In_EWLtJYoGoS5L8b0D3vBFEX = null, __pin_group_Style_Rule_In_EbvJ4NkqK25O2qR3oizg1R = null, __pin_group_Component_In_LUa64LslifDNLiyxSLj0qg = null };
                     var sl = CenterOffset;
                     var sm = HeaderOffset;
                     var sn = rt.Toggle;
@@ -367,7 +367,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     }
                     else
                     {
-                        var abd = new __Rbl4jJEmAS1MpdueL77iTx(rt);
+                        var abd = new ToggleState(rt);
                         abd.__pin_group_Input_In_EWLtJYoGoS5L8b0D3vBFEX = rx;
                         abd.Toggle = rz;
                         abd.__pin_group_Style_Rule_In_EbvJ4NkqK25O2qR3oizg1R = sd;
@@ -416,9 +416,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 for (int sq = 0; sq < ia; sq++)
                 {
-                    if (!ic.MoveNext<__MwP0pb53UBHMbGSfLUaave>(out var sr))
+                    if (!ic.MoveNext<StyleSetState>(out var sr))
                     {
-                        sr = new __MwP0pb53UBHMbGSfLUaave() { __pin_group_Style_Rule_In_V8A8cIXiGT3LagWeiBy6NP = null, __pin_group_Style_Rule_In_G3XMIbERf3aNVe0B0Ebexa = null, __pin_group_Style_Rule_In_LsY7X6CSjEyL6Gm7FGfI3x = null, __pin_group_Style_Rule_In_A6NLSxj0lZ3LSRTCXpaSsE = null, __pin_group_Style_Rule_In_Evkgu3P9JB4Morg5pEwIwq = null };
+                        sr = new StyleSetState() { __pin_group_Style_Rule_In_V8A8cIXiGT3LagWeiBy6NP = null, __pin_group_Style_Rule_In_G3XMIbERf3aNVe0B0Ebexa = null, __pin_group_Style_Rule_In_LsY7X6CSjEyL6Gm7FGfI3x = null, __pin_group_Style_Rule_In_A6NLSxj0lZ3LSRTCXpaSsE = null, __pin_group_Style_Rule_In_Evkgu3P9JB4Morg5pEwIwq = null };
                         ic.Add(sr);
                         var tm = sr.Style1;
                         tm = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "V8I4aWQaZB3AuoAqcLs5BD"));
@@ -480,7 +480,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         }
                         else
                         {
-                            var abi = new __MwP0pb53UBHMbGSfLUaave(sr);
+                            var abi = new StyleSetState(sr);
                             abi.__pin_group_Style_Rule_In_V8A8cIXiGT3LagWeiBy6NP = su;
                             abi.Style1 = ss;
                             abi.__pin_group_Style_Rule_In_G3XMIbERf3aNVe0B0Ebexa = sy;
