@@ -103,16 +103,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     stageOne.Map = newMap;
                 }
                 var map = stageOne.Map;
-                var inputMinimum = this.InputMinimum1;
-                var inputMaximum = this.InputMaximum1;
-                var constrainMode = this.ConstrainMode1;
+                var inputMinimum = InputMinimum1;
+                var inputMaximum = InputMaximum1;
+                var constrainMode = ConstrainMode1;
                 // The envelope node is mapped from the input range InputMinimum1..InputMaximum1 to
                 // the output range PoseMin..PoseMAx, with ConstrainMode1 deciding what happens
                 // outside the input range. For example, with an input range of 0..1 and an output
                 // range of -2..2, an envelope of 0.25 gives -1 and an envelope of 0.5 gives 0.
                 map = map.Update(poseXAdsrNode, inputMinimum, inputMaximum, poseXMinNode, poseXMaxNode, constrainMode, out var mapped);
                 var join = stageOne.Join2;
-                var swizzle = this.SwizzleYz1;
+                var swizzle = SwizzleYz1;
                 // The mapped value is passed before the swizzle, so it becomes x, and SwizzleYz1
                 // supplies y and z. For example, a mapped value of 0.4 with a swizzle of (0, 0)
                 // joins to (0.4, 0, 0). Added to the pose, that moves only x by 0.4.
@@ -196,12 +196,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     stageTwo.Sum = newSum;
                 }
                 var map = stageTwo.Map;
-                var inputMinimum = this.InputMinimum2;
-                var inputMaximum = this.InputMaximum2;
-                var constrainMode = this.ConstrainMode2;
+                var inputMinimum = InputMinimum2;
+                var inputMaximum = InputMaximum2;
+                var constrainMode = ConstrainMode2;
                 map = map.Update(poseYAdsrNode, inputMinimum, inputMaximum, poseYMinNode, poseYMaxNode, constrainMode, out var mapped);
                 var join = stageTwo.Join2;
-                var swizzle = this.SwizzleXz2;
+                var swizzle = SwizzleXz2;
                 // Here the swizzle comes first and the mapped value second, so the mapped value
                 // lands in y and SwizzleXz2 fills x and z. Swapping the argument order would move
                 // the offset to a different axis.
@@ -273,12 +273,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     stageThree.Sum = newSum;
                 }
                 var map = stageThree.Map;
-                var inputMinimum = this.InputMinimum3;
-                var inputMaximum = this.InputMaximum3;
-                var constrainMode = this.ConstrainMode3;
+                var inputMinimum = InputMinimum3;
+                var inputMaximum = InputMaximum3;
+                var constrainMode = ConstrainMode3;
                 map = map.Update(poseZAdsrNode, inputMinimum, inputMaximum, poseZMinNode, poseZMaxNode, constrainMode, out var mapped);
                 var join = stageThree.Join2;
-                var swizzle = this.SwizzleXy3;
+                var swizzle = SwizzleXy3;
                 // The mapped value goes last into JoinXyPz, so it becomes z. SwizzleXy3 supplies x
                 // and y.
                 join = join.Update(swizzle, mapped, out var joined);
@@ -350,12 +350,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     stageFour.Map = newMap;
                 }
                 var map = stageFour.Map;
-                var inputMinimum = this.InputMinimum4;
-                var inputMaximum = this.InputMaximum4;
-                var constrainMode = this.ConstrainMode4;
+                var inputMinimum = InputMinimum4;
+                var inputMaximum = InputMaximum4;
+                var constrainMode = ConstrainMode4;
                 map = map.Update(sizeXAdsrNode, inputMinimum, inputMaximum, sizeXMinNode, sizeXMaxNode, constrainMode, out var mapped);
                 var join = stageFour.Join2;
-                var swizzle = this.SwizzleYz4;
+                var swizzle = SwizzleYz4;
                 join = join.Update(mapped, swizzle, out var joined);
                 var sum = stageFour.Sum;
                 var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageFour.Inputs, 2);
@@ -423,12 +423,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     stageFive.Sum = newSum;
                 }
                 var map = stageFive.Map;
-                var inputMinimum = this.InputMinimum5;
-                var inputMaximum = this.InputMaximum5;
-                var constrainMode = this.ConstrainMode5;
+                var inputMinimum = InputMinimum5;
+                var inputMaximum = InputMaximum5;
+                var constrainMode = ConstrainMode5;
                 map = map.Update(sizeYAdsrNode, inputMinimum, inputMaximum, sizeYMinNode, sizeYMaxNode, constrainMode, out var mapped);
                 var join = stageFive.Join2;
-                var swizzle = this.SwizzleXz5;
+                var swizzle = SwizzleXz5;
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = stageFive.Sum;
                 var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageFive.Inputs, 2);
@@ -496,12 +496,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     stageSix.Sum = newSum;
                 }
                 var map = stageSix.Map;
-                var inputMinimum = this.InputMinimum6;
-                var inputMaximum = this.InputMaximum6;
-                var constrainMode = this.ConstrainMode6;
+                var inputMinimum = InputMinimum6;
+                var inputMaximum = InputMaximum6;
+                var constrainMode = ConstrainMode6;
                 map = map.Update(sizeZAdsrNode, inputMinimum, inputMaximum, sizeZMinNode, sizeZMaxNode, constrainMode, out var mapped);
                 var join = stageSix.Join2;
-                var swizzle = this.SwizzleXy6;
+                var swizzle = SwizzleXy6;
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = stageSix.Sum;
                 var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageSix.Inputs, 2);
@@ -570,12 +570,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     stageSeven.Map = newMap;
                 }
                 var map = stageSeven.Map;
-                var inputMinimum = this.InputMinimum7;
-                var inputMaximum = this.InputMaximum7;
-                var constrainMode = this.ConstrainMode7;
+                var inputMinimum = InputMinimum7;
+                var inputMaximum = InputMaximum7;
+                var constrainMode = ConstrainMode7;
                 map = map.Update(rotationXAdsrNode, inputMinimum, inputMaximum, rotationXMinNode, rotationXMaxNode, constrainMode, out var mapped);
                 var join = stageSeven.Join2;
-                var swizzle = this.SwizzleYz7;
+                var swizzle = SwizzleYz7;
                 join = join.Update(mapped, swizzle, out var joined);
                 var sum = stageSeven.Sum;
                 var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageSeven.Inputs, 2);
@@ -642,12 +642,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     stageEight.Sum = newSum;
                 }
                 var map = stageEight.Map;
-                var inputMinimum = this.InputMinimum8;
-                var inputMaximum = this.InputMaximum8;
-                var constrainMode = this.ConstrainMode8;
+                var inputMinimum = InputMinimum8;
+                var inputMaximum = InputMaximum8;
+                var constrainMode = ConstrainMode8;
                 map = map.Update(rotationYAdsrNode, inputMinimum, inputMaximum, rotationYMinNode, rotationYMaxNode, constrainMode, out var mapped);
                 var join = stageEight.Join2;
-                var swizzle = this.SwizzleXz8;
+                var swizzle = SwizzleXz8;
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = stageEight.Sum;
                 var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageEight.Inputs, 2);
@@ -713,12 +713,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     stageNine.Sum = newSum;
                 }
                 var map = stageNine.Map;
-                var inputMinimum = this.InputMinimum9;
-                var inputMaximum = this.InputMaximum9;
-                var constrainMode = this.ConstrainMode9;
+                var inputMinimum = InputMinimum9;
+                var inputMaximum = InputMaximum9;
+                var constrainMode = ConstrainMode9;
                 map = map.Update(rotationZAdsrNode, inputMinimum, inputMaximum, rotationZMinNode, rotationZMaxNode, constrainMode, out var mapped);
                 var join = stageNine.Join2;
-                var swizzle = this.SwizzleXy9;
+                var swizzle = SwizzleXy9;
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = stageNine.Sum;
                 var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(stageNine.Inputs, 2);
@@ -789,9 +789,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     stageTen.AddNode = newSum;
                 }
                 var map = stageTen.MapNode;
-                var inputMinimum = this.InputMinimum10;
-                var inputMaximum = this.InputMaximum10;
-                var constrainMode = this.ConstrainMode10;
+                var inputMinimum = InputMinimum10;
+                var inputMaximum = InputMaximum10;
+                var constrainMode = ConstrainMode10;
                 // All three parameters share ParamotMin..ParamotMAx as their output range but have
                 // their own input range and constrain mode. For example, with an output range of
                 // 0..10 and an input range of 0..1, an envelope of 0.3 adds 3 to Param1.
@@ -860,9 +860,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     paramTwoPins.AddNode = newSum;
                 }
                 var map = paramTwoPins.MapNode;
-                var inputMinimum = this.InputMinimum11;
-                var inputMaximum = this.InputMaximum11;
-                var constrainMode = this.ConstrainMode11;
+                var inputMinimum = InputMinimum11;
+                var inputMaximum = InputMaximum11;
+                var constrainMode = ConstrainMode11;
                 map = map.Update(param2AdsrNode, inputMinimum, inputMaximum, param2MinNode, param2MaxNode, constrainMode, out var mapped);
                 var sum = paramTwoPins.AddNode;
                 var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<float>>(paramTwoPins.AddInputSpread, 2);
@@ -925,9 +925,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     paramThreePins.AddNode = newSum;
                 }
                 var map = paramThreePins.MapNode;
-                var inputMinimum = this.InputMinimum12;
-                var inputMaximum = this.InputMaximum12;
-                var constrainMode = this.ConstrainMode12;
+                var inputMinimum = InputMinimum12;
+                var inputMaximum = InputMaximum12;
+                var constrainMode = ConstrainMode12;
                 map = map.Update(param3AdsrNode, inputMinimum, inputMaximum, param3MinNode, param3MaxNode, constrainMode, out var mapped);
                 var sum = paramThreePins.AddNode;
                 var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<float>>(paramThreePins.AddInputSpread, 2);
@@ -997,13 +997,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     sideXStage.MapNode = newMap;
                 }
                 var map = sideXStage.MapNode;
-                var inputMinimum = this.InputMinimum13;
-                var inputMaximum = this.InputMaximum13;
-                var constrainMode = this.ConstrainMode13;
+                var inputMinimum = InputMinimum13;
+                var inputMaximum = InputMaximum13;
+                var constrainMode = ConstrainMode13;
                 // The side offsets map into SDotMin..SDotMAx, shared by all three axes.
                 map = map.Update(sideXAdsrNode, inputMinimum, inputMaximum, sideXMinNode, sideXMaxNode, constrainMode, out var mapped);
                 var join = sideXStage.JoinNode;
-                var swizzle = this.SwizzleYz13;
+                var swizzle = SwizzleYz13;
                 // The mapped value goes to x. SwizzleYz13 supplies y and z.
                 join = join.Update(mapped, swizzle, out var joined);
                 var sum = sideXStage.AddNode;
@@ -1072,12 +1072,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     sideYStage.AddNode = newSum;
                 }
                 var map = sideYStage.MapNode;
-                var inputMinimum = this.InputMinimum14;
-                var inputMaximum = this.InputMaximum14;
-                var constrainMode = this.ConstrainMode14;
+                var inputMinimum = InputMinimum14;
+                var inputMaximum = InputMaximum14;
+                var constrainMode = ConstrainMode14;
                 map = map.Update(sideYAdsrNode, inputMinimum, inputMaximum, sideYMinNode, sideYMaxNode, constrainMode, out var mapped);
                 var join = sideYStage.JoinNode;
-                var swizzle = this.SwizzleXz14;
+                var swizzle = SwizzleXz14;
                 // The swizzle comes first, so the mapped value goes to y.
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = sideYStage.AddNode;
@@ -1143,12 +1143,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     sideZStage.AddNode = newSum;
                 }
                 var map = sideZStage.MapNode;
-                var inputMinimum = this.InputMinimum15;
-                var inputMaximum = this.InputMaximum15;
-                var constrainMode = this.ConstrainMode15;
+                var inputMinimum = InputMinimum15;
+                var inputMaximum = InputMaximum15;
+                var constrainMode = ConstrainMode15;
                 map = map.Update(sideZAdsrNode, inputMinimum, inputMaximum, sideZMinNode, sideZMaxNode, constrainMode, out var mapped);
                 var join = sideZStage.JoinNode;
-                var swizzle = this.SwizzleXy15;
+                var swizzle = SwizzleXy15;
                 // The mapped value goes last, so it goes to z.
                 join = join.Update(swizzle, mapped, out var joined);
                 var sum = sideZStage.AddNode;

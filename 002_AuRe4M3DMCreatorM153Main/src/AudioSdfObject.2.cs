@@ -20,8 +20,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Slot indices into the modifier spreads. Each group reads its values from its own
             // index into the same seven spreads: secondary shape, primary shape, combined shape,
             // the repeat and combine operations, noise, and the three envelope routings.
-            var secondaryIndex = this.Index0;
-            var scaleValue = this.Scale;
+            var secondaryIndex = Index0;
+            var scaleValue = Scale;
             // Position, Rotation, VectorSize, adsr and Textures are read here from the stored
             // fields, which hold what the previous call passed in. The _In arguments are written
             // back only at the end of this method. A new position, rotation, size, envelope level
@@ -30,18 +30,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var position = Position;
             // OctaveCount serves here only as the slice index for the secondary envelope routing.
             // ChannelIndex is the primary shape's slot index.
-            var secondaryAdsrIndex = this.OctaveCount;
+            var secondaryAdsrIndex = OctaveCount;
             // All four envelope values are the one stored adsr level; they differ only in which
             // controller or routing consumes them.
             var secondaryAdsr = adsr;
-            var primaryIndex = this.ChannelIndex;
-            var primaryAdsrIndex = this.Index3;
+            var primaryIndex = ChannelIndex;
+            var primaryAdsrIndex = Index3;
             var primaryAdsr = adsr;
-            var combinedIndex = this.Index4;
-            var combinedAdsrIndex = this.Index5;
+            var combinedIndex = Index4;
+            var combinedAdsrIndex = Index5;
             var combinedAdsr = adsr;
-            var operationIndex = this.Index6;
-            var noiseIndex = this.Index7;
+            var operationIndex = Index6;
+            var noiseIndex = Index7;
             var noiseAdsr = adsr;
             var framePosition = Position;
             var frameSize = VectorSize;
@@ -64,7 +64,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // carries the repeat settings. At the shape slots they are the shape's own pose, size,
             // rotation and result.
             global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>(ModifierInput_In, out poseSpread, out sizeSpread, out rotationSpread, out resultSpread, out param1Spread, out param2Spread, out modeSpread);
-            var defaultSecondaryPose = this.DefaultVector3A;
+            var defaultSecondaryPose = DefaultVector3A;
             global::Stride.Core.Mathematics.Vector3 secondaryPoseValue;
             // GetSlice returns the given default when the spread is empty and wraps an index past
             // the end. Every group therefore still gets a value when there is no modifier input or
@@ -74,14 +74,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var rotationValue = rotation;
             var Rotation2 = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(RotationInput, rotationValue);
             var Scale = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(ScaleInput, scaleValue);
-            var defaultRepeatSize = this.DefaultVector3B;
+            var defaultRepeatSize = DefaultVector3B;
             global::Stride.Core.Mathematics.Vector3 repeatSizeValue;
             // The operation slot's rotation entry is read as the repeat cell size, not as a
             // rotation.
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(rotationSpread, defaultRepeatSize, operationIndex, out repeatSizeValue);
             var repeatSize = repeatSizeValue;
             var Size = global::VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(SizeInput, repeatSize);
-            var defaultRepeatMode = this.DefaultVector2A;
+            var defaultRepeatMode = DefaultVector2A;
             global::Stride.Core.Mathematics.Vector2 repeatMode;
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(modeSpread, defaultRepeatMode, operationIndex, out repeatMode);
             global::System.Single repeatModeX;

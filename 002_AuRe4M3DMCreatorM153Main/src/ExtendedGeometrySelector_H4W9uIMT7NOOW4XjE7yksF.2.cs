@@ -28,30 +28,30 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             float defaultScale = DefaultSize;
             global::Stride.Core.Mathematics.Vector3 defaultOffset = DefaultPosition;
             string defaultLabel = NoFileText;
-            int ausdfIndex = this.OptionIndex9;
-            string previewChannel = this.PreviewTexturesLabel;
+            int ausdfIndex = OptionIndex9;
+            string previewChannel = PreviewTexturesLabel;
             global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture> previewDefault = EmptyTextures;
-            int textIndex = this.OptionIndex7;
+            int textIndex = OptionIndex7;
             // This reads the index stored by the previous call. FontIndex_In is written to
             // FontIndex only at the end, so a new font index reaches the font selector one call
             // later.
             int fontIndex = FontIndex;
-            int fileModelIndex = this.OptionIndex6;
-            int boxIndex = this.OptionIndex0;
-            int cylinderIndex = this.OptionIndex1;
-            int sphereIndex = this.OptionIndex2;
-            int coneIndex = this.OptionIndex3;
-            int torusIndex = this.OptionIndex4;
-            int capsuleIndex = this.OptionIndex5;
-            int emitterIndex = this.OptionIndex8;
-            global::Stride.Engine.ModelTransformUsage boxUsage = this.FirstTransformUsage;
-            global::Stride.Engine.ModelTransformUsage sphereUsage = this.ThirdTransformUsage;
-            global::Stride.Engine.ModelTransformUsage cylinderUsage = this.SecondTransformUsage;
-            global::Stride.Engine.ModelTransformUsage coneUsage = this.FourthTransformUsage;
-            global::Stride.Engine.ModelTransformUsage torusUsage = this.FifthTransformUsage;
-            global::Stride.Engine.ModelTransformUsage capsuleUsage = this.SixthTransformUsage;
-            global::Stride.Engine.ModelTransformUsage fileModelUsage = this.SeventhTransformUsage;
-            global::Stride.Engine.ModelTransformUsage fontUsage = this.EighthTransformUsage;
+            int fileModelIndex = OptionIndex6;
+            int boxIndex = OptionIndex0;
+            int cylinderIndex = OptionIndex1;
+            int sphereIndex = OptionIndex2;
+            int coneIndex = OptionIndex3;
+            int torusIndex = OptionIndex4;
+            int capsuleIndex = OptionIndex5;
+            int emitterIndex = OptionIndex8;
+            global::Stride.Engine.ModelTransformUsage boxUsage = FirstTransformUsage;
+            global::Stride.Engine.ModelTransformUsage sphereUsage = ThirdTransformUsage;
+            global::Stride.Engine.ModelTransformUsage cylinderUsage = SecondTransformUsage;
+            global::Stride.Engine.ModelTransformUsage coneUsage = FourthTransformUsage;
+            global::Stride.Engine.ModelTransformUsage torusUsage = FifthTransformUsage;
+            global::Stride.Engine.ModelTransformUsage capsuleUsage = SixthTransformUsage;
+            global::Stride.Engine.ModelTransformUsage fileModelUsage = SeventhTransformUsage;
+            global::Stride.Engine.ModelTransformUsage fontUsage = EighthTransformUsage;
             string systemPath = systempath_In;
             bool refresh = refresh_In;
             global::Stride.Core.Mathematics.Vector3 inputVectorA;
@@ -83,7 +83,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             int instanceCount;
             global::Stride.Core.Mathematics.Vector3 fxOffset;
             fxMulti = fxMulti.Update(fxMultiMode, Input_In, FilterTime_In, ModifierInput_In, ADSRinput_In, out matrices, out instanceCount, out fxOffset);
-            global::Stride.Core.Mathematics.Vector3 secondOffset = this.SecondInputOffset;
+            global::Stride.Core.Mathematics.Vector3 secondOffset = SecondInputOffset;
             global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Core.Mathematics.Vector3> offsetBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Stride.Core.Mathematics.Vector3>(this.PositionsInput, 2);
             offsetBuilder.Add(fxOffset);
             offsetBuilder.Add(secondOffset);
@@ -158,8 +158,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             float cylinderEnd = 1f;
             bool cylinderCaps = true;
             bool cylinderFlip = false;
-            global::Stride.Core.Mathematics.Int2 cylinderTessellation = this.TessellationLevels;
-            global::VL.Stride.Rendering.Models.AnchorMode cylinderAnchor = this.PrimaryAnchor;
+            global::Stride.Core.Mathematics.Int2 cylinderTessellation = TessellationLevels;
+            global::VL.Stride.Rendering.Models.AnchorMode cylinderAnchor = PrimaryAnchor;
             // Length is fixed at 1, with the full 0 to 1 range and caps on. Only inputSizeA and
             // inputSizeB vary, from the Input_In tuple.
             cylinder = cylinder.SetupModel(cylinderLength, inputSizeA, inputSizeB, cylinderStart, cylinderEnd, cylinderCaps, cylinderFlip, cylinderTessellation, cylinderAnchor);
@@ -213,9 +213,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             float coneEnd = 1f;
             bool coneCaps = true;
             bool coneFlip = false;
-            global::Stride.Core.Mathematics.Int2 coneTessellation = this.SecondaryTessellationLevels;
-            global::VL.Stride.Rendering.Models.AnchorMode coneAnchor = this.SecondaryAnchor;
-            global::VL.Stride.Rendering.Models.SlopeUVMode coneSlopeUv = this.SlopeUvMode;
+            global::Stride.Core.Mathematics.Int2 coneTessellation = SecondaryTessellationLevels;
+            global::VL.Stride.Rendering.Models.AnchorMode coneAnchor = SecondaryAnchor;
+            global::VL.Stride.Rendering.Models.SlopeUVMode coneSlopeUv = SlopeUvMode;
             // The cone has the same fixed height, range and caps as the cylinder. Only inputSizeA
             // varies.
             cone = cone.SetupModel(coneHeight, inputSizeA, coneStart, coneEnd, coneCaps, coneFlip, coneTessellation, coneAnchor, coneSlopeUv);
@@ -293,7 +293,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // This repeats the split of controlX from above, so modelIndex always equals
             // controlIndex. The texture slot and the model file slot therefore move together.
             global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(controlX, out modelIndex, out modelFraction);
-            global::VL.Lib.IO.Path defaultPath = this.DefaultPath;
+            global::VL.Lib.IO.Path defaultPath = DefaultPath;
             global::VL.Lib.IO.Path modelPath;
             // DefaultPath is the fallback passed to GetSlice in case ModelFiles has no slice to
             // return.
@@ -612,7 +612,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     modelScope.ModelEntity = newModelEntity;
                 }
                 modelEntityNode = modelScope.ModelEntity;
-                baseTransform = this.BaseTransform;
+                baseTransform = BaseTransform;
                 modelEntityNode = modelEntityNode.SetTransformation(baseTransform);
                 modelEntityNode = modelEntityNode.SetModel(model);
                 modelEntityNode = modelEntityNode.SetMaterial(instanceMaterial);
@@ -663,11 +663,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(isVisible, isText, out textEnabled);
             text3d = this.Text3dPin;
             textMode = 1;
-            textAlignment = this.TextHorizontalAlignment;
-            paragraphAlignment = this.TextVerticalAlignment;
-            textTransform = this.DefaultTransform;
+            textAlignment = TextHorizontalAlignment;
+            paragraphAlignment = TextVerticalAlignment;
+            textTransform = DefaultTransform;
             textFlag = true;
-            textChildren = this.ChildEntities;
+            textChildren = ChildEntities;
             textName = "";
             // textEntity starts as default and is filled by Text3d through the ref, becoming the
             // text slot in the entity list. inputSizeA sizes the text, and the alignments and
@@ -766,13 +766,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             coneInstancing = coneInstancing.SetEnabled(coneEnabled);
             torusInstancing = torusInstancing.SetEnabled(torusEnabled);
             capsuleInstancing = capsuleInstancing.SetEnabled(capsuleEnabled);
-            fallbackTransform = this.FallbackTransform;
+            fallbackTransform = FallbackTransform;
             firstMatrixIndex = 0;
             // TransformOut_Out is the first instance matrix. When FXMulti yields no matrices,
             // GetSlice returns FallbackTransform instead.
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Matrix>(matrices, fallbackTransform, firstMatrixIndex, out firstTransform);
             processPriority = this.ProcessPriorityPin;
-            priorityClass = this.ProcessPriority;
+            priorityClass = ProcessPriority;
             // The ProcessPriority field is passed to the priority node on every call, not only
             // when it changes.
             processPriority = processPriority.Update(priorityClass);

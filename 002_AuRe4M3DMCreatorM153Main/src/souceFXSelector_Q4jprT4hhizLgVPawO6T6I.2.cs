@@ -346,9 +346,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         ThresholdValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("EU936ZLT3vNPvvRBp2shSC")),
                         ErodeRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("JxX5sBMmSpmL4t6i6PXARv")),
                         ErodeAmountValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("OblVQQtY0tAN888fsmgD0w")),
-                        GlowAmountValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("H04ahOhKiWyMbWqmcvosyh")),
-                        GlowRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("HtbhnmE4EZjLvzxAICVTF6")),
-                        GlowShapeValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QcgMaNl0ZuqOuy09rVCH4L")),
+                        GlowShapeValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("H04ahOhKiWyMbWqmcvosyh")),
+                        GlowBrightnessValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("HtbhnmE4EZjLvzxAICVTF6")),
+                        GlowRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QcgMaNl0ZuqOuy09rVCH4L")),
                         SlotVector = _CoreLibBasics_._3D.Vector4._Operations_.CreateDefault()
                     };
                     edge.FirstLfo = NewLfo("MuDsVWxKEMOPtz9o15uSDC");
@@ -389,13 +389,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var erodeEnabled = true;
                 Helper.WritePin<bool>(erodeNode.Inputs[12], ref erodeEnabled);
                 Helper.ReadPin<Texture>(erodeNode.Outputs[0], out var erodeTexture);
-                var glowAmount = Helper.SetAndReturn<SetVarFloat, float>(edge.GlowAmountValue, Map(At(values, 6), 0f, 2f));
+                var glowAmount = Helper.SetAndReturn<SetVarFloat, float>(edge.GlowShapeValue, Map(At(values, 6), 0f, 2f));
                 var blurNode = edge.BlurGlowNode;
                 Helper.WritePin<Texture>(blurNode.Inputs[0], ref erodeTexture);
                 Helper.WritePin<SetVarFloat>(blurNode.Inputs[4], ref glowAmount);
-                var glowRadius = Helper.SetAndReturn<SetVarFloat, float>(edge.GlowRadiusValue, Map(At(values, 7), 0.5f, 5f));
+                var glowRadius = Helper.SetAndReturn<SetVarFloat, float>(edge.GlowBrightnessValue, Map(At(values, 7), 0.5f, 5f));
                 Helper.WritePin<SetVarFloat>(blurNode.Inputs[5], ref glowRadius);
-                var glowShape = Helper.SetAndReturn<SetVarFloat, float>(edge.GlowShapeValue, At(values, 8));
+                var glowShape = Helper.SetAndReturn<SetVarFloat, float>(edge.GlowRadiusValue, At(values, 8));
                 Helper.WritePin<SetVarFloat>(blurNode.Inputs[6], ref glowShape);
                 // The blur glow is enabled only while the raw glow-amount slot is not exactly 0.
                 // Even a tiny positive value turns it on.
@@ -533,7 +533,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         FogDistanceValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QFBBeuAeiexM3OTvRUcsxX")),
                         FogColorValue = Helper.CreateMonadicValue<SetVarColor, Color4>(Sub("QZzMiVHOsXnPZU0cMXCh6D")),
                         InnerRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Lwa35qZJjYfQHCv3Nh9XHc")),
-                        OuterRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("EVS5Rr9cxRYMBulLU2fxB6")),
+                        MagnificationValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("EVS5Rr9cxRYMBulLU2fxB6")),
                         OuterRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("Efuj2zVTtueM9e9MMWscNp"))
                     };
                     tunnel.MagnifyPin = Helper.CreateNodeById(context, "Magnify", "Stride.Textures.Filter");
@@ -579,7 +579,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.WritePin<Vector2>(magnifyNode.Inputs[2], ref magnifyCenter);
                 var innerRadius = Helper.SetAndReturn<SetVarFloat, float>(tunnel.InnerRadiusValue, Map(At(values, 3), -1f, 1f));
                 Helper.WritePin<SetVarFloat>(magnifyNode.Inputs[3], ref innerRadius);
-                var outerRadius = Helper.SetAndReturn<SetVarFloat, float>(tunnel.OuterRadiusValue, Map(At(values, 4), 0f, 5f));
+                var outerRadius = Helper.SetAndReturn<SetVarFloat, float>(tunnel.MagnificationValue, Map(At(values, 4), 0f, 5f));
                 Helper.WritePin<SetVarFloat>(magnifyNode.Inputs[4], ref outerRadius);
                 var magnifyFactor = Helper.SetAndReturn<SetVarFloat, float>(tunnel.OuterRadiusValue, Map(At(values, 5), 0f, 1.5f));
                 Helper.WritePin<SetVarFloat>(magnifyNode.Inputs[5], ref magnifyFactor);

@@ -424,17 +424,14 @@ namespace _Fuse_Material_.Fuse.Material
         public static PBRMaterial_Fuse_Advanced_C Create(NodeContext p0) => new PBRMaterial_Fuse_Advanced_C();
         public PBRMaterial_Fuse_Advanced_C SetGlossiness(GeometryAttributes.Glossiness_Fuse_C p0) => this;
         public PBRMaterial_Fuse_Advanced_C SetDiffuse(ShadingAttributes.Diffuse_Fuse_C p0) => this;
-        public PBRMaterial_Fuse_Advanced_C SetDiffuseModel(global::Stride.Rendering.Materials.MaterialDiffuseLambertModelFeature p0) => this;
         public PBRMaterial_Fuse_Advanced_C SetSpecular(IFuseMaterialFeature_I<global::Stride.Rendering.Materials.IMaterialSpecularFeature> p0) => this;
         public PBRMaterial_Fuse_Advanced_C SetSpecularModel(global::Stride.Rendering.Materials.MaterialSpecularThinGlassModelFeature p0) => this;
         public static PBRMaterial_Fuse_Advanced_C CreateDefault() => new PBRMaterial_Fuse_Advanced_C();
         public PBRMaterial_Fuse_Advanced_C SetDisplacement(GeometryAttributes.Displacement_Fuse_C p0) => this;
         public PBRMaterial_Fuse_Advanced_C SetDiffuseModel(global::Stride.Rendering.Materials.IMaterialDiffuseModelFeature p0) => this;
-        public PBRMaterial_Fuse_Advanced_C SetSpecular(ShadingAttributes.Metalness_Fuse_C p0) => this;
         public PBRMaterial_Fuse_Advanced_C SetEmissive(ShadingAttributes.Emissive_Fuse_C p0) => this;
         public PBRMaterial_Fuse_Advanced_C SetOcclusion(MiscAttributes.Occlusion_Fuse_C p0) => this;
         public PBRMaterial_Fuse_Advanced_C SetTransparency(MiscAttributes.Transparency.Blend_Fuse_C p0) => this;
-        public PBRMaterial_Fuse_Advanced_C SetSpecular(ShadingAttributes.Specular_Fuse_C p0) => this;
         public PBRMaterial_Fuse_Advanced_C SetSpecularModel(global::Stride.Rendering.Materials.MaterialSpecularCelShadingModelFeature p0) => this;
     }
     public class PBRMaterial_Fuse_C

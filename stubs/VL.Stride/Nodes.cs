@@ -592,6 +592,7 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Mixer
         public static Blend_AFu86hoz4AgPNxFpUGXY6q Create(NodeContext p0) => new Blend_AFu86hoz4AgPNxFpUGXY6q();
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetInput(global::Stride.Graphics.Texture p0, object p1, global::Stride.Graphics.Texture p2, object p3, global::VL.Stride.Shaders.ShaderFX.BlendOperator p4) { FInput = p0 ?? p2; return this; }
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetFader(global::VL.Stride.Shaders.ShaderFX.SetVar<float> p0) => this;
+        public Blend_AFu86hoz4AgPNxFpUGXY6q SetFader(global::Fuse.ShaderNode<float> p0) => this;
         public Blend_AFu86hoz4AgPNxFpUGXY6q GetOutput(out global::Stride.Graphics.Texture p0) { p0 = FSize.X > 0 && FSize.Y > 0 ? FOutput = Empty.Sized(FOutput, FSize, FInput?.Format ?? global::Stride.Graphics.PixelFormat.R8G8B8A8_UNorm_SRgb) : FInput ?? Empty.Of<global::Stride.Graphics.Texture>(); return this; }
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetOutputSize(Int2 p0) { FSize = p0; return this; }
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetApply(bool p0) => this;
