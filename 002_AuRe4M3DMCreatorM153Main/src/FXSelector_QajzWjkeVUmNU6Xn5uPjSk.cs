@@ -675,13 +675,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		{
     			kaleidoscopeState = new MosaicKaleidoscopeState()
     			{
-    				__monadicValue_UkJaunV9a5JQWe2vAG4BaX = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UkRenpH3k1DWIv5yZK3NkT")),
-    				__monadicValue_JjI1dGO0B5zNvNg2jXJfG5 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JjZ0fDM4O4vGvLf6yAHdQ0")),
-    				__monadicValue_TCiJVyo7Yb0PfY8StTnnpM = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TCvBTuv8Xm0PrY3UnEtyqJ")),
-    				__monadicValue_Q7kS6xVYTMnOfEeAl3nskD = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q7fT1uIZHTsGuQyIt4sfzU")),
-    				__monadicValue_OJLkdEPJlNgL8qObKy7iC8 = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OJDrmFGSnLjK6zZdRs8jB1")),
-    				__monadicValue_IhxOEfp8ArRLOAcy4D36eR = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IhgFFlw8DxCKSVkd8Z46yG")),
-    				__monadicValue_JTQ7Uf6GM1tMxi71LvBrMb = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JTW4Mt8UN5uBgp83YwCsNc"))
+    				KaleidoscopeIterationZoomValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UkRenpH3k1DWIv5yZK3NkT")),
+    				KaleidoscopeRotationValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JjZ0fDM4O4vGvLf6yAHdQ0")),
+    				KaleidoscopeZoomValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TCvBTuv8Xm0PrY3UnEtyqJ")),
+    				KaleidoscopeCellRotationValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q7fT1uIZHTsGuQyIt4sfzU")),
+    				MosaicCellsValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OJDrmFGSnLjK6zZdRs8jB1")),
+    				MosaicRotationValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IhgFFlw8DxCKSVkd8Z46yG")),
+    				MosaicScalingValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(__context__.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JTW4Mt8UN5uBgp83YwCsNc"))
     			};
     			kaleidoscopeState.MosaicNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"Mosaic", @"Stride.Textures.Filter");
     			kaleidoscopeState.KaleidoscopeNode = VL.AppServices.CompilationHelper.CreateNodeById(__context__, @"Kaleidoscope", @"Stride.Textures.Filter");
@@ -742,15 +742,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		var kaleidoscopeInput11 = true;
     		VL.AppServices.CompilationHelper.WritePin<bool>(kaleidoscopeNode.Inputs[11], ref kaleidoscopeInput11);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param3, 0f, 1f, 1f, 2f, out float kaleidoscopeInput12);
-    		var kaleidoscopeInput12Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(kaleidoscopeState.__monadicValue_UkJaunV9a5JQWe2vAG4BaX, kaleidoscopeInput12);
+    		var kaleidoscopeInput12Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(kaleidoscopeState.KaleidoscopeIterationZoomValue, kaleidoscopeInput12);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(kaleidoscopeNode.Inputs[12], ref kaleidoscopeInput12Var);
     		// param4 and param10 go to their shader variables unmapped, in their raw 0..1 range.
-    		var kaleidoscopeInput13Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(kaleidoscopeState.__monadicValue_JjI1dGO0B5zNvNg2jXJfG5, param4);
+    		var kaleidoscopeInput13Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(kaleidoscopeState.KaleidoscopeRotationValue, param4);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(kaleidoscopeNode.Inputs[13], ref kaleidoscopeInput13Var);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param5, 0f, 1f, -1f, 1f, out float kaleidoscopeInput14);
-    		var kaleidoscopeInput14Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(kaleidoscopeState.__monadicValue_TCiJVyo7Yb0PfY8StTnnpM, kaleidoscopeInput14);
+    		var kaleidoscopeInput14Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(kaleidoscopeState.KaleidoscopeZoomValue, kaleidoscopeInput14);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(kaleidoscopeNode.Inputs[14], ref kaleidoscopeInput14Var);
-    		var kaleidoscopeInput15Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(kaleidoscopeState.__monadicValue_Q7kS6xVYTMnOfEeAl3nskD, param10);
+    		var kaleidoscopeInput15Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(kaleidoscopeState.KaleidoscopeCellRotationValue, param10);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(kaleidoscopeNode.Inputs[15], ref kaleidoscopeInput15Var);
     		VL.AppServices.CompilationHelper.WritePin<bool>(kaleidoscopeNode.Inputs[22], ref kaleidoscopeApply);
     		VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(kaleidoscopeNode.Outputs[0], out Stride.Graphics.Texture kaleidoscopeOutput);
@@ -768,14 +768,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param14, 0f, 1f, 1f, 20f, out float cellsX);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param15, 0f, 1f, 1f, 20f, out float cellsY);
     		_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(cellsX, cellsY, out Stride.Core.Mathematics.Vector2 mosaicCells);
-    		var mosaicCellsVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(kaleidoscopeState.__monadicValue_OJLkdEPJlNgL8qObKy7iC8, mosaicCells);
+    		var mosaicCellsVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(kaleidoscopeState.MosaicCellsValue, mosaicCells);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>>(mosaicNode.Inputs[4], ref mosaicCellsVar);
-    		var mosaicInput5Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(kaleidoscopeState.__monadicValue_IhxOEfp8ArRLOAcy4D36eR, param17);
+    		var mosaicInput5Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<float>, float>(kaleidoscopeState.MosaicRotationValue, param17);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(mosaicNode.Inputs[5], ref mosaicInput5Var);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param18, 0f, 1f, 0.01f, 10f, out float mosaicScaleX);
     		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(param19, 0f, 1f, 0.01f, 10f, out float mosaicScaleY);
     		_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(mosaicScaleX, mosaicScaleY, out Stride.Core.Mathematics.Vector2 mosaicScale);
-    		var mosaicScaleVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(kaleidoscopeState.__monadicValue_JTQ7Uf6GM1tMxi71LvBrMb, mosaicScale);
+    		var mosaicScaleVar = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(kaleidoscopeState.MosaicScalingValue, mosaicScale);
     		VL.AppServices.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>>(mosaicNode.Inputs[6], ref mosaicScaleVar);
     		VL.AppServices.CompilationHelper.WritePin<bool>(mosaicNode.Inputs[12], ref mosaicApply);
     		VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.Texture>(mosaicNode.Outputs[0], out Stride.Graphics.Texture mosaicOutput);

@@ -343,9 +343,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     edge = new EdgeGlowState()
                     {
                         RadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("F8qxIHkbiC2NpikWxRHfcV")),
-                        ThresholdValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("EU936ZLT3vNPvvRBp2shSC")),
-                        ErodeRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("JxX5sBMmSpmL4t6i6PXARv")),
-                        ErodeAmountValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("OblVQQtY0tAN888fsmgD0w")),
+                        BrightnessValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("EU936ZLT3vNPvvRBp2shSC")),
+                        SeparationValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("JxX5sBMmSpmL4t6i6PXARv")),
+                        MaxThresholdValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("OblVQQtY0tAN888fsmgD0w")),
                         GlowShapeValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("H04ahOhKiWyMbWqmcvosyh")),
                         GlowBrightnessValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("HtbhnmE4EZjLvzxAICVTF6")),
                         GlowRadiusValue = Helper.CreateMonadicValue<SetVarFloat, float>(Sub("QcgMaNl0ZuqOuy09rVCH4L")),
@@ -365,7 +365,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var radius = Helper.SetAndReturn<SetVarFloat, float>(edge.RadiusValue, Map(At(values, 1), 0.01f, 10f));
                 var edgeNode = edge.EdgeNode;
                 Helper.WritePin<Texture>(edgeNode.Inputs[0], ref dotsOut);
-                var thresholdVar = Helper.SetAndReturn<SetVarFloat, float>(edge.ThresholdValue, threshold);
+                var thresholdVar = Helper.SetAndReturn<SetVarFloat, float>(edge.BrightnessValue, threshold);
                 Helper.WritePin<SetVarFloat>(edgeNode.Inputs[3], ref thresholdVar);
                 Helper.WritePin<SetVarFloat>(edgeNode.Inputs[4], ref radius);
                 var edgeEnabled = true;
@@ -380,11 +380,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // top of the range.
                 _CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<VL.Stride.TextureFX.MorphologyType>(Whole(Map(At(values, 5), 0f, 3.5f)), out var morphology);
                 Helper.WritePin<VL.Stride.TextureFX.MorphologyType>(erodeNode.Inputs[3], ref morphology);
-                var erodeRadius = Helper.SetAndReturn<SetVarFloat, float>(edge.ErodeRadiusValue, Map(At(values, 3), 0f, 10f));
+                var erodeRadius = Helper.SetAndReturn<SetVarFloat, float>(edge.SeparationValue, Map(At(values, 3), 0f, 10f));
                 Helper.WritePin<SetVarFloat>(erodeNode.Inputs[4], ref erodeRadius);
                 var minThreshold = PrimaryMinThreshold;
                 Helper.WritePin<SetVarFloat>(erodeNode.Inputs[5], ref minThreshold);
-                var erodeAmount = Helper.SetAndReturn<SetVarFloat, float>(edge.ErodeAmountValue, Map(At(values, 4), 0.1f, 1f));
+                var erodeAmount = Helper.SetAndReturn<SetVarFloat, float>(edge.MaxThresholdValue, Map(At(values, 4), 0.1f, 1f));
                 Helper.WritePin<SetVarFloat>(erodeNode.Inputs[6], ref erodeAmount);
                 var erodeEnabled = true;
                 Helper.WritePin<bool>(erodeNode.Inputs[12], ref erodeEnabled);

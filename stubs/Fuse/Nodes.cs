@@ -160,6 +160,7 @@ namespace _Fuse_Core_.Fuse.Control
     {
         public static Switch<T0> Create(NodeContext p0) => new Switch<T0>();
         public static Switch<T0> CreateDefault() => new Switch<T0>();
+        public new Switch<T0> Update(object p0, Spread<global::Fuse.ShaderNode<T0>> p1, global::Fuse.ShaderNode<T0> p2, out global::Fuse.ShaderNode<T0> p3) { base.Update(p0, p1, p2, out p3); return this; }
     }
 }
 
@@ -183,6 +184,7 @@ namespace _Fuse_Core_.Fuse.Math
     {
         public static AbsoluteValue<T0> Create(NodeContext p0) => new AbsoluteValue<T0>();
         public static AbsoluteValue<T0> CreateDefault() => new AbsoluteValue<T0>();
+        public new AbsoluteValue<T0> Update(global::Fuse.ShaderNode<T0> p0, out global::Fuse.ShaderNode<T0> p1) { base.Update(p0, out p1); return this; }
     }
     public class Gain_Odeje4trGPROTn3hEOkTnt<T0>
     {
@@ -295,6 +297,7 @@ namespace _Fuse_Core_.Fuse.Value.Join
     {
         public static JoinXPy Create(NodeContext p0) => new JoinXPy();
         public static JoinXPy CreateDefault() => new JoinXPy();
+        public new JoinXPy Update(global::Fuse.ShaderNode<float> p0, global::Fuse.ShaderNode<float> p1, out global::Fuse.ShaderNode<Vector2> p2) { base.Update(p0, p1, out p2); return this; }
     }
     public class JoinXyPz
     {

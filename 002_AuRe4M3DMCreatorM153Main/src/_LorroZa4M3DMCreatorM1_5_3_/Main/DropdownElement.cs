@@ -307,7 +307,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var rt = CompilationHelper.Restore<ToggleState>(hs.State, c);
                 if (rt == null)
                 {
-                    rt = new ToggleState { __pin_group_Input_In_EWLtJYoGoS5L8b0D3vBFEX = null, __pin_group_Style_Rule_In_EbvJ4NkqK25O2qR3oizg1R = null, __pin_group_Component_In_LUa64LslifDNLiyxSLj0qg = null };
+                    rt = new ToggleState { ToggleInputs = null, StyleRules = null, ToggleComponents = null };
                     var sl = CenterOffset;
                     var sm = HeaderOffset;
                     var sn = rt.Toggle;
@@ -326,7 +326,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var abc = System.Convert.ToInt32(hc);
                 var ru = "OFF";
                 var rv = "ON";
-                var rw = VL.Core.Utils.CollectionBuilders.GetBuilder(rt.__pin_group_Input_In_EWLtJYoGoS5L8b0D3vBFEX, 2);
+                var rw = VL.Core.Utils.CollectionBuilders.GetBuilder(rt.ToggleInputs, 2);
                 rw.Add(ru);
                 rw.Add(rv);
                 var rx = rw.Commit();
@@ -339,7 +339,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var sb = rt.Style;
                 // The four style rules fe, fv, fw and fx are shared with the radio group further
                 // down. The same order is kept there.
-                var sc = VL.Core.Utils.CollectionBuilders.GetBuilder(rt.__pin_group_Style_Rule_In_EbvJ4NkqK25O2qR3oizg1R, 4);
+                var sc = VL.Core.Utils.CollectionBuilders.GetBuilder(rt.StyleRules, 4);
                 sc.Add(fe);
                 sc.Add(fv);
                 sc.Add(fw);
@@ -350,7 +350,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var sf = ho;
                 // Own style first, then the hover component. The hover component is the same
                 // instance whose hovered state forces the rebuild above.
-                var sg = VL.Core.Utils.CollectionBuilders.GetBuilder(rt.__pin_group_Component_In_LUa64LslifDNLiyxSLj0qg, 2);
+                var sg = VL.Core.Utils.CollectionBuilders.GetBuilder(rt.ToggleComponents, 2);
                 sg.Add(se);
                 sg.Add(sf);
                 var sh = sg.Commit();
@@ -362,27 +362,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _CoreLibBasics_.Primitive.Boolean._Operations_.ToFloat32(sj, out var sk);
                 if (__GetContext__().IsImmutable)
                 {
-                    if (EqualityComparer<Spread<string>>.Default.Equals(rx, rt.__pin_group_Input_In_EWLtJYoGoS5L8b0D3vBFEX) && EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(rz, rt.Toggle) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(sd, rt.__pin_group_Style_Rule_In_EbvJ4NkqK25O2qR3oizg1R) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(sb, rt.Style) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(sh, rt.__pin_group_Component_In_LUa64LslifDNLiyxSLj0qg))
+                    if (EqualityComparer<Spread<string>>.Default.Equals(rx, rt.ToggleInputs) && EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(rz, rt.Toggle) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(sd, rt.StyleRules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(sb, rt.Style) && EqualityComparer<Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(sh, rt.ToggleComponents))
                     {
                     }
                     else
                     {
                         var abd = new ToggleState(rt);
-                        abd.__pin_group_Input_In_EWLtJYoGoS5L8b0D3vBFEX = rx;
+                        abd.ToggleInputs = rx;
                         abd.Toggle = rz;
-                        abd.__pin_group_Style_Rule_In_EbvJ4NkqK25O2qR3oizg1R = sd;
+                        abd.StyleRules = sd;
                         abd.Style = sb;
-                        abd.__pin_group_Component_In_LUa64LslifDNLiyxSLj0qg = sh;
+                        abd.ToggleComponents = sh;
                         rt = abd;
                     }
                 }
                 else
                 {
-                    rt.__pin_group_Input_In_EWLtJYoGoS5L8b0D3vBFEX = rx;
+                    rt.ToggleInputs = rx;
                     rt.Toggle = rz;
-                    rt.__pin_group_Style_Rule_In_EbvJ4NkqK25O2qR3oizg1R = sd;
+                    rt.StyleRules = sd;
                     rt.Style = sb;
-                    rt.__pin_group_Component_In_LUa64LslifDNLiyxSLj0qg = sh;
+                    rt.ToggleComponents = sh;
                 }
                 hu = new ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float, bool>(si, sk, sj);
                 hs = hs.Update(ht, __GetContext__().IsImmutable, hr, rt, hu);
@@ -418,56 +418,56 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     if (!ic.MoveNext<StyleSetState>(out var sr))
                     {
-                        sr = new StyleSetState() { __pin_group_Style_Rule_In_V8A8cIXiGT3LagWeiBy6NP = null, __pin_group_Style_Rule_In_G3XMIbERf3aNVe0B0Ebexa = null, __pin_group_Style_Rule_In_LsY7X6CSjEyL6Gm7FGfI3x = null, __pin_group_Style_Rule_In_A6NLSxj0lZ3LSRTCXpaSsE = null, __pin_group_Style_Rule_In_Evkgu3P9JB4Morg5pEwIwq = null };
+                        sr = new StyleSetState() { Style1Rules = null, Style2Rules = null, Style3Rules = null, Style4Rules = null, Style5Rules = null };
                         ic.Add(sr);
                         var tm = sr.Style1;
                         tm = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "V8I4aWQaZB3AuoAqcLs5BD"));
                         sr.Style1 = tm;
-                        var tn = sr.__p_G3XMIbERf3aNVe0B0Ebexa;
+                        var tn = sr.Style2;
                         tn = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "G3RQXbHJl3eVDd1L7Gtlqb"));
-                        sr.__p_G3XMIbERf3aNVe0B0Ebexa = tn;
+                        sr.Style2 = tn;
                         var to = sr.Style3;
                         to = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LsK7I6JZiHvJ5Pn4YQkY2t"));
                         sr.Style3 = to;
                         var tp = sr.Style4;
                         tp = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "A6RTLpb2nF7OEGYBNbcRnX"));
                         sr.Style4 = tp;
-                        var tq = sr.__p_Evkgu3P9JB4Morg5pEwIwq;
+                        var tq = sr.Style5;
                         tq = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Evkgu3P9JB4Morg5pEwIwq"));
-                        sr.__p_Evkgu3P9JB4Morg5pEwIwq = tq;
+                        sr.Style5 = tq;
                     }
                     var ss = sr.Style1;
                     // Button style first, then text style. The other four styles in this pass all
                     // use dropdown style then text style.
-                    var st = VL.Core.Utils.CollectionBuilders.GetBuilder(sr.__pin_group_Style_Rule_In_V8A8cIXiGT3LagWeiBy6NP, 2);
+                    var st = VL.Core.Utils.CollectionBuilders.GetBuilder(sr.Style1Rules, 2);
                     st.Add(ButonStyle_In);
                     st.Add(TxtStyle_In);
                     var su = st.Commit();
                     ss = ss.SetStyleRules(su);
                     ss = ss.GetComponent(out var sv);
-                    var sw = sr.__p_G3XMIbERf3aNVe0B0Ebexa;
-                    var sx = VL.Core.Utils.CollectionBuilders.GetBuilder(sr.__pin_group_Style_Rule_In_G3XMIbERf3aNVe0B0Ebexa, 2);
+                    var sw = sr.Style2;
+                    var sx = VL.Core.Utils.CollectionBuilders.GetBuilder(sr.Style2Rules, 2);
                     sx.Add(DropDownStyle_In);
                     sx.Add(TxtStyle_In);
                     var sy = sx.Commit();
                     sw = sw.SetStyleRules(sy);
                     sw = sw.GetComponent(out var sz);
                     var ta = sr.Style3;
-                    var tb = VL.Core.Utils.CollectionBuilders.GetBuilder(sr.__pin_group_Style_Rule_In_LsY7X6CSjEyL6Gm7FGfI3x, 2);
+                    var tb = VL.Core.Utils.CollectionBuilders.GetBuilder(sr.Style3Rules, 2);
                     tb.Add(DropDownStyle_In);
                     tb.Add(TxtStyle_In);
                     var tc = tb.Commit();
                     ta = ta.SetStyleRules(tc);
                     ta = ta.GetComponent(out var td);
                     var te = sr.Style4;
-                    var tf = VL.Core.Utils.CollectionBuilders.GetBuilder(sr.__pin_group_Style_Rule_In_A6NLSxj0lZ3LSRTCXpaSsE, 2);
+                    var tf = VL.Core.Utils.CollectionBuilders.GetBuilder(sr.Style4Rules, 2);
                     tf.Add(DropDownStyle_In);
                     tf.Add(TxtStyle_In);
                     var tg = tf.Commit();
                     te = te.SetStyleRules(tg);
                     te = te.GetComponent(out var th);
-                    var ti = sr.__p_Evkgu3P9JB4Morg5pEwIwq;
-                    var tj = VL.Core.Utils.CollectionBuilders.GetBuilder(sr.__pin_group_Style_Rule_In_Evkgu3P9JB4Morg5pEwIwq, 2);
+                    var ti = sr.Style5;
+                    var tj = VL.Core.Utils.CollectionBuilders.GetBuilder(sr.Style5Rules, 2);
                     tj.Add(DropDownStyle_In);
                     tj.Add(TxtStyle_In);
                     var tk = tj.Commit();
@@ -475,37 +475,37 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     ti = ti.GetComponent(out var tl);
                     if (__GetContext__().IsImmutable)
                     {
-                        if (EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(su, sr.__pin_group_Style_Rule_In_V8A8cIXiGT3LagWeiBy6NP) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ss, sr.Style1) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(sy, sr.__pin_group_Style_Rule_In_G3XMIbERf3aNVe0B0Ebexa) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(sw, sr.__p_G3XMIbERf3aNVe0B0Ebexa) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(tc, sr.__pin_group_Style_Rule_In_LsY7X6CSjEyL6Gm7FGfI3x) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ta, sr.Style3) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(tg, sr.__pin_group_Style_Rule_In_A6NLSxj0lZ3LSRTCXpaSsE) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(te, sr.Style4) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(tk, sr.__pin_group_Style_Rule_In_Evkgu3P9JB4Morg5pEwIwq) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ti, sr.__p_Evkgu3P9JB4Morg5pEwIwq))
+                        if (EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(su, sr.Style1Rules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ss, sr.Style1) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(sy, sr.Style2Rules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(sw, sr.Style2) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(tc, sr.Style3Rules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ta, sr.Style3) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(tg, sr.Style4Rules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(te, sr.Style4) && EqualityComparer<Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(tk, sr.Style5Rules) && EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ti, sr.Style5))
                         {
                         }
                         else
                         {
                             var abi = new StyleSetState(sr);
-                            abi.__pin_group_Style_Rule_In_V8A8cIXiGT3LagWeiBy6NP = su;
+                            abi.Style1Rules = su;
                             abi.Style1 = ss;
-                            abi.__pin_group_Style_Rule_In_G3XMIbERf3aNVe0B0Ebexa = sy;
-                            abi.__p_G3XMIbERf3aNVe0B0Ebexa = sw;
-                            abi.__pin_group_Style_Rule_In_LsY7X6CSjEyL6Gm7FGfI3x = tc;
+                            abi.Style2Rules = sy;
+                            abi.Style2 = sw;
+                            abi.Style3Rules = tc;
                             abi.Style3 = ta;
-                            abi.__pin_group_Style_Rule_In_A6NLSxj0lZ3LSRTCXpaSsE = tg;
+                            abi.Style4Rules = tg;
                             abi.Style4 = te;
-                            abi.__pin_group_Style_Rule_In_Evkgu3P9JB4Morg5pEwIwq = tk;
-                            abi.__p_Evkgu3P9JB4Morg5pEwIwq = ti;
+                            abi.Style5Rules = tk;
+                            abi.Style5 = ti;
                             sr = abi;
                         }
                     }
                     else
                     {
-                        sr.__pin_group_Style_Rule_In_V8A8cIXiGT3LagWeiBy6NP = su;
+                        sr.Style1Rules = su;
                         sr.Style1 = ss;
-                        sr.__pin_group_Style_Rule_In_G3XMIbERf3aNVe0B0Ebexa = sy;
-                        sr.__p_G3XMIbERf3aNVe0B0Ebexa = sw;
-                        sr.__pin_group_Style_Rule_In_LsY7X6CSjEyL6Gm7FGfI3x = tc;
+                        sr.Style2Rules = sy;
+                        sr.Style2 = sw;
+                        sr.Style3Rules = tc;
                         sr.Style3 = ta;
-                        sr.__pin_group_Style_Rule_In_A6NLSxj0lZ3LSRTCXpaSsE = tg;
+                        sr.Style4Rules = tg;
                         sr.Style4 = te;
-                        sr.__pin_group_Style_Rule_In_Evkgu3P9JB4Morg5pEwIwq = tk;
-                        sr.__p_Evkgu3P9JB4Morg5pEwIwq = ti;
+                        sr.Style5Rules = tk;
+                        sr.Style5 = ti;
                     }
                     ic.Update(sr);
                     id.Add(sv);

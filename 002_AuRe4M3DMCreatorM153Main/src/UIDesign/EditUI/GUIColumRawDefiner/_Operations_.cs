@@ -47,7 +47,6 @@ using VL.Stride.Input;
 using static VL.Elementa.Bindings;
 using SkiaSharp;
 using static VL.Skia.FrameworkModule;
-using System.Runtime.Intrinsics.X86;
 using Stride.Rendering;
 using VL.Stride.Core;
 using Stride.Core;
