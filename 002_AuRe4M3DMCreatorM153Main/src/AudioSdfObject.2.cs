@@ -21,7 +21,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // index into the same seven spreads: secondary shape, primary shape, combined shape,
             // the repeat and combine operations, noise, and the three envelope routings.
             var secondaryIndex = Index0;
-            var scaleValue = Scale;
+            var scaleValue = AudioSdfObject.Scale;
             // Position, Rotation, VectorSize, adsr and Textures are read here from the stored
             // fields, which hold what the previous call passed in. The _In arguments are written
             // back only at the end of this method. A new position, rotation, size, envelope level

@@ -34,7 +34,6 @@ using _UInt64 = System.UInt64;
 using _IntPtr = System.IntPtr;
 using _UIntPtr = System.UIntPtr;
 using _Object = System.Object;
-using _Void = System.Void;
 #pragma warning restore 105
 #endregion Declarations
 

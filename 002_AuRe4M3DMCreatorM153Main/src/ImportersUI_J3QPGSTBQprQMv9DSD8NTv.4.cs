@@ -31,44 +31,44 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Every slot, pin and property value the layout needs is copied into a local first.
             // The widgets below then read one consistent snapshot, and the assignments to result
             // near the end cannot change a value that a later widget still has to read.
-            var blockSize = __slot_BlAYKxcdajuMUOPlT1OFay;
-            var blockPosition = __slot_PhPn2QapoRyLnREWSi0vc4;
+            var blockSize = SectionHeaderSize;
+            var blockPosition = SectionOffset3;
             var headerOffset = HeaderOffset;
-            var backgroundPosition = __slot_P9M2m0bcd1nOgaxw5FYuqz;
-            var backgroundSize = __slot_RO19priSEynNmDfMIgCJbL;
+            var backgroundPosition = SectionOffset1;
+            var backgroundSize = WideButtonSize;
             var marginTop = MarginTop;
             var buttonOffset = ButtonOffset;
-            var dividerPosition = __slot_Jh3ifkTPOIlLvH807hUtSQ;
-            var dividerSize = __slot_RvNE9pM9dYIN61hKTC4qkN;
+            var dividerPosition = SectionOffset2;
+            var dividerSize = FullRowSize;
             var panelOffset = PanelOffset;
             var materialImporterLabel = MaterialImporterLabel;
             var isAdvancedVisible = IsAdvancedVisible;
-            var overlayGroupSize = __slot_Dd6J8BXMTvsPcWuN26d3Mm;
+            var overlayGroupSize = ZeroOffset;
             var isSettingsOpen = IsSettingsOpen;
             var scaleValues = ScaleValues;
-            var showHelper = __slot_AZ2u5nDy8idObhAf36ETM0;
-            var hdriLabelPosition = __slot_P0Zl7tyEbRkNcDmvKfpMpM;
+            var showHelper = Flag16;
+            var hdriLabelPosition = SectionOffset4;
             var footerOffset = FooterOffset;
             var groupSize = GroupSize;
-            var channelPosition1 = __slot_RyyGyI3m3XUQUg0GnyiHiC;
+            var channelPosition1 = CellOffset1;
             var columnSize = ColumnOffset;
             var rowOffset = RowOffset;
-            var channelPosition4 = __slot_HFJP1X8l6MCLi5MUvW5k7G;
-            var channelPosition5 = __slot_E5bd5y4jjLuQU9L0UqlYuL;
-            var channelPosition6 = __slot_FtYOIkiUHI4MyQ3N1CvZOE;
-            var channelPosition7 = __slot_DYlyGuAWaX6Nhmjmi75yqr;
+            var channelPosition4 = CellOffset2;
+            var channelPosition5 = CellOffset3;
+            var channelPosition6 = CellOffset4;
+            var channelPosition7 = CellOffset5;
             var hdriImporterLabel = HdriImporterLabel;
-            var updateChannelLabels = __slot_CT8AJKQnL7JOcfkCk7ZNok;
-            var channelText1 = __slot_DaNXm6o0LzkOXbUA1GdDHk;
+            var updateChannelLabels = Flag17;
+            var channelText1 = AlbedoChannelName;
             var metallicChannelName = MetallicChannelName;
-            var channelText3 = __slot_SnD6oa1Xx2fOJg0bHvoarv;
+            var channelText3 = RoughnessChannelName;
             var normalsChannelName = NormalsChannelName;
-            var channelText5 = __slot_L8heprIFjzvObQqT9AMFNW;
-            var channelText6 = __slot_SD4T15ibtPLMxbAfj0M0Ie;
-            var channelText7 = __slot_G8u3Bco34SBM6WQ9WnSIlY;
-            var channelText8 = __slot_OtN4OlSzQKuLCOlqXtRR5J;
-            var textFieldPosition = __slot_Rbt1FJa4Sa2LpB5rzNENvC;
-            var textFieldSize = __slot_LG4XVuUBbr6Pq174FuDH4O;
+            var channelText5 = HeightChannelName;
+            var channelText6 = AmbientOcclusionChannelName;
+            var channelText7 = EmissiveChannelName;
+            var channelText8 = PreviewChannelName;
+            var textFieldPosition = SectionOffset5;
+            var textFieldSize = PreviewLabelSize;
             var previewMargin = PreviewMargin;
             var previewCaption = PreviewCaption;
             var isPreviewCaptionVisible = IsPreviewCaptionVisible;
@@ -151,7 +151,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var fixedGroup = __p_KjUSUi5oIQ5OKhePpZlGip;
             fixedGroup = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KjGROa3rOC6CVqfFdZuFsm"));
             fixedGroup = fixedGroup.SetInput(fixedSpread);
-            var fixedGroupPosition = __v_M3rRSONW9g1QPg4otaFT4I;
+            var fixedGroupPosition = OverlayPosition;
             var fixedGroupAnchor = ContentAnchor34;
             // The group takes its size from overlayGroupSize, not from the size of its children.
             // Anything placed outside that box is still left to the group's own alignment and
@@ -315,7 +315,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             var previewToggle = __p_RsRwgQBG83gNK7pIXh2btX;
             previewToggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RsJkvUGV09pSP1tOLp2uhF"));
-            var previewToggleSize = __v_QJVroZkNAppPRNToT4WqW5;
+            var previewToggleSize = ButtonSize;
             var previewToggleAnchor = ContentAnchor36;
             previewToggle = previewToggle.SetPositionSize(previewMargin, previewToggleSize, previewToggleAnchor);
             previewToggle = previewToggle.SetDisplayText(previewCaption);

@@ -320,7 +320,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			{
 				using(VL.Core.AppHost.Frame frame = fallbackAppHost.MakeCurrentIfNone())
 				{
-					string stateName = __slot_LLbCL3xD9ScMxTrpwhyAgn;
+					string stateName = HoveredStateName;
 					_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R validation;
 					_VL_Elementa_Query_.Elementa.Query.Validation._Operations_.InState(element, stateName, out validation);
 					return validation;

@@ -21,16 +21,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // setters and background setters below are set up from them once, so a later change to
             // these fields has no effect on the already created nodes until this method runs
             // again.
-            var entryLabels = this.__slot_S0IT7b4NestMUeiQwDzkXk;
-            var showCaption = this.ShowCaption;
-            var transparentWhiteA = this.TransparentWhiteA;
-            var transparentWhiteB = this.TransparentWhiteB;
-            var purpleAccent = this.PurpleAccent;
-            var fillColor = this.__slot_PQxqeOV3ZriNejeFQAsvef;
-            var greenAccent = this.GreenAccent;
-            var oliveAccent = this.OliveAccent;
-            var cornerOffset = this.CornerOffsetB;
-            var isDragEnabled = this.IsDragEnabled;
+            var entryLabels = ObjectTypeNames;
+            var showCaption = ShowCaption;
+            var transparentWhiteA = TransparentWhiteA;
+            var transparentWhiteB = TransparentWhiteB;
+            var purpleAccent = PurpleAccent;
+            var fillColor = BlackColor;
+            var greenAccent = GreenAccent;
+            var oliveAccent = OliveAccent;
+            var cornerOffset = CornerOffsetB;
+            var isDragEnabled = IsDragEnabled;
             var mainDropdown = this.__p_VXytecN5xxZQQmpmbntsFG;
             // Every child gets its own sub-context keyed by the same first id plus a distinct
             // second id. Renaming or reusing an id changes which node identity the context refers
@@ -40,8 +40,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The dropdown calls are chained by reassignment. Each Set call returns the dropdown
             // to keep using, so dropping an assignment would lose that setting.
             mainDropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<System.Int32>.Create(mainDropdownContext, mainDropdownName);
-            var iconSize = this.IconSize;
-            var iconAnchor = this.IconAnchor;
+            var iconSize = IconSize;
+            var iconAnchor = IconAnchor;
             // Position, size and anchor come from CornerOffsetB, IconSize and IconAnchor as read
             // above, not from any value computed here.
             mainDropdown = mainDropdown.SetPositionSize(cornerOffset, iconSize, iconAnchor);
@@ -70,37 +70,37 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             styleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DacLMqf6IswDFD9QctkNOo"));
             var backgroundEnabledSetter = this.__p_FRomu5aX12VPVucbBoDnzZ;
             backgroundEnabledSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<System.Boolean>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FRjts1dI19ATQvcdOwFukS"));
-            var backgroundEnabledProperty = this.BackgroundEnabledProperty;
+            var backgroundEnabledProperty = BackgroundEnabledProperty;
             // Whether the background is drawn follows ShowCaption, so hiding the caption through
             // that field also switches the background off for this rule.
             backgroundEnabledSetter = backgroundEnabledSetter.Update(backgroundEnabledProperty, showCaption);
             var firstColorSetter = this.__p_O8mwJtLr1jCPhpkMplPJfb;
             firstColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "O8ktTqBm1uPYfbuWwtTZee"));
-            var firstColorProperty = this.__v_Qufd5tttWJ7NENEdumayYc;
+            var firstColorProperty = ForegroundHighlightColorProperty;
             // Both this color and the foreground color are set from the two transparent white
             // fields, so the caption area takes its tint from those fields and not from a fixed
             // color.
             firstColorSetter = firstColorSetter.Update(firstColorProperty, transparentWhiteA);
             var foregroundColorSetter = this.__p_MBXTl5REXBiN6lGkOYk9KD;
             foregroundColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MBUZr1VCSEhI9wKtSOw7IU"));
-            var foregroundColorProperty = this.ForegroundColorProperty;
+            var foregroundColorProperty = ForegroundColorProperty;
             foregroundColorSetter = foregroundColorSetter.Update(foregroundColorProperty, transparentWhiteB);
             var backgroundColorSetter = this.__p_VyrqRRGWACCMWCN0WPWKq7;
             backgroundColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VyrqRRGWACCMWCN0WPWKq7"));
-            var backgroundColorProperty = this.BackgroundColorProperty;
+            var backgroundColorProperty = BackgroundColorProperty;
             // The background color is the purple accent. The hovered rule below uses the olive
             // accent as its fill instead.
             backgroundColorSetter = backgroundColorSetter.Update(backgroundColorProperty, purpleAccent);
             var backgroundSetters = this.__p_CHuWetkiAZmN2xktm8U1Ku;
             backgroundSetters = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CHlEokvpPRaQ9ezlq2A6We"));
-            var selector = this.SelectorDelegateB;
+            var selector = SelectorDelegateB;
             // Fill and stroke are both switched on here. Setting either to false would drop that
             // layer from the generated text field style, whatever paint and color are passed.
             var fillEnabled = true;
-            var fillPaint = this.PaintA;
-            var padding = this.PaddingA;
+            var fillPaint = PaintA;
+            var padding = PaddingA;
             var strokeEnabled = true;
-            var strokePaint = this.__v_RBUx2kiCstoLE264wdyIQ3;
+            var strokePaint = StrokePaintA;
             _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R textFieldStyle;
             // Argument order matters: selector, fill on/off, fill paint, fill color, padding,
             // stroke on/off, stroke paint, stroke color. The resulting rule comes out through
@@ -122,7 +122,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // The state slot is read on every call and not captured at creation, so
                     // changing that slot later changes which elements match the hover rule without
                     // rebuilding the selector.
-                    var state = this.__slot_LLbCL3xD9ScMxTrpwhyAgn;
+                    var state = HoveredStateName;
                     _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R validation;
                     _VL_Elementa_Query_.Elementa.Query.Validation._Operations_.InState(element, state, out validation);
                     return validation;
@@ -133,10 +133,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // color becomes the olive accent. The stroke color is the same green accent in both
             // rules, so only fill and paint differ between the normal and hovered look.
             var hoveredFillEnabled = true;
-            var hoveredFillPaint = this.PaintB;
-            var hoveredPadding = this.__v_BRIS3x67UGVPltwX6EWnbZ;
+            var hoveredFillPaint = PaintB;
+            var hoveredPadding = PaddingB;
             var hoveredStrokeEnabled = true;
-            var hoveredStrokePaint = this.StrokePaintB;
+            var hoveredStrokePaint = StrokePaintB;
             _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R textFieldHovered;
             // The hovered rule comes out through textFieldHovered and is stored in TextFiedHoverd,
             // under that exact field name.

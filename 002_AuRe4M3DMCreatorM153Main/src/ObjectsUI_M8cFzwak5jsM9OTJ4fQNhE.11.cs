@@ -22,16 +22,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // Makes the app host current only if no host is current yet. Leaving the using
                 // block undoes that.
-                using (__fallback___394.MakeCurrentIfNone())
+                using (FallbackAppHost.MakeCurrentIfNone())
                 {
                     var emptyGeometry = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<GeometryEntry>();
-                    var startPoints = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.__slot_OZhB5NWbFrlOjXEAnimL1l;
+                    var startPoints = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.StartPoints;
                     var endPoints = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.EndPoints;
                     var controlPointsA = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.ControlPointsA;
-                    var controlPointsB = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.__slot_IeK2kgMsVS1M5GsrGKf3rC;
+                    var controlPointsB = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.ControlPointsB;
                     var startWidths = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.StartWidths;
-                    var endWidths = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.__slot_SUA5j4J0k3zOxm63LIFFuT;
-                    var coordinates = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.__slot_CFGS7u0NitJNA3wRAdWks3;
+                    var endWidths = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.EndWidths;
+                    var coordinates = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.Extents;
                     var count = (16);
                     var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<GeometryEntry>(emptyGeometry, count);
                     global::VL.Lib.Collections.Spread<GeometryEntry> loopGeometry;
@@ -42,13 +42,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                             global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.CreateDefault<Vector3Spread, Vector3Spread, Vector3Spread, Vector3Spread, FloatSpread, FloatSpread, Vector2Spread, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>();
                             // Every pass reads the same static slots, so all sixteen entries share
                             // the same spreads unless those slots change during the loop.
-                            var loopStartPoints = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.__slot_UPVME4CQMWoNfhugOuYmYT;
+                            var loopStartPoints = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.LoopStartPoints;
                             var loopEndPoints = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.LoopEndPoints;
-                            var loopControlPointsA = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.__slot_UM23W7M4rhAOQfFIrfRpkq;
-                            var loopControlPointsB = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.__slot_AClHBljs3WsLxL59xwmBBK;
+                            var loopControlPointsA = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.LoopControlPointsA;
+                            var loopControlPointsB = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.LoopControlPointsB;
                             var loopStartWidths = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.LoopStartWidths;
                             var loopEndWidths = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.LoopEndWidths;
-                            var loopCoordinates = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.__slot_PHTdgE1qRlRNWty0Mx6hEx;
+                            var loopCoordinates = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.LoopExtents;
                             GeometryEntry loopEntry;
                             global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create<Vector3Spread, Vector3Spread, Vector3Spread, Vector3Spread, FloatSpread, FloatSpread, Vector2Spread>(loopStartPoints, loopEndPoints, loopControlPointsA, loopControlPointsB, loopStartWidths, loopEndWidths, loopCoordinates, out loopEntry);
                             builder.Add(loopEntry);
@@ -71,7 +71,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             internal void ProcessLayer(object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs, global::System.Collections.Generic.IReadOnlyList<object> incomingLinks, out object stateOutput, out global::VL.Lib.Collections.Spread<object> outputs)
             {
-                using (__fallback___394.MakeCurrentIfNone())
+                using (FallbackAppHost.MakeCurrentIfNone())
                 {
                     var state = global::VL.AppServices.CompilationHelper.Restore<ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.ElementaState>(stateInput, Context);
                     // Input 0 must be an element and input 1 styleable processor settings. A wrong
@@ -90,7 +90,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var settingsCount = (1);
                     // The builder starts from the group stored in the state and always holds
                     // exactly one item: the styleable settings from input 1.
-                    var settingsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_IProcessorSettings_>(state.__pin_group_Component_Processor_Settings_In_VVvvx0wOqLiPDNHe1i1PPm, settingsCount);
+                    var settingsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_IProcessorSettings_>(state.ElementaElement, settingsCount);
                     settingsBuilder.Add(settingsItem);
                     var settingsGroup = (settingsBuilder.Commit());
                     if (settingsCount != 0)
@@ -104,13 +104,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (Owner.__GetContext__().IsImmutable)
                     {
                         ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.ElementaState newState;
-                        if ((global::System.Collections.Generic.EqualityComparer<_VL_Elementa_Elementa_>.Default.Equals(element, state.ElementaElement) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<_VL_Elementa_Core_IProcessorSettings_>>.Default.Equals(settingsGroup, state.__pin_group_Component_Processor_Settings_In_VVvvx0wOqLiPDNHe1i1PPm)))
+                        if ((global::System.Collections.Generic.EqualityComparer<_VL_Elementa_Elementa_>.Default.Equals(element, state.ElementaElement) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<_VL_Elementa_Core_IProcessorSettings_>>.Default.Equals(settingsGroup, state.ElementaElement)))
                             newState = state;
                         else
                         {
                             newState = (new ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.ElementaState(state));
                             newState.ElementaElement = element;
-                            newState.__pin_group_Component_Processor_Settings_In_VVvvx0wOqLiPDNHe1i1PPm = settingsGroup;
+                            newState.ElementaElement = settingsGroup;
                         }
                         state = newState;
                     }
@@ -119,7 +119,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         // With a mutable context the existing state object is overwritten, so
                         // whoever holds it sees the new element at once.
                         state.ElementaElement = element;
-                        state.__pin_group_Component_Processor_Settings_In_VVvvx0wOqLiPDNHe1i1PPm = settingsGroup;
+                        state.ElementaElement = settingsGroup;
                     }
                     stateOutput = (state);
                     // The only output is a one-item spread holding the layer from GetLayer.
@@ -128,7 +128,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             internal void RestoreState(object stateInput, global::System.Collections.Generic.IReadOnlyList<object> inputs)
             {
-                using (__fallback___394.MakeCurrentIfNone())
+                using (FallbackAppHost.MakeCurrentIfNone())
                 {
                     var state = global::VL.AppServices.CompilationHelper.Restore<ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.ElementaState>(stateInput, Context);
                     var input = ((_VL_Elementa_Core_IElementum_)inputs[0]);
@@ -138,7 +138,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             internal void InitializeState(global::System.Collections.Generic.IReadOnlyList<object> initialInputs, out object stateOutput, out global::VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                using (__fallback___394.MakeCurrentIfNone())
+                using (FallbackAppHost.MakeCurrentIfNone())
                 {
                     var input = ((_VL_Elementa_Core_IElementum_)initialInputs[0]);
                     var processorSettings = 
@@ -147,7 +147,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var state = new ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.ElementaState();
                     // The settings group starts as null. The first ProcessLayer call then differs
                     // from it and stores a real group.
-                    state.__pin_group_Component_Processor_Settings_In_VVvvx0wOqLiPDNHe1i1PPm = null;
+                    state.ElementaElement = null;
                     
                     var element = state.ElementaElement;
                     // The element is created in a sub-context keyed by these two ids, giving this
@@ -188,7 +188,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 using (__fallback___159.MakeCurrentIfNone())
                 {
-                    var stateName = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.__slot_I86wf6gTrHGMmzntHOTAfq;
+                    var stateName = ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.HoveredStateName;
                     _VL_Elementa_Query_Validation_R_ result;
                     global::_VL_Elementa_Query_.Elementa.Query.Validation._Operations_.InState(element, stateName, out result);
                     return result;

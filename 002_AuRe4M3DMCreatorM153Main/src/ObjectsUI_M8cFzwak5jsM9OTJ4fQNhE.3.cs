@@ -90,85 +90,85 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The slot values are copied into locals before any node is created. Every later step
             // reads these snapshots, so changing a slot after this point has no effect on the
             // construction.
-            Spread<Vector3> columnStartPositions = __slot_ARUubsXTo4GMMbqFM5lohw;
-            Spread<Vector3> quarterStartPositions = __slot_ApdC5XmaJFEMAiLkJpmdvL;
-            Spread<Vector3> rowStartPositions = __slot_CQXn3MpZQCELTnu4f1zmvi;
-            Spread<Vector3> tierStartPositions = __slot_B2QOe8TvWFDQYQeKUNO2bH;
-            Spread<float> rowSizes = __slot_BPnyDKZoCamNvFti4d7QYs;
-            Spread<float> tierSizes = __slot_NTIsQgu8esmNi6am5fEYgo;
-            Spread<Vector2> textLabelSizes = __slot_GU9dbPDWXQzOgFwKUeYzD4;
-            Color4 shadowColor = __slot_OQWIolQG02yQdh7qnHtQhK;
-            Color4 buttonBackgroundColor = __slot_B6oVlTe2dRnNNO6h3V66gj;
-            Color4 hoverBackgroundColor = __slot_Ah5d7EnxLe0L9gV7a2kqn8;
-            bool styleProcessorFlag = __slot_PqVf2K4sDN1QdeuFIxu5c8;
-            Vector2 helperPosition = __slot_JOpk0ovWuiNNsN9KIVW5N0;
-            Spread<string> names = __slot_CfNFIJS8YBRPnKKW0G2zND;
-            Color4 textButtonColor = __slot_O5LH4MVjoWgPfs99LaEgft;
-            bool foregroundStrokeEnabled = __slot_PB0wla6TsvwOX3u7dPnteo;
-            bool backgroundEnabled = __slot_L0v2YXSs4OlPzdhXJ3dJoO;
-            bool buttonFlag = __slot_Hg5L74FKnOCNCPx7o93kqM;
-            bool vectorFlagA = __slot_VcYiDb1IbODP4Lec30hSKP;
-            bool vectorFlagB = __slot_GJlqIcV8j04MepjjZJvtVJ;
-            bool vectorFlagC = __slot_UgSeud4g5c4MasM4ZQBV8I;
-            bool dropdownFlagA = __slot_BrTxYEhlowZPctVnqFUont;
-            bool foregroundEnabled = __slot_OM5uCtI4fVVPYo62hBL5P3;
-            Spread<float> foregroundPadding = __slot_JmNIWkKYnHZLWVxdoLSNSd;
-            bool dropdownFlagB = __slot_PqGg5yHGziBQJ5dBCa5r2X;
-            Spread<float> backgroundPadding = __slot_UtUrer7DAdMOtnlzsC9wLo;
-            Spread<string> tabLabels = __slot_BuHSicL1GddOdSu8iXEAMK;
-            Vector2 tabsPosition = __slot_UBoRC8FSraOMBOvzd3ZFpZ;
-            bool dropdownFlagC = __slot_ItBAiZ6GglDLNPuHYfK5Ce;
-            Color4 dropdownColorA = __slot_GBityB3z0TpOLWLy1qRglQ;
-            Color4 dropdownColorB = __slot_QIT2CqzkVwJP6QeK5dd5zv;
-            Color4 dropdownColorC = __slot_RtZqO2XsaZIPzGV8kXow5N;
-            Spread<string> storedStrings = __slot_CIV6M8JRutjM6zbgTpkSsx;
-            Vector2 textFieldPosition = __slot_DnPPdbHLoZoODq7zxrciyJ;
-            Vector2 textFieldSize = __slot_AUitO2HU4uzLes1Jdr7LNJ;
-            Color4 textFieldBackgroundColor = __slot_J37fs0EytkxP9dzLweCt1m;
-            Color4 textFieldStrokeColor = __slot_QVgJzHfAPgBPbIJuXt2FuO;
-            Color4 textFieldHoverColor = __slot_HlmPbzTesWeNL0Y0iCZ7ix;
-            Color4 foregroundStrokeColor = __slot_EHqu0L5GtCfQFZdyZoFqPJ;
-            Color4 stateColor = __slot_FRYjbHpwaKDLO0lYk9HE6Y;
-            string helperTextString = __slot_NXSMqb7tF43PLt4pFhh6jH;
-            Vector2 helperRadius = __slot_AgzjVIbAkmRP57Mu422v1e;
-            Color4 labelColor = __slot_UwdLHJ2E7UhNwFX18Q8orn;
-            Vector2 objectTypeLabelPosition = __slot_BUX1ZdctAwvOjKKjUugA5L;
+            Spread<Vector3> columnStartPositions = DefaultStartPoints;
+            Spread<Vector3> quarterStartPositions = DefaultEndPoints;
+            Spread<Vector3> rowStartPositions = DefaultControlPointsA;
+            Spread<Vector3> tierStartPositions = DefaultControlPointsB;
+            Spread<float> rowSizes = DefaultStartWidths;
+            Spread<float> tierSizes = DefaultEndWidths;
+            Spread<Vector2> textLabelSizes = DefaultExtents;
+            Color4 shadowColor = PanelTint;
+            Color4 buttonBackgroundColor = TextInputHighlightColor;
+            Color4 hoverBackgroundColor = InfoBackgroundColor;
+            bool styleProcessorFlag = TransformClipBounds;
+            Vector2 helperPosition = ZeroPosition;
+            Spread<string> names = ActionButtonLabels;
+            Color4 textButtonColor = TextInputBackgroundColor;
+            bool foregroundStrokeEnabled = ForegroundStrokeEnabledValue;
+            bool backgroundEnabled = BackgroundEnabledValue;
+            bool buttonFlag = BackgroundStrokeEnabledValue;
+            bool vectorFlagA = BackgroundStrokeEnabledValue2;
+            bool vectorFlagB = BackgroundEnabledValue2;
+            bool vectorFlagC = BackgroundStrokeEnabledValue3;
+            bool dropdownFlagA = ForegroundStrokeEnabledValue2;
+            bool foregroundEnabled = ForegroundEnabledValue;
+            Spread<float> foregroundPadding = ForegroundPaddingValue;
+            bool dropdownFlagB = BackgroundStrokeEnabledValue4;
+            Spread<float> backgroundPadding = BackgroundPaddingValue;
+            Spread<string> tabLabels = CategoryOptions;
+            Vector2 tabsPosition = ContentOrigin;
+            bool dropdownFlagC = BackgroundEnabledValue3;
+            Color4 dropdownColorA = ForegroundHighlightColorValue;
+            Color4 dropdownColorB = ForegroundColorValue;
+            Color4 dropdownColorC = BackgroundColorValue;
+            Spread<string> storedStrings = LightStepperLabels;
+            Vector2 textFieldPosition = HeaderOrigin;
+            Vector2 textFieldSize = HeaderSize;
+            Color4 textFieldBackgroundColor = HeaderOutlineColor;
+            Color4 textFieldStrokeColor = HeaderBackgroundColor;
+            Color4 textFieldHoverColor = HeaderStrokeColor;
+            Color4 foregroundStrokeColor = InfoStrokeColor;
+            Color4 stateColor = InfoHighlightColor;
+            string helperTextString = PanelTitle;
+            Vector2 helperRadius = BaseMargin;
+            Color4 labelColor = LabelColor;
+            Vector2 objectTypeLabelPosition = ObjectTypeLabelPosition;
             // Some labels come from properties and others from slots. Both are read only here, so
             // changing them later does not retitle the text nodes built below.
             string objectTypeLabel = ObjectTypeLabel;
-            Vector2 textureLabelPosition = __slot_APXN8vsUiUiOxucQbyFwSf;
-            Vector2 secondLabelPosition = __slot_BMrvg3bPetQPMjVdtZ1M9I;
-            Vector2 rsBangLabelPosition = __slot_SVoJstu5qfkOl4Iix2taER;
-            Vector2 fourthLabelPosition = __slot_Ohsf5lzaPz1NNgNsfn7wni;
+            Vector2 textureLabelPosition = ObjectTypeInputPosition;
+            Vector2 secondLabelPosition = ObjectButtonsPosition;
+            Vector2 rsBangLabelPosition = ObjectTextPosition;
+            Vector2 fourthLabelPosition = ObjectNameInputPosition;
             string textureLabel = TextureLabel;
-            string secondLabel = __slot_HGtgL5Wu9LTL6t0IiFFC4p;
+            string secondLabel = ParamsLabel;
             string rsBangLabel = RsBangLabel;
-            string fourthLabel = __slot_IKVAX3C0hJ4PO643vQuwYq;
-            Vector2 objectModDropdownPosition = __slot_G5nUa5oknpAOJdm23Ou3Kk;
-            Vector2 fxDropdownPosition = __slot_OYzGQlEmnVlPVYinGnTFyV;
-            Vector2 lightTypeLabelPosition = __slot_Bf7EJI1fOakOwECKYQAdEH;
+            string fourthLabel = ObjectCopyToPaternLabel;
+            Vector2 objectModDropdownPosition = ObjectRowSpacing;
+            Vector2 fxDropdownPosition = ObjectHelpersOffset;
+            Vector2 lightTypeLabelPosition = LightTypeLabelPosition;
             string lightTypeLabel = LightTypeLabel;
-            Vector2 lightBangLabelPosition = __slot_OMIOVK3wCytM0zY3cxd4Ax;
+            Vector2 lightBangLabelPosition = LightButtonsPosition;
             string lightBangAdsrLabel = LightBangAdsrLabel;
-            Vector2 thirdLightLabelPosition = __slot_Ocu8UG9gP1sL04CoCH5uMN;
-            string thirdLightLabel = __slot_A6DgQhiyXrZN54B9cHx3n9;
-            Vector2 togglePosition = __slot_F1gi3p3xk6qMkesFUqQKKR;
-            Vector2 toggleSize = __slot_RCNfQ9H6a3MNWN3Sv8a9yl;
-            string toggleText = __slot_B0P5eHep2PQL0GCXVrrgNX;
-            Vector2 lightDropdownPosition = __slot_NfCp0cbgSaKNHrnEGQPqxD;
-            Vector2 lightDropdownPosition2 = __slot_Fa1jyIUJOhYOXCg7j6tREe;
-            Vector2 upDownPosition = __slot_ECTgyGkaJo9PUe2enhsXlj;
+            Vector2 thirdLightLabelPosition = LightNameInputPosition;
+            string thirdLightLabel = LightCopyToPaternLabel;
+            Vector2 togglePosition = HelpersPosition;
+            Vector2 toggleSize = HelpersSize;
+            string toggleText = HelpersLabel;
+            Vector2 lightDropdownPosition = LightRowSpacing;
+            Vector2 lightDropdownPosition2 = LightHelpersOffset;
+            Vector2 upDownPosition = InfoTextPosition;
 
             // The helper overlay is a rounded rectangle with a text drawn at the same
             // helperPosition. The two widgets are grouped so they move and show together.
             var helperRectangle = RoundRectangleNode.Create(s.CreateSubContext(documentId, "LeavhLeLOEyOJtk3DZHNOa"));
-            helperRectangle = helperRectangle.SetPositionSize(helperPosition, __v_Fhx5RYLoGELNyoKheqBkIm, __v_Qg7G0k24Vw4MFBCPL7q9Jt);
+            helperRectangle = helperRectangle.SetPositionSize(helperPosition, ObjectHeaderSize, ObjectHeaderAnchor);
             helperRectangle = helperRectangle.SetRadius(helperRadius);
             // The widget has to be taken out after position, size and radius are set, because it
             // reflects the node's state at the moment it is taken.
             helperRectangle = helperRectangle.GetWidget(out var helperRectangleWidget);
             var helperTextNode = TextNode.Create(s.CreateSubContext(documentId, "B5aPtc1DCLYQdpyogp0IvX"));
-            helperTextNode = helperTextNode.SetPositionSize(helperPosition, __v_KO2iDxGte6kOFLlUxUxiF6, __v_I9CZ7NR0hwbQPdtD96iQ1t);
+            helperTextNode = helperTextNode.SetPositionSize(helperPosition, ObjectInputSize, ObjectInputAnchor);
             helperTextNode = helperTextNode.SetTextAttributes(helperTextString, false);
             // helperTextStyle is created but gets no rules here. Its style-rule pin group is set
             // to null further down, so the helper text starts unstyled.
@@ -198,41 +198,41 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Slices use index 2, 0, 1 and -1. A slice index in VL wraps around, so -1 picks the
             // last colour, and an index past the end wraps instead of throwing. For example, with
             // 3 colours index 2 is the last one and index 3 would wrap back to the first.
-            SpreadOps.GetSlice(gradientColors, __v_DGEOqAuJHEXOUQazuhXbyt, 2, out var thirdGradientColor);
-            SpreadOps.GetSlice(gradientColors, __v_FU5Y66Nj7rBNq9EIthTvVm, 0, out var firstGradientColor);
-            SpreadOps.GetSlice(gradientColors, __v_FOwfSDSG5LsP73eNEwrS1V, 0, out var strokeGradientColor);
+            SpreadOps.GetSlice(gradientColors, DefaultColorA, 2, out var thirdGradientColor);
+            SpreadOps.GetSlice(gradientColors, DefaultColorB, 0, out var firstGradientColor);
+            SpreadOps.GetSlice(gradientColors, DefaultColorC, 0, out var strokeGradientColor);
             // The background stroke colour uses the first gradient colour, the same slice index as
             // firstGradientColor.
             var backgroundStrokeColorSetter = ColorSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "GyZDvJb2GlZOIXmzf66DFD"));
             backgroundStrokeColorSetter = backgroundStrokeColorSetter.Update(BackgroundStrokeColorProperty, strokeGradientColor);
-            SpreadOps.GetSlice(gradientColors, __v_QpWNEHAUQIXMJbTnGG9b1L, 1, out var secondGradientColor);
+            SpreadOps.GetSlice(gradientColors, DefaultColorD, 1, out var secondGradientColor);
             var foregroundColorSetter = ColorSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "FdoPWtT9pxhMmP32Yq3jsT"));
             foregroundColorSetter = foregroundColorSetter.Update(ForegroundColorProperty, secondGradientColor);
             // foregroundColorSetter and secondColorSetter both get the second gradient colour but
             // write different properties. They are kept separate because each is listed in
             // different editor spreads below.
             var secondColorSetter = ColorSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "Ei2Ut4x6zAAN2IfZ6S8gqg"));
-            secondColorSetter = secondColorSetter.Update(__v_KRceonDvPE6NV1UFVlOSs3, secondGradientColor);
+            secondColorSetter = secondColorSetter.Update(BackgroundColorProperty, secondGradientColor);
             // lastGradientColor (index -1) is used as the button foreground, the hover stroke and
             // the background stroke. It is also stored twice in slots at the end.
-            SpreadOps.GetSlice(gradientColors, __v_CUDxies1pqlPmfvFZVPKBV, -1, out var lastGradientColor);
+            SpreadOps.GetSlice(gradientColors, WhiteColor, -1, out var lastGradientColor);
 
             var buttonForeground = ForegroundSettersNode.Create(s.CreateSubContext(documentId, "ChjPAcUjV0xL6R262uDQrZ"));
             // One drop shadow paint is shared by the button foreground, button background, hover
             // background and second foreground rules. Changing shadowColor affects all four.
             var dropShadow = DropShadowNode.Create(s.CreateSubContext(documentId, "BjCl04qTWWXLRHLHGWOY2p"));
             dropShadow = dropShadow.Update(ShadowInputPaint, ShadowOffset, ShadowAmount, shadowColor, ShadowMode, out var shadowPaint);
-            SpreadOps.GetSlice(gradientColors, __v_QiOEolrGUdSLg52VQsa6Kr, 2, out var accentColor);
+            SpreadOps.GetSlice(gradientColors, DefaultColorE, 2, out var accentColor);
             // This rule uses ElementSelector with the accent colour for both fill and stroke, so
             // button outlines and text keep the same colour.
             buttonForeground = buttonForeground.Update(ElementSelector, true, shadowPaint, lastGradientColor, accentColor, ButtonPadding, true, ButtonStrokePaint, accentColor, out var buttonForegroundRule);
             var buttonBackground = BackgroundSettersNode.Create(s.CreateSubContext(documentId, "RKQxb5PSUrUNw6Yw88mzsm"));
-            buttonBackground = buttonBackground.Update(__v_GkQyKW2WeioN9RmVa6MMoN, true, shadowPaint, buttonBackgroundColor, ButtonHoverPadding, true, __v_SoOj4oKiuObMT4amz6t5aJ, lastGradientColor, out var buttonBackgroundRule);
+            buttonBackground = buttonBackground.Update(HoverSelector, true, shadowPaint, buttonBackgroundColor, ButtonHoverPadding, true, ButtonHoverStrokePaint, lastGradientColor, out var buttonBackgroundRule);
             var styleSheet = StyleSheetNode.Create(s.CreateSubContext(documentId, "VNpFt5AeO3IOqdvENDZ0Ig"));
             var buttonText = TextSettersNode.Create(s.CreateSubContext(documentId, "AQH5PSZMUTtN7GR6AKib8L"));
             // The text setters here take a size of 0.09 and a line spacing of 1.5. The tabs and
             // text field setters use 0.17, so their text is almost twice as large as button text.
-            buttonText = buttonText.Update(__v_FIYDMB0UujTOfDmo3Bz2j0, true, TextFontFamily, TextStyle, 0.09f, __v_K1pywWLKEjZLH2GYNwSCAM, 1.5f, TextHorizontalAlignment, TextVerticalAlignment, TextPadding, out var buttonTextRule);
+            buttonText = buttonText.Update(TextSelector, true, TextFontFamily, TextStyle, 0.09f, TextColor, 1.5f, TextHorizontalAlignment, TextVerticalAlignment, TextPadding, out var buttonTextRule);
             var hoveredBackground = BackgroundSettersNode.Create(s.CreateSubContext(documentId, "M4bPv1kmp5tMA2GQRsVFkZ"));
             // The app host is captured at construction. The predicate below may run on a thread
             // with no current host, and MakeCurrentIfNone restores this one only for the duration
@@ -250,11 +250,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             };
             // The hover rule is added after the button background rule in the rule list. Its
             // position is what lets it override the plain background while hovered.
-            hoveredBackground = hoveredBackground.Update(isHovered, true, shadowPaint, hoverBackgroundColor, __v_IzoMmPX1Qv6ObMDxAPcP8o, true, __v_LCOBdvgIISlL3xutvNT0py, lastGradientColor, out var hoveredBackgroundRule);
+            hoveredBackground = hoveredBackground.Update(isHovered, true, shadowPaint, hoverBackgroundColor, LightButtonHoverPadding, true, LightButtonHoverStrokePaint, lastGradientColor, out var hoveredBackgroundRule);
             var secondForeground = ForegroundSettersNode.Create(s.CreateSubContext(documentId, "G6LGYx4xkcRLiUV0HCzIGe"));
-            secondForeground = secondForeground.Update(__v_I26z7hlgCHbQUSQMvFYLv6, true, shadowPaint, lastGradientColor, accentColor, __v_Sbwfhm5mfiqPwkURrqzMyF, true, __v_AL3kdkE5qJyNzoqheP9SQb, accentColor, out var secondForegroundRule);
+            secondForeground = secondForeground.Update(LightButtonSelector, true, shadowPaint, lastGradientColor, accentColor, LightButtonPadding, true, LightButtonStrokePaint, accentColor, out var secondForegroundRule);
             var secondText = TextSettersNode.Create(s.CreateSubContext(documentId, "SMpCUwR9d8fPRvC0ZuJwtp"));
-            secondText = secondText.Update(__v_EEMdInG4rilQYlLx8KC7E1, true, __v_QwicqNXbsVIMaNW53R3w9N, __v_Ul9McJei9nyNgmbXsJhIK5, 0.09f, __v_QUcLmRfaeDTPdv0sxqYd1c, 1.5f, __v_Oaaj2oMP6hgPSzqsY5yYkv, __v_SzjXg8PLA8lMkJxIXoLWqy, __v_B8phHxJJup9P8caBP9VCok, out var secondTextRule);
+            secondText = secondText.Update(LightTextSelector, true, LightTextFontFamily, LightTextStyle, 0.09f, LightTextColor, 1.5f, LightTextHorizontalAlignment, LightTextVerticalAlignment, LightTextPadding, out var secondTextRule);
             // The order of these six rules is their order in the style sheet, and later rules in
             // the sheet come after earlier ones. Keep the background before the hovered
             // background.
@@ -302,18 +302,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // build a local style from the shared labelTextRule plus one rule of its own, attach
             // that style as an external component, and then take the widget.
             var objectTypeText = TextNode.Create(s.CreateSubContext(documentId, "UT8pouchQbDQTV9FJFxMo5"));
-            objectTypeText = objectTypeText.SetPositionSize(objectTypeLabelPosition, __v_TNDIN8UnHq7PgCMl9Xfbvt, __v_I7rFja1rEqMPjqOyzD9KLM);
+            objectTypeText = objectTypeText.SetPositionSize(objectTypeLabelPosition, ObjectTextureFieldSize, ObjectTextureFieldAnchor);
             objectTypeText = objectTypeText.SetTextAttributes(objectTypeLabel, false);
             var objectTypeStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "DJMm5IDHTb1Ond4ZA8fNpC"));
             var labelText = TextSettersNode.Create(s.CreateSubContext(documentId, "VhXpHm9dxAUNMQP3CVhRaq"));
             // labelTextRule is built once and reused by all eight labels. Changing labelColor or
             // its size therefore restyles every label together.
-            labelText = labelText.Update(__v_NUrvHU2YMwaLzQrgXtLH0j, true, __v_KQaiGWlCOEVOYCp0MrxZoL, __v_B7aH6pJNVs9Ld7rYgW32YU, 0.09f, labelColor, 1.5f, __v_TN3BZkFQ2R8MT8msgnL6Ag, __v_TAbuDrwCXGkM9p225wJ1qo, __v_HR98grXNzsyPpo5bWyOrVm, out var labelTextRule);
+            labelText = labelText.Update(FieldSelector, true, FieldFontFamily, FieldTextStyle, 0.09f, labelColor, 1.5f, FieldHorizontalAlignment, FieldVerticalAlignment, FieldTextPadding, out var labelTextRule);
             var objectTypeRuleBuilder = CollectionBuilders.GetBuilder(default(Spread<StyleRule_Spectral_R>), 2);
             objectTypeRuleBuilder.Add(labelTextRule);
             // The rule added second is label-specific. It follows the shared rule, so it can
             // override it.
-            objectTypeRuleBuilder.Add(__v_MPtwkEztmOCQSRRQZ0a75o);
+            objectTypeRuleBuilder.Add(ObjectTextureFieldStyleRule);
             var objectTypeRules = objectTypeRuleBuilder.Commit();
             objectTypeStyle = objectTypeStyle.SetStyleRules(objectTypeRules);
             objectTypeStyle = objectTypeStyle.GetComponent(out var objectTypeComponent);
@@ -326,12 +326,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             objectTypeText = objectTypeText.GetWidget(out var objectTypeWidget);
 
             var textureText = TextNode.Create(s.CreateSubContext(documentId, "GHnfoNGKLVTODP1qLgwCKc"));
-            textureText = textureText.SetPositionSize(textureLabelPosition, __v_OuvNsa5nR3VOflXxGjUXNZ, __v_Ijflb0qb6HePROLXEbHMq4);
+            textureText = textureText.SetPositionSize(textureLabelPosition, ObjectParamsFieldSize, ObjectParamsFieldAnchor);
             textureText = textureText.SetTextAttributes(textureLabel, false);
             var textureStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "Tw1EphhArvFPUc04zFZ7IL"));
             var textureRuleBuilder = CollectionBuilders.GetBuilder(default(Spread<StyleRule_Spectral_R>), 2);
             textureRuleBuilder.Add(labelTextRule);
-            textureRuleBuilder.Add(__v_GQrOvRaekSGOwxTXLaqz1H);
+            textureRuleBuilder.Add(ObjectParamsFieldStyleRule);
             var textureRules = textureRuleBuilder.Commit();
             textureStyle = textureStyle.SetStyleRules(textureRules);
             textureStyle = textureStyle.GetComponent(out var textureComponent);
@@ -342,12 +342,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             textureText = textureText.GetWidget(out var textureWidget);
 
             var secondLabelText = TextNode.Create(s.CreateSubContext(documentId, "RoFJjKZpquzLujmejiYSCc"));
-            secondLabelText = secondLabelText.SetPositionSize(secondLabelPosition, __v_AlwtwFk32Y0MJe2mkrTEUb, __v_OdS3AsPnhQqLFGBcGmdrZR);
+            secondLabelText = secondLabelText.SetPositionSize(secondLabelPosition, ObjectBangFieldSize, ObjectBangFieldAnchor);
             secondLabelText = secondLabelText.SetTextAttributes(secondLabel, false);
             var secondLabelStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "PxAdRMg4e7FQbNM03vrawV"));
             var secondLabelRuleBuilder = CollectionBuilders.GetBuilder(default(Spread<StyleRule_Spectral_R>), 2);
             secondLabelRuleBuilder.Add(labelTextRule);
-            secondLabelRuleBuilder.Add(__v_E3bDp1NsmVMP9UU4Ag40vr);
+            secondLabelRuleBuilder.Add(ObjectBangFieldStyleRule);
             var secondLabelRules = secondLabelRuleBuilder.Commit();
             secondLabelStyle = secondLabelStyle.SetStyleRules(secondLabelRules);
             secondLabelStyle = secondLabelStyle.GetComponent(out var secondLabelComponent);
@@ -358,12 +358,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             secondLabelText = secondLabelText.GetWidget(out var secondLabelWidget);
 
             var rsBangText = TextNode.Create(s.CreateSubContext(documentId, "GiD5b9k0T0iN9WKbXNgLvI"));
-            rsBangText = rsBangText.SetPositionSize(rsBangLabelPosition, __v_LeJOkletHqhM8KmXUBOI1w, __v_Uh5AJIiomrlPGFJDhGbhHz);
+            rsBangText = rsBangText.SetPositionSize(rsBangLabelPosition, ObjectSpacerSize, ObjectSpacerAnchor);
             rsBangText = rsBangText.SetTextAttributes(rsBangLabel, false);
             var rsBangStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "DQkIa6gvkpENFExAUW3OtY"));
             var rsBangRuleBuilder = CollectionBuilders.GetBuilder(default(Spread<StyleRule_Spectral_R>), 2);
             rsBangRuleBuilder.Add(labelTextRule);
-            rsBangRuleBuilder.Add(__v_L6UhFE9vTSLQYcVBFY8xyj);
+            rsBangRuleBuilder.Add(ObjectSpacerStyleRule);
             var rsBangRules = rsBangRuleBuilder.Commit();
             rsBangStyle = rsBangStyle.SetStyleRules(rsBangRules);
             rsBangStyle = rsBangStyle.GetComponent(out var rsBangComponent);
@@ -374,12 +374,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             rsBangText = rsBangText.GetWidget(out var rsBangWidget);
 
             var fourthLabelText = TextNode.Create(s.CreateSubContext(documentId, "FHVWzpEFkIIPQI6cEOHnfJ"));
-            fourthLabelText = fourthLabelText.SetPositionSize(fourthLabelPosition, __v_Nav5M6t1ConOydakvAEB1S, __v_JS5hO9ZvlFFP6YX8707QXL);
+            fourthLabelText = fourthLabelText.SetPositionSize(fourthLabelPosition, ObjectCopyFieldSize, ObjectCopyFieldAnchor);
             fourthLabelText = fourthLabelText.SetTextAttributes(fourthLabel, false);
             var fourthLabelStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "OUuzgtPVC2GP06an5q6ENA"));
             var fourthLabelRuleBuilder = CollectionBuilders.GetBuilder(default(Spread<StyleRule_Spectral_R>), 2);
             fourthLabelRuleBuilder.Add(labelTextRule);
-            fourthLabelRuleBuilder.Add(__v_D4GxpCEpPOuPLVXVOXGYtI);
+            fourthLabelRuleBuilder.Add(ObjectCopyFieldStyleRule);
             var fourthLabelRules = fourthLabelRuleBuilder.Commit();
             fourthLabelStyle = fourthLabelStyle.SetStyleRules(fourthLabelRules);
             fourthLabelStyle = fourthLabelStyle.GetComponent(out var fourthLabelComponent);
@@ -408,7 +408,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             objectLabelsGroup = objectLabelsGroup.GetElementum(out var objectLabelsElement);
 
             var lightTypeText = TextNode.Create(s.CreateSubContext(documentId, "GaLD5uOv6g0LIciKHvtOX0"));
-            lightTypeText = lightTypeText.SetPositionSize(lightTypeLabelPosition, __v_QstQVeGIGbGOqlBvKYDOLv, __v_ThVZvBrG2ofNBCTeo9ldvL);
+            lightTypeText = lightTypeText.SetPositionSize(lightTypeLabelPosition, LightTypeFieldSize, LightTypeFieldAnchor);
             lightTypeText = lightTypeText.SetTextAttributes(lightTypeLabel, false);
             // Unlike the object labels, these light labels get style rules but no GetComponent or
             // SetExternalComponents call. Their component pin groups are set to null at the end of
@@ -416,29 +416,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var lightTypeStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "HnyjAD2BJGxNuRdcSWw31G"));
             var lightTypeRuleBuilder = CollectionBuilders.GetBuilder(default(Spread<StyleRule_Spectral_R>), 2);
             lightTypeRuleBuilder.Add(labelTextRule);
-            lightTypeRuleBuilder.Add(__v_KT3OxZ5QTodQX3F0sblYRD);
+            lightTypeRuleBuilder.Add(LightTypeFieldStyleRule);
             var lightTypeRules = lightTypeRuleBuilder.Commit();
             lightTypeStyle = lightTypeStyle.SetStyleRules(lightTypeRules);
             lightTypeText = lightTypeText.GetWidget(out var lightTypeWidget);
 
             var lightBangText = TextNode.Create(s.CreateSubContext(documentId, "KJldYdEhawnNP4yUFZ4sq0"));
-            lightBangText = lightBangText.SetPositionSize(lightBangLabelPosition, __v_KYgHTyhVwRIMSnufrmBpnD, __v_GB4T38EuVefMjJiQwgf7Sd);
+            lightBangText = lightBangText.SetPositionSize(lightBangLabelPosition, LightAdsrFieldSize, LightAdsrFieldAnchor);
             lightBangText = lightBangText.SetTextAttributes(lightBangAdsrLabel, false);
             var lightBangStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "VtEEQeI9usXPqSRF8gD2px"));
             var lightBangRuleBuilder = CollectionBuilders.GetBuilder(default(Spread<StyleRule_Spectral_R>), 2);
             lightBangRuleBuilder.Add(labelTextRule);
-            lightBangRuleBuilder.Add(__v_Dv8R6F0PxzHOLkhvbG0NMG);
+            lightBangRuleBuilder.Add(LightAdsrFieldStyleRule);
             var lightBangRules = lightBangRuleBuilder.Commit();
             lightBangStyle = lightBangStyle.SetStyleRules(lightBangRules);
             lightBangText = lightBangText.GetWidget(out var lightBangWidget);
 
             var thirdLightText = TextNode.Create(s.CreateSubContext(documentId, "CFsroDkRcxmOs6hgEzFBfm"));
-            thirdLightText = thirdLightText.SetPositionSize(thirdLightLabelPosition, __v_Gi2iJT0YP0RNcAW0MeGsAC, __v_UdUEsbFzfKHOdCm4En2VM1);
+            thirdLightText = thirdLightText.SetPositionSize(thirdLightLabelPosition, LightCopyFieldSize, LightCopyFieldAnchor);
             thirdLightText = thirdLightText.SetTextAttributes(thirdLightLabel, false);
             var thirdLightStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "OMEinnqlaWvNVH5q6xVfcR"));
             var thirdLightRuleBuilder = CollectionBuilders.GetBuilder(default(Spread<StyleRule_Spectral_R>), 2);
             thirdLightRuleBuilder.Add(labelTextRule);
-            thirdLightRuleBuilder.Add(__v_LA0F9JRZWtoM74hHMuRj4z);
+            thirdLightRuleBuilder.Add(LightCopyFieldStyleRule);
             var thirdLightRules = thirdLightRuleBuilder.Commit();
             thirdLightStyle = thirdLightStyle.SetStyleRules(thirdLightRules);
             thirdLightText = thirdLightText.GetWidget(out var thirdLightWidget);
@@ -476,7 +476,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var titleEditorBuilder = CollectionBuilders.GetBuilder(default(Spread<IPropertyEditor_I>), 1);
             titleEditorBuilder.Add(titleFloatSetter);
             var titleEditors = titleEditorBuilder.Commit();
-            titleRule = titleRule.Update(__v_SilkQUcFHdVPPjFLOI0kMH, titleEditors, out var titleStyle);
+            titleRule = titleRule.Update(StyleSelectorA, titleEditors, out var titleStyle);
 
             var textRule = StyleRuleNode.Create(s.CreateSubContext(documentId, "Ouj1He1dUhWOSC4yy7zQyu"));
             var textFloatSetter = FloatSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "BseY7cJzja9Nzls8XhLV95"));
@@ -488,24 +488,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // items. Code that iterates these editors has to allow for null entries.
             textEditorBuilder.Add(null);
             var textEditors = textEditorBuilder.Commit();
-            textRule = textRule.Update(__v_L57YBQY6iHcL08DvxoI7An, textEditors, out var textStyle);
+            textRule = textRule.Update(StyleSelectorB, textEditors, out var textStyle);
 
             var textButtonText = TextSettersNode.Create(s.CreateSubContext(documentId, "JBbTqioQRBKNNOWR0TJICD"));
-            textButtonText = textButtonText.Update(__v_JIdizN1hQbSLU91fhcibFn, true, __v_BikMiU1ftuZPh8mGmDBWnF, __v_Qrp4muUokYkPxQqDTzhwXL, 0.09f, textButtonColor, 1.5f, __v_OQSKjGXadJAMkku7zmNMAZ, __v_Q2MgQKjLN3xMUlV2zAuG62, __v_JGT0ARFu1HBPIAACBCkR9N, out var textButtonRule);
+            textButtonText = textButtonText.Update(InputTextSelector, true, InputFontFamily, InputTextStyle, 0.09f, textButtonColor, 1.5f, InputHorizontalAlignment, InputVerticalAlignment, InputTextPadding, out var textButtonRule);
 
             var buttonRule = StyleRuleNode.Create(s.CreateSubContext(documentId, "HrClQGvoYKPO2S9BU5HIZw"));
             var buttonColorSetter = ColorSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "McXxRETDK9ANddIqlR2nsj"));
-            buttonColorSetter = buttonColorSetter.Update(__v_CtpruA6bNV0LDhTDhR9tfE, thirdGradientColor);
+            buttonColorSetter = buttonColorSetter.Update(ForegroundHighlightColorProperty, thirdGradientColor);
             var foregroundStrokeEnabledSetter = BoolSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "LHgZO59VxOZOQvZuIxtH9y"));
             foregroundStrokeEnabledSetter = foregroundStrokeEnabledSetter.Update(ForegroundStrokeEnabledProperty, foregroundStrokeEnabled);
             var backgroundEnabledSetter = BoolSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "DWeQMCxFadqPTyu4NhLQoM"));
             backgroundEnabledSetter = backgroundEnabledSetter.Update(BackgroundEnabledProperty, backgroundEnabled);
             var buttonBoolSetter = BoolSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "Q79eqgaQ25GOAZUhsxHm4W"));
-            buttonBoolSetter = buttonBoolSetter.Update(__v_LIDRA4oR5D3QQWXHolBRQ4, buttonFlag);
+            buttonBoolSetter = buttonBoolSetter.Update(BackgroundStrokeEnabledProperty, buttonFlag);
             var foregroundStrokeColorSetter = ColorSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "IQnRcpWEN3jLroAyHN9SN7"));
             foregroundStrokeColorSetter = foregroundStrokeColorSetter.Update(ForegroundStrokeColorProperty, foregroundStrokeColor);
             var stateColorSetter = ColorSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "UfafGvMfYQgL0vLTsqqWh4"));
-            stateColorSetter = stateColorSetter.Update(__v_DSBveeqjKmnPOMSovCEQxC, stateColor);
+            stateColorSetter = stateColorSetter.Update(BackgroundColorProperty2, stateColor);
             // The button rule groups eight property editors. Several of them (textFloatSetter,
             // foregroundColorSetter, stateColorSetter) are the same instances used in other rules,
             // so one value change affects every rule that lists them.
@@ -519,14 +519,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             buttonEditorBuilder.Add(foregroundColorSetter);
             buttonEditorBuilder.Add(stateColorSetter);
             var buttonEditors = buttonEditorBuilder.Commit();
-            buttonRule = buttonRule.Update(__v_TXysh56OfjGM3xbTEoyT4E, buttonEditors, out var buttonStyle);
+            buttonRule = buttonRule.Update(InputBackgroundSelector, buttonEditors, out var buttonStyle);
 
             var vectorBoolSetterA = BoolSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "MYQi5rOgGzQO4EdAAsA5hW"));
-            vectorBoolSetterA = vectorBoolSetterA.Update(__v_J7ZTZ9qBJrHPWcgiNo5nB1, vectorFlagA);
+            vectorBoolSetterA = vectorBoolSetterA.Update(BackgroundStrokeEnabledProperty2, vectorFlagA);
             var vectorBoolSetterB = BoolSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "Cysu5nBz2KmNtduyOt2ZRZ"));
-            vectorBoolSetterB = vectorBoolSetterB.Update(__v_QLCtveuR8jBMYTMTSutv3i, vectorFlagB);
+            vectorBoolSetterB = vectorBoolSetterB.Update(BackgroundEnabledProperty2, vectorFlagB);
             var vectorBoolSetterC = BoolSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "JAX9oIvFAMfPBjtmD71Wgm"));
-            vectorBoolSetterC = vectorBoolSetterC.Update(__v_IRkjSE9YwD7LuDuSfFBqYe, vectorFlagC);
+            vectorBoolSetterC = vectorBoolSetterC.Update(BackgroundStrokeEnabledProperty3, vectorFlagC);
             var vectorRule = StyleRuleNode.Create(s.CreateSubContext(documentId, "BhH6K2nkCRRLAZJ57jhckT"));
             var backgroundPaddingSetter = PaddingSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "JhJJaoYwk4mNNWjduWWp4M"));
             backgroundPaddingSetter = backgroundPaddingSetter.Update(BackgroundPaddingProperty, backgroundPadding);
@@ -541,17 +541,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             vectorEditorBuilder.Add(backgroundPaddingSetter);
             vectorEditorBuilder.Add(titleFloatSetter);
             var vectorEditors = vectorEditorBuilder.Commit();
-            vectorRule = vectorRule.Update(__v_HCRFoq93ApBP7vNM20NJZc, vectorEditors, out var vectorStyleRule);
+            vectorRule = vectorRule.Update(InputFocusSelector, vectorEditors, out var vectorStyleRule);
 
             var dropdownBoolSetterA = BoolSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "Fu9fzijvZlzPcutqzmlkI1"));
-            dropdownBoolSetterA = dropdownBoolSetterA.Update(__v_QWfL7ZV0W2HOb8JRypkc0B, dropdownFlagA);
+            dropdownBoolSetterA = dropdownBoolSetterA.Update(ForegroundStrokeEnabledProperty2, dropdownFlagA);
             var foregroundEnabledSetter = BoolSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "VFP2OXM7txsNhU2jt73MSv"));
             foregroundEnabledSetter = foregroundEnabledSetter.Update(ForegroundEnabledProperty, foregroundEnabled);
             var dropdownRule = StyleRuleNode.Create(s.CreateSubContext(documentId, "BXonnBfPNi7P2H06c8tHHq"));
             var foregroundPaddingSetter = PaddingSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "NrQdAVFki0VOz9oUfLaEc3"));
             foregroundPaddingSetter = foregroundPaddingSetter.Update(ForegroundPaddingProperty, foregroundPadding);
             var dropdownBoolSetterB = BoolSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "NNhhsqlRS94MnwtsYF8G8q"));
-            dropdownBoolSetterB = dropdownBoolSetterB.Update(__v_AxjE49shV9VLv813uR3BgL, dropdownFlagB);
+            dropdownBoolSetterB = dropdownBoolSetterB.Update(BackgroundStrokeEnabledProperty4, dropdownFlagB);
             // The dropdown rule shares the stroke colour, button colour, foreground colour,
             // background-enabled and state colour setters with the button rule. This keeps
             // dropdowns and buttons in the same visual state.
@@ -566,25 +566,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             dropdownEditorBuilder.Add(dropdownBoolSetterB);
             dropdownEditorBuilder.Add(stateColorSetter);
             var dropdownEditors = dropdownEditorBuilder.Commit();
-            dropdownRule = dropdownRule.Update(__v_HgwqcwLruJPPnKrJ69ZV5J, dropdownEditors, out var dropdownStyle);
+            dropdownRule = dropdownRule.Update(InputHoverSelector, dropdownEditors, out var dropdownStyle);
 
             // The following nodes are only created here. Their update wiring and inputs are set
             // elsewhere, and the instances are stored in fields at the end so they keep their
             // state between frames.
             var tabs = TabsNode.Create(s.CreateSubContext(documentId, "PrUXUd2PVqEL2EiPDkP8UQ"));
-            tabs = tabs.SetPositionSize(tabsPosition, __v_KQOzyWSAXbAQLIbktlFDRS, __v_FvHI613c1xeMHOim48DrOl);
+            tabs = tabs.SetPositionSize(tabsPosition, CategorySelectorSize, CategorySelectorAnchor);
             var tabsGroup = GroupNode.Create(s.CreateSubContext(documentId, "Pav08q9DyY9Mv7AuRKYV4T"));
             var tabsSpectralGroup = SpectralGroupNode.Create(s.CreateSubContext(documentId, "SzPCLsFOre1OWtZ1Schc2P"));
             var tabsText = TextSettersNode.Create(s.CreateSubContext(documentId, "PMyZKiv6XMoOEIYtZBo4u2"));
-            tabsText = tabsText.Update(__v_TzkSRXJZRonLF1nMfkCX3A, true, __v_NBKLj2yxbwcNBL3nigKdT5, __v_LZGpxfG9M42NTfcXKXCxlH, 0.17f, __v_EQ8g1ktHKcEQalvUmr7JCP, 1.5f, __v_RVUFvXjxRlLOxjAokRS9tI, __v_CUCDS1MObhrNn8nNxRRvuA, __v_NLhYg8MCsFuQd23Qs4V7IY, out var tabsTextRule);
+            tabsText = tabsText.Update(HeaderSelector, true, HeaderFontFamily, HeaderTextStyle, 0.17f, HeaderTextColor, 1.5f, HeaderHorizontalAlignment, HeaderVerticalAlignment, HeaderTextPadding, out var tabsTextRule);
             var objectModGroup = SpectralGroupNode.Create(s.CreateSubContext(documentId, "QKaREjx1gh7LXRUCnhn5wz"));
             var objectModDropdown = DropdownNode.Create(s.CreateSubContext(documentId, "MjzVMD0EvNtNlT6GP1uo9j"));
-            objectModDropdown = objectModDropdown.SetPositionSize(objectModDropdownPosition, __v_SBmqsQeVFMOQdlo2DkY3zs, __v_VhRvZJkWqWgPZ8ZmNPzjbs);
+            objectModDropdown = objectModDropdown.SetPositionSize(objectModDropdownPosition, ObjectTitleSize, ObjectTitleAnchor);
             var objectModRange = SpreadRangeNode.Create(s.CreateSubContext(documentId, "NocdUmrRn0rMs8MweewZzh"));
             var objectModStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "Sk0w5XAHkz5OcrnrjutUcJ"));
             var objectModScroll = ScrollableValueNode.Create(s.CreateSubContext(documentId, "U3XP4HtYTmaONMdPKxd2hL"));
             var fxDropdown = DropdownNode.Create(s.CreateSubContext(documentId, "C5m0IcfXqUWODCWRy8T0Hv"));
-            fxDropdown = fxDropdown.SetPositionSize(fxDropdownPosition, __v_G5nWA49BWM5LfUnn4tWGcC, __v_E7iPcfOb50fLJRPzF4691a);
+            fxDropdown = fxDropdown.SetPositionSize(fxDropdownPosition, ObjectTitleBoxSize, ObjectTitleBoxAnchor);
             var fxRange = SpreadRangeNode.Create(s.CreateSubContext(documentId, "S1M1mepisolQG2mNkpsb3N"));
             var fxStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "RhQm8cT0IVDON8tsc4dBdV"));
             var fxScroll = ScrollableValueNode.Create(s.CreateSubContext(documentId, "K2UrbZplpM0OSmDksEbw57"));
@@ -597,25 +597,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var objectParametersUI = ObjectParametersUI_RXjllNorg3pQJCPxgAvtJQ.Create(s.CreateSubContext(documentId, "J1yu02boiAVNbPknvjU680"));
             var fontFinder = FontFinder.Create(s.CreateSubContext(documentId, "Ix3anZAIYOhNB1A9QJZwqb"));
             var textField = TextFieldNode.Create(s.CreateSubContext(documentId, "NHVX0JnJB4uPoElrLnKeup"));
-            textField = textField.SetPositionAndSize(textFieldPosition, textFieldSize, __v_VlgIaUmv8SNPIDuBQX1rY3);
+            textField = textField.SetPositionAndSize(textFieldPosition, textFieldSize, HeaderAnchor);
             var textFieldLocalStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "NKbPs1ISXpsQLqPj6eFHpK"));
             var textFieldGroup = GroupNode.Create(s.CreateSubContext(documentId, "J8qQ6zJ8zwFLY4PKGbUG5b"));
             var textFieldSpectralGroup = SpectralGroupNode.Create(s.CreateSubContext(documentId, "AZafwqrUT0WMvnmcvw7oOi"));
             var textFieldText = TextSettersNode.Create(s.CreateSubContext(documentId, "TyE0kEqEp8YPkTpQLNSeuB"));
-            textFieldText = textFieldText.Update(__v_SnX4xmsmFlnLKkrgBddaAu, true, __v_N7CkvF9AicEM063RjyEfGC, __v_LDVMgY2NEeBNxcVGRKsgdc, 0.17f, __v_BVeJbdtpy3IPaeK9T03yty, 1.5f, __v_LO5ZXrt6aEKOa4KOZTGJxJ, __v_MAoivS6JFaRNr58FQcpHmi, __v_Tdbbv4RqANfLjCfwgiWWCl, out var textFieldTextRule);
+            textFieldText = textFieldText.Update(LightHeaderSelector, true, LightHeaderFontFamily, LightHeaderTextStyle, 0.17f, LightHeaderTextColor, 1.5f, LightHeaderHorizontalAlignment, LightHeaderVerticalAlignment, LightHeaderTextPadding, out var textFieldTextRule);
             var lightGroup = SpectralGroupNode.Create(s.CreateSubContext(documentId, "J7AR45LgRQbO6pF2ptSBJP"));
             var lightDropdown = DropdownNode.Create(s.CreateSubContext(documentId, "H0FFwoWzFMEL1vS3gWpNX5"));
-            lightDropdown = lightDropdown.SetPositionSize(lightDropdownPosition, __v_RQrQk5RM7XzNh9q38DaNzR, __v_UbbtHqDj7JZPhcrKgcLaO4);
+            lightDropdown = lightDropdown.SetPositionSize(lightDropdownPosition, LightTitleSize, LightTitleAnchor);
             var lightRange = SpreadRangeNode.Create(s.CreateSubContext(documentId, "UX0tyvHlph4LFkRU19G5x8"));
             var lightDropdownStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "RTt7cUghoPQMKg2kvGUwlY"));
             var lightDropdown2 = DropdownNode.Create(s.CreateSubContext(documentId, "NaaFs2j0qRvLEPWUlC5yo4"));
-            lightDropdown2 = lightDropdown2.SetPositionSize(lightDropdownPosition2, __v_GGjLo9z0XvWP1a876gA42h, __v_QGtaLB3zgaLO6uqAsChAKF);
+            lightDropdown2 = lightDropdown2.SetPositionSize(lightDropdownPosition2, LightTitleBoxSize, LightTitleBoxAnchor);
             var lightRange2 = SpreadRangeNode.Create(s.CreateSubContext(documentId, "NGLnVkCyYpvN2ucM8iZGGz"));
             var lightDropdownStyle2 = LocalStyleNode.Create(s.CreateSubContext(documentId, "RKnFtL12PIUOHJO3Ic3gnO"));
             var lightExtraStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "Bcb4Gt8yzBxNLkxkEX5okA"));
             var hoverableE = HoverableNode.Create(s.CreateSubContext(documentId, "AUluurmldnFMHJjfV6pgZe"));
             var upDown = IntegerUpDownNode.Create(s.CreateSubContext(documentId, "OfrqWxJ4XwbPcWAAkDnNdR"));
-            upDown = upDown.SetPositionSize(upDownPosition, __v_IJXlNvNB90SPmpB37xua58, __v_MuD2GB9GENPL496GdKhMe3);
+            upDown = upDown.SetPositionSize(upDownPosition, LightLabelBoxSize, LightLabelBoxAnchor);
             var upDownStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "JwEtr7kRNKSMPkaHknu34m"));
             var lightsUI = LightsUI_VKsKurXQIQzLdcUr04l2uS.Create(s.CreateSubContext(documentId, "DOYDslhAZD0Nl41BhNS9xz"));
             var objectsManager = ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB.Create(s.CreateSubContext(documentId, "C8f1dTyhCocMz8pAG3QeOs"));
@@ -632,12 +632,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var togEdgeD = TogEdgeNode.Create(s.CreateSubContext(documentId, "Jic0NshoG0ILXPILT86wFL"));
             var rangeC = SpreadRangeNode.Create(s.CreateSubContext(documentId, "QVi0EkmxdSiMhAqdCAESkF"));
             var boolDelayB = FrameDelayBoolNode.Create(s.CreateSubContext(documentId, "E4PfPGEsF49PHnosOgsVVG"), false);
-            var parametersDelay = FrameDelayParamsNode.Create(s.CreateSubContext(documentId, "JX76XuK8lQVMsZP1HxJc6t"), __v_AgViha6EJO9PT74KKLSnaM);
-            var spreadParametersDelay = FrameDelaySpreadParamsNode.Create(s.CreateSubContext(documentId, "Bin4JYJ35eKMAbIiwfuXlk"), __v_DbnaDt5b5OoNwJ85O0qzW4);
+            var parametersDelay = FrameDelayParamsNode.Create(s.CreateSubContext(documentId, "JX76XuK8lQVMsZP1HxJc6t"), InitialPoint);
+            var spreadParametersDelay = FrameDelaySpreadParamsNode.Create(s.CreateSubContext(documentId, "Bin4JYJ35eKMAbIiwfuXlk"), InitialEntry);
             var hoverableF = HoverableNode.Create(s.CreateSubContext(documentId, "Bza6y48tcIOM6yZmJlo5dA"));
             var hoverableG = HoverableNode.Create(s.CreateSubContext(documentId, "FKykhCQPrtoPL5Tev0E8CD"));
             var toggle = ToggleNode.Create(s.CreateSubContext(documentId, "VvOFsrOzWSzPzwadjyaHDt"));
-            toggle = toggle.SetPositionSize(togglePosition, toggleSize, __v_OStx5aXlhEHNzYSUFGSnPf);
+            toggle = toggle.SetPositionSize(togglePosition, toggleSize, RootAnchor);
             toggle = toggle.SetDisplayText(toggleText);
             var toggleStyle = LocalStyleNode.Create(s.CreateSubContext(documentId, "JHWNywXl8U0N2f6Z4Qp6Wf"));
             // The labels are set after the other tab setup, and before the tabs widget is used.
@@ -668,13 +668,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
 
             var dropdownBoolSetterC = BoolSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "L1XoebLNeimQY7Pvabd2cQ"));
-            dropdownBoolSetterC = dropdownBoolSetterC.Update(__v_P7O7x7hxGeEMR7p1J9aDNd, dropdownFlagC);
+            dropdownBoolSetterC = dropdownBoolSetterC.Update(BackgroundEnabledProperty3, dropdownFlagC);
             var dropdownColorSetterA = ColorSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "BpM4JW8Sw5DNXnTlJKQeG2"));
-            dropdownColorSetterA = dropdownColorSetterA.Update(__v_LhO0XmMKoycNn9aZetpRap, dropdownColorA);
+            dropdownColorSetterA = dropdownColorSetterA.Update(ForegroundHighlightColorProperty2, dropdownColorA);
             var dropdownColorSetterB = ColorSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "GdT5rn3GfEsO5sz7hiGL3g"));
-            dropdownColorSetterB = dropdownColorSetterB.Update(__v_TQWy8DvWdUgMnOnfda1JQu, dropdownColorB);
+            dropdownColorSetterB = dropdownColorSetterB.Update(ForegroundColorProperty2, dropdownColorB);
             var dropdownColorSetterC = ColorSetterNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "GwOt8mQ64apPryvl5RlVXN"));
-            dropdownColorSetterC = dropdownColorSetterC.Update(__v_V4cvcgiKN0nQYunzVsbYdl, dropdownColorC);
+            dropdownColorSetterC = dropdownColorSetterC.Update(BackgroundColorProperty3, dropdownColorC);
             var dropdownRule2 = StyleRuleNode.Create(s.CreateSubContext(documentId, "TPAawWjaOexLaHB9Hqw7mf"));
             var dropdownEditorBuilder2 = CollectionBuilders.GetBuilder(default(Spread<IPropertyEditor_I>), 4);
             dropdownEditorBuilder2.Add(dropdownBoolSetterC);
@@ -682,12 +682,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             dropdownEditorBuilder2.Add(dropdownColorSetterB);
             dropdownEditorBuilder2.Add(dropdownColorSetterC);
             var dropdownEditors2 = dropdownEditorBuilder2.Commit();
-            dropdownRule2 = dropdownRule2.Update(__v_BAPl8PPxHEqNsxug6rI2XV, dropdownEditors2, out var dropdownStyle2);
+            dropdownRule2 = dropdownRule2.Update(CategoryButtonSelector, dropdownEditors2, out var dropdownStyle2);
 
             LightBaseparams_R.Create(s.CreateSubContext(documentId, "Qlc2EYZu1JfMFuxy4nHXaL"), out var lightBaseParams);
 
             var textFieldBackground = BackgroundSettersNode.Create(s.CreateSubContext(documentId, "Bev2gqEd1JwPakO2X0jg0R"));
-            textFieldBackground = textFieldBackground.Update(__v_G27NxlAlmsOMgCdG5F33iR, true, __v_Am97D1tpyuvK9yZLR28Y9u, textFieldBackgroundColor, __v_J3bfQuL0q0wMzccUJFqqCv, true, __v_DMHwkeGOtF0M1BM5q9q0J7, textFieldStrokeColor, out var textFieldStyleRule);
+            textFieldBackground = textFieldBackground.Update(HoverHighlightSelector, true, HoverPaint, textFieldBackgroundColor, HoverPadding, true, HoverStrokePaint, textFieldStrokeColor, out var textFieldStyleRule);
             var textFieldHoverBackground = BackgroundSettersNode.Create(s.CreateSubContext(documentId, "Ia84XBsk16pOvg4vZ37773"));
             // This predicate tests the state whose name is held in the slot rather than a literal.
             // The state that triggers the text field highlight therefore follows that slot's value
@@ -696,11 +696,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 using (fallbackAppHost.MakeCurrentIfNone())
                 {
-                    ValidationOps.InState(element, __slot_I86wf6gTrHGMmzntHOTAfq, out var validation);
+                    ValidationOps.InState(element, HoveredStateName, out var validation);
                     return validation;
                 }
             };
-            textFieldHoverBackground = textFieldHoverBackground.Update(isInSelectedState, true, __v_CBlEXNcY7A4LwwV062i5z0, textFieldHoverColor, __v_TI7ZFbIlIWhPEGpMOZXi0X, true, __v_GAnIcI97F2sLGtvCUNWzHM, textFieldStrokeColor, out var textFieldHoverRule);
+            textFieldHoverBackground = textFieldHoverBackground.Update(isInSelectedState, true, IdlePaint, textFieldHoverColor, IdlePadding, true, IdleStrokePaint, textFieldStrokeColor, out var textFieldHoverRule);
 
             var skiaGroup = SkiaGroupNode.Create(s.CreateSubContext(documentId, "TV7htFhiUcWLYt6rmN229l"));
             var background = ObjectsUIBackgroung_Di3sit0RrYsNJsaWd8AlbS.Create(s.CreateSubContext(documentId, "DIpjojuYebMNCgpLFgVm3G"));
@@ -719,7 +719,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // behaviour differs between them.
             var changedString = ChangedStringNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "LB1K8jlYFUwMerVlJwFmHs"), true);
             var objectCreator2 = ObjectCreator_DFvxJwl1fm0MTJM6ibegUK.Create(s.CreateSubContext(documentId, "StKXgr3FV8JL9uB5eMYGxs"));
-            var spreadDelay2 = FrameDelaySpreadIntNode.Create(s.CreateSubContext(documentId, "KhqrRyRWsTiORuIPNDaV3e"), __v_AKB6N0kHLaHNiqLFKJeqpK);
+            var spreadDelay2 = FrameDelaySpreadIntNode.Create(s.CreateSubContext(documentId, "KhqrRyRWsTiORuIPNDaV3e"), InitialIndices);
             var boolDelayC = FrameDelayBoolNode.Create(s.CreateSubContext(documentId, "BrdwuQDUzm9L9HSdnINEko"), false);
             var rangeD = SpreadRangeNode.Create(s.CreateSubContext(documentId, "UfMPxgUg3F0QMksBnuXbjk"));
             var boolDelayD = FrameDelayBoolNode.Create(s.CreateSubContext(documentId, "MFcGn3nO5OdObQ3z6ows5R"), false);
@@ -731,8 +731,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var objectModifierA = ObjectModifierUp_PcwFHsYx3C8MBW2RfleKYD.Create(s.CreateSubContext(documentId, "C2CT4rYwKEFLMPsIx4nq0v"));
             var objectsManager2 = ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB.Create(s.CreateSubContext(documentId, "TjI7JQPOg3zQa73Pb1eTKD"));
             var boolDelayF = FrameDelayBoolNode.Create(s.CreateSubContext(documentId, "FfF6AWmsxiJMqwaLnWhenH"), false);
-            var parametersDelay2 = FrameDelayParamsNode.Create(s.CreateSubContext(documentId, "Hrb656kwOy4OwDuZ65FrGr"), __v_FohAQzUAQdhLpJGH7k7mJS);
-            var spreadParametersDelay2 = FrameDelaySpreadParamsNode.Create(s.CreateSubContext(documentId, "CuDGUlO5ILJMNj7LVqiXmK"), __v_SUdGmfCuIPyN1PGbx4F6R2);
+            var parametersDelay2 = FrameDelayParamsNode.Create(s.CreateSubContext(documentId, "Hrb656kwOy4OwDuZ65FrGr"), InitialLightPoint);
+            var spreadParametersDelay2 = FrameDelaySpreadParamsNode.Create(s.CreateSubContext(documentId, "CuDGUlO5ILJMNj7LVqiXmK"), InitialLightEntry);
             var floatDelayA = FrameDelayFloatNode.Create(s.CreateSubContext(documentId, "Tba32LnjUY1LY9YNyRwBRj"), 0f);
             var floatDelayB = FrameDelayFloatNode.Create(s.CreateSubContext(documentId, "FutEZQk3QqPMkEL5iVsBs6"), 0f);
             var changedIntC = ChangedIntNode.Create<AdaptiveImpl>(s.CreateSubContext(documentId, "QhBta0LVz5hQLlKa9kK7iT"), true);

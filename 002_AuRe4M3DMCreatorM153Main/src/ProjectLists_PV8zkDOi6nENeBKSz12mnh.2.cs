@@ -39,81 +39,81 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // is created.
             RuntimeHelpers.EnsureSufficientExecutionStack();
             string
-            headerLabel0 = __slot_BTKeHQaYM70LYGoSe1ZCBw;
+            headerLabel0 = IncludeLabel;
             Vector2
-            headerPosition0 = __slot_GS3YMNS73HKQd844YseMX7;
+            headerPosition0 = ListSize;
             Vector2
-            headerSize = __slot_FRf6KoqlK2bO64ZUnXXVm3;
+            headerSize = ListOffset;
             string
             headerLabel1 = InputsLabel;
             Vector2
             headerPosition1 = ItemOffsetA;
             Vector2
-            headerPosition2 = __slot_DFU4Pt4gauaLcbm7LhLw0K;
+            headerPosition2 = ItemOffsetB;
             string
-            headerLabel2 = __slot_IkvDk1XE1NXO0L240OLUGX;
+            headerLabel2 = ReactiveSourceLabel;
             Vector2
-            headerPosition3 = __slot_QNPO5vqG3rqNGnsY5DplUC;
+            headerPosition3 = ItemOffsetC;
             Vector2
             headerPosition4 = ItemOffsetD;
             Vector2
-            headerPosition5 = __slot_Camb22s0Rr7NazrU7Pw5da;
+            headerPosition5 = ItemOffsetE;
             Vector2
-            headerPosition6 = __slot_SpGu0pPYovyOxl6V6f90rH;
+            headerPosition6 = ItemOffsetF;
             Vector2
-            headerPosition7 = __slot_F41mgS0pNBlNW4ZM02ZIN8;
+            headerPosition7 = ItemOffsetG;
             Vector2
-            headerPosition8 = __slot_Loy3LGrkCl5Nmxg6IZObpG;
+            headerPosition8 = ItemOffsetH;
             string
-            headerLabel3 = __slot_RYRxOflN87BQWkvaxotiGO;
+            headerLabel3 = InteractiveSourceLabel;
             string
-            headerLabel4 = __slot_LF5lCBHNswOLD7CktjlPYi;
+            headerLabel4 = StoryTellingSourceLabel;
             string
-            headerLabel5 = __slot_Avx53gQTa6uOmnWHhmPtei;
+            headerLabel5 = RsPortLabel;
             string
-            headerLabel6 = __slot_F93e13wO274MOQDn7mhFv7;
+            headerLabel6 = IsPortLabel;
             string
             headerLabel7 = StPortLabel;
             string
-            headerLabel8 = __slot_IJdywFXUgO2PU9YcONANRA;
+            headerLabel8 = MidiControlsLabel;
             Vector2
-            buttonSize = __slot_HP3Sk98AkfWNUC17ys4tDm;
+            buttonSize = TitleSize;
             float
-            buttonX = __slot_C1kiTf3ojCxNDjZX0q24oA;
+            buttonX = LeftMargin;
             float
-            buttonY = __slot_PA6XFYXdTLML5RtpEl2WXi;
+            buttonY = RightColumnX;
             float
-            buttonSpacing = __slot_MQYQidw3Qs4Pe3N2BJRKwy;
+            buttonSpacing = MiddleColumnX;
             Color4
-            backgroundColor = __slot_Vr0qGsr09FSO8MFPgTp9Ov;
+            backgroundColor = BlackColorB;
             Color4
-            strokeColor = __slot_DuGd2NjEeu8Oso2gJ6KSI0;
+            strokeColor = GreenColor;
             Color4
-            hoverBackgroundColor = __slot_VGMNYmQc6zlOkkY02Wjoch;
+            hoverBackgroundColor = OliveColor;
             Vector2
-            readerPosition = __slot_LuzFpI0R3g5N7O33OnMuWE;
+            readerPosition = RowPositionB;
             Vector2
-            fieldSize = __slot_GvGgzEA0vclP3GyGcc2CtY;
+            fieldSize = RowSize;
             Vector2
-            pathFieldPosition = __slot_CNrWmvJ7nFlOd0G63liQzm;
+            pathFieldPosition = RowPositionC;
             Vector2
-            nameFieldPosition = __slot_A7IwQxg5dXxON9AgOo8bmX;
+            nameFieldPosition = RowPositionA;
             Vector2
-            newPathFieldPosition = __slot_G7IS0AIXJmnNixOpYYHX4A;
+            newPathFieldPosition = ColumnOffsetB;
             Vector2
-            newFieldSize = __slot_UrXng756IeFMjDAjW1eV3Z;
+            newFieldSize = ToggleSize;
             Vector2
             newNameFieldPosition = ColumnOffsetC;
             Vector2
-            exampleFieldPosition = __slot_UlOJQ2N4PdvNTkUpmsoS1K;
+            exampleFieldPosition = ColumnOffsetD;
             Vector2
-            dirPickerPosition = __slot_P5iImIGa87DMrfDconhuh4;
+            dirPickerPosition = FooterPosition;
             Vector2
             dirPickerSize = SideOffset;
             Vector2
-            newProjectNamePosition = __slot_Ok5rz3oSRHDLpm7N7gkatk;
+            newProjectNamePosition = HeaderPosition;
             Vector2
-            newProjectNameSize = __slot_D6we4fyrsPHMH9MmW7BNOY;
+            newProjectNameSize = HeaderSize;
             // The value read from the field is always overwritten by Create below. Every node in
             // this method follows the same pattern, so an earlier instance is never reused here.
             _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8
@@ -434,7 +434,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _VL_Skia_.Graphics.Skia.SkiaPaint_R
             fieldPaint = PaintB;
             Spread<float>
-            fieldPadding = __v_LcqJBgapOg6QHS4Av2LV0q;
+            fieldPadding = PaddingB;
             bool /* true */
             fieldStrokeEnabled = true;
             _VL_Skia_.Graphics.Skia.SkiaPaint_R
@@ -545,7 +545,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             VL.Lib.Text.FontList
             focusFont = FontFamilyB;
             SkiaSharp.SKTypefaceStyle
-            focusTypefaceStyle = __v_Rgok5YxQu41PHN51Mpe3LA;
+            focusTypefaceStyle = TypefaceStyleB;
             // The text size of 0.09 and the line height factor of 1.5 are fixed here and are not
             // read from any field. Changing them affects only elements that match focusSelector.
             float /* 0.09 */

@@ -15,9 +15,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // InsufficientExecutionStackException early rather than letting a deeply nested patch
             // overflow the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            Stride.Core.Mathematics.Vector2 s = __slot_F72cYVbw4T3O2Du28Duo5e;
+            Stride.Core.Mathematics.Vector2 s = MenuSize;
             VL.Lib.Collections.Spread<String> ao = __slot_MZ4TMT55rsIPldi8XOYAmi;
-            Stride.Core.Mathematics.Color4 @as = __slot_Su2t3akjvimPaJDqxmGtEq;
+            Stride.Core.Mathematics.Color4 @as = WhiteColor;
             Boolean by = __slot_CAG5LmRHivILkHBmkxMV4z;
             Boolean @do = __slot_VpJfl2qrgrUNoF7lZ21nm7;
             Boolean fe = IsCreatorEnabled;
@@ -31,14 +31,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             String fm = __slot_U2gvb4JCEWqN1o4ko2kbNp;
             Single fn = LabelPadding;
             Single fo = __slot_F76gZ1R6qoWMo3KcDCKHVr;
-            Stride.Core.Mathematics.Vector2 fp = __slot_F2Ox58lOy3KN66dmKHlBlJ;
-            Stride.Core.Mathematics.Vector2 fq = __slot_JaczK9IEuDUNi1T5FpPKkW;
+            Stride.Core.Mathematics.Vector2 fp = TabOffset;
+            Stride.Core.Mathematics.Vector2 fq = TabSize;
             VL.Lib.Collections.Spread<String> fr = __slot_Pdb4aDWd0owMmDXTGcaMgt;
-            Stride.Core.Mathematics.Color4 fs = __slot_EOflbzDm9F3Lf5eGXprYA3;
-            Stride.Core.Mathematics.Color4 ft = __slot_CgIlcvYF77hMdBrUFsCK1j;
-            Stride.Core.Mathematics.Color4 fu = __slot_GF96AKepzVPNntaLLvfKco;
+            Stride.Core.Mathematics.Color4 fs = HighlightPanelColor;
+            Stride.Core.Mathematics.Color4 ft = TransparentColor;
+            Stride.Core.Mathematics.Color4 fu = PanelColor;
             Boolean fv = __slot_U8nEDFsPQ0PNIxOmf2nxfW;
-            Stride.Core.Mathematics.Vector2 fw = __slot_RsFLTwTPPQ2N9MDKANzIel;
+            Stride.Core.Mathematics.Vector2 fw = OriginPosition;
             Single fx = __slot_LLxjY7nxh8vNFOvOr0tMSw;
             Boolean fy = __slot_BvPE8XNL1s7MLrfPls4LfQ;
             
@@ -201,7 +201,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                   .Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(
                      c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JBLNq2WybIqLOvnDQtcRyv"));
             
-            Elementa.StyleProperties hs = __v_AKBKDJOhydILvilz5ylioW;
+            Elementa.StyleProperties hs = BackgroundStrokeEnabledProperty;
             hr = hr.Update(hs, fe);
             Stride.Core.Mathematics.Color4 ht = DefaultBackgroundColor;
             Int32 hu = 1;
@@ -363,7 +363,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                   .Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(
                      c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SEemzXV4IBoSlu7tJCeyL2"));
             
-            Elementa.StyleProperties jd = __v_Ja8FGbDFpYlOSLT8XECkJw;
+            Elementa.StyleProperties jd = SecondBackgroundColorProperty;
             // This reuses io, the slice-0 colour, for a second property.
             jc = jc.Update(jd, io);
             
@@ -612,7 +612,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Single li = 1.5F;
             SkiaSharp.SKTextAlign lj = ToggleHorizontalAlignment;
             VL.Skia.VerticalTextAlignment lk = ToggleVerticalAlignment;
-            VL.Lib.Collections.Spread<System.Single> ll = __v_Ab1hg0bTl4JLm4gEvkonul;
+            VL.Lib.Collections.Spread<System.Single> ll = ToggleTextPadding;
             
             _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R
                lm;

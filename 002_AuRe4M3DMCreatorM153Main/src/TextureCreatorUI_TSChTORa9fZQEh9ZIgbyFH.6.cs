@@ -6,7 +6,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     using global::System;
 
 #pragma warning disable CA1001, CA1063, CS3009
-    public sealed partial class TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH : PatchedObject<TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH>, IDisposable
+    public sealed partial class TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH : VL.Core.PatchedObject<TextureCreatorUI_TSChTORa9fZQEh9ZIgbyFH>, IDisposable
     {
         /// <summary>
         /// This copy constructor duplicates the panel. base(other) runs before this body, so

@@ -44,7 +44,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             // Scale is copied from the stored slot rather than reset to a default. A value already
             // held by the instance survives a repeated call to __Create__, unlike the nodes below,
             // which are all rebuilt.
-            global::Stride.Core.Mathematics.Vector3 scale_value = this.DefaultVector;
+            global::Stride.Core.Mathematics.Vector3 scale_value = DefaultVector;
             this.Scale = scale_value;
             // Each member below follows one pattern: read the field, overwrite it with a newly
             // created instance, then store it back. The value read first is never used, so every
