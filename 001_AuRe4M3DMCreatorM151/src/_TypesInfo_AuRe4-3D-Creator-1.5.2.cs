@@ -2,7 +2,7 @@
 using LetterSize = VL.Elementa.LetterSize;
 using Elementa = VL.Elementa;
 using FadeLines = VL.Elementa.FadeLines;
-using EMUI2 = _AuRe4M3DMCreatorM1_5_1_.Main.EMUI2_LXgk6aKDNBOM6NccNPoHES;
+using EMUI2 = _AuRe4M3DMCreatorM1_5_3_.Main.EMUI2_LXgk6aKDNBOM6NccNPoHES;
 using VL.Fuse.GUI;
 using System.Runtime.CompilerServices;
 using System;
@@ -17,4 +17,4 @@ using System;
 [assembly: System.Reflection.AssemblyMetadata(nameof(VL.Category), """Tools""")]
 [assembly: System.Security.AllowPartiallyTrustedCallersAttribute()]
 [assembly: System.Reflection.AssemblyMetadata(nameof(VL.Version), """22024.11.19.23""")]
-[assembly: VL.Core.CompilerServices.ImportedTypeInfo(typeof(_AuRe4M3DMCreatorM1_5_1_.Main.EMUI2_LXgk6aKDNBOM6NccNPoHES), VL.Core.CompilerServices.TypeKind.Object, VL.Core.CompilerServices.TypeFlags.ImplicitConstructor, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "LXgk6aKDNBOM6NccNPoHES", Name = "EMUI2", Extension = ".vl")]
+[assembly: VL.Core.CompilerServices.ImportedTypeInfo(typeof(_AuRe4M3DMCreatorM1_5_3_.Main.EMUI2_LXgk6aKDNBOM6NccNPoHES), VL.Core.CompilerServices.TypeKind.Object, VL.Core.CompilerServices.TypeFlags.ImplicitConstructor, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "LXgk6aKDNBOM6NccNPoHES", Name = "EMUI2", Extension = ".vl")]

@@ -41,7 +41,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // update has to accept null.
             this.Samplerstate = null;
             this.TExtcoord = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector2>();
-            this.triplanar = global::triplanarpbr_C.CreateDefault();
+            this.triplanar = triplanarpbr_C.CreateDefault();
             this.OnOpenHandler = global::_CoreLibBasics_.Control.OnOpenControl.CreateDefault();
             // The loop lifetime starts null and is disposed like the others, so disposal must
             // tolerate a field that was never assigned.

@@ -13,7 +13,7 @@ using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Graphics_.Elementa.Graphics.Widget;
 using _VL_Elementa_Query_.Elementa.Query._SimpleVirtualProperty;
 using _VL_Elementa_Query_.Elementa.Query._Statics_;
-using _VL_Elementa_Query_.Elementa.Query.Validation._Operations_;
+using static _VL_Elementa_Query_.Elementa.Query.Validation._Operations_;
 using _VL_Elementa_Query_.Elementa.Query.VirtualProperty._Operations_;
 using _VL_IO_OSC_.IO.OSC;
 using _VL_IO_OSC_.IO.OSC._Operations_;

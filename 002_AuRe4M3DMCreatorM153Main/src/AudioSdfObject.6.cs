@@ -14,7 +14,6 @@ using _VL_Stride_Graphics_.Stride.Graphics;
 using _VL_Stride_Rendering_.Stride.Rendering;
 using _VL_Stride_Rendering_.Stride.Rendering.Materials;
 using _VL_Stride_Rendering_.Stride.Rendering.Materials.ComputeColors;
-using g3;
 using Stride.Animations;
 using Stride.Core.Mathematics;
 using Stride.Engine;

@@ -8,7 +8,6 @@ using System.Net.NetworkInformation;
 using System.Reactive.Linq;
 using System.Windows.Forms;
 using System.Numerics;
-using System.Text.Encodings;
 using VL.Lang;
 using VL.Lib;
 using VL.Lib.Animation;

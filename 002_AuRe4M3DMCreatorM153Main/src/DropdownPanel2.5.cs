@@ -7,7 +7,6 @@ using VL.Core.CompilerServices;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Skia;
-using ExCSS;
 using Stride.Core.Mathematics;
 using Stride.Core.Diagnostics;
 using SkiaSharp;

@@ -60,28 +60,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // amount slider and the value field see last call's flag. The two vector editors and
             // the axis sliders use Update_In directly.
             bool update = Update;
-            bool forceRefresh = __slot_LU3nfLm8y2ILNBcR4NkBLL;
-            bool directionRefresh = __slot_GRAbeKEu2DoP5OSskRFSXc;
-            bool slidersRefresh = __slot_ANl5ci5AKqlLAXU1maJU8Q;
-            bool directionalRefresh = __slot_DqhrZZdZ8wWMxpelWUb1nF;
-            bool noiseRefresh = __slot_AxhctaXWDvgMcuaVjcByqY;
-            bool previewRefresh = __slot_JguTPzWkMMXOhAbjoSlazy;
-            bool amountRefresh = __slot_UxbBQUYdbmUMo4Csd3R3dz;
-            bool valueRefresh = __slot_QO9Hxo8mfOZLK2aJB7Sxbr;
-            Color4 hintColor = __slot_GhffKp6qUkOMMLtcAPVz12;
-            Color4 textColor = __slot_HHR2eVFwUaDQS3CVtISQSe;
-            Color4 backgroundColor = __slot_GQTEA3qwlnEP4k0MWHF2DK;
-            Color4 hoverHintColor = __slot_L1US16fSwl2O34RqnRYrOn;
-            Color4 hoverTextColor = __slot_AESPUSxv18TMkZ5FEikszC;
-            Color4 hoverBackgroundColor = __slot_GYhPzPUzUxQOZxPR1uIwFw;
-            Spread<float> sizes = __slot_AMUSQAW3eVRPKZ1R7EAaPs;
-            float firstValue = __slot_Rmw7lBX1gzINOiavZ5oR9u;
-            float secondValue = __slot_IG65JlsCFWWMB72tWLpgGs;
+            bool forceRefresh = Flag2;
+            bool directionRefresh = Flag3;
+            bool slidersRefresh = Flag4;
+            bool directionalRefresh = Flag1;
+            bool noiseRefresh = Flag5;
+            bool previewRefresh = Flag6;
+            bool amountRefresh = Flag8;
+            bool valueRefresh = Flag7;
+            Color4 hintColor = AccentColor;
+            Color4 textColor = BackgroundColor;
+            Color4 backgroundColor = BackgroundColorTransparent;
+            Color4 hoverHintColor = AccentColor2;
+            Color4 hoverTextColor = HighlightColor;
+            Color4 hoverBackgroundColor = BackgroundColorTranslucent;
+            Spread<float> sizes = UniformPadding;
+            float firstValue = FloatValue1;
+            float secondValue = FloatValue2;
             // activeObject is the directional toggle's float that the previous call wrote into
             // ActiveObject. The Y of the flags output lags the toggle by one call: switch it on
             // now and the output Y reads 1 on the next call.
             float activeObject = ActiveObject;
-            Spread<float> padding = __slot_GzaTqLcgNC4NuJ7NKE6tvW;
+            Spread<float> padding = ZeroPadding;
             int startPose = StartPose_In;
             bool disposeCachedOutputs = false;
 
@@ -107,7 +107,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             };
 
             var mainForeground = MainForegroundSetters;
-            mainForeground = mainForeground.Update(anyElement, true, __v_FT2ApSwhOdZNIiaFxvXCTr, textColor, hintColor, sizes, true, __v_QtO7qoqn0phLx5YW8UbstX, textColor, out var mainForegroundRule);
+            mainForeground = mainForeground.Update(anyElement, true, DefaultPaint, textColor, hintColor, sizes, true, DefaultStrokePaint, textColor, out var mainForegroundRule);
 
             // Text styles for the "FORCE" label
             int styleCount = 2;
@@ -124,14 +124,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // When the iterator has no stored state for this index, as on the first call
                     // or after the count grows, a new LocalStyle is created and added. Existing
                     // iterations keep their style objects.
-                    if (!styleIterator.MoveNext(out __SYfZfar9O7FO5yEO8Tc0tr styleState))
+                    if (!styleIterator.MoveNext(out StyleState styleState))
                     {
-                        styleState = new __SYfZfar9O7FO5yEO8Tc0tr { __pin_group_Style_Rule_In_A27VMlHOvLDQEzjiKOSXIt = null };
+                        styleState = new StyleState { StyleRules = null };
                         styleIterator.Add(styleState);
                         styleState.Style = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "A29DDpOVvOHGCuqoOBRZUq"));
                     }
                     var style = styleState.Style;
-                    var ruleBuilder = CollectionBuilders.GetBuilder(styleState.__pin_group_Style_Rule_In_A27VMlHOvLDQEzjiKOSXIt, 1);
+                    var ruleBuilder = CollectionBuilders.GetBuilder(styleState.StyleRules, 1);
                     ruleBuilder.Add(TxtStyle_In);
                     var rules = ruleBuilder.Commit();
                     style = style.SetStyleRules(rules);
@@ -140,11 +140,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // context it is copied first, and only when something differs, so a snapshot
                     // held elsewhere is never changed. The same rule applies to every state block
                     // below.
-                    if (!nodeContext.IsImmutable || !(Same(rules, styleState.__pin_group_Style_Rule_In_A27VMlHOvLDQEzjiKOSXIt) && Same(style, styleState.Style)))
+                    if (!nodeContext.IsImmutable || !(Same(rules, styleState.StyleRules) && Same(style, styleState.Style)))
                     {
                         if (nodeContext.IsImmutable)
-                            styleState = new __SYfZfar9O7FO5yEO8Tc0tr(styleState);
-                        styleState.__pin_group_Style_Rule_In_A27VMlHOvLDQEzjiKOSXIt = rules;
+                            styleState = new StyleState(styleState);
+                        styleState.StyleRules = rules;
                         styleState.Style = style;
                     }
                     styleIterator.Update(styleState);
@@ -175,14 +175,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var groupState = VL.AppServices.CompilationHelper.Restore<LabelGroupState>(mainCache.State, nodeContext);
                 if (groupState is null)
                 {
-                    groupState = new LabelGroupState { __pin_group_Style_Rule_In_TYDyoaNJNwwOupuxpOgedn = null, __pin_group_Component_In_KzOG4QMe4GhP30ktKhslMq = null, __pin_group_Input_In_P1pRvZlOY5YMXFmzOEKr56 = null };
+                    groupState = new LabelGroupState { StyleRules = null, RectangleComponents = null, GroupInputs = null };
                     groupState.Label = TextLabel.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TO9Us2szeD6S79WS3yQYGw"));
                     groupState.Group = ElementGroup.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TBHxKQQmUPqR1ndlqOSkvk"));
                     groupState.Rectangle = RectangleWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KzOO6ERu2HdC99lpGxmtHl"));
-                    groupState.__p_TYDyoaNJNwwOupuxpOgedn = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TYDyoaNJNwwOupuxpOgedn"));
+                    groupState.Style = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TYDyoaNJNwwOupuxpOgedn"));
                 }
                 var label = groupState.Label;
-                label = label.SetPositionSize(__v_C2I151wR3LqMXdY3p8R0uK, __v_S9LZP2BRMU7LzBR8hXqgWC);
+                label = label.SetPositionSize(PropertyWindowPosition, PropertyWindowSize);
                 label = label.SetText("FORCE");
                 // The label takes the components built in the FORCE style loop. Changing
                 // styleCount changes how many style components it gets.
@@ -191,14 +191,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 IElementum labelElement = labelWidget;
 
                 var rectangle = groupState.Rectangle;
-                rectangle = rectangle.SetPositionSize(__v_LazfS4eIC8aOy5ikuxeNJM, __v_SPAr862GU73MosujXBqChL, __v_U5IuM8LZpd0OZJcIYGCIlS);
-                var rectangleStyle = groupState.__p_TYDyoaNJNwwOupuxpOgedn;
-                var rectangleRuleBuilder = CollectionBuilders.GetBuilder(groupState.__pin_group_Style_Rule_In_TYDyoaNJNwwOupuxpOgedn, 1);
+                rectangle = rectangle.SetPositionSize(ResultBitmapPosition, ResultBitmapSize, ResultBitmapAnchor);
+                var rectangleStyle = groupState.Style;
+                var rectangleRuleBuilder = CollectionBuilders.GetBuilder(groupState.StyleRules, 1);
                 rectangleRuleBuilder.Add(mainForegroundRule);
                 var rectangleRules = rectangleRuleBuilder.Commit();
                 rectangleStyle = rectangleStyle.SetStyleRules(rectangleRules);
                 rectangleStyle = rectangleStyle.GetComponent(out var rectangleStyleComponent);
-                var rectangleComponentBuilder = CollectionBuilders.GetBuilder(groupState.__pin_group_Component_In_KzOG4QMe4GhP30ktKhslMq, 1);
+                var rectangleComponentBuilder = CollectionBuilders.GetBuilder(groupState.RectangleComponents, 1);
                 rectangleComponentBuilder.Add(rectangleStyleComponent);
                 var rectangleComponents = rectangleComponentBuilder.Commit();
                 rectangle = rectangle.SetExternalComponents(rectangleComponents);
@@ -206,7 +206,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
                 // The rectangle is added before the label. Swapping the two adds changes the order
                 // the group receives them in.
-                var groupInputBuilder = CollectionBuilders.GetBuilder(groupState.__pin_group_Input_In_P1pRvZlOY5YMXFmzOEKr56, 2);
+                var groupInputBuilder = CollectionBuilders.GetBuilder(groupState.GroupInputs, 2);
                 groupInputBuilder.Add(rectangleElement);
                 groupInputBuilder.Add(labelElement);
                 var groupInput = groupInputBuilder.Commit();
@@ -215,16 +215,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 group = group.SetInput(groupItems);
                 group = group.GetElementum(out var groupElement);
 
-                if (!nodeContext.IsImmutable || !(Same(label, groupState.Label) && Same(rectangle, groupState.Rectangle) && Same(rectangleRules, groupState.__pin_group_Style_Rule_In_TYDyoaNJNwwOupuxpOgedn) && Same(rectangleStyle, groupState.__p_TYDyoaNJNwwOupuxpOgedn) && Same(rectangleComponents, groupState.__pin_group_Component_In_KzOG4QMe4GhP30ktKhslMq) && Same(groupInput, groupState.__pin_group_Input_In_P1pRvZlOY5YMXFmzOEKr56) && Same(group, groupState.Group)))
+                if (!nodeContext.IsImmutable || !(Same(label, groupState.Label) && Same(rectangle, groupState.Rectangle) && Same(rectangleRules, groupState.StyleRules) && Same(rectangleStyle, groupState.Style) && Same(rectangleComponents, groupState.RectangleComponents) && Same(groupInput, groupState.GroupInputs) && Same(group, groupState.Group)))
                 {
                     if (nodeContext.IsImmutable)
                         groupState = new LabelGroupState(groupState);
                     groupState.Label = label;
                     groupState.Rectangle = rectangle;
-                    groupState.__pin_group_Style_Rule_In_TYDyoaNJNwwOupuxpOgedn = rectangleRules;
-                    groupState.__p_TYDyoaNJNwwOupuxpOgedn = rectangleStyle;
-                    groupState.__pin_group_Component_In_KzOG4QMe4GhP30ktKhslMq = rectangleComponents;
-                    groupState.__pin_group_Input_In_P1pRvZlOY5YMXFmzOEKr56 = groupInput;
+                    groupState.StyleRules = rectangleRules;
+                    groupState.Style = rectangleStyle;
+                    groupState.RectangleComponents = rectangleComponents;
+                    groupState.GroupInputs = groupInput;
                     groupState.Group = group;
                 }
                 mainOutputs = ValueTuple.Create(groupElement);
@@ -250,7 +250,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Float32Ops.OperatorEquals(flagY, 1f, out var directionalOn);
 
             var mainBackground = __p_D3pzDwJjTufM1u59BAES8R;
-            mainBackground = mainBackground.Update(anyElement, true, __v_D0mQrOB58UyPF6qEwDLF5T, backgroundColor, __v_JpOp7xCKctGNxptAuSOwNb, false, __v_VilkF4VrzNYQETaAYYYcz1, textColor, out var mainBackgroundRule);
+            mainBackground = mainBackground.Update(anyElement, true, ResultBitmapPaint, backgroundColor, ResultBitmapPadding, false, ResultBitmapStrokePaint, textColor, out var mainBackgroundRule);
 
             // Only elements whose state is "Hovered" pass this check, which limits the hover
             // colors to the element under the pointer.
@@ -264,9 +264,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             };
 
             var hoverForeground = HoverForegroundSetters;
-            hoverForeground = hoverForeground.Update(hoveredElement, true, __v_P4LnvOLf9pmPHc1wNa4TBq, hoverTextColor, hoverHintColor, sizes, true, __v_F2RNV81WV6JMJ4iR1Cvj9h, hoverTextColor, out var hoverForegroundRule);
+            hoverForeground = hoverForeground.Update(hoveredElement, true, OutputBitmapPaint, hoverTextColor, hoverHintColor, sizes, true, OutputBitmapStrokePaint, hoverTextColor, out var hoverForegroundRule);
             var hoverBackground = HoverBackgroundSetters;
-            hoverBackground = hoverBackground.Update(hoveredElement, true, __v_BNcZRYDgbkzNXeHXVZ1txT, hoverBackgroundColor, __v_BTW73S9xtBMLlzTo2viloc, false, __v_LeLpiUbYf3KQS5krJkYTWk, hoverTextColor, out var hoverBackgroundRule);
+            hoverBackground = hoverBackground.Update(hoveredElement, true, BlackWhiteMapPaint, hoverBackgroundColor, BlackWhiteMapPadding, false, BlackWhiteMapStrokePaint, hoverTextColor, out var hoverBackgroundRule);
 
             // "DIRECTIONAL" toggle
             var directionalHoverable = PrimaryHoverable;
@@ -286,19 +286,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var toggleState = VL.AppServices.CompilationHelper.Restore<ToggleState>(directionalCache.State, nodeContext);
                 if (toggleState is null)
                 {
-                    toggleState = new ToggleState { __pin_group_Style_Rule_In_QAQO4UPdqVDO1LO8Xo6Mt1 = null, __pin_group_Component_In_NsvgLLdRzDXPkAdnPVD8pl = null };
+                    toggleState = new ToggleState { StyleRules = null, ToggleComponents = null };
                     toggleState.Toggle = ToggleWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NsmrEApVqTIFcTacWOZ9qn"));
                     toggleState.Style = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QALD8BCruWEA0SM6Sh8Bq9"));
                 }
                 var toggle = toggleState.Toggle;
-                toggle = toggle.SetPositionSize(__slot_UujmoR0z9sjPMQsUIrY7IM, __v_DLKQ5T7cGB7LZb8OLHNIxU, __v_RfUUApdyQQCNShVV8bJUuN);
+                toggle = toggle.SetPositionSize(OutputBitmapPosition, OutputBitmapSize, OutputBitmapAnchor);
                 toggle = toggle.SetDisplayText("DIRECTIONAL");
                 toggle = toggle.SetValue(directionalOn, update, false);
                 var toggleStyle = toggleState.Style;
                 // The DIRECTIONAL toggle gets foreground, background, hover foreground and hover
                 // background rules in that order. NOISE and PREVIEW put background before
                 // foreground.
-                var toggleRuleBuilder = CollectionBuilders.GetBuilder(toggleState.__pin_group_Style_Rule_In_QAQO4UPdqVDO1LO8Xo6Mt1, 4);
+                var toggleRuleBuilder = CollectionBuilders.GetBuilder(toggleState.StyleRules, 4);
                 toggleRuleBuilder.Add(mainForegroundRule);
                 toggleRuleBuilder.Add(mainBackgroundRule);
                 toggleRuleBuilder.Add(hoverForegroundRule);
@@ -306,7 +306,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var toggleRules = toggleRuleBuilder.Commit();
                 toggleStyle = toggleStyle.SetStyleRules(toggleRules);
                 toggleStyle = toggleStyle.GetComponent(out var toggleStyleComponent);
-                var toggleComponentBuilder = CollectionBuilders.GetBuilder(toggleState.__pin_group_Component_In_NsvgLLdRzDXPkAdnPVD8pl, 2);
+                var toggleComponentBuilder = CollectionBuilders.GetBuilder(toggleState.ToggleComponents, 2);
                 toggleComponentBuilder.Add(toggleStyleComponent);
                 toggleComponentBuilder.Add(directionalHoverable);
                 var toggleComponents = toggleComponentBuilder.Commit();
@@ -317,14 +317,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // exact-1 test on the next call, so the state survives a round trip through the
                 // tuple.
                 BooleanOps.ToFloat32(toggleValue, out var toggleFloat);
-                if (!nodeContext.IsImmutable || !(Same(toggle, toggleState.Toggle) && Same(toggleRules, toggleState.__pin_group_Style_Rule_In_QAQO4UPdqVDO1LO8Xo6Mt1) && Same(toggleStyle, toggleState.Style) && Same(toggleComponents, toggleState.__pin_group_Component_In_NsvgLLdRzDXPkAdnPVD8pl)))
+                if (!nodeContext.IsImmutable || !(Same(toggle, toggleState.Toggle) && Same(toggleRules, toggleState.StyleRules) && Same(toggleStyle, toggleState.Style) && Same(toggleComponents, toggleState.ToggleComponents)))
                 {
                     if (nodeContext.IsImmutable)
                         toggleState = new ToggleState(toggleState);
                     toggleState.Toggle = toggle;
-                    toggleState.__pin_group_Style_Rule_In_QAQO4UPdqVDO1LO8Xo6Mt1 = toggleRules;
+                    toggleState.StyleRules = toggleRules;
                     toggleState.Style = toggleStyle;
-                    toggleState.__pin_group_Component_In_NsvgLLdRzDXPkAdnPVD8pl = toggleComponents;
+                    toggleState.ToggleComponents = toggleComponents;
                 }
                 directionalOutputs = (toggleElement, toggleFloat);
                 directionalCache = directionalCache.Update(directionalInputs, nodeContext.IsImmutable, disposeCachedOutputs, toggleState, directionalOutputs);
@@ -350,36 +350,36 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var vectorState = VL.AppServices.CompilationHelper.Restore<PrimaryVector3DState>(primaryCache.State, nodeContext);
                 if (vectorState is null)
                 {
-                    vectorState = new PrimaryVector3DState { __pin_group_Style_Rule_In_MtwjmTbIhbnLE19XtrzIxG = null, __pin_group_Component_In_UK2aTA5gpqjL6OxuYQjed5 = null };
-                    vectorState.__p_UK2aTA5gpqjL6OxuYQjed5 = Vector3DWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UK2eDN1kragE7AncMHaoq0"));
+                    vectorState = new PrimaryVector3DState { StyleRules = null, Vector3DComponents = null };
+                    vectorState.Vector3D = Vector3DWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UK2eDN1kragE7AncMHaoq0"));
                     vectorState.Style = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MtwsbInSiaxSA59OczkMyA"));
                 }
-                var vector = vectorState.__p_UK2aTA5gpqjL6OxuYQjed5;
-                vector = vector.SetBounds(__v_P8Gdff9UvxXLw3kn0Qy6pd, __slot_ARGhfgiQFeVPduGYIZsELF, __v_ToP8OTfripgPptxY05kDYV);
-                vector = vector.SetOrientation(__v_PHcaNt6W6T2LVBTzWgMh2l);
+                var vector = vectorState.Vector3D;
+                vector = vector.SetBounds(BlackWhiteMapExtent, BlackWhiteMapPosition, BlackWhiteMapAnchor);
+                vector = vector.SetOrientation(BlackWhiteMapOrientation);
                 vector = vector.SetValue(primaryVectorIn, Update_In, false);
                 var vectorStyle = vectorState.Style;
-                var vectorRuleBuilder = CollectionBuilders.GetBuilder(vectorState.__pin_group_Style_Rule_In_MtwjmTbIhbnLE19XtrzIxG, 2);
+                var vectorRuleBuilder = CollectionBuilders.GetBuilder(vectorState.StyleRules, 2);
                 vectorRuleBuilder.Add(VectorStyle_In);
                 vectorRuleBuilder.Add(TxtStyle_In);
                 var vectorRules = vectorRuleBuilder.Commit();
                 vectorStyle = vectorStyle.SetStyleRules(vectorRules);
                 vectorStyle = vectorStyle.GetComponent(out var vectorStyleComponent);
-                var vectorComponentBuilder = CollectionBuilders.GetBuilder(vectorState.__pin_group_Component_In_UK2aTA5gpqjL6OxuYQjed5, 2);
+                var vectorComponentBuilder = CollectionBuilders.GetBuilder(vectorState.Vector3DComponents, 2);
                 vectorComponentBuilder.Add(vectorStyleComponent);
                 vectorComponentBuilder.Add(primaryHoverable);
                 var vectorComponents = vectorComponentBuilder.Commit();
                 vector = vector.SetExternalComponents(vectorComponents);
                 vector = vector.GetWidget(out var vectorElement);
                 vector = vector.GetValue(out var vectorValue);
-                if (!nodeContext.IsImmutable || !(Same(vector, vectorState.__p_UK2aTA5gpqjL6OxuYQjed5) && Same(vectorRules, vectorState.__pin_group_Style_Rule_In_MtwjmTbIhbnLE19XtrzIxG) && Same(vectorStyle, vectorState.Style) && Same(vectorComponents, vectorState.__pin_group_Component_In_UK2aTA5gpqjL6OxuYQjed5)))
+                if (!nodeContext.IsImmutable || !(Same(vector, vectorState.Vector3D) && Same(vectorRules, vectorState.StyleRules) && Same(vectorStyle, vectorState.Style) && Same(vectorComponents, vectorState.Vector3DComponents)))
                 {
                     if (nodeContext.IsImmutable)
                         vectorState = new PrimaryVector3DState(vectorState);
-                    vectorState.__p_UK2aTA5gpqjL6OxuYQjed5 = vector;
-                    vectorState.__pin_group_Style_Rule_In_MtwjmTbIhbnLE19XtrzIxG = vectorRules;
+                    vectorState.Vector3D = vector;
+                    vectorState.StyleRules = vectorRules;
                     vectorState.Style = vectorStyle;
-                    vectorState.__pin_group_Component_In_UK2aTA5gpqjL6OxuYQjed5 = vectorComponents;
+                    vectorState.Vector3DComponents = vectorComponents;
                 }
                 primaryOutputs = (vectorElement, vectorValue);
                 primaryCache = primaryCache.Update(primaryInputs, nodeContext.IsImmutable, disposeCachedOutputs, vectorState, primaryOutputs);
@@ -404,36 +404,36 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var vectorState = VL.AppServices.CompilationHelper.Restore<SecondaryVector3DState>(secondaryCache.State, nodeContext);
                 if (vectorState is null)
                 {
-                    vectorState = new SecondaryVector3DState { __pin_group_Style_Rule_In_KFkx4enAPs4L8he8coHW9f = null, __pin_group_Component_In_URe5PHWW5BVLAmMBhTq5Rb = null };
+                    vectorState = new SecondaryVector3DState { StyleRules = null, Vector3DComponents = null };
                     vectorState.Vector3D = Vector3DWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "URs8TRTH8ACEVlMBaYj6Rk"));
                     vectorState.Style = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KFex7agESq4J1uj6bgXV7z"));
                 }
                 var vector = vectorState.Vector3D;
-                vector = vector.SetBounds(__v_MqUcBkAx0VrOl4YBUlOn5j, __slot_JbEeN7IpDluLyIzlY3M5PL, __v_PDKOGlafGbkPjkQ9pUf338);
-                vector = vector.SetOrientation(__v_LXQcDFBHlDCM0r98n7MEH5);
+                vector = vector.SetBounds(InspectorPanelSecondPosition, InspectorPanelPosition, InspectorPanelAnchor);
+                vector = vector.SetOrientation(InspectorPanelOrientation);
                 vector = vector.SetValue(secondaryVectorIn, Update_In, false);
                 var vectorStyle = vectorState.Style;
-                var vectorRuleBuilder = CollectionBuilders.GetBuilder(vectorState.__pin_group_Style_Rule_In_KFkx4enAPs4L8he8coHW9f, 2);
+                var vectorRuleBuilder = CollectionBuilders.GetBuilder(vectorState.StyleRules, 2);
                 vectorRuleBuilder.Add(VectorStyle_In);
                 vectorRuleBuilder.Add(TxtStyle_In);
                 var vectorRules = vectorRuleBuilder.Commit();
                 vectorStyle = vectorStyle.SetStyleRules(vectorRules);
                 vectorStyle = vectorStyle.GetComponent(out var vectorStyleComponent);
-                var vectorComponentBuilder = CollectionBuilders.GetBuilder(vectorState.__pin_group_Component_In_URe5PHWW5BVLAmMBhTq5Rb, 2);
+                var vectorComponentBuilder = CollectionBuilders.GetBuilder(vectorState.Vector3DComponents, 2);
                 vectorComponentBuilder.Add(vectorStyleComponent);
                 vectorComponentBuilder.Add(secondaryHoverable);
                 var vectorComponents = vectorComponentBuilder.Commit();
                 vector = vector.SetExternalComponents(vectorComponents);
                 vector = vector.GetWidget(out var vectorElement);
                 vector = vector.GetValue(out var vectorValue);
-                if (!nodeContext.IsImmutable || !(Same(vector, vectorState.Vector3D) && Same(vectorRules, vectorState.__pin_group_Style_Rule_In_KFkx4enAPs4L8he8coHW9f) && Same(vectorStyle, vectorState.Style) && Same(vectorComponents, vectorState.__pin_group_Component_In_URe5PHWW5BVLAmMBhTq5Rb)))
+                if (!nodeContext.IsImmutable || !(Same(vector, vectorState.Vector3D) && Same(vectorRules, vectorState.StyleRules) && Same(vectorStyle, vectorState.Style) && Same(vectorComponents, vectorState.Vector3DComponents)))
                 {
                     if (nodeContext.IsImmutable)
                         vectorState = new SecondaryVector3DState(vectorState);
                     vectorState.Vector3D = vector;
-                    vectorState.__pin_group_Style_Rule_In_KFkx4enAPs4L8he8coHW9f = vectorRules;
+                    vectorState.StyleRules = vectorRules;
                     vectorState.Style = vectorStyle;
-                    vectorState.__pin_group_Component_In_URe5PHWW5BVLAmMBhTq5Rb = vectorComponents;
+                    vectorState.Vector3DComponents = vectorComponents;
                 }
                 secondaryOutputs = (vectorElement, vectorValue);
                 secondaryCache = secondaryCache.Update(secondaryInputs, nodeContext.IsImmutable, disposeCachedOutputs, vectorState, secondaryOutputs);
@@ -466,7 +466,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var slidersState = VL.AppServices.CompilationHelper.Restore<SlidersState>(slidersCache.State, nodeContext);
                 if (slidersState is null)
                 {
-                    slidersState = new SlidersState { __pin_group_Style_Rule_In_GkLsy2hq0lBN2LducjLNU1 = null, __pin_group_Component_In_DMoXyYS2HkHOtYcGxEdBFV = null, __pin_group_Style_Rule_In_FXVox6viwPEPkEzP65D9dR = null, __pin_group_Component_In_BBYLzivmltVPnhLgUOnlnj = null, __pin_group_Style_Rule_In_Jzsgj5MIJlHNVh2fmEbUeu = null, __pin_group_Component_In_Jj3jdHIGrrGQB0Mm4RJyP7 = null, __pin_group_Input_In_Hr97PH7vu1oL9lca1bCM2d = null };
+                    slidersState = new SlidersState { FirstStyleRules = null, FirstSliderComponents = null, SecondStyleRules = null, SecondSliderComponents = null, ThirdStyleRules = null, ThirdSliderComponents = null, GroupInputs = null };
                     slidersState.FirstStyle = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GkJnu6wu5tPS3StqypGTD5"));
                     slidersState.FirstSlider = SliderWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DMfNlZS5QvMMnCrRaApWET"));
                     slidersState.SecondSlider = SliderWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BBYLzivmltVPnhLgUOnlnj"));
@@ -477,18 +477,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 }
 
                 var firstStyle = slidersState.FirstStyle;
-                var firstRuleBuilder = CollectionBuilders.GetBuilder(slidersState.__pin_group_Style_Rule_In_GkLsy2hq0lBN2LducjLNU1, 2);
+                var firstRuleBuilder = CollectionBuilders.GetBuilder(slidersState.FirstStyleRules, 2);
                 firstRuleBuilder.Add(ButonStyle_In);
                 firstRuleBuilder.Add(TxtStyle_In);
                 var firstRules = firstRuleBuilder.Commit();
                 firstStyle = firstStyle.SetStyleRules(firstRules);
                 firstStyle = firstStyle.GetComponent(out var firstStyleComponent);
                 var firstSlider = slidersState.FirstSlider;
-                firstSlider = firstSlider.SetPositionSize(__v_R7VuXl5shKPOXmw1doQS2X, __v_EO5c38eR0LxMQtIF25JFio, __v_Gg1A2Id7MXMNOkoNsX6sRK);
+                firstSlider = firstSlider.SetPositionSize(LeftGridPosition, LeftGridSize, LeftGridAnchor);
                 // Slider values map X to the first slider, Y to the second and Z to the third.
                 Vector3Ops.Vector_Split(sliderValuesIn, out var sliderX, out var sliderY, out var sliderZ);
                 firstSlider = firstSlider.SetValue(sliderX, Update_In, false);
-                var firstComponentBuilder = CollectionBuilders.GetBuilder(slidersState.__pin_group_Component_In_DMoXyYS2HkHOtYcGxEdBFV, 2);
+                var firstComponentBuilder = CollectionBuilders.GetBuilder(slidersState.FirstSliderComponents, 2);
                 firstComponentBuilder.Add(firstStyleComponent);
                 firstComponentBuilder.Add(firstSliderHoverable);
                 var firstComponents = firstComponentBuilder.Commit();
@@ -497,16 +497,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 firstSlider = firstSlider.GetValue(out var firstSliderValue);
 
                 var secondSlider = slidersState.SecondSlider;
-                secondSlider = secondSlider.SetPositionSize(__v_G5dIOEjyvgtQFYiQMYPZc4, __v_CbwnUkPLNOaPbFo3bvl7te, __v_I8Xy5HfHurUPqP28DDhWwa);
+                secondSlider = secondSlider.SetPositionSize(RightGridPosition, RightGridSize, RightGridAnchor);
                 secondSlider = secondSlider.SetValue(sliderY, Update_In, false);
                 var secondStyle = slidersState.SecondStyle;
-                var secondRuleBuilder = CollectionBuilders.GetBuilder(slidersState.__pin_group_Style_Rule_In_FXVox6viwPEPkEzP65D9dR, 2);
+                var secondRuleBuilder = CollectionBuilders.GetBuilder(slidersState.SecondStyleRules, 2);
                 secondRuleBuilder.Add(VectorStyle_In);
                 secondRuleBuilder.Add(TxtStyle_In);
                 var secondRules = secondRuleBuilder.Commit();
                 secondStyle = secondStyle.SetStyleRules(secondRules);
                 secondStyle = secondStyle.GetComponent(out var secondStyleComponent);
-                var secondComponentBuilder = CollectionBuilders.GetBuilder(slidersState.__pin_group_Component_In_BBYLzivmltVPnhLgUOnlnj, 2);
+                var secondComponentBuilder = CollectionBuilders.GetBuilder(slidersState.SecondSliderComponents, 2);
                 secondComponentBuilder.Add(secondStyleComponent);
                 secondComponentBuilder.Add(secondSliderHoverable);
                 var secondComponents = secondComponentBuilder.Commit();
@@ -517,13 +517,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var thirdSlider = slidersState.ThirdSlider;
                 thirdSlider = thirdSlider.SetValue(sliderZ, Update_In, false);
                 var thirdStyle = slidersState.ThirdStyle;
-                var thirdRuleBuilder = CollectionBuilders.GetBuilder(slidersState.__pin_group_Style_Rule_In_Jzsgj5MIJlHNVh2fmEbUeu, 2);
+                var thirdRuleBuilder = CollectionBuilders.GetBuilder(slidersState.ThirdStyleRules, 2);
                 thirdRuleBuilder.Add(VectorStyle_In);
                 thirdRuleBuilder.Add(TxtStyle_In);
                 var thirdRules = thirdRuleBuilder.Commit();
                 thirdStyle = thirdStyle.SetStyleRules(thirdRules);
                 thirdStyle = thirdStyle.GetComponent(out var thirdStyleComponent);
-                var thirdComponentBuilder = CollectionBuilders.GetBuilder(slidersState.__pin_group_Component_In_Jj3jdHIGrrGQB0Mm4RJyP7, 2);
+                var thirdComponentBuilder = CollectionBuilders.GetBuilder(slidersState.ThirdSliderComponents, 2);
                 thirdComponentBuilder.Add(thirdStyleComponent);
                 thirdComponentBuilder.Add(thirdSliderHoverable);
                 var thirdComponents = thirdComponentBuilder.Commit();
@@ -531,7 +531,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 thirdSlider = thirdSlider.GetValue(out var thirdSliderValue);
 
                 var placeholder = ElementumOps.CreateDefault();
-                var slidersInputBuilder = CollectionBuilders.GetBuilder(slidersState.__pin_group_Input_In_Hr97PH7vu1oL9lca1bCM2d, 3);
+                var slidersInputBuilder = CollectionBuilders.GetBuilder(slidersState.GroupInputs, 3);
                 slidersInputBuilder.Add(firstSliderElement);
                 slidersInputBuilder.Add(secondSliderElement);
                 slidersInputBuilder.Add(placeholder);
@@ -544,23 +544,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // order. For example, sliders at 0.2, 0.5 and 0.9 give (0.2, 0.5, 0.9).
                 Vector3Ops.Vector_Join(firstSliderValue, secondSliderValue, thirdSliderValue, out var slidersVector);
 
-                if (!nodeContext.IsImmutable || !(Same(firstRules, slidersState.__pin_group_Style_Rule_In_GkLsy2hq0lBN2LducjLNU1) && Same(firstStyle, slidersState.FirstStyle) && Same(firstSlider, slidersState.FirstSlider) && Same(firstComponents, slidersState.__pin_group_Component_In_DMoXyYS2HkHOtYcGxEdBFV) && Same(secondSlider, slidersState.SecondSlider) && Same(secondRules, slidersState.__pin_group_Style_Rule_In_FXVox6viwPEPkEzP65D9dR) && Same(secondStyle, slidersState.SecondStyle) && Same(secondComponents, slidersState.__pin_group_Component_In_BBYLzivmltVPnhLgUOnlnj) && Same(thirdSlider, slidersState.ThirdSlider) && Same(thirdRules, slidersState.__pin_group_Style_Rule_In_Jzsgj5MIJlHNVh2fmEbUeu) && Same(thirdStyle, slidersState.ThirdStyle) && Same(thirdComponents, slidersState.__pin_group_Component_In_Jj3jdHIGrrGQB0Mm4RJyP7) && Same(slidersInput, slidersState.__pin_group_Input_In_Hr97PH7vu1oL9lca1bCM2d) && Same(slidersGroup, slidersState.Group)))
+                if (!nodeContext.IsImmutable || !(Same(firstRules, slidersState.FirstStyleRules) && Same(firstStyle, slidersState.FirstStyle) && Same(firstSlider, slidersState.FirstSlider) && Same(firstComponents, slidersState.FirstSliderComponents) && Same(secondSlider, slidersState.SecondSlider) && Same(secondRules, slidersState.SecondStyleRules) && Same(secondStyle, slidersState.SecondStyle) && Same(secondComponents, slidersState.SecondSliderComponents) && Same(thirdSlider, slidersState.ThirdSlider) && Same(thirdRules, slidersState.ThirdStyleRules) && Same(thirdStyle, slidersState.ThirdStyle) && Same(thirdComponents, slidersState.ThirdSliderComponents) && Same(slidersInput, slidersState.GroupInputs) && Same(slidersGroup, slidersState.Group)))
                 {
                     if (nodeContext.IsImmutable)
                         slidersState = new SlidersState(slidersState);
-                    slidersState.__pin_group_Style_Rule_In_GkLsy2hq0lBN2LducjLNU1 = firstRules;
+                    slidersState.FirstStyleRules = firstRules;
                     slidersState.FirstStyle = firstStyle;
                     slidersState.FirstSlider = firstSlider;
-                    slidersState.__pin_group_Component_In_DMoXyYS2HkHOtYcGxEdBFV = firstComponents;
+                    slidersState.FirstSliderComponents = firstComponents;
                     slidersState.SecondSlider = secondSlider;
-                    slidersState.__pin_group_Style_Rule_In_FXVox6viwPEPkEzP65D9dR = secondRules;
+                    slidersState.SecondStyleRules = secondRules;
                     slidersState.SecondStyle = secondStyle;
-                    slidersState.__pin_group_Component_In_BBYLzivmltVPnhLgUOnlnj = secondComponents;
+                    slidersState.SecondSliderComponents = secondComponents;
                     slidersState.ThirdSlider = thirdSlider;
-                    slidersState.__pin_group_Style_Rule_In_Jzsgj5MIJlHNVh2fmEbUeu = thirdRules;
+                    slidersState.ThirdStyleRules = thirdRules;
                     slidersState.ThirdStyle = thirdStyle;
-                    slidersState.__pin_group_Component_In_Jj3jdHIGrrGQB0Mm4RJyP7 = thirdComponents;
-                    slidersState.__pin_group_Input_In_Hr97PH7vu1oL9lca1bCM2d = slidersInput;
+                    slidersState.ThirdSliderComponents = thirdComponents;
+                    slidersState.GroupInputs = slidersInput;
                     slidersState.Group = slidersGroup;
                 }
                 slidersOutputs = (slidersGroupElement, slidersVector);
@@ -595,59 +595,59 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     if (!styleSetIterator.MoveNext(out StyleSetState setState))
                     {
-                        setState = new StyleSetState { __pin_group_Style_Rule_In_GZ7CufL1UBSLx67cQS1LwM = null, __pin_group_Style_Rule_In_JbAOKV6TcQQMmmaxX3s89B = null, __pin_group_Style_Rule_In_FVioPUQ49HeOdLUOWSvcua = null, __pin_group_Style_Rule_In_UtFS7yBkiJjOz9OiYxVNaU = null };
+                        setState = new StyleSetState { FirstStyleRules = null, SecondStyleRules = null, ThirdStyleRules = null, FourthStyleRules = null };
                         styleSetIterator.Add(setState);
                         setState.FirstStyle = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GZ9AkdJ2NUWMy99bPW1VaR"));
-                        setState.__p_JbAOKV6TcQQMmmaxX3s89B = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JbYAPZ4ZeIHQfgjhF5b02B"));
+                        setState.SecondStyle = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JbYAPZ4ZeIHQfgjhF5b02B"));
                         setState.ThirdStyle = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FVaoAKE96RtClAGOBYpnoj"));
                         setState.FourthStyle = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UtIH0aTjqKgKl5LhEbPFcO"));
                     }
                     var firstStyle = setState.FirstStyle;
-                    var firstRuleBuilder = CollectionBuilders.GetBuilder(setState.__pin_group_Style_Rule_In_GZ7CufL1UBSLx67cQS1LwM, 2);
+                    var firstRuleBuilder = CollectionBuilders.GetBuilder(setState.FirstStyleRules, 2);
                     firstRuleBuilder.Add(ButonStyle_In);
                     firstRuleBuilder.Add(TxtStyle_In);
                     var firstRules = firstRuleBuilder.Commit();
                     firstStyle = firstStyle.SetStyleRules(firstRules);
                     firstStyle = firstStyle.GetComponent(out var firstComponent);
 
-                    var secondStyle = setState.__p_JbAOKV6TcQQMmmaxX3s89B;
-                    var secondRuleBuilder = CollectionBuilders.GetBuilder(setState.__pin_group_Style_Rule_In_JbAOKV6TcQQMmmaxX3s89B, 3);
+                    var secondStyle = setState.SecondStyle;
+                    var secondRuleBuilder = CollectionBuilders.GetBuilder(setState.SecondStyleRules, 3);
                     secondRuleBuilder.Add(ButonStyle_In);
                     secondRuleBuilder.Add(TxtStyle_In);
-                    secondRuleBuilder.Add(__v_HvxmgsbhClgPF4dVmiCgXv);
+                    secondRuleBuilder.Add(StyleRule3A);
                     var secondRules = secondRuleBuilder.Commit();
                     secondStyle = secondStyle.SetStyleRules(secondRules);
                     secondStyle = secondStyle.GetComponent(out var secondComponent);
 
                     var thirdStyle = setState.ThirdStyle;
-                    var thirdRuleBuilder = CollectionBuilders.GetBuilder(setState.__pin_group_Style_Rule_In_FVioPUQ49HeOdLUOWSvcua, 3);
+                    var thirdRuleBuilder = CollectionBuilders.GetBuilder(setState.ThirdStyleRules, 3);
                     thirdRuleBuilder.Add(ButonStyle_In);
                     thirdRuleBuilder.Add(TxtStyle_In);
-                    thirdRuleBuilder.Add(__v_JlrAjBVOZq8MpJklW585Fy);
+                    thirdRuleBuilder.Add(StyleRule3B);
                     var thirdRules = thirdRuleBuilder.Commit();
                     thirdStyle = thirdStyle.SetStyleRules(thirdRules);
                     thirdStyle = thirdStyle.GetComponent(out var thirdComponent);
 
                     var fourthStyle = setState.FourthStyle;
-                    var fourthRuleBuilder = CollectionBuilders.GetBuilder(setState.__pin_group_Style_Rule_In_UtFS7yBkiJjOz9OiYxVNaU, 3);
+                    var fourthRuleBuilder = CollectionBuilders.GetBuilder(setState.FourthStyleRules, 3);
                     fourthRuleBuilder.Add(TxtStyle_In);
-                    fourthRuleBuilder.Add(__v_E113ODmwGbePWgCqpfEv5O);
+                    fourthRuleBuilder.Add(StyleRule2);
                     fourthRuleBuilder.Add(ButonStyle_In);
                     var fourthRules = fourthRuleBuilder.Commit();
                     fourthStyle = fourthStyle.SetStyleRules(fourthRules);
                     fourthStyle = fourthStyle.GetComponent(out var fourthComponent);
 
-                    if (!nodeContext.IsImmutable || !(Same(firstRules, setState.__pin_group_Style_Rule_In_GZ7CufL1UBSLx67cQS1LwM) && Same(firstStyle, setState.FirstStyle) && Same(secondRules, setState.__pin_group_Style_Rule_In_JbAOKV6TcQQMmmaxX3s89B) && Same(secondStyle, setState.__p_JbAOKV6TcQQMmmaxX3s89B) && Same(thirdRules, setState.__pin_group_Style_Rule_In_FVioPUQ49HeOdLUOWSvcua) && Same(thirdStyle, setState.ThirdStyle) && Same(fourthRules, setState.__pin_group_Style_Rule_In_UtFS7yBkiJjOz9OiYxVNaU) && Same(fourthStyle, setState.FourthStyle)))
+                    if (!nodeContext.IsImmutable || !(Same(firstRules, setState.FirstStyleRules) && Same(firstStyle, setState.FirstStyle) && Same(secondRules, setState.SecondStyleRules) && Same(secondStyle, setState.SecondStyle) && Same(thirdRules, setState.ThirdStyleRules) && Same(thirdStyle, setState.ThirdStyle) && Same(fourthRules, setState.FourthStyleRules) && Same(fourthStyle, setState.FourthStyle)))
                     {
                         if (nodeContext.IsImmutable)
                             setState = new StyleSetState(setState);
-                        setState.__pin_group_Style_Rule_In_GZ7CufL1UBSLx67cQS1LwM = firstRules;
+                        setState.FirstStyleRules = firstRules;
                         setState.FirstStyle = firstStyle;
-                        setState.__pin_group_Style_Rule_In_JbAOKV6TcQQMmmaxX3s89B = secondRules;
-                        setState.__p_JbAOKV6TcQQMmmaxX3s89B = secondStyle;
-                        setState.__pin_group_Style_Rule_In_FVioPUQ49HeOdLUOWSvcua = thirdRules;
+                        setState.SecondStyleRules = secondRules;
+                        setState.SecondStyle = secondStyle;
+                        setState.ThirdStyleRules = thirdRules;
                         setState.ThirdStyle = thirdStyle;
-                        setState.__pin_group_Style_Rule_In_UtFS7yBkiJjOz9OiYxVNaU = fourthRules;
+                        setState.FourthStyleRules = fourthRules;
                         setState.FourthStyle = fourthStyle;
                     }
                     styleSetIterator.Update(setState);
@@ -685,17 +685,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     labelState.ThirdLabel = TextLabel.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MJYGYYFZZaPP1LgasruBYI"));
                 }
                 var firstLabel = labelState.FirstLabel;
-                firstLabel = firstLabel.SetPositionSize(__v_UbIrf3OgdO3NrQ9ouD0wIV, labelSize);
+                firstLabel = firstLabel.SetPositionSize(FrostedGridPosition, labelSize);
                 firstLabel = firstLabel.SetText("DIRECTION");
                 firstLabel = firstLabel.SetExternalComponents(secondaryChildren);
                 firstLabel = firstLabel.GetWidget(out var firstLabelWidget);
                 var secondLabel = labelState.SecondLabel;
-                secondLabel = secondLabel.SetPositionSize(__v_VMSkJKxcHYyN0MZShZy38V, labelSize);
+                secondLabel = secondLabel.SetPositionSize(TeapotGridPosition, labelSize);
                 secondLabel = secondLabel.SetText("FREQUENCY");
                 secondLabel = secondLabel.SetExternalComponents(tertiaryChildren);
                 secondLabel = secondLabel.GetWidget(out var secondLabelWidget);
                 var thirdLabel = labelState.ThirdLabel;
-                thirdLabel = thirdLabel.SetPositionSize(__v_Rncmf7wMl0ZL80mblmlzok, labelSize);
+                thirdLabel = thirdLabel.SetPositionSize(BottomGridPosition, labelSize);
                 thirdLabel = thirdLabel.SetText("MASS");
                 thirdLabel = thirdLabel.SetExternalComponents(quaternaryChildren);
                 thirdLabel = thirdLabel.GetWidget(out var thirdLabelWidget);
@@ -734,19 +734,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var noiseOutputs = noiseCache.Outputs;
             if (noiseForce || noiseCache.InputsChanged(noiseInputs))
             {
-                var toggleState = VL.AppServices.CompilationHelper.Restore<__TiqmVRaux2cOUBbDJ1t0bz>(noiseCache.State, nodeContext);
+                var toggleState = VL.AppServices.CompilationHelper.Restore<ToggleBindingOne>(noiseCache.State, nodeContext);
                 if (toggleState is null)
                 {
-                    toggleState = new __TiqmVRaux2cOUBbDJ1t0bz { __pin_group_Style_Rule_In_M4T4JXPwEOFNvgZzGgysqu = null, __pin_group_Component_In_HFGNhn8gmATNzpFOpcXDla = null };
+                    toggleState = new ToggleBindingOne { StyleRules = null, Components = null };
                     toggleState.Toggle = ToggleWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HFCIve5zdSPNfyCQggEJci"));
                     toggleState.Style = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "M4T4UDTnKYORjcWaGyiraw"));
                 }
                 var toggle = toggleState.Toggle;
-                toggle = toggle.SetPositionSize(__v_AyBVyOuqUt8O1kNV4mEnSl, __v_V2Bx0DKYh45OQ9TbBsUHwH, __v_B8fufWlNhT9OWCbqX4xLGl);
+                toggle = toggle.SetPositionSize(BottomGridSecondPosition, BottomGridSize, BottomGridAnchor);
                 toggle = toggle.SetDisplayText("NOISE");
                 toggle = toggle.SetValue(noiseOn, update, false);
                 var toggleStyle = toggleState.Style;
-                var toggleRuleBuilder = CollectionBuilders.GetBuilder(toggleState.__pin_group_Style_Rule_In_M4T4JXPwEOFNvgZzGgysqu, 4);
+                var toggleRuleBuilder = CollectionBuilders.GetBuilder(toggleState.StyleRules, 4);
                 toggleRuleBuilder.Add(mainBackgroundRule);
                 toggleRuleBuilder.Add(mainForegroundRule);
                 toggleRuleBuilder.Add(hoverForegroundRule);
@@ -754,7 +754,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var toggleRules = toggleRuleBuilder.Commit();
                 toggleStyle = toggleStyle.SetStyleRules(toggleRules);
                 toggleStyle = toggleStyle.GetComponent(out var toggleStyleComponent);
-                var toggleComponentBuilder = CollectionBuilders.GetBuilder(toggleState.__pin_group_Component_In_HFGNhn8gmATNzpFOpcXDla, 2);
+                var toggleComponentBuilder = CollectionBuilders.GetBuilder(toggleState.Components, 2);
                 toggleComponentBuilder.Add(toggleStyleComponent);
                 toggleComponentBuilder.Add(noiseHoverable);
                 var toggleComponents = toggleComponentBuilder.Commit();
@@ -762,14 +762,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 toggle = toggle.GetOutput(out var toggleElement);
                 toggle = toggle.GetValue(out var toggleValue);
                 BooleanOps.ToFloat32(toggleValue, out var toggleFloat);
-                if (!nodeContext.IsImmutable || !(Same(toggle, toggleState.Toggle) && Same(toggleRules, toggleState.__pin_group_Style_Rule_In_M4T4JXPwEOFNvgZzGgysqu) && Same(toggleStyle, toggleState.Style) && Same(toggleComponents, toggleState.__pin_group_Component_In_HFGNhn8gmATNzpFOpcXDla)))
+                if (!nodeContext.IsImmutable || !(Same(toggle, toggleState.Toggle) && Same(toggleRules, toggleState.StyleRules) && Same(toggleStyle, toggleState.Style) && Same(toggleComponents, toggleState.Components)))
                 {
                     if (nodeContext.IsImmutable)
-                        toggleState = new __TiqmVRaux2cOUBbDJ1t0bz(toggleState);
+                        toggleState = new ToggleBindingOne(toggleState);
                     toggleState.Toggle = toggle;
-                    toggleState.__pin_group_Style_Rule_In_M4T4JXPwEOFNvgZzGgysqu = toggleRules;
+                    toggleState.StyleRules = toggleRules;
                     toggleState.Style = toggleStyle;
-                    toggleState.__pin_group_Component_In_HFGNhn8gmATNzpFOpcXDla = toggleComponents;
+                    toggleState.Components = toggleComponents;
                 }
                 noiseOutputs = (toggleElement, toggleFloat);
                 noiseCache = noiseCache.Update(noiseInputs, nodeContext.IsImmutable, disposeCachedOutputs, toggleState, noiseOutputs);
@@ -797,16 +797,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var toggleState = VL.AppServices.CompilationHelper.Restore<ToggleBindingTwo>(previewCache.State, nodeContext);
                 if (toggleState is null)
                 {
-                    toggleState = new ToggleBindingTwo { __pin_group_Style_Rule_In_Jwtld3JT4fRMpT53kzzlGZ = null, __pin_group_Component_In_FQc1dxpQo5iMJBIdYHk0eH = null };
+                    toggleState = new ToggleBindingTwo { StyleRules = null, Components = null };
                     toggleState.Toggle = ToggleWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FQi1anmBe6lANKWvLRw7mA"));
                     toggleState.Style = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Jwjft9LV0wIUcA23snkbNH"));
                 }
                 var toggle = toggleState.Toggle;
-                toggle = toggle.SetPositionSize(__v_IHZumJTsmrSOGJaQmOifLt, __v_C07dFD9HJI2OkgXoK7Limd, __v_Ghfup03nJqFMauOfUDqQTh);
+                toggle = toggle.SetPositionSize(GizmoViewPosition, GizmoViewSize, GizmoViewAnchor);
                 toggle = toggle.SetDisplayText("PREVIEW");
                 toggle = toggle.SetValue(previewOn, update, false);
                 var toggleStyle = toggleState.Style;
-                var toggleRuleBuilder = CollectionBuilders.GetBuilder(toggleState.__pin_group_Style_Rule_In_Jwtld3JT4fRMpT53kzzlGZ, 4);
+                var toggleRuleBuilder = CollectionBuilders.GetBuilder(toggleState.StyleRules, 4);
                 toggleRuleBuilder.Add(mainBackgroundRule);
                 toggleRuleBuilder.Add(mainForegroundRule);
                 toggleRuleBuilder.Add(hoverForegroundRule);
@@ -814,7 +814,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var toggleRules = toggleRuleBuilder.Commit();
                 toggleStyle = toggleStyle.SetStyleRules(toggleRules);
                 toggleStyle = toggleStyle.GetComponent(out var toggleStyleComponent);
-                var toggleComponentBuilder = CollectionBuilders.GetBuilder(toggleState.__pin_group_Component_In_FQc1dxpQo5iMJBIdYHk0eH, 2);
+                var toggleComponentBuilder = CollectionBuilders.GetBuilder(toggleState.Components, 2);
                 toggleComponentBuilder.Add(toggleStyleComponent);
                 toggleComponentBuilder.Add(previewHoverable);
                 var toggleComponents = toggleComponentBuilder.Commit();
@@ -822,14 +822,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 toggle = toggle.GetOutput(out var toggleElement);
                 toggle = toggle.GetValue(out var toggleValue);
                 BooleanOps.ToFloat32(toggleValue, out var toggleFloat);
-                if (!nodeContext.IsImmutable || !(Same(toggle, toggleState.Toggle) && Same(toggleRules, toggleState.__pin_group_Style_Rule_In_Jwtld3JT4fRMpT53kzzlGZ) && Same(toggleStyle, toggleState.Style) && Same(toggleComponents, toggleState.__pin_group_Component_In_FQc1dxpQo5iMJBIdYHk0eH)))
+                if (!nodeContext.IsImmutable || !(Same(toggle, toggleState.Toggle) && Same(toggleRules, toggleState.StyleRules) && Same(toggleStyle, toggleState.Style) && Same(toggleComponents, toggleState.Components)))
                 {
                     if (nodeContext.IsImmutable)
                         toggleState = new ToggleBindingTwo(toggleState);
                     toggleState.Toggle = toggle;
-                    toggleState.__pin_group_Style_Rule_In_Jwtld3JT4fRMpT53kzzlGZ = toggleRules;
+                    toggleState.StyleRules = toggleRules;
                     toggleState.Style = toggleStyle;
-                    toggleState.__pin_group_Component_In_FQc1dxpQo5iMJBIdYHk0eH = toggleComponents;
+                    toggleState.Components = toggleComponents;
                 }
                 previewOutputs = (toggleElement, toggleFloat);
                 previewCache = previewCache.Update(previewInputs, nodeContext.IsImmutable, disposeCachedOutputs, toggleState, previewOutputs);
@@ -842,7 +842,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var previewValue = previewOutputs.Item2;
 
             var textSetters = __p_Aogivmfhr4iPCovfwn9HrX;
-            textSetters = textSetters.Update(__v_L3yzuER8x9GMsjnaahaTyz, true, __v_DExQiVotaxIPcbEo1uhoN2, __v_SwuB3B8WY83OYV5ArU6rhl, 0.1f, __v_BRjwod5RBsyPs4XrVZWNWS, 1.5f, __v_HPhR7S33k1jLesmaYWIRN3, __v_IxWp7Mvu0VfN1kJYeRRQqi, __v_UezBljlM1t3NGnRPa0MFXl, out var textRule);
+            textSetters = textSetters.Update(ElementSelector, true, TextFamilyName, TextStyle, 0.1f, TextColor, 1.5f, TextHorizontalAlignment, TextVerticalAlignment, TextPadding, out var textRule);
 
             // Amount slider
             var amountHoverable = DenaryHoverable;
@@ -857,17 +857,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var sliderState = VL.AppServices.CompilationHelper.Restore<SliderBinding>(amountCache.State, nodeContext);
                 if (sliderState is null)
                 {
-                    sliderState = new SliderBinding { __pin_group_Style_Rule_In_NVzyyxRuqO2MoYH5kwBXmC = null, __pin_group_Component_In_PfgRYNmfRoHN7gWrlwsNjX = null };
+                    sliderState = new SliderBinding { StyleRules = null, Components = null };
                     sliderState.Slider = SliderWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PfiOPOqkEhCH1xOibhtVoN"));
                     sliderState.Style = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NVuvwnVhtQ1UhTT8wvPOcN"));
                 }
                 var slider = sliderState.Slider;
-                slider = slider.SetPositionSize(__v_VZK8IQ8Win6PunDMLhkYAv, __v_Pe7tVFoxTkqMpRpzUU8W45, __v_DYnOKeCjO2wNFbVLSAW1xL);
+                slider = slider.SetPositionSize(HeaderPosition, HeaderSize, HeaderAnchor);
                 slider = slider.SetValue(amountIn, update, false);
                 var sliderStyle = sliderState.Style;
                 // The amount slider carries the four shared rules plus the text rule, hence a
                 // capacity of five.
-                var sliderRuleBuilder = CollectionBuilders.GetBuilder(sliderState.__pin_group_Style_Rule_In_NVzyyxRuqO2MoYH5kwBXmC, 5);
+                var sliderRuleBuilder = CollectionBuilders.GetBuilder(sliderState.StyleRules, 5);
                 sliderRuleBuilder.Add(mainForegroundRule);
                 sliderRuleBuilder.Add(mainBackgroundRule);
                 sliderRuleBuilder.Add(hoverForegroundRule);
@@ -876,21 +876,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var sliderRules = sliderRuleBuilder.Commit();
                 sliderStyle = sliderStyle.SetStyleRules(sliderRules);
                 sliderStyle = sliderStyle.GetComponent(out var sliderStyleComponent);
-                var sliderComponentBuilder = CollectionBuilders.GetBuilder(sliderState.__pin_group_Component_In_PfgRYNmfRoHN7gWrlwsNjX, 2);
+                var sliderComponentBuilder = CollectionBuilders.GetBuilder(sliderState.Components, 2);
                 sliderComponentBuilder.Add(sliderStyleComponent);
                 sliderComponentBuilder.Add(amountHoverable);
                 var sliderComponents = sliderComponentBuilder.Commit();
                 slider = slider.SetExternalComponents(sliderComponents);
                 slider = slider.GetWidget(out var sliderElement);
                 slider = slider.GetValue(out var sliderValue);
-                if (!nodeContext.IsImmutable || !(Same(slider, sliderState.Slider) && Same(sliderRules, sliderState.__pin_group_Style_Rule_In_NVzyyxRuqO2MoYH5kwBXmC) && Same(sliderStyle, sliderState.Style) && Same(sliderComponents, sliderState.__pin_group_Component_In_PfgRYNmfRoHN7gWrlwsNjX)))
+                if (!nodeContext.IsImmutable || !(Same(slider, sliderState.Slider) && Same(sliderRules, sliderState.StyleRules) && Same(sliderStyle, sliderState.Style) && Same(sliderComponents, sliderState.Components)))
                 {
                     if (nodeContext.IsImmutable)
                         sliderState = new SliderBinding(sliderState);
                     sliderState.Slider = slider;
-                    sliderState.__pin_group_Style_Rule_In_NVzyyxRuqO2MoYH5kwBXmC = sliderRules;
+                    sliderState.StyleRules = sliderRules;
                     sliderState.Style = sliderStyle;
-                    sliderState.__pin_group_Component_In_PfgRYNmfRoHN7gWrlwsNjX = sliderComponents;
+                    sliderState.Components = sliderComponents;
                 }
                 amountOutputs = (sliderElement, sliderValue);
                 amountCache = amountCache.Update(amountInputs, nodeContext.IsImmutable, disposeCachedOutputs, sliderState, amountOutputs);
@@ -915,18 +915,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (labelState is null)
                 {
                     labelState = new LabelBinding();
-                    labelState.__p_OKbd7gzy9STOkVs6JsyetL = TextLabel.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OKth2are3GDIuWo1FbdbaT"));
+                    labelState.Label = TextLabel.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OKth2are3GDIuWo1FbdbaT"));
                 }
-                var label = labelState.__p_OKbd7gzy9STOkVs6JsyetL;
-                label = label.SetPositionSize(__v_AmDUKOMQccIPHc0oLtznZE, labelSize);
+                var label = labelState.Label;
+                label = label.SetPositionSize(SelectorPosition, labelSize);
                 label = label.SetText("AMOUNT");
                 label = label.SetExternalComponents(quinaryChildren);
                 label = label.GetWidget(out var labelWidget);
-                if (!nodeContext.IsImmutable || !Same(label, labelState.__p_OKbd7gzy9STOkVs6JsyetL))
+                if (!nodeContext.IsImmutable || !Same(label, labelState.Label))
                 {
                     if (nodeContext.IsImmutable)
                         labelState = new LabelBinding(labelState);
-                    labelState.__p_OKbd7gzy9STOkVs6JsyetL = label;
+                    labelState.Label = label;
                 }
                 amountLabelOutputs = ValueTuple.Create(labelWidget);
                 amountLabelCache = amountLabelCache.Update(amountLabelInputs, nodeContext.IsImmutable, disposeCachedOutputs, labelState, amountLabelOutputs);
@@ -951,35 +951,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var valueState = VL.AppServices.CompilationHelper.Restore<ValueBinding>(valueCache.State, nodeContext);
                 if (valueState is null)
                 {
-                    valueState = new ValueBinding { __pin_group_Style_Rule_In_S8TsrtOpGOVMKltcSvjDFd = null, __pin_group_Component_In_G5rPaBYCdOaNyoQPnO49z5 = null };
+                    valueState = new ValueBinding { StyleRules = null, Components = null };
                     valueState.Value = ValueWidget.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "G5zUmVCOlZmScmWFjV72i1"));
                     valueState.Style = LocalStyle.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S8YlihDkIUOYBdwsTmeOUn"));
                 }
                 var value = valueState.Value;
-                value = value.SetPositionSize(__v_LBpidNYXleONMGhT7p7F2c, __v_N8BnZMLXPsvNNeF16UwVmI, __v_A5I9sptseg6LmzDt5iVKR2);
+                value = value.SetPositionSize(SecondHeaderPosition, SecondHeaderSize, SecondHeaderAnchor);
                 value = value.SetValue(numericValueIn, update, false);
                 var valueStyle = valueState.Style;
-                var valueRuleBuilder = CollectionBuilders.GetBuilder(valueState.__pin_group_Style_Rule_In_S8TsrtOpGOVMKltcSvjDFd, 2);
+                var valueRuleBuilder = CollectionBuilders.GetBuilder(valueState.StyleRules, 2);
                 valueRuleBuilder.Add(VectorStyle_In);
                 valueRuleBuilder.Add(TxtStyle_In);
                 var valueRules = valueRuleBuilder.Commit();
                 valueStyle = valueStyle.SetStyleRules(valueRules);
                 valueStyle = valueStyle.GetComponent(out var valueStyleComponent);
-                var valueComponentBuilder = CollectionBuilders.GetBuilder(valueState.__pin_group_Component_In_G5rPaBYCdOaNyoQPnO49z5, 2);
+                var valueComponentBuilder = CollectionBuilders.GetBuilder(valueState.Components, 2);
                 valueComponentBuilder.Add(valueStyleComponent);
                 valueComponentBuilder.Add(valueHoverable);
                 var valueComponents = valueComponentBuilder.Commit();
                 value = value.SetExternalComponents(valueComponents);
                 value = value.GetWidget(out var valueElement);
                 value = value.GetValue(out var valueNumber);
-                if (!nodeContext.IsImmutable || !(Same(value, valueState.Value) && Same(valueRules, valueState.__pin_group_Style_Rule_In_S8TsrtOpGOVMKltcSvjDFd) && Same(valueStyle, valueState.Style) && Same(valueComponents, valueState.__pin_group_Component_In_G5rPaBYCdOaNyoQPnO49z5)))
+                if (!nodeContext.IsImmutable || !(Same(value, valueState.Value) && Same(valueRules, valueState.StyleRules) && Same(valueStyle, valueState.Style) && Same(valueComponents, valueState.Components)))
                 {
                     if (nodeContext.IsImmutable)
                         valueState = new ValueBinding(valueState);
                     valueState.Value = value;
-                    valueState.__pin_group_Style_Rule_In_S8TsrtOpGOVMKltcSvjDFd = valueRules;
+                    valueState.StyleRules = valueRules;
                     valueState.Style = valueStyle;
-                    valueState.__pin_group_Component_In_G5rPaBYCdOaNyoQPnO49z5 = valueComponents;
+                    valueState.Components = valueComponents;
                 }
                 valueOutputs = (valueElement, valueNumber);
                 valueCache = valueCache.Update(valueInputs, nodeContext.IsImmutable, disposeCachedOutputs, valueState, valueOutputs);
@@ -1019,14 +1019,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Adding zero leaves the index equal to StartPose_In. With the default of 240 the
             // panel takes its position from the cell at zero-based index 240 of CellsPositions_In.
             Integer32Ops.OperatorPlus(startPose, 0, out var cellIndex);
-            SpreadOps.GetSlice(CellsPositions_In, __v_OGfHLf0SyadMS8UrPR85ZL, cellIndex, out var cellPosition);
+            SpreadOps.GetSlice(CellsPositions_In, OffsetDefaultValue, cellIndex, out var cellPosition);
             // The panel's position is the chosen cell position minus a fixed offset, and its size
             // is layerSize computed at the top of the method.
-            Vector2Ops.OperatorMinus(cellPosition, __v_HuhRMiUkp20LXybtGN4OiS, out var layerPosition);
-            layerGroup = layerGroup.SetPositionSize(layerPosition, layerSize, __v_G8562a54fsVLzKqgAA5PSa);
-            layerGroup = layerGroup.SetAlignmentWithinBounds(true, __v_JIcdCtuhTkPMwp3EngdtNp);
+            Vector2Ops.OperatorMinus(cellPosition, OffsetInput, out var layerPosition);
+            layerGroup = layerGroup.SetPositionSize(layerPosition, layerSize, OffsetAnchor);
+            layerGroup = layerGroup.SetAlignmentWithinBounds(true, OffsetAlignmentWithinBounds);
             layerGroup = layerGroup.SetPadding(padding);
-            layerGroup = layerGroup.SetHelper(false, __v_FTPoK8ab1C1Ou9Z8oot7TY, true);
+            layerGroup = layerGroup.SetHelper(false, HelperColor, true);
             layerGroup = layerGroup.GetElementum(out var layer);
 
             // Noise and preview go out as 0 or 1 and amount as the slider's value, in the same X,

@@ -25,29 +25,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool s = OnOpenInside;
             bool ao = Toggle1;
             bool @as = OnOpenInside;
-            bool by = __slot_C7pBfN10ZOuNwCdh17m4VZ;
+            bool by = Toggle2;
             bool @do = OnOpenInside;
-            bool fe = __slot_RsKcnIaFXLLOfSIWZipO2E;
+            bool fe = Toggle3;
             bool ff = OnOpenInside;
-            bool fg = __slot_IP3J59trAfqL6l5oYRUM3k;
-            string fh = __slot_SUVPlOk2CsDMOnRynYb6TE;
-            Stride.Core.Mathematics.Color4 fi = __slot_JrD3TVtBBL3P9MwlTDcYm0;
-            Stride.Core.Mathematics.Color4 fj = __slot_AqiBIOcVTM7NuxEip3kSzA;
-            Stride.Core.Mathematics.Color4 fk = __slot_G3xVjnIITBcLO4SotXEacT;
+            bool fg = Toggle4;
+            string fh = FxPrefix;
+            Stride.Core.Mathematics.Color4 fi = AccentColor;
+            Stride.Core.Mathematics.Color4 fj = TextColor;
+            Stride.Core.Mathematics.Color4 fk = ShadowColor;
             bool fl = OnOpenInside;
-            bool fm = __slot_Azd4ufSb7e1P69qWsPXztN;
+            bool fm = Toggle5;
             bool fn = OnOpenInside;
-            bool fo = __slot_KXCRwNHAqFeNInLi003mQI;
+            bool fo = Toggle6;
             // fp, fv, fy, ga, ge and gf all copy the Update field, which is assigned Update_In
             // only at the end of this method. As a result, the ON, ToPose, ToSize and ToRot
             // toggles, the radio group and the value widget get the Update flag from the previous
             // call. The three vector editors and the dropdown use Update_In directly.
             bool fp = Update;
-            Stride.Core.Mathematics.Color4 fq = __slot_IciF5wZ9NwNMT4sA8kBX9O;
+            Stride.Core.Mathematics.Color4 fq = AccentHoverColor;
             Stride.Core.Mathematics.Color4 fr = TextHoverColor;
             Stride.Core.Mathematics.Color4 fs = ShadowHoverColor;
             bool ft = OnOpenInside;
-            bool fu = __slot_R2suft0LWHwM5rstQmBKhb;
+            bool fu = Toggle7;
             bool fv = Update;
             bool fw = OnOpenInside;
             bool fx = Toggle8;
@@ -60,7 +60,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool ge = Update;
             bool gf = Update;
             float gg = ActiveObject;
-            VL.Lib.Collections.Spread<string> gh = __slot_URki1D9r4VBLTMNBIgIv0D;
+            VL.Lib.Collections.Spread<string> gh = DistributionModes;
             VL.Lib.Collections.Spread<float> gi = ZeroOffsets;
             _ = TupleTypeLabel;
             _ = OnOpenInside;
@@ -143,7 +143,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb ht = BackgroundSettersAlt;
             bool hu = true;
             _VL_Skia_.Graphics.Skia.SkiaPaint_R hv = FillPaint4;
-            VL.Lib.Collections.Spread<float> hw = __v_SsySgBGxIJ8PaxOy0dercD;
+            VL.Lib.Collections.Spread<float> hw = Padding2;
             bool hx = false;
             _VL_Skia_.Graphics.Skia.SkiaPaint_R hy = StrokePaint4;
             _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R hz;
@@ -372,8 +372,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     ou = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope()
                     {
-                        __pin_group_Style_Rule_In_Fg6xgHzcThMOUtt3ZckUyg = null,
-                        __pin_group_Component_In_Ipe2Ms9LIJHMjRPhbKlVSO = null
+                        StyleRules = null,
+                        Components = null
                     };
                     ou.Toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ipq5Ai7BAKHEvDKbdPcPJC"));
                     ou.Style = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Fg8eqJwjXoKHWoj5FahJsx"));
@@ -397,7 +397,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The builder is given the spread committed on the last rebuild, with room for the
                 // four rules. The order is foreground, background, then the two Hovered-gated
                 // rules.
-                pg = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(ou.__pin_group_Style_Rule_In_Fg6xgHzcThMOUtt3ZckUyg, 4);
+                pg = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(ou.StyleRules, 4);
                 pg.Add(he);
                 pg.Add(hl);
                 pg.Add(hs);
@@ -409,7 +409,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Attaching the hoverable to this toggle is what makes gk report hover over it at
                 // the top of the next call.
                 pj = gk;
-                pk = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(ou.__pin_group_Component_In_Ipe2Ms9LIJHMjRPhbKlVSO, 2);
+                pk = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(ou.Components, 2);
                 pk.Add(pi);
                 pk.Add(pj);
                 pl = pk.Commit();
@@ -425,24 +425,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope yv;
-                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(pb, ou.Toggle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ph, ou.__pin_group_Style_Rule_In_Fg6xgHzcThMOUtt3ZckUyg) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(pf, ou.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(pl, ou.__pin_group_Component_In_Ipe2Ms9LIJHMjRPhbKlVSO))
+                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(pb, ou.Toggle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(ph, ou.StyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(pf, ou.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(pl, ou.Components))
                         yv = ou;
                     else
                     {
                         yv = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope(ou);
                         yv.Toggle = pb;
-                        yv.__pin_group_Style_Rule_In_Fg6xgHzcThMOUtt3ZckUyg = ph;
+                        yv.StyleRules = ph;
                         yv.Style = pf;
-                        yv.__pin_group_Component_In_Ipe2Ms9LIJHMjRPhbKlVSO = pl;
+                        yv.Components = pl;
                     }
                     ou = yv;
                 }
                 else
                 {
                     ou.Toggle = pb;
-                    ou.__pin_group_Style_Rule_In_Fg6xgHzcThMOUtt3ZckUyg = ph;
+                    ou.StyleRules = ph;
                     ou.Style = pf;
-                    ou.__pin_group_Component_In_Ipe2Ms9LIJHMjRPhbKlVSO = pl;
+                    ou.Components = pl;
                 }
                 // New outputs are built only here. When the block is skipped, id keeps the value
                 // read from ib.Outputs before the branch.
@@ -494,16 +494,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     pr = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.Vector3DStyleScope()
                     {
-                        __pin_group_Style_Rule_In_F32T6XXoBcmOZr8a6hLSw8 = null,
-                        __pin_group_Component_In_BYYOWxgsSUuOeTSgVQy89c = null
+                        StyleRules = null,
+                        Components = null
                     };
                     pr.Vector3D = _VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BYHLXbtlDKiCfGIpIBd01j"));
                     pr.Style = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F31U9GKiTxlGTz3f6sJGt4"));
                 }
-                ps = __slot_DdsxIRVL7ENOz6Q5GSWOuY;
+                ps = FieldSize1;
                 pt = pr.Vector3D;
                 pu = Position1;
-                pv = __v_AxRDSjEzea2LY6Qh4gdxtX;
+                pv = Anchor2;
                 // Placed by Position1 with the stored size and anchor.
                 pt = pt.SetBounds(pu, ps, pv);
                 pw = Orientation1;
@@ -513,7 +513,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 py = pr.Style;
                 // Vector style first, then text style. The same pair and order is used by all
                 // three vector editors and the value field.
-                pz = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(pr.__pin_group_Style_Rule_In_F32T6XXoBcmOZr8a6hLSw8, 2);
+                pz = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(pr.StyleRules, 2);
                 pz.Add(VectorStyle_In);
                 pz.Add(TxtStyle_In);
                 qa = pz.Commit();
@@ -522,7 +522,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 qc = ig;
                 // The hoverable is attached to this editor, so ig reports hover over it on the
                 // next call.
-                qd = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(pr.__pin_group_Component_In_BYYOWxgsSUuOeTSgVQy89c, 2);
+                qd = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(pr.Components, 2);
                 qd.Add(qb);
                 qd.Add(qc);
                 qe = qd.Commit();
@@ -532,24 +532,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     EMUI_LDHTSrKEGhWOsHb6AC2VPl.Vector3DStyleScope yz;
-                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(pt, pr.Vector3D) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qa, pr.__pin_group_Style_Rule_In_F32T6XXoBcmOZr8a6hLSw8) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(py, pr.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(qe, pr.__pin_group_Component_In_BYYOWxgsSUuOeTSgVQy89c))
+                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(pt, pr.Vector3D) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qa, pr.StyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(py, pr.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(qe, pr.Components))
                         yz = pr;
                     else
                     {
                         yz = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.Vector3DStyleScope(pr);
                         yz.Vector3D = pt;
-                        yz.__pin_group_Style_Rule_In_F32T6XXoBcmOZr8a6hLSw8 = qa;
+                        yz.StyleRules = qa;
                         yz.Style = py;
-                        yz.__pin_group_Component_In_BYYOWxgsSUuOeTSgVQy89c = qe;
+                        yz.Components = qe;
                     }
                     pr = yz;
                 }
                 else
                 {
                     pr.Vector3D = pt;
-                    pr.__pin_group_Style_Rule_In_F32T6XXoBcmOZr8a6hLSw8 = qa;
+                    pr.StyleRules = qa;
                     pr.Style = py;
-                    pr.__pin_group_Component_In_BYYOWxgsSUuOeTSgVQy89c = qe;
+                    pr.Components = qe;
                 }
                 // The widget element goes into the layout list. The vector becomes item1 of the
                 // output tuple.
@@ -563,7 +563,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             io = dl.Item2;
             // The dropdown is not behind a cache. It is positioned, filled and read on every call.
             ip = DropdownWidget;
-            iq = __v_KmfsobFtau1Mr9URqC2ANG;
+            iq = Position2;
             ir = Size1;
             @is = TopLeftAnchor;
             ip = ip.SetPositionSize(iq, ir, @is);
@@ -616,8 +616,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         EMUI_LDHTSrKEGhWOsHb6AC2VPl.DualStyleScope zc = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.DualStyleScope()
                         {
-                            __pin_group_Style_Rule_In_RNUplihDSWuMApXuLIgqvh = null,
-                            __pin_group_Style_Rule_In_PF7D4FgxAQNNDlbpqV49Yb = null
+                            FirstStyleRules = null,
+                            SecondStyleRules = null
                         };
                         qk = zc;
                         jd.Add(zc);
@@ -625,7 +625,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         qk.SecondStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PF4F7AziFKHYWvnykY38Fc"));
                     }
                     ql = qk.FirstStyle;
-                    qm = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(qk.__pin_group_Style_Rule_In_RNUplihDSWuMApXuLIgqvh, 1);
+                    qm = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(qk.FirstStyleRules, 1);
                     // The first style carries only the text rule. Its component goes to the FX
                     // label.
                     qm.Add(TxtStyle_In);
@@ -635,7 +635,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     qo = qk.SecondStyle;
                     // The second style adds DropDownStyle_In after the text rule. Its component
                     // goes to the dropdown.
-                    qr = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(qk.__pin_group_Style_Rule_In_PF7D4FgxAQNNDlbpqV49Yb, 2);
+                    qr = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(qk.SecondStyleRules, 2);
                     qr.Add(TxtStyle_In);
                     qr.Add(DropDownStyle_In);
                     qs = qr.Commit();
@@ -644,23 +644,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (base.__GetContext__().IsImmutable)
                     {
                         EMUI_LDHTSrKEGhWOsHb6AC2VPl.DualStyleScope zd;
-                        if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qn, qk.__pin_group_Style_Rule_In_RNUplihDSWuMApXuLIgqvh) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ql, qk.FirstStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qs, qk.__pin_group_Style_Rule_In_PF7D4FgxAQNNDlbpqV49Yb) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(qo, qk.SecondStyle))
+                        if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qn, qk.FirstStyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ql, qk.FirstStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(qs, qk.SecondStyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(qo, qk.SecondStyle))
                             zd = qk;
                         else
                         {
                             zd = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.DualStyleScope(qk);
-                            zd.__pin_group_Style_Rule_In_RNUplihDSWuMApXuLIgqvh = qn;
+                            zd.FirstStyleRules = qn;
                             zd.FirstStyle = ql;
-                            zd.__pin_group_Style_Rule_In_PF7D4FgxAQNNDlbpqV49Yb = qs;
+                            zd.SecondStyleRules = qs;
                             zd.SecondStyle = qo;
                         }
                         qk = zd;
                     }
                     else
                     {
-                        qk.__pin_group_Style_Rule_In_RNUplihDSWuMApXuLIgqvh = qn;
+                        qk.FirstStyleRules = qn;
                         qk.FirstStyle = ql;
-                        qk.__pin_group_Style_Rule_In_PF7D4FgxAQNNDlbpqV49Yb = qs;
+                        qk.SecondStyleRules = qs;
                         qk.SecondStyle = qo;
                     }
                     // Update replaces the stored scope for this pass. This matters in immutable
@@ -718,15 +718,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     qv = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.Vector3DStyleScope2()
                     {
-                        __pin_group_Style_Rule_In_E2l2xD1aTGoM5IchONLVmz = null,
-                        __pin_group_Component_In_Oed6BgwQuDQMaWNnXErUUj = null
+                        StyleRules = null,
+                        Components = null
                     };
                     qv.Vector3D = _VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Oeq7UsuUyKNGwBPtSOhKXp"));
                     qv.Style = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "E2w6lK8cOHkI7OntXARTam"));
                 }
-                qw = __slot_CB3UkMuA2xtNJ7dTR5UGit;
+                qw = FieldSize2;
                 qx = qv.Vector3D;
-                qy = __v_IyQTndiZubSM1kat6SjDxP;
+                qy = Position3;
                 qz = Anchor3;
                 // Placed at its own position with Anchor3 and the stored size.
                 qx = qx.SetBounds(qy, qw, qz);
@@ -735,7 +735,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 rb = false;
                 qx = qx.SetValue(go, Update_In, rb);
                 rc = qv.Style;
-                rd = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(qv.__pin_group_Style_Rule_In_E2l2xD1aTGoM5IchONLVmz, 2);
+                rd = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(qv.StyleRules, 2);
                 rd.Add(VectorStyle_In);
                 rd.Add(TxtStyle_In);
                 re = rd.Commit();
@@ -744,7 +744,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The hoverable is attached to this editor, so the gate above reflects hover over
                 // it on the next call.
                 rg = jj;
-                rh = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(qv.__pin_group_Component_In_Oed6BgwQuDQMaWNnXErUUj, 2);
+                rh = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(qv.Components, 2);
                 rh.Add(rf);
                 rh.Add(rg);
                 ri = rh.Commit();
@@ -754,24 +754,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     EMUI_LDHTSrKEGhWOsHb6AC2VPl.Vector3DStyleScope2 zg;
-                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(qx, qv.Vector3D) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(re, qv.__pin_group_Style_Rule_In_E2l2xD1aTGoM5IchONLVmz) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(rc, qv.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ri, qv.__pin_group_Component_In_Oed6BgwQuDQMaWNnXErUUj))
+                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(qx, qv.Vector3D) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(re, qv.StyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(rc, qv.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ri, qv.Components))
                         zg = qv;
                     else
                     {
                         zg = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.Vector3DStyleScope2(qv);
                         zg.Vector3D = qx;
-                        zg.__pin_group_Style_Rule_In_E2l2xD1aTGoM5IchONLVmz = re;
+                        zg.StyleRules = re;
                         zg.Style = rc;
-                        zg.__pin_group_Component_In_Oed6BgwQuDQMaWNnXErUUj = ri;
+                        zg.Components = ri;
                     }
                     qv = zg;
                 }
                 else
                 {
                     qv.Vector3D = qx;
-                    qv.__pin_group_Style_Rule_In_E2l2xD1aTGoM5IchONLVmz = re;
+                    qv.StyleRules = re;
                     qv.Style = rc;
-                    qv.__pin_group_Component_In_Oed6BgwQuDQMaWNnXErUUj = ri;
+                    qv.Components = ri;
                 }
                 // The vector becomes item2 of the output tuple.
                 jp = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(rj, rk);
@@ -819,13 +819,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     rn = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.Vector3DStyleScope3()
                     {
-                        __pin_group_Style_Rule_In_FxMQzqLuXp3PiJojDntMNI = null,
-                        __pin_group_Component_In_OZPu2XTxfnPMimV3IMRh9a = null
+                        StyleRules = null,
+                        Components = null
                     };
                     rn.Vector3D = _VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OZLn4AMwpeEVhsS0ESIk4f"));
                     rn.Style = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FxUPneXuLb7LmXbpCqjOND"));
                 }
-                ro = __slot_FLdopd2acTUL5Bu6VFARan;
+                ro = FieldSize3;
                 rp = rn.Vector3D;
                 rq = Position4;
                 rr = Anchor4;
@@ -835,7 +835,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 rt = false;
                 rp = rp.SetValue(gp, Update_In, rt);
                 ru = rn.Style;
-                rv = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(rn.__pin_group_Style_Rule_In_FxMQzqLuXp3PiJojDntMNI, 2);
+                rv = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(rn.StyleRules, 2);
                 rv.Add(VectorStyle_In);
                 rv.Add(TxtStyle_In);
                 rw = rv.Commit();
@@ -843,7 +843,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ru = ru.GetComponent(out rx);
                 // OptionHoverable is attached to this editor.
                 ry = js;
-                rz = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(rn.__pin_group_Component_In_OZPu2XTxfnPMimV3IMRh9a, 2);
+                rz = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(rn.Components, 2);
                 rz.Add(rx);
                 rz.Add(ry);
                 sa = rz.Commit();
@@ -853,24 +853,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     EMUI_LDHTSrKEGhWOsHb6AC2VPl.Vector3DStyleScope3 zk;
-                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(rp, rn.Vector3D) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(rw, rn.__pin_group_Style_Rule_In_FxMQzqLuXp3PiJojDntMNI) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ru, rn.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(sa, rn.__pin_group_Component_In_OZPu2XTxfnPMimV3IMRh9a))
+                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(rp, rn.Vector3D) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(rw, rn.StyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ru, rn.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(sa, rn.Components))
                         zk = rn;
                     else
                     {
                         zk = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.Vector3DStyleScope3(rn);
                         zk.Vector3D = rp;
-                        zk.__pin_group_Style_Rule_In_FxMQzqLuXp3PiJojDntMNI = rw;
+                        zk.StyleRules = rw;
                         zk.Style = ru;
-                        zk.__pin_group_Component_In_OZPu2XTxfnPMimV3IMRh9a = sa;
+                        zk.Components = sa;
                     }
                     rn = zk;
                 }
                 else
                 {
                     rn.Vector3D = rp;
-                    rn.__pin_group_Style_Rule_In_FxMQzqLuXp3PiJojDntMNI = rw;
+                    rn.StyleRules = rw;
                     rn.Style = ru;
-                    rn.__pin_group_Component_In_OZPu2XTxfnPMimV3IMRh9a = sa;
+                    rn.Components = sa;
                 }
                 // The vector becomes item3 of the output tuple.
                 jy = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, Stride.Core.Mathematics.Vector3>(sb, sc);
@@ -922,16 +922,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     sf = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.LabelGroupScope()
                     {
-                        __pin_group_Style_Rule_In_LLszgghguMXMrItVvG5xUp = null,
-                        __pin_group_Component_In_CUcU6bidkSIPev9gL6TFFh = null,
-                        __pin_group_Input_In_MG0FfaHbPvQMnFZt48GFPp = null
+                        StyleRules = null,
+                        Components = null,
+                        Inputs = null
                     };
-                    sf.__p_CAcwsOiL4WOLB85LvwlVuV = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CAnnbInH6ABRH08WvuhLjW"));
+                    sf.TextLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CAnnbInH6ABRH08WvuhLjW"));
                     sf.Group = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VYfNhwjI6syAMHo8q2PC41"));
-                    sf.__p_CUcU6bidkSIPev9gL6TFFh = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CUkT9dtpcNXOje7kQ8KCIm"));
+                    sf.Rectangle = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CUkT9dtpcNXOje7kQ8KCIm"));
                     sf.Style = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LLocovqhqWATqFpRlP8hXt"));
                 }
-                sg = sf.__p_CAcwsOiL4WOLB85LvwlVuV;
+                sg = sf.TextLabel;
                 sh = Position5;
                 si = Size2;
                 // The FX text label gets the two text-only style components (jf) from the
@@ -941,25 +941,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 sg = sg.SetExternalComponents(jf);
                 sg = sg.GetWidget(out sj);
                 sk = sj;
-                sl = sf.__p_CUcU6bidkSIPev9gL6TFFh;
-                sm = __v_VTYX4LWaptJOrI7DH8o2sm;
+                sl = sf.Rectangle;
+                sm = Position6;
                 sn = Size3;
                 so = Anchor5;
                 // The rectangle behind the label takes only the foreground rule he.
                 sl = sl.SetPositionSize(sm, sn, so);
                 sp = sf.Style;
-                sq = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(sf.__pin_group_Style_Rule_In_LLszgghguMXMrItVvG5xUp, 1);
+                sq = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(sf.StyleRules, 1);
                 sq.Add(he);
                 sr = sq.Commit();
                 sp = sp.SetStyleRules(sr);
                 sp = sp.GetComponent(out ss);
-                st = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(sf.__pin_group_Component_In_CUcU6bidkSIPev9gL6TFFh, 1);
+                st = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(sf.Components, 1);
                 st.Add(ss);
                 su = st.Commit();
                 sl = sl.SetExternalComponents(su);
                 sl = sl.GetWidget(out sv);
                 // Rectangle first, then text. The group receives them in this order.
-                sw = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(sf.__pin_group_Input_In_MG0FfaHbPvQMnFZt48GFPp, 2);
+                sw = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(sf.Inputs, 2);
                 sw.Add(sv);
                 sw.Add(sk);
                 sx = sw.Commit();
@@ -972,29 +972,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     EMUI_LDHTSrKEGhWOsHb6AC2VPl.LabelGroupScope zq;
-                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(sg, sf.__p_CAcwsOiL4WOLB85LvwlVuV) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(sl, sf.__p_CUcU6bidkSIPev9gL6TFFh) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(sr, sf.__pin_group_Style_Rule_In_LLszgghguMXMrItVvG5xUp) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(sp, sf.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(su, sf.__pin_group_Component_In_CUcU6bidkSIPev9gL6TFFh) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(sx, sf.__pin_group_Input_In_MG0FfaHbPvQMnFZt48GFPp) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(sz, sf.Group))
+                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57>.Default.Equals(sg, sf.TextLabel) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM>.Default.Equals(sl, sf.Rectangle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(sr, sf.StyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(sp, sf.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(su, sf.Components) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(sx, sf.Inputs) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(sz, sf.Group))
                         zq = sf;
                     else
                     {
                         zq = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.LabelGroupScope(sf);
-                        zq.__p_CAcwsOiL4WOLB85LvwlVuV = sg;
-                        zq.__p_CUcU6bidkSIPev9gL6TFFh = sl;
-                        zq.__pin_group_Style_Rule_In_LLszgghguMXMrItVvG5xUp = sr;
+                        zq.TextLabel = sg;
+                        zq.Rectangle = sl;
+                        zq.StyleRules = sr;
                         zq.Style = sp;
-                        zq.__pin_group_Component_In_CUcU6bidkSIPev9gL6TFFh = su;
-                        zq.__pin_group_Input_In_MG0FfaHbPvQMnFZt48GFPp = sx;
+                        zq.Components = su;
+                        zq.Inputs = sx;
                         zq.Group = sz;
                     }
                     sf = zq;
                 }
                 else
                 {
-                    sf.__p_CAcwsOiL4WOLB85LvwlVuV = sg;
-                    sf.__p_CUcU6bidkSIPev9gL6TFFh = sl;
-                    sf.__pin_group_Style_Rule_In_LLszgghguMXMrItVvG5xUp = sr;
+                    sf.TextLabel = sg;
+                    sf.Rectangle = sl;
+                    sf.StyleRules = sr;
                     sf.Style = sp;
-                    sf.__pin_group_Component_In_CUcU6bidkSIPev9gL6TFFh = su;
-                    sf.__pin_group_Input_In_MG0FfaHbPvQMnFZt48GFPp = sx;
+                    sf.Components = su;
+                    sf.Inputs = sx;
                     sf.Group = sz;
                 }
                 kf = System.ValueTuple.Create<_VL_Elementa_Core_.Elementa.Core.IElementum_I>(ta);
@@ -1046,14 +1046,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     tf = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope2()
                     {
-                        __pin_group_Style_Rule_In_JLjQ5Jxc3dPMdYEO9fFVpJ = null,
-                        __pin_group_Component_In_QBmE3CdewZZOdN4fGk6W31 = null
+                        StyleRules = null,
+                        Components = null
                     };
-                    tf.__p_QBmE3CdewZZOdN4fGk6W31 = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QBuU0RidfPGFnF7iYd0Q02"));
+                    tf.Toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QBuU0RidfPGFnF7iYd0Q02"));
                     tf.Style = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JLlA2Oce3gQBzEGO3eDOdM"));
                 }
-                tg = tf.__p_QBmE3CdewZZOdN4fGk6W31;
-                th = __v_AdVp8VEOAbGOQionB3rtDp;
+                tg = tf.Toggle;
+                th = Position7;
                 ti = Size4;
                 tj = Anchor6;
                 tg = tg.SetPositionSize(th, ti, tj);
@@ -1065,7 +1065,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // This toggle and ToSize, ToRot and the radio group list background before
                 // foreground (hl, he). The ON toggle uses he, hl. The two Hovered-gated rules come
                 // last in every list.
-                tn = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(tf.__pin_group_Style_Rule_In_JLjQ5Jxc3dPMdYEO9fFVpJ, 4);
+                tn = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(tf.StyleRules, 4);
                 tn.Add(hl);
                 tn.Add(he);
                 tn.Add(hs);
@@ -1075,7 +1075,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 tm = tm.GetComponent(out tp);
                 // ArrowHoverable is attached to ToPose, so its hover flag follows this toggle.
                 tq = kh;
-                tr = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(tf.__pin_group_Component_In_QBmE3CdewZZOdN4fGk6W31, 2);
+                tr = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(tf.Components, 2);
                 tr.Add(tp);
                 tr.Add(tq);
                 ts = tr.Commit();
@@ -1087,24 +1087,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope2 zt;
-                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(tg, tf.__p_QBmE3CdewZZOdN4fGk6W31) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(to, tf.__pin_group_Style_Rule_In_JLjQ5Jxc3dPMdYEO9fFVpJ) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(tm, tf.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ts, tf.__pin_group_Component_In_QBmE3CdewZZOdN4fGk6W31))
+                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(tg, tf.Toggle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(to, tf.StyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(tm, tf.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ts, tf.Components))
                         zt = tf;
                     else
                     {
                         zt = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope2(tf);
-                        zt.__p_QBmE3CdewZZOdN4fGk6W31 = tg;
-                        zt.__pin_group_Style_Rule_In_JLjQ5Jxc3dPMdYEO9fFVpJ = to;
+                        zt.Toggle = tg;
+                        zt.StyleRules = to;
                         zt.Style = tm;
-                        zt.__pin_group_Component_In_QBmE3CdewZZOdN4fGk6W31 = ts;
+                        zt.Components = ts;
                     }
                     tf = zt;
                 }
                 else
                 {
-                    tf.__p_QBmE3CdewZZOdN4fGk6W31 = tg;
-                    tf.__pin_group_Style_Rule_In_JLjQ5Jxc3dPMdYEO9fFVpJ = to;
+                    tf.Toggle = tg;
+                    tf.StyleRules = to;
                     tf.Style = tm;
-                    tf.__pin_group_Component_In_QBmE3CdewZZOdN4fGk6W31 = ts;
+                    tf.Components = ts;
                 }
                 ks = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(tt, tv);
                 kq = kq.Update(kr, c.IsImmutable, kp, tf, ks);
@@ -1153,11 +1153,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     ty = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope3()
                     {
-                        __pin_group_Style_Rule_In_SJwzJCk4NQvNEV7HOT3k9U = null,
-                        __pin_group_Component_In_AMPEKASgrcsMo6DRDNRKAH = null
+                        StyleRules = null,
+                        Components = null
                     };
                     ty.Toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AMPEKASgrcsMo6DRDNRKAH"));
-                    ty.__p_SJwzJCk4NQvNEV7HOT3k9U = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SJfkGEg6BMbRSE9FAR2t6E"));
+                    ty.Style = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SJfkGEg6BMbRSE9FAR2t6E"));
                 }
                 tz = ty.Toggle;
                 ua = Position8;
@@ -1168,8 +1168,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 tz = tz.SetDisplayText(ud);
                 ue = false;
                 tz = tz.SetValue(kw, fp, ue);
-                uf = ty.__p_SJwzJCk4NQvNEV7HOT3k9U;
-                ug = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(ty.__pin_group_Style_Rule_In_SJwzJCk4NQvNEV7HOT3k9U, 4);
+                uf = ty.Style;
+                ug = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(ty.StyleRules, 4);
                 ug.Add(hl);
                 ug.Add(he);
                 ug.Add(hs);
@@ -1178,7 +1178,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 uf = uf.SetStyleRules(uh);
                 uf = uf.GetComponent(out ui);
                 uj = kx;
-                uk = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(ty.__pin_group_Component_In_AMPEKASgrcsMo6DRDNRKAH, 2);
+                uk = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(ty.Components, 2);
                 uk.Add(ui);
                 uk.Add(uj);
                 ul = uk.Commit();
@@ -1190,24 +1190,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope3 zx;
-                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(tz, ty.Toggle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(uh, ty.__pin_group_Style_Rule_In_SJwzJCk4NQvNEV7HOT3k9U) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(uf, ty.__p_SJwzJCk4NQvNEV7HOT3k9U) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ul, ty.__pin_group_Component_In_AMPEKASgrcsMo6DRDNRKAH))
+                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(tz, ty.Toggle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(uh, ty.StyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(uf, ty.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ul, ty.Components))
                         zx = ty;
                     else
                     {
                         zx = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope3(ty);
                         zx.Toggle = tz;
-                        zx.__pin_group_Style_Rule_In_SJwzJCk4NQvNEV7HOT3k9U = uh;
-                        zx.__p_SJwzJCk4NQvNEV7HOT3k9U = uf;
-                        zx.__pin_group_Component_In_AMPEKASgrcsMo6DRDNRKAH = ul;
+                        zx.StyleRules = uh;
+                        zx.Style = uf;
+                        zx.Components = ul;
                     }
                     ty = zx;
                 }
                 else
                 {
                     ty.Toggle = tz;
-                    ty.__pin_group_Style_Rule_In_SJwzJCk4NQvNEV7HOT3k9U = uh;
-                    ty.__p_SJwzJCk4NQvNEV7HOT3k9U = uf;
-                    ty.__pin_group_Component_In_AMPEKASgrcsMo6DRDNRKAH = ul;
+                    ty.StyleRules = uh;
+                    ty.Style = uf;
+                    ty.Components = ul;
                 }
                 ld = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(um, uo);
                 lb = lb.Update(lc, c.IsImmutable, la, ty, ld);
@@ -1256,11 +1256,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     ur = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope4()
                     {
-                        __pin_group_Style_Rule_In_OU4N7n0vweePften8F0v8w = null,
-                        __pin_group_Component_In_PSJ392TKyCqNSUnTSTiDdi = null
+                        StyleRules = null,
+                        Components = null
                     };
                     ur.Toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PSR782LCnAwLGUyHILdGvx"));
-                    ur.__p_OU4N7n0vweePften8F0v8w = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OU4N7n0vweePften8F0v8w"));
+                    ur.Style = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OU4N7n0vweePften8F0v8w"));
                 }
                 us = ur.Toggle;
                 ut = Position9;
@@ -1271,8 +1271,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 us = us.SetDisplayText(uw);
                 ux = false;
                 us = us.SetValue(lk, fv, ux);
-                uy = ur.__p_OU4N7n0vweePften8F0v8w;
-                uz = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(ur.__pin_group_Style_Rule_In_OU4N7n0vweePften8F0v8w, 4);
+                uy = ur.Style;
+                uz = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(ur.StyleRules, 4);
                 uz.Add(hl);
                 uz.Add(he);
                 uz.Add(hs);
@@ -1281,7 +1281,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 uy = uy.SetStyleRules(va);
                 uy = uy.GetComponent(out vb);
                 vc = lg;
-                vd = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(ur.__pin_group_Component_In_PSJ392TKyCqNSUnTSTiDdi, 2);
+                vd = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(ur.Components, 2);
                 vd.Add(vb);
                 vd.Add(vc);
                 ve = vd.Commit();
@@ -1293,24 +1293,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope4 aab;
-                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(us, ur.Toggle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(va, ur.__pin_group_Style_Rule_In_OU4N7n0vweePften8F0v8w) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(uy, ur.__p_OU4N7n0vweePften8F0v8w) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ve, ur.__pin_group_Component_In_PSJ392TKyCqNSUnTSTiDdi))
+                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>.Default.Equals(us, ur.Toggle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(va, ur.StyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(uy, ur.Style) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(ve, ur.Components))
                         aab = ur;
                     else
                     {
                         aab = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.ToggleStyleScope4(ur);
                         aab.Toggle = us;
-                        aab.__pin_group_Style_Rule_In_OU4N7n0vweePften8F0v8w = va;
-                        aab.__p_OU4N7n0vweePften8F0v8w = uy;
-                        aab.__pin_group_Component_In_PSJ392TKyCqNSUnTSTiDdi = ve;
+                        aab.StyleRules = va;
+                        aab.Style = uy;
+                        aab.Components = ve;
                     }
                     ur = aab;
                 }
                 else
                 {
                     ur.Toggle = us;
-                    ur.__pin_group_Style_Rule_In_OU4N7n0vweePften8F0v8w = va;
-                    ur.__p_OU4N7n0vweePften8F0v8w = uy;
-                    ur.__pin_group_Component_In_PSJ392TKyCqNSUnTSTiDdi = ve;
+                    ur.StyleRules = va;
+                    ur.Style = uy;
+                    ur.Components = ve;
                 }
                 lo = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(vf, vh);
                 lm = lm.Update(ln, c.IsImmutable, ll, ur, lo);
@@ -1361,14 +1361,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     vk = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.RadioGroupState()
                     {
-                        __pin_group_Style_Rule_In_QuQHYd3VaRdQYXJ4CgyHod = null,
-                        __pin_group_Component_In_QIliIRgB7SkQKWHxPq9wZk = null
+                        StyleRules = null,
+                        Components = null
                     };
                     vk.RadioGroup = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QIxtKGlZ6ZePJPHbXy6fYp"));
                     vk.LocalStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QuJFPw9WwHlZYTM5EczJtd"));
                 }
                 vl = vk.RadioGroup;
-                vm = __v_Ft72aRZHDjDOpjtFuajaNg;
+                vm = Position10;
                 vn = Size7;
                 vo = Anchor9;
                 vl = vl.SetPositionSize(vm, vn, vo);
@@ -1386,7 +1386,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // flag.
                 vl = vl.SetValue(vr, fy, vt);
                 vu = vk.LocalStyle;
-                vv = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vk.__pin_group_Style_Rule_In_QuQHYd3VaRdQYXJ4CgyHod, 4);
+                vv = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(vk.StyleRules, 4);
                 vv.Add(hl);
                 vv.Add(he);
                 vv.Add(hs);
@@ -1396,7 +1396,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 vu = vu.GetComponent(out vx);
                 // ButtonHoverable is attached to the radio group.
                 vy = lr;
-                vz = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vk.__pin_group_Component_In_QIliIRgB7SkQKWHxPq9wZk, 2);
+                vz = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(vk.Components, 2);
                 vz.Add(vx);
                 vz.Add(vy);
                 wa = vz.Commit();
@@ -1408,24 +1408,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     EMUI_LDHTSrKEGhWOsHb6AC2VPl.RadioGroupState aaf;
-                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup>.Default.Equals(vl, vk.RadioGroup) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vw, vk.__pin_group_Style_Rule_In_QuQHYd3VaRdQYXJ4CgyHod) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vu, vk.LocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(wa, vk.__pin_group_Component_In_QIliIRgB7SkQKWHxPq9wZk))
+                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup>.Default.Equals(vl, vk.RadioGroup) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(vw, vk.StyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(vu, vk.LocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(wa, vk.Components))
                         aaf = vk;
                     else
                     {
                         aaf = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.RadioGroupState(vk);
                         aaf.RadioGroup = vl;
-                        aaf.__pin_group_Style_Rule_In_QuQHYd3VaRdQYXJ4CgyHod = vw;
+                        aaf.StyleRules = vw;
                         aaf.LocalStyle = vu;
-                        aaf.__pin_group_Component_In_QIliIRgB7SkQKWHxPq9wZk = wa;
+                        aaf.Components = wa;
                     }
                     vk = aaf;
                 }
                 else
                 {
                     vk.RadioGroup = vl;
-                    vk.__pin_group_Style_Rule_In_QuQHYd3VaRdQYXJ4CgyHod = vw;
+                    vk.StyleRules = vw;
                     vk.LocalStyle = vu;
-                    vk.__pin_group_Component_In_QIliIRgB7SkQKWHxPq9wZk = wa;
+                    vk.Components = wa;
                 }
                 lx = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(wb, wd);
                 lv = lv.Update(lw, c.IsImmutable, lu, vk, lx);
@@ -1474,30 +1474,30 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         EMUI_LDHTSrKEGhWOsHb6AC2VPl.StyleHolder aai = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.StyleHolder()
                         {
-                            __pin_group_Style_Rule_In_Q6tVOtzuefwLcBy92MAm9l = null,
-                            __pin_group_Style_Rule_In_BCZhLnaytAlQdsxW1hphGP = null,
-                            __pin_group_Style_Rule_In_DUNDvGjnUe6MBi3zVhHegm = null,
-                            __pin_group_Style_Rule_In_EIGq7pAarkXM3moruj1ySC = null
+                            FirstStyleRules = null,
+                            SecondStyleRules = null,
+                            ThirdStyleRules = null,
+                            FourthStyleRules = null
                         };
                         wh = aai;
                         mc.Add(aai);
                         wh.FirstLocalStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q6eGGyyppxjPpYg51LKq2n"));
                         wh.SecondLocalStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BCLzPpbiqNuGrpvQ2hozWG"));
                         wh.ThirdLocalStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DUPZiBbmBt2IGz4uCcTnjg"));
-                        wh.__p_EIGq7pAarkXM3moruj1ySC = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EIGq7pAarkXM3moruj1ySC"));
+                        wh.FourthLocalStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EIGq7pAarkXM3moruj1ySC"));
                     }
                     wi = wh.FirstLocalStyle;
                     // CENTER: button rule, then text rule.
-                    wj = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(wh.__pin_group_Style_Rule_In_Q6tVOtzuefwLcBy92MAm9l, 2);
+                    wj = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(wh.FirstStyleRules, 2);
                     wj.Add(ButonStyle_In);
                     wj.Add(TxtStyle_In);
                     wk = wj.Commit();
                     wi = wi.SetStyleRules(wk);
                     wi = wi.GetComponent(out wl);
                     wm = wh.SecondLocalStyle;
-                    wn = __v_OmkiLyseFkkMJx4cO4sj8D;
+                    wn = StyleRule3A;
                     // SIZE: button and text rules, plus one extra stored rule.
-                    wo = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(wh.__pin_group_Style_Rule_In_BCZhLnaytAlQdsxW1hphGP, 3);
+                    wo = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(wh.SecondStyleRules, 3);
                     wo.Add(ButonStyle_In);
                     wo.Add(TxtStyle_In);
                     wo.Add(wn);
@@ -1505,20 +1505,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     wm = wm.SetStyleRules(wp);
                     wm = wm.GetComponent(out wq);
                     wr = wh.ThirdLocalStyle;
-                    ws = __v_Mc8kJS6sinNK9xeTb1cpje;
+                    ws = StyleRule3B;
                     // COUNT: button and text rules, plus a different extra stored rule.
-                    wt = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(wh.__pin_group_Style_Rule_In_DUNDvGjnUe6MBi3zVhHegm, 3);
+                    wt = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(wh.ThirdStyleRules, 3);
                     wt.Add(ButonStyle_In);
                     wt.Add(TxtStyle_In);
                     wt.Add(ws);
                     wu = wt.Commit();
                     wr = wr.SetStyleRules(wu);
                     wr = wr.GetComponent(out wv);
-                    ww = wh.__p_EIGq7pAarkXM3moruj1ySC;
+                    ww = wh.FourthLocalStyle;
                     wx = StyleRule2;
                     // LFO title: the text rule comes first and StyleRule2 sits between text and
                     // button. This differs from the three labels above.
-                    wy = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(wh.__pin_group_Style_Rule_In_EIGq7pAarkXM3moruj1ySC, 3);
+                    wy = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(wh.FourthStyleRules, 3);
                     wy.Add(TxtStyle_In);
                     wy.Add(wx);
                     wy.Add(ButonStyle_In);
@@ -1528,32 +1528,32 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (base.__GetContext__().IsImmutable)
                     {
                         EMUI_LDHTSrKEGhWOsHb6AC2VPl.StyleHolder aaj;
-                        if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wk, wh.__pin_group_Style_Rule_In_Q6tVOtzuefwLcBy92MAm9l) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(wi, wh.FirstLocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wp, wh.__pin_group_Style_Rule_In_BCZhLnaytAlQdsxW1hphGP) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(wm, wh.SecondLocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wu, wh.__pin_group_Style_Rule_In_DUNDvGjnUe6MBi3zVhHegm) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(wr, wh.ThirdLocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wz, wh.__pin_group_Style_Rule_In_EIGq7pAarkXM3moruj1ySC) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ww, wh.__p_EIGq7pAarkXM3moruj1ySC))
+                        if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wk, wh.FirstStyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(wi, wh.FirstLocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wp, wh.SecondStyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(wm, wh.SecondLocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wu, wh.ThirdStyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(wr, wh.ThirdLocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(wz, wh.FourthStyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(ww, wh.FourthLocalStyle))
                             aaj = wh;
                         else
                         {
                             aaj = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.StyleHolder(wh);
-                            aaj.__pin_group_Style_Rule_In_Q6tVOtzuefwLcBy92MAm9l = wk;
+                            aaj.FirstStyleRules = wk;
                             aaj.FirstLocalStyle = wi;
-                            aaj.__pin_group_Style_Rule_In_BCZhLnaytAlQdsxW1hphGP = wp;
+                            aaj.SecondStyleRules = wp;
                             aaj.SecondLocalStyle = wm;
-                            aaj.__pin_group_Style_Rule_In_DUNDvGjnUe6MBi3zVhHegm = wu;
+                            aaj.ThirdStyleRules = wu;
                             aaj.ThirdLocalStyle = wr;
-                            aaj.__pin_group_Style_Rule_In_EIGq7pAarkXM3moruj1ySC = wz;
-                            aaj.__p_EIGq7pAarkXM3moruj1ySC = ww;
+                            aaj.FourthStyleRules = wz;
+                            aaj.FourthLocalStyle = ww;
                         }
                         wh = aaj;
                     }
                     else
                     {
-                        wh.__pin_group_Style_Rule_In_Q6tVOtzuefwLcBy92MAm9l = wk;
+                        wh.FirstStyleRules = wk;
                         wh.FirstLocalStyle = wi;
-                        wh.__pin_group_Style_Rule_In_BCZhLnaytAlQdsxW1hphGP = wp;
+                        wh.SecondStyleRules = wp;
                         wh.SecondLocalStyle = wm;
-                        wh.__pin_group_Style_Rule_In_DUNDvGjnUe6MBi3zVhHegm = wu;
+                        wh.ThirdStyleRules = wu;
                         wh.ThirdLocalStyle = wr;
-                        wh.__pin_group_Style_Rule_In_EIGq7pAarkXM3moruj1ySC = wz;
-                        wh.__p_EIGq7pAarkXM3moruj1ySC = ww;
+                        wh.FourthStyleRules = wz;
+                        wh.FourthLocalStyle = ww;
                     }
                     // The stored holder is replaced for this pass, which matters when immutable
                     // mode made a copy.
@@ -1628,7 +1628,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 xk = xk.SetExternalComponents(mg);
                 xk = xk.GetWidget(out xn);
                 xo = xf.ThirdTextLabel;
-                xp = __v_Ce4DZrYnjlkP41unrnA0AD;
+                xp = Position13;
                 xo = xo.SetPositionSize(xp, mm);
                 xq = "COUNT";
                 xo = xo.SetText(xq);
@@ -1749,15 +1749,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     yb = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.ValueHolder()
                     {
-                        __pin_group_Style_Rule_In_ChMUrEckYtaPYjxgp6JgJC = null,
-                        __pin_group_Component_In_OxZZPkjCwn7N5hnhcvGCnp = null
+                        ValueStyleRules = null,
+                        ValueComponents = null
                     };
                     yb.ValueWidget = _VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OxWFDasFyd8R1lapblYYku"));
                     yb.ValueLocalStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ChWJrDmmUgoENmboj0DhGR"));
                 }
                 yc = yb.ValueWidget;
                 yd = Position15;
-                ye = __v_An6mqbqgm1XL97tceoCSnd;
+                ye = Size8;
                 yf = Anchor10;
                 yc = yc.SetPositionSize(yd, ye, yf);
                 yg = false;
@@ -1765,14 +1765,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // fraction included.
                 yc = yc.SetValue(gs, ge, yg);
                 yh = yb.ValueLocalStyle;
-                yi = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(yb.__pin_group_Style_Rule_In_ChMUrEckYtaPYjxgp6JgJC, 2);
+                yi = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(yb.ValueStyleRules, 2);
                 yi.Add(VectorStyle_In);
                 yi.Add(TxtStyle_In);
                 yj = yi.Commit();
                 yh = yh.SetStyleRules(yj);
                 yh = yh.GetComponent(out yk);
                 yl = my;
-                ym = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(yb.__pin_group_Component_In_OxZZPkjCwn7N5hnhcvGCnp, 2);
+                ym = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(yb.ValueComponents, 2);
                 ym.Add(yk);
                 ym.Add(yl);
                 yn = ym.Commit();
@@ -1782,24 +1782,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (base.__GetContext__().IsImmutable)
                 {
                     EMUI_LDHTSrKEGhWOsHb6AC2VPl.ValueHolder aat;
-                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(yc, yb.ValueWidget) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(yj, yb.__pin_group_Style_Rule_In_ChMUrEckYtaPYjxgp6JgJC) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(yh, yb.ValueLocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(yn, yb.__pin_group_Component_In_OxZZPkjCwn7N5hnhcvGCnp))
+                    if (System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(yc, yb.ValueWidget) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(yj, yb.ValueStyleRules) && System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(yh, yb.ValueLocalStyle) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(yn, yb.ValueComponents))
                         aat = yb;
                     else
                     {
                         aat = new EMUI_LDHTSrKEGhWOsHb6AC2VPl.ValueHolder(yb);
                         aat.ValueWidget = yc;
-                        aat.__pin_group_Style_Rule_In_ChMUrEckYtaPYjxgp6JgJC = yj;
+                        aat.ValueStyleRules = yj;
                         aat.ValueLocalStyle = yh;
-                        aat.__pin_group_Component_In_OxZZPkjCwn7N5hnhcvGCnp = yn;
+                        aat.ValueComponents = yn;
                     }
                     yb = aat;
                 }
                 else
                 {
                     yb.ValueWidget = yc;
-                    yb.__pin_group_Style_Rule_In_ChMUrEckYtaPYjxgp6JgJC = yj;
+                    yb.ValueStyleRules = yj;
                     yb.ValueLocalStyle = yh;
-                    yb.__pin_group_Component_In_OxZZPkjCwn7N5hnhcvGCnp = yn;
+                    yb.ValueComponents = yn;
                 }
                 // The value becomes item6 of the output.
                 ne = new System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>(yo, yp);
@@ -1862,7 +1862,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             od = Anchor11;
             nw = nw.SetPositionSize(oc, nn, od);
             oe = true;
-            of = __v_QU9NK6UfOQqObrrOjEmn8o;
+            of = AlignmentWithinBounds;
             // The panel is aligned within its bounds using the stored anchor.
             nw = nw.SetAlignmentWithinBounds(oe, of);
             // The group's padding comes from ZeroOffsets.

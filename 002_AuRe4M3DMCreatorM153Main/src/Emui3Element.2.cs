@@ -4,6 +4,7 @@ using _VL_Elementa_Component_Hoverable_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
+using IElementum = _VL_Elementa_Core_.Elementa.Core.IElementum;
 using _VL_Elementa_Query_.Elementa.Query.Validation;
 using _VL_Elementa_Widget_Label_.Elementa.Widget;
 using _VL_Elementa_Widget_Slider_.Elementa.Widget;
@@ -52,11 +53,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
               var context = __GetContext__();
 
               var toggleHover = HoverTarget1.GetHovered(out bool toggleHovered);
-              // OnOpenInside and ToggleRefresh are fields stored by the previous call, not this
+              // OnOpenInside and ToggleStateOne are fields stored by the previous call, not this
               // call's inputs, so OnOpenInside_In forces a rebuild only from the next call on. A
               // hovered toggle is rebuilt on every call, so its hover styling keeps up with the
               // pointer.
-              bool refreshToggle = toggleHovered || OnOpenInside || ToggleRefresh;
+              bool refreshToggle = toggleHovered || OnOpenInside || ToggleStateOne;
               // The tuple holds the three editor vectors, the slider values, two floats unused
               // here, and the selection: X picks the effect and Y holds the toggle state.
               _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split(Tuple_in_In, out Vector3 firstVector, out Vector3 secondVector, out Vector3 thirdVector, out Vector3 sliderValues, out float _, out float _, out Vector2 selection);
@@ -76,8 +77,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
               };
               // foregroundRule and backgroundRule apply to every target. The two rules built after
               // the Hovered validator apply only while a target is in the Hovered state.
-              var foreground = ForegroundSetters1.Update(always, true, FillPaint, BaseColor, AccentColor, BorderWidths, true, StrokePaint, BaseColor, out var foregroundRule);
-              var background = BackgroundSetters1.Update(always, true, HeaderFillPaint, ShadowColor, ContentPadding, false, HeaderStrokePaint, BaseColor, out var backgroundRule);
+              var foreground = ForegroundSetters1.Update(always, true, FillPaint, HighlightColor, AccentColor, BorderWidths, true, StrokePaint, HighlightColor, out var foregroundRule);
+              var background = BackgroundSetters1.Update(always, true, HeaderFillPaint, ShadowColor, ContentPadding, false, HeaderStrokePaint, HighlightColor, out var backgroundRule);
               Func<IElementum_I, Validation_R> whenHovered = target =>
               {
                   using (appHost.MakeCurrentIfNone())
@@ -86,14 +87,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                       return result;
                   }
               };
-              var hoverForeground = ForegroundSetters2.Update(whenHovered, true, ButtonFillPaint, HoverColor, HoverStrokeColor, BorderWidths, true, ButtonStrokePaint, HoverColor, out var hoverForegroundRule);
-              var hoverBackground = BackgroundSetters2.Update(whenHovered, true, TitleFillPaint, PressedColor, TitlePadding, false, TitleStrokePaint, HoverColor, out var hoverBackgroundRule);
+              var hoverForeground = ForegroundSetters2.Update(whenHovered, true, ButtonFillPaint, SecondaryHighlightColor, SecondaryAccentColor, BorderWidths, true, ButtonStrokePaint, SecondaryHighlightColor, out var hoverForegroundRule);
+              var hoverBackground = BackgroundSetters2.Update(whenHovered, true, TitleFillPaint, PressedColor, TitlePadding, false, TitleStrokePaint, SecondaryHighlightColor, out var hoverBackgroundRule);
 
               // Each widget sits behind a CacheManager keyed on its input tuple. The build below
               // runs only when the inputs differ from the last call or a refresh flag is set;
               // otherwise the element and value from the last build are reused. Until a build has
               // run, Outputs holds the defaults given here: a default element and 0.
-              var toggleCache = ToggleCache ?? new CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>((IElementum._Operations_.CreateDefault(), 0f));
+              var toggleCache = HoverCache1 ?? new CacheManager<(bool, bool, Hoverable_C), (IElementum_I, float)>((IElementum._Operations_.CreateDefault(), 0f));
               // The vector editors key on Update_In. The toggle and the three sliders key on the
               // stored Update field instead, which lags Update_In by one call.
               var toggleInputs = (toggleOn, Update, toggleHover);
@@ -112,7 +113,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                   }
                   // The toggle is half a quarter wide and one quarter high; a QuarterSize_In of
                   // (0.4, 0.2) gives (0.2, 0.2).
-                  var toggle = state.Toggle.SetPositionSize(HeaderOffset, new Vector2(QuarterSize_In.X * 0.5f, QuarterSize_In.Y), ToggleAnchor);
+                  var toggle = state.Toggle.SetPositionSize(HeaderOffset, new Vector2(QuarterSize_In.X * 0.5f, QuarterSize_In.Y), HeaderAnchor);
                   toggle = toggle.SetDisplayText("ON");
                   toggle = toggle.SetValue(toggleOn, Update, false);
                   // The base pair goes in before the hovered pair. The sliders also put the base
@@ -165,7 +166,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
               // IsLocked here, and IsVisible and IsInteractive for the other two editors, are
               // stored fields. While one is true, its editor is rebuilt on every call.
               bool refreshFirst = firstHovered || OnOpenInside || IsLocked;
-              var firstCache = FirstVectorCache ?? new CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>((IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
+              var firstCache = HoverCache2 ?? new CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>((IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
               var firstInputs = (firstVector, Update_In, firstHover);
               var firstOutputs = firstCache.Outputs;
               if (refreshFirst || firstCache.InputsChanged(firstInputs))
@@ -178,7 +179,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                       state.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QmRYotgIDTrU9Zvt1SgEzx"));
                   }
                   var widget = state.Vector3D.SetBounds(HeaderPosition, MinimumSize, ButtonAnchor);
-                  widget = widget.SetOrientation(DefaultOrientation);
+                  widget = widget.SetOrientation(HeaderOrientation);
                   widget = widget.SetValue(firstVector, Update_In, false);
                   var rules = CollectionBuilders.GetBuilder(state.StyleRules, 2);
                   rules.Add(VectorStyle_In);
@@ -291,7 +292,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
               var secondHover = HoverTarget3.GetHovered(out bool secondHovered);
               bool refreshSecond = secondHovered || OnOpenInside || IsVisible;
-              var secondCache = SecondVectorCache ?? new CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>((IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
+              var secondCache = HoverCache3 ?? new CacheManager<(Vector3, bool, Hoverable_C), (IElementum_I, Vector3)>((IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
               var secondInputs = (secondVector, Update_In, secondHover);
               var secondOutputs = secondCache.Outputs;
               if (refreshSecond || secondCache.InputsChanged(secondInputs))
@@ -303,7 +304,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                       state.Vector3D = Vector3D_HaKx7797GaNNLKtPqezx4U.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QqGkLzPcU8cGGOQDSqomdG"));
                       state.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QQVT64ofmdaMEOzJQeyOZT"));
                   }
-                  var widget = state.Vector3D.SetBounds(ExpandedPosition, SecondVectorSize, ExpandedAnchor);
+                  var widget = state.Vector3D.SetBounds(ExpandedPosition, ExpandedSize, ExpandedAnchor);
                   widget = widget.SetOrientation(ExpandedOrientation);
                   widget = widget.SetValue(secondVector, Update_In, false);
                   var rules = CollectionBuilders.GetBuilder(state.StyleRules, 2);
@@ -342,7 +343,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
               var thirdHover = HoverTarget4.GetHovered(out bool thirdHovered);
               bool refreshThird = thirdHovered || OnOpenInside || IsInteractive;
-              var thirdCache = ThirdVectorCache ?? new CacheManager<(bool, Vector3, Hoverable_C), (IElementum_I, Vector3)>((IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
+              var thirdCache = HoverCache4 ?? new CacheManager<(bool, Vector3, Hoverable_C), (IElementum_I, Vector3)>((IElementum._Operations_.CreateDefault(), _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
               var thirdInputs = (Update_In, thirdVector, thirdHover);
               var thirdOutputs = thirdCache.Outputs;
               if (refreshThird || thirdCache.InputsChanged(thirdInputs))
@@ -354,7 +355,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                       state.Vector3D = Vector3D_HaKx7797GaNNLKtPqezx4U.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QXgvNEDgSMWAZcJySy982k"));
                       state.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F30YVegr0pmBr0fd0eTeS7"));
                   }
-                  var widget = state.Vector3D.SetBounds(CollapsedPosition, ThirdVectorSize, CollapsedAnchor);
+                  var widget = state.Vector3D.SetBounds(CollapsedPosition, CollapsedSize, CollapsedAnchor);
                   widget = widget.SetOrientation(CollapsedOrientation);
                   widget = widget.SetValue(thirdVector, Update_In, false);
                   var rules = CollectionBuilders.GetBuilder(state.StyleRules, 2);
@@ -409,7 +410,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                       state.Rectangle = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BSuqzvLCQ5NTLndBxUhbJU"));
                       state.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "U1u7HXkqmrXYWDbEBeclTj"));
                   }
-                  var label = state.TextLabel.SetPositionSize(ConformPosition, ScrollbarSize);
+                  var label = state.TextLabel.SetPositionSize(ScrollbarPosition, ScrollbarSize);
                   label = label.SetText("CONFORM");
                   // textComponents come from the dropdown loop above, so that loop has to run
                   // before this group is built.
@@ -458,12 +459,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
               var labelGroupElement = labelGroupOutputs.Item1;
 
               var sliderHover1 = HoverTarget5.GetHovered(out bool sliderHovered1);
-              bool refreshSlider1 = sliderHovered1 || OnOpenInside || SliderOneRefresh;
+              bool refreshSlider1 = sliderHovered1 || OnOpenInside || ToggleStateTwo;
               // The header text rule is rebuilt on every call, but it reaches a slider only when
               // that slider's cache rebuilds.
-              var headerText = TextSetters1.Update(HeaderSelector, true, HeaderFontFamily, HeaderFontStyle, 0.1f, HeaderTextColor, 1.5f, HeaderHorizontalAlignment, HeaderVerticalAlignment, HeaderTextPadding, out var headerTextRule);
+              var headerText = TextSetters1.Update(FirstItemSelector, true, HeaderFontFamily, HeaderFontStyle, 0.1f, HeaderTextColor, 1.5f, HeaderHorizontalAlignment, HeaderVerticalAlignment, HeaderTextPadding, out var headerTextRule);
 
-              var firstSliderCache = FirstSliderCache ?? new CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>((IElementum._Operations_.CreateDefault(), 0f));
+              var firstSliderCache = HoverCache5 ?? new CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>((IElementum._Operations_.CreateDefault(), 0f));
               // The three sliders read X, Y and Z of the pose's fourth item, and their values go
               // back into the same places.
               var firstSliderInputs = (sliderValues.X, Update, sliderHover1);
@@ -517,8 +518,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
               var (firstSliderElement, firstSliderValue) = firstSliderOutputs;
 
               var sliderHover2 = HoverTarget6.GetHovered(out bool sliderHovered2);
-              bool refreshSlider2 = sliderHovered2 || OnOpenInside || SliderTwoRefresh;
-              var secondSliderCache = SecondSliderCache ?? new CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>((IElementum._Operations_.CreateDefault(), 0f));
+              bool refreshSlider2 = sliderHovered2 || OnOpenInside || ToggleStateThree;
+              var secondSliderCache = HoverCache6 ?? new CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>((IElementum._Operations_.CreateDefault(), 0f));
               var secondSliderInputs = (sliderValues.Y, Update, sliderHover2);
               var secondSliderOutputs = secondSliderCache.Outputs;
               if (refreshSlider2 || secondSliderCache.InputsChanged(secondSliderInputs))
@@ -570,16 +571,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
               var (secondSliderElement, secondSliderValue) = secondSliderOutputs;
 
               var sliderHover3 = HoverTarget7.GetHovered(out bool sliderHovered3);
-              bool refreshSlider3 = sliderHovered3 || OnOpenInside || SliderThreeRefresh;
-              var thirdSliderCache = ThirdSliderCache ?? new CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>((IElementum._Operations_.CreateDefault(), 0f));
+              bool refreshSlider3 = sliderHovered3 || OnOpenInside || ToggleStateFour;
+              var thirdSliderCache = HoverCache7 ?? new CacheManager<(float, bool, Hoverable_C), (IElementum_I, float)>((IElementum._Operations_.CreateDefault(), 0f));
               var thirdSliderInputs = (sliderValues.Z, Update, sliderHover3);
               var thirdSliderOutputs = thirdSliderCache.Outputs;
               if (refreshSlider3 || thirdSliderCache.InputsChanged(thirdSliderInputs))
               {
-                  var state = CompilationHelper.Restore<SliderStyleScope>(thirdSliderCache.State, context);
+                  var state = CompilationHelper.Restore<SliderCapture>(thirdSliderCache.State, context);
                   if (state == null)
                   {
-                      state = new SliderStyleScope { StyleRules = null, Components = null };
+                      state = new SliderCapture { StyleRules = null, Components = null };
                       state.Slider = SliderWidget.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Dz7phMOUD8xQLXvqrqgdqa"));
                       state.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "V76fDkx7dggZ8VFEgDKmrB"));
                   }
@@ -604,7 +605,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                   if (context.IsImmutable)
                   {
                       if (!(Same(slider, state.Slider) && Same(ruleSpread, state.StyleRules) && Same(style, state.Style) && Same(componentSpread, state.Components)))
-                          state = new SliderStyleScope(state) { Slider = slider, StyleRules = ruleSpread, Style = style, Components = componentSpread };
+                          state = new SliderCapture(state) { Slider = slider, StyleRules = ruleSpread, Style = style, Components = componentSpread };
                   }
                   else
                   {
@@ -724,7 +725,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
               // This cache has no InputsChanged check. The three labels are set again on every
               // call, and the cache only carries their state from one call to the next.
-              var labelsCache = LabelsCache ?? new CacheManager<ValueTuple<Vector2>, (TextLabel_Spectral_C, TextLabel_Spectral_C, TextLabel_Spectral_C)>((TextLabel_Spectral_C.CreateDefault(), TextLabel_Spectral_C.CreateDefault(), TextLabel_Spectral_C.CreateDefault()));
+              var labelsCache = LabelCache ?? new CacheManager<ValueTuple<Vector2>, (TextLabel_Spectral_C, TextLabel_Spectral_C, TextLabel_Spectral_C)>((TextLabel_Spectral_C.CreateDefault(), TextLabel_Spectral_C.CreateDefault(), TextLabel_Spectral_C.CreateDefault()));
               var labelsInputs = ValueTuple.Create(labelSize);
               var labelSet = CompilationHelper.Restore<LabelSet>(labelsCache.State, context);
               if (labelSet == null)
@@ -758,20 +759,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
               labelsCache = labelsCache.Update(labelsInputs, context.IsImmutable, false, labelSet, labelsOutputs);
 
               var valueText = TextSetters2.Update(SecondItemSelector, true, ValueFontFamily, ValueFontStyle, 0.1f, ValueTextColor, 3.38f, ValueHorizontalAlignment, ValueVerticalAlignment, ValueTextPadding, out var valueTextRule);
-              var localRules = CollectionBuilders.GetBuilder(LocalStyleRules, 1);
+              var localRules = CollectionBuilders.GetBuilder(StyleRuleInputs, 1);
               localRules.Add(valueTextRule);
               var localRuleSpread = localRules.Commit();
               var localStyle = LocalStyleRule.SetStyleRules(localRuleSpread);
               localStyle = localStyle.GetComponent(out var buttonStyleComponent);
-              var buttonComponentsBuilder = CollectionBuilders.GetBuilder(ButtonComponents, 2);
+              var buttonComponentsBuilder = CollectionBuilders.GetBuilder(ComponentInputs, 2);
               buttonComponentsBuilder.Add(buttonStyleComponent);
               buttonComponentsBuilder.Add(null);
               var buttonComponentSpread = buttonComponentsBuilder.Commit();
               _VL_Collections_.Collections.Spread._Operations_.Cons(buttonComponentSpread, out var buttonComponents);
 
-              // The key is labelSize, a constant, so changes to ButtonLabelText or
+              // The key is labelSize, a constant, so changes to ParameterLabels or
               // buttonComponents show only on a rebuild forced by OnOpenInside.
-              var buttonLabelCache = ButtonLabelCache ?? new CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C>>(ValueTuple.Create(TextLabel_Spectral_C.CreateDefault()));
+              var buttonLabelCache = SingleLabelCache ?? new CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C>>(ValueTuple.Create(TextLabel_Spectral_C.CreateDefault()));
               var buttonLabelInputs = ValueTuple.Create(labelSize);
               var buttonLabelOutputs = buttonLabelCache.Outputs;
               if (OnOpenInside || buttonLabelCache.InputsChanged(buttonLabelInputs))
@@ -783,7 +784,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                       state.Label = TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "N6v4eY45m5QQDSC1FVeRbo"));
                   }
                   var label = state.Label.SetPositionSize(ButtonPosition, ButtonSize);
-                  label = label.SetText(ButtonLabelText);
+                  label = label.SetText(ParameterLabels);
                   label = label.SetExternalComponents(buttonComponents);
                   label = label.GetWidget(out TextLabel_Spectral_C labelWidget);
                   if (context.IsImmutable)
@@ -806,7 +807,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
               // Entries reach the layout group in this order. The default elements in the fifth
               // and last places stand in for a widget and keep the count at 15.
-              var layoutInputs = CollectionBuilders.GetBuilder(LayoutInputs, 15);
+              var layoutInputs = CollectionBuilders.GetBuilder(ElementInputs, 15);
               layoutInputs.Add(labelGroupElement);
               layoutInputs.Add(toggleElement);
               layoutInputs.Add(dropdown);
@@ -835,12 +836,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
               layout = layout.SetHelper(false, HelperColor, true);
               layout = layout.GetElementum(out var layer);
 
-              // The outgoing pose does not keep the incoming fifth and sixth items; OutputValueA
-              // and OutputValueB take their places. The seventh item carries the dropdown result
+              // The outgoing pose does not keep the incoming fifth and sixth items; DefaultValueOne
+              // and DefaultValueTwo take their places. The seventh item carries the dropdown result
               // in X and ActiveObject in Y. ActiveObject still holds the previous call's toggle
               // value here, because Store writes the new one only after this line, so a toggle
               // flip reaches the pose one call later.
-              _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create(firstVectorValue, secondVectorValue, thirdVectorValue, new Vector3(firstSliderValue, secondSliderValue, thirdSliderValue), OutputValueA, OutputValueB, new Vector2(selectedEffect, ActiveObject), out var tupleOut);
+              _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create(firstVectorValue, secondVectorValue, thirdVectorValue, new Vector3(firstSliderValue, secondSliderValue, thirdSliderValue), DefaultValueOne, DefaultValueTwo, new Vector2(selectedEffect, ActiveObject), out var tupleOut);
 
               Layer_Out = layer;
               TupleOut_Out = tupleOut;
@@ -856,26 +857,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                   target.BackgroundSetters1 = background;
                   target.ForegroundSetters2 = hoverForeground;
                   target.BackgroundSetters2 = hoverBackground;
-                  target.ToggleCache = toggleCache;
+                  target.HoverCache1 = toggleCache;
                   target.HoverTarget2 = firstHover;
-                  target.FirstVectorCache = firstCache;
+                  target.HoverCache2 = firstCache;
                   target.DropdownControl = dropdown;
                   target.Items = items;
                   target.LoopLifetime1 = dropdownLifetime;
                   target.ComponentsA = textComponents;
                   target.ComponentsB = dropdownComponents;
                   target.HoverTarget3 = secondHover;
-                  target.SecondVectorCache = secondCache;
+                  target.HoverCache3 = secondCache;
                   target.HoverTarget4 = thirdHover;
-                  target.ThirdVectorCache = thirdCache;
+                  target.HoverCache4 = thirdCache;
                   target.ElementCache = labelGroupCache;
                   target.HoverTarget5 = sliderHover1;
                   target.TextSetters1 = headerText;
-                  target.FirstSliderCache = firstSliderCache;
+                  target.HoverCache5 = firstSliderCache;
                   target.HoverTarget6 = sliderHover2;
-                  target.SecondSliderCache = secondSliderCache;
+                  target.HoverCache6 = secondSliderCache;
                   target.HoverTarget7 = sliderHover3;
-                  target.ThirdSliderCache = thirdSliderCache;
+                  target.HoverCache7 = thirdSliderCache;
                   target.DropDownStyle = DropDownStyle_In;
                   target.LoopLifetime2 = styleLifetime;
                   target.ComponentsC = componentsOne;
@@ -883,20 +884,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                   target.ComponentsE = componentsThree;
                   target.ComponentsF = componentsFour;
                   target.Update = Update_In;
-                  target.LabelsCache = labelsCache;
+                  target.LabelCache = labelsCache;
                   target.TextSetters2 = valueText;
-                  target.LocalStyleRules = localRuleSpread;
+                  target.StyleRuleInputs = localRuleSpread;
                   target.LocalStyleRule = localStyle;
-                  target.ButtonComponents = buttonComponentSpread;
-                  target.ButtonLabelCache = buttonLabelCache;
-                  target.ButtonLabel = buttonLabel;
-                  target.LayoutInputs = layoutInputSpread;
+                  target.ComponentInputs = buttonComponentSpread;
+                  target.SingleLabelCache = buttonLabelCache;
+                  target.SlotLabel = buttonLabel;
+                  target.ElementInputs = layoutInputSpread;
                   target.LayoutGroupControl = layout;
-                  target.FirstVectorValue = firstVectorValue;
+                  target.SlotVector = firstVectorValue;
                   // ActiveObject is written only here, after the pose above was built from its old
                   // value.
                   target.ActiveObject = activeValue;
-                  // Offset and FirstVectorValue both hold firstVectorValue, and the change check
+                  // Offset and SlotVector both hold firstVectorValue, and the change check
                   // compares both against it.
                   target.Offset = firstVectorValue;
               }
@@ -917,26 +918,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                       && Same(background, BackgroundSetters1)
                       && Same(hoverForeground, ForegroundSetters2)
                       && Same(hoverBackground, BackgroundSetters2)
-                      && Same(toggleCache, ToggleCache)
+                      && Same(toggleCache, HoverCache1)
                       && Same(firstHover, HoverTarget2)
-                      && Same(firstCache, FirstVectorCache)
+                      && Same(firstCache, HoverCache2)
                       && Same(dropdown, DropdownControl)
                       && Same(items, Items)
                       && Same(dropdownLifetime, LoopLifetime1)
                       && Same(textComponents, ComponentsA)
                       && Same(dropdownComponents, ComponentsB)
                       && Same(secondHover, HoverTarget3)
-                      && Same(secondCache, SecondVectorCache)
+                      && Same(secondCache, HoverCache3)
                       && Same(thirdHover, HoverTarget4)
-                      && Same(thirdCache, ThirdVectorCache)
+                      && Same(thirdCache, HoverCache4)
                       && Same(labelGroupCache, ElementCache)
                       && Same(sliderHover1, HoverTarget5)
                       && Same(headerText, TextSetters1)
-                      && Same(firstSliderCache, FirstSliderCache)
+                      && Same(firstSliderCache, HoverCache5)
                       && Same(sliderHover2, HoverTarget6)
-                      && Same(secondSliderCache, SecondSliderCache)
+                      && Same(secondSliderCache, HoverCache6)
                       && Same(sliderHover3, HoverTarget7)
-                      && Same(thirdSliderCache, ThirdSliderCache)
+                      && Same(thirdSliderCache, HoverCache7)
                       && Same(DropDownStyle_In, DropDownStyle)
                       && Same(styleLifetime, LoopLifetime2)
                       && Same(componentsOne, ComponentsC)
@@ -944,16 +945,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                       && Same(componentsThree, ComponentsE)
                       && Same(componentsFour, ComponentsF)
                       && Update_In == Update
-                      && Same(labelsCache, LabelsCache)
+                      && Same(labelsCache, LabelCache)
                       && Same(valueText, TextSetters2)
-                      && Same(localRuleSpread, LocalStyleRules)
+                      && Same(localRuleSpread, StyleRuleInputs)
                       && Same(localStyle, LocalStyleRule)
-                      && Same(buttonComponentSpread, ButtonComponents)
-                      && Same(buttonLabelCache, ButtonLabelCache)
-                      && Same(buttonLabel, ButtonLabel)
-                      && Same(layoutInputSpread, LayoutInputs)
+                      && Same(buttonComponentSpread, ComponentInputs)
+                      && Same(buttonLabelCache, SingleLabelCache)
+                      && Same(buttonLabel, SlotLabel)
+                      && Same(layoutInputSpread, ElementInputs)
                       && Same(layout, LayoutGroupControl)
-                      && firstVectorValue == FirstVectorValue
+                      && firstVectorValue == SlotVector
                       && activeValue == ActiveObject
                       && firstVectorValue == Offset;
                   if (!unchanged)

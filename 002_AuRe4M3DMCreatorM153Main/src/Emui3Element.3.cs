@@ -73,9 +73,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Emui3Element result_ = this;
             // The pin fields are cleared before the parts are stored, so no pin values carry over
             // from an earlier state.
-            this.StyleRulePins = null;
-            this.InputPins1 = null;
-            this.InputPins2 = null;
+            this.StyleRuleInputs = null;
+            this.ComponentInputs = null;
+            this.ElementInputs = null;
             // The parts are stored only after every one of them has been created. If a Create call
             // above throws, the fields still hold their old values and none of the new parts are
             // attached.
@@ -99,7 +99,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // SlotIndex starts at 0, and the two vectors start at the Vector3 default.
             result_.SlotIndex = ((int)(0));
             result_.SlotVector = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            result_.LabelSlot = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            result_.SlotLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
             result_.Offset = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             result_.DropDownStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             // OnOpenInside, ActiveObject (0f) and Update all start in their off or zero state.
@@ -108,25 +108,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             result_.Update = ((bool)(false));
             // Caches and loop lifetimes start as null and are filled later. Dispose is still
             // called on each of them, so it is reached while they may be null.
-            result_.Cache1 = null;
-            result_.Cache2 = null;
+            result_.HoverCache1 = null;
+            result_.HoverCache2 = null;
             result_.LoopLifetime1 = null;
             // Each component spread starts as an empty default spread rather than null.
             result_.ComponentsA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
             result_.ComponentsB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
-            result_.Cache3 = null;
-            result_.Cache4 = null;
+            result_.HoverCache3 = null;
+            result_.HoverCache4 = null;
             result_.ElementCache = null;
-            result_.Cache6 = null;
-            result_.Cache7 = null;
-            result_.Cache8 = null;
+            result_.HoverCache5 = null;
+            result_.HoverCache6 = null;
+            result_.HoverCache7 = null;
             result_.LoopLifetime2 = null;
             result_.ComponentsC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
             result_.ComponentsD = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
             result_.ComponentsE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
             result_.ComponentsF = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
-            result_.Cache9 = null;
-            result_.Cache10 = null;
+            result_.LabelCache = null;
+            result_.SingleLabelCache = null;
             return result_;
         }
         
@@ -141,14 +141,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Like Create, this returns the same instance, so callers holding a reference see the
             // reset in place.
             Emui3Element result_ = this;
-            this.StyleRulePins = null;
-            this.InputPins1 = null;
-            this.InputPins2 = null;
+            this.StyleRuleInputs = null;
+            this.ComponentInputs = null;
+            this.ElementInputs = null;
             // These scalar and style defaults match the ones Create sets, so both paths leave the
             // element in the same starting state.
             result_.SlotIndex = ((int)(0));
             result_.SlotVector = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            result_.LabelSlot = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
+            result_.SlotLabel = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
             result_.Offset = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             result_.DropDownStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             result_.OnOpenInside = ((bool)(false));
@@ -161,35 +161,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             result_.BackgroundSetters1 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
             result_.ForegroundSetters2 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
             result_.BackgroundSetters2 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
-            result_.Cache1 = null;
+            result_.HoverCache1 = null;
             result_.HoverTarget2 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            result_.Cache2 = null;
+            result_.HoverCache2 = null;
             result_.DropdownControl = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.CreateDefault();
             result_.Items = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
             result_.LoopLifetime1 = null;
             result_.ComponentsA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
             result_.ComponentsB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
             result_.HoverTarget3 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            result_.Cache3 = null;
+            result_.HoverCache3 = null;
             result_.HoverTarget4 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            result_.Cache4 = null;
+            result_.HoverCache4 = null;
             result_.ElementCache = null;
             result_.HoverTarget5 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
             result_.TextSetters1 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
-            result_.Cache6 = null;
+            result_.HoverCache5 = null;
             result_.HoverTarget6 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            result_.Cache7 = null;
+            result_.HoverCache6 = null;
             result_.HoverTarget7 = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            result_.Cache8 = null;
+            result_.HoverCache7 = null;
             result_.LoopLifetime2 = null;
             result_.ComponentsC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
             result_.ComponentsD = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
             result_.ComponentsE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
             result_.ComponentsF = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I> ();
-            result_.Cache9 = null;
+            result_.LabelCache = null;
             result_.TextSetters2 = _VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
             result_.LocalStyleRule = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
-            result_.Cache10 = null;
+            result_.SingleLabelCache = null;
             result_.LayoutGroupControl = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
             return result_;
         }
@@ -223,20 +223,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.LayoutGroupControl);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Items);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.DropdownControl);
-                // Caches and loop lifetimes are released after all parts, from Cache10 down to
-                // Cache1.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Cache10);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Cache9);
+                // Caches and loop lifetimes are released after all parts, from SingleLabelCache down to
+                // HoverCache1.
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SingleLabelCache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.LabelCache);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.LoopLifetime2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Cache8);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Cache7);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Cache6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HoverCache7);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HoverCache6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HoverCache5);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.ElementCache);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Cache4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Cache3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HoverCache4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HoverCache3);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.LoopLifetime1);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Cache2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Cache1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HoverCache2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HoverCache1);
             }
         }
         
@@ -273,7 +273,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             SlotIndex = other.SlotIndex;
             SlotVector = other.SlotVector;
-            LabelSlot = other.LabelSlot;
+            SlotLabel = other.SlotLabel;
             Offset = other.Offset;
             DropDownStyle = other.DropDownStyle;
             OnOpenInside = other.OnOpenInside;
@@ -284,40 +284,40 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             BackgroundSetters1 = other.BackgroundSetters1;
             ForegroundSetters2 = other.ForegroundSetters2;
             BackgroundSetters2 = other.BackgroundSetters2;
-            Cache1 = other.Cache1;
+            HoverCache1 = other.HoverCache1;
             HoverTarget2 = other.HoverTarget2;
-            Cache2 = other.Cache2;
+            HoverCache2 = other.HoverCache2;
             DropdownControl = other.DropdownControl;
             Items = other.Items;
             LoopLifetime1 = other.LoopLifetime1;
             ComponentsA = other.ComponentsA;
             ComponentsB = other.ComponentsB;
             HoverTarget3 = other.HoverTarget3;
-            Cache3 = other.Cache3;
+            HoverCache3 = other.HoverCache3;
             HoverTarget4 = other.HoverTarget4;
-            Cache4 = other.Cache4;
+            HoverCache4 = other.HoverCache4;
             ElementCache = other.ElementCache;
             HoverTarget5 = other.HoverTarget5;
             TextSetters1 = other.TextSetters1;
-            Cache6 = other.Cache6;
+            HoverCache5 = other.HoverCache5;
             HoverTarget6 = other.HoverTarget6;
-            Cache7 = other.Cache7;
+            HoverCache6 = other.HoverCache6;
             HoverTarget7 = other.HoverTarget7;
-            Cache8 = other.Cache8;
+            HoverCache7 = other.HoverCache7;
             LoopLifetime2 = other.LoopLifetime2;
             ComponentsC = other.ComponentsC;
             ComponentsD = other.ComponentsD;
             ComponentsE = other.ComponentsE;
             ComponentsF = other.ComponentsF;
-            Cache9 = other.Cache9;
+            LabelCache = other.LabelCache;
             TextSetters2 = other.TextSetters2;
             LocalStyleRule = other.LocalStyleRule;
             // Pin fields are copied as well, unlike in Create and CreateDefault, where they are
             // cleared.
-            StyleRulePins = other.StyleRulePins;
-            InputPins1 = other.InputPins1;
-            Cache10 = other.Cache10;
-            InputPins2 = other.InputPins2;
+            StyleRuleInputs = other.StyleRuleInputs;
+            ComponentInputs = other.ComponentInputs;
+            SingleLabelCache = other.SingleLabelCache;
+            ElementInputs = other.ElementInputs;
             LayoutGroupControl = other.LayoutGroupControl;
         }
     }

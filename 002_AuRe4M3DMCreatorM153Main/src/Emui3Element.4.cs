@@ -32,8 +32,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                 // That applies whatever Equals the type defines, falling back to reference
                 // identity for classes that do not override it.
                 if (((slotIndex == this.SlotIndex) 
-                            && ((vectorSlot == this.VectorSlot) 
-                            && (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(labelSlot, this.LabelSlot) 
+                            && ((vectorSlot == this.SlotVector) 
+                            && (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>.Default.Equals(labelSlot, this.SlotLabel) 
                             && ((offset == this.Offset) 
                             && (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Default.Equals(DropDownStyle, this.DropDownStyle) 
                             && ((OnOpenInside == this.OnOpenInside) 
@@ -69,12 +69,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                             && (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(componentsD, this.ComponentsD) 
                             && (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(componentsE, this.ComponentsE) 
                             && (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(componentsF, this.ComponentsF) 
-                            && (global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C, global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C, global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(labelsCache, this.LabelsCache) 
+                            && (global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C, global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C, global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(labelsCache, this.LabelCache) 
                             && (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF>.Default.Equals(textSetters2, this.TextSetters2) 
                             && (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(localStyleRule, this.LocalStyleRule) 
                             && (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRuleInputs, this.StyleRuleInputs) 
                             && (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(componentInputs, this.ComponentInputs) 
-                            && (global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(labelCache, this.LabelCache) 
+                            && (global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C>>>.Default.Equals(labelCache, this.SingleLabelCache) 
                             && (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(elementInputs, this.ElementInputs) 
                             && global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(layoutGroupControl, this.LayoutGroupControl))))))))))))))))))))))))))))))))))))))))))))))) {
                     // Returning the same reference when nothing differs lets callers detect "no
@@ -92,8 +92,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                     // the in-place branch below. A slot assigned here but not compared would be
                     // dropped whenever it was the only change.
                     s.SlotIndex = slotIndex;
-                    s.VectorSlot = vectorSlot;
-                    s.LabelSlot = labelSlot;
+                    s.SlotVector = vectorSlot;
+                    s.SlotLabel = labelSlot;
                     s.Offset = offset;
                     s.DropDownStyle = DropDownStyle;
                     s.OnOpenInside = OnOpenInside;
@@ -129,12 +129,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                     s.ComponentsD = componentsD;
                     s.ComponentsE = componentsE;
                     s.ComponentsF = componentsF;
-                    s.LabelsCache = labelsCache;
+                    s.LabelCache = labelsCache;
                     s.TextSetters2 = textSetters2;
                     s.LocalStyleRule = localStyleRule;
                     s.StyleRuleInputs = styleRuleInputs;
                     s.ComponentInputs = componentInputs;
-                    s.LabelCache = labelCache;
+                    s.SingleLabelCache = labelCache;
                     s.ElementInputs = elementInputs;
                     s.LayoutGroupControl = layoutGroupControl;
                 }
@@ -147,8 +147,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                 // unchanged, and the receiver is returned. Callers in this mode therefore cannot
                 // use reference identity to tell whether anything changed.
                 this.SlotIndex = slotIndex;
-                this.VectorSlot = vectorSlot;
-                this.LabelSlot = labelSlot;
+                this.SlotVector = vectorSlot;
+                this.SlotLabel = labelSlot;
                 this.Offset = offset;
                 this.DropDownStyle = DropDownStyle;
                 this.OnOpenInside = OnOpenInside;
@@ -184,12 +184,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                 this.ComponentsD = componentsD;
                 this.ComponentsE = componentsE;
                 this.ComponentsF = componentsF;
-                this.LabelsCache = labelsCache;
+                this.LabelCache = labelsCache;
                 this.TextSetters2 = textSetters2;
                 this.LocalStyleRule = localStyleRule;
                 this.StyleRuleInputs = styleRuleInputs;
                 this.ComponentInputs = componentInputs;
-                this.LabelCache = labelCache;
+                this.SingleLabelCache = labelCache;
                 this.ElementInputs = elementInputs;
                 this.LayoutGroupControl = layoutGroupControl;
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using System.Runtime.Loader;
 using System.Collections.Concurrent;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
@@ -33,11 +32,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__slot_LWIgfmhFHBGOr6vCD6oE3T")
             {
-                return this.__slot_LWIgfmhFHBGOr6vCD6oE3T;
+                return this.SlotVector;
             }
             else if (key == "__slot_SRfXQN2RncoLnvJSYJG3fy")
             {
-                return this.__slot_SRfXQN2RncoLnvJSYJG3fy;
+                return this.SlotLabel;
             }
             else if (key == "__slot_N4JRC7xmnAyMKD1Xbgsqiw")
             {
@@ -81,15 +80,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__cache_R6kEYoNcMyEMNKAVJP0yRl")
             {
-                return this.__cache_R6kEYoNcMyEMNKAVJP0yRl;
+                return this.HoverCache1;
             }
             else if (key == "__p_OkrEMHqu5x5NzdAsunjWGg")
             {
-                return this.__p_OkrEMHqu5x5NzdAsunjWGg;
+                return this.HoverTarget2;
             }
             else if (key == "__cache_D0alKTn6JxNO526aTm0aQ7")
             {
-                return this.__cache_D0alKTn6JxNO526aTm0aQ7;
+                return this.HoverCache2;
             }
             else if (key == "__p_MJuzHi88x8dPpMRGjsue9i")
             {
@@ -101,7 +100,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__loop_PANmfCErB1FM6VUvROkfSv")
             {
-                return this.__loop_PANmfCErB1FM6VUvROkfSv;
+                return this.LoopLifetime1;
             }
             else if (key == "__cp_DQKRNuPunl0Pb41kxNm0Rn")
             {
@@ -117,7 +116,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__cache_PPi1pqt6fqhQAqa1Ld33V9")
             {
-                return this.__cache_PPi1pqt6fqhQAqa1Ld33V9;
+                return this.HoverCache3;
             }
             else if (key == "__p_QHYVvmHGDGGPUWaaQrfkSE")
             {
@@ -125,7 +124,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__cache_LJ5fTLZ2YyONMcISn3Fa7n")
             {
-                return this.__cache_LJ5fTLZ2YyONMcISn3Fa7n;
+                return this.HoverCache4;
             }
             else if (key == "__cache_QCp8gAl8QO6LxhwVVcZPxP")
             {
@@ -141,7 +140,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__cache_Dzl7OTaoHZaN2jieiAmnTd")
             {
-                return this.__cache_Dzl7OTaoHZaN2jieiAmnTd;
+                return this.HoverCache5;
             }
             else if (key == "__p_VNsCh2pgTDtPN4vR7StJT7")
             {
@@ -149,7 +148,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__cache_LS9zvxRSrpIP40KuPV1KOv")
             {
-                return this.__cache_LS9zvxRSrpIP40KuPV1KOv;
+                return this.HoverCache6;
             }
             else if (key == "__p_AY2uOJ6fvjMO0rQ4joE33I")
             {
@@ -157,7 +156,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__cache_MZaWpft54tZP1WwvKs7y0R")
             {
-                return this.__cache_MZaWpft54tZP1WwvKs7y0R;
+                return this.HoverCache7;
             }
             else if (key == "__loop_JVOwpkCWrWbNCWVUnn5EEh")
             {
@@ -169,7 +168,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__cp_TE1rChwSR0hONE424rzZcV")
             {
-                return this.__cp_TE1rChwSR0hONE424rzZcV;
+                return this.ComponentsD;
             }
             else if (key == "__cp_RhqUBwe4JoaNEtzNvILt0x")
             {
@@ -181,7 +180,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__cache_MEMiApwQuqCLERUTm0flgN")
             {
-                return this.__cache_MEMiApwQuqCLERUTm0flgN;
+                return this.LabelCache;
             }
             else if (key == "__p_RiV4Ud8dhfHO52jr7G47wf")
             {
@@ -193,19 +192,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             else if (key == "__pin_group_Style_Rule_In_HpzANm298vAPZ9jMQyitY4")
             {
-                return this.__pin_group_Style_Rule_In_HpzANm298vAPZ9jMQyitY4;
+                return this.StyleRuleInputs;
             }
             else if (key == "__pin_group_Input_In_Q6kU4Ge2XWqNbBB1q9Agxn")
             {
-                return this.__pin_group_Input_In_Q6kU4Ge2XWqNbBB1q9Agxn;
+                return this.ComponentInputs;
             }
             else if (key == "__cache_MU1PasSd1TnLUyzaGlcHgx")
             {
-                return this.__cache_MU1PasSd1TnLUyzaGlcHgx;
+                return this.SingleLabelCache;
             }
             else if (key == "__pin_group_Input_In_P9DNy2mSh0aLKIpWygWlC9")
             {
-                return this.__pin_group_Input_In_P9DNy2mSh0aLKIpWygWlC9;
+                return this.ElementInputs;
             }
             else if (key == "__p_CvwMKcxNjIjQMT3bqRv0CA")
             {

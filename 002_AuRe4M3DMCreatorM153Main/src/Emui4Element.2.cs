@@ -81,7 +81,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var result_1 = this;
             
             // Pins
-            InputPinGroup = null;
+            GroupInput = null;
             
             // All parts are stored only here, after construction has finished. Anything placed
             // between the Create calls and these assignments sees the fields' previous values.
@@ -110,7 +110,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // States
             IntSlot = 0;
             
-            VectorSlot = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            Vector3Slot = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             
             LabelSlot = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
             
@@ -120,7 +120,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             Update = false;
             
-            HoverLoopState = null;
+            HoverLoopLifetime = null;
             
             // The children spreads start empty rather than null, so iteration over them needs no
             // null check.
@@ -128,17 +128,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             // Caches and loop states start as null. Dispose passes them as they are, so it must
             // cope with fields that were never filled.
-            FirstCache = null;
+            ElementCache = null;
             
-            SecondCache = null;
+            Vector3Cache = null;
             
-            ThirdCache = null;
+            PrimaryFloatCache = null;
             
-            FourthCache = null;
+            SecondaryFloatCache = null;
             
             ExtraFloatCache = null;
             
-            ChildrenLoopState = null;
+            StyleLoopLifetime = null;
             
             SecondaryChildren = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             
@@ -148,7 +148,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             LabelChildren = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             
-            FifthCache = null;
+            LabelTripleCache = null;
             
             LabelFloatCache = null;
             
@@ -168,12 +168,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             var result = this;
             // Pins
-            InputPinGroup = null;
+            GroupInput = null;
             
             // States
             IntSlot = 0;
             
-            VectorSlot = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            Vector3Slot = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             
             LabelSlot = _VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
             
@@ -187,15 +187,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             HoverForegroundSetters = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
             
             
-            HoverLoopState = null;
+            HoverLoopLifetime = null;
             
             HoverChildren = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             
-            FirstCache = null;
+            ElementCache = null;
             PrimaryHoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
             
             
-            SecondCache = null;
+            Vector3Cache = null;
             HoverBackgroundSetters = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
             
             IdleForegroundSetters = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
@@ -206,16 +206,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             SecondaryHoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
             
-            ThirdCache = null;
+            PrimaryFloatCache = null;
             TertiaryHoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
             
-            FourthCache = null;
+            SecondaryFloatCache = null;
             ExtraHoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
             
             
             ExtraFloatCache = null;
             
-            ChildrenLoopState = null;
+            StyleLoopLifetime = null;
             
             SecondaryChildren = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             
@@ -225,7 +225,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             LabelChildren = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             
-            FifthCache = null;
+            LabelTripleCache = null;
             LabelHoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
             
             
@@ -265,14 +265,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.GroupLayout);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.LabelTextCache);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.LabelFloatCache);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.FifthCache);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.ChildrenLoopState);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.LabelTripleCache);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.StyleLoopLifetime);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.ExtraFloatCache);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.FourthCache);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.ThirdCache);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SecondCache);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.FirstCache);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HoverLoopState);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SecondaryFloatCache);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.PrimaryFloatCache);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Vector3Cache);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.ElementCache);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HoverLoopLifetime);
             }
         }
     
@@ -316,7 +316,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             this.IntSlot = @other.IntSlot;
             
-            this.VectorSlot = @other.VectorSlot;
+            this.Vector3Slot = @other.Vector3Slot;
             
             this.LabelSlot = @other.LabelSlot;
             
@@ -327,33 +327,33 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.Update = @other.Update;
             
             this.HoverForegroundSetters = @other.HoverForegroundSetters;
-            this.HoverLoopState = @other.HoverLoopState;
+            this.HoverLoopLifetime = @other.HoverLoopLifetime;
             this.HoverChildren = @other.HoverChildren;
-            this.FirstCache = @other.FirstCache;
+            this.ElementCache = @other.ElementCache;
             this.PrimaryHoverable = @other.PrimaryHoverable;
-            this.SecondCache = @other.SecondCache;
+            this.Vector3Cache = @other.Vector3Cache;
             this.HoverBackgroundSetters = @other.HoverBackgroundSetters;
             this.IdleForegroundSetters = @other.IdleForegroundSetters;
             this.IdleBackgroundSetters = @other.IdleBackgroundSetters;
             this.TextStyleSetters = @other.TextStyleSetters;
             this.SecondaryHoverable = @other.SecondaryHoverable;
-            this.ThirdCache = @other.ThirdCache;
+            this.PrimaryFloatCache = @other.PrimaryFloatCache;
             this.TertiaryHoverable = @other.TertiaryHoverable;
-            this.FourthCache = @other.FourthCache;
+            this.SecondaryFloatCache = @other.SecondaryFloatCache;
             this.ExtraHoverable = @other.ExtraHoverable;
             this.ExtraFloatCache = @other.ExtraFloatCache;
-            this.ChildrenLoopState = @other.ChildrenLoopState;
+            this.StyleLoopLifetime = @other.StyleLoopLifetime;
             this.SecondaryChildren = @other.SecondaryChildren;
             this.TertiaryChildren = @other.TertiaryChildren;
             this.ExtraChildren = @other.ExtraChildren;
             this.LabelChildren = @other.LabelChildren;
-            this.FifthCache = @other.FifthCache;
+            this.LabelTripleCache = @other.LabelTripleCache;
             this.LabelHoverable = @other.LabelHoverable;
             this.LabelFloatCache = @other.LabelFloatCache;
             this.LabelTextCache = @other.LabelTextCache;
-            // InputPinGroup and GroupLayout are copied last. Order does not matter here because no
+            // GroupInput and GroupLayout are copied last. Order does not matter here because no
             // assignment reads another field of this instance.
-            this.InputPinGroup = @other.InputPinGroup;
+            this.GroupInput = @other.GroupInput;
             this.GroupLayout = @other.GroupLayout;
         }
     }

@@ -25,7 +25,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// added to the equality test, both assignment blocks and the key lookup, or it will be
         /// ignored for change detection or left stale.
         /// </summary>
-        internal Emui4Element __WITH__(int IntSlot, Vector3 Vector3Slot, TextLabel_Spectral_C LabelSlot, bool OnOpenInside, float ActiveObject, bool Update, ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT HoverForegroundSetters, ImmutableLifetimeManager ComponentLoopManager, VL.Lib.Collections.Spread<IComponent_I> HoverChildren, CacheManager<ValueTuple, ValueTuple<IElementum_I>> ElementCache, Hoverable_C PrimaryHoverable, CacheManager<ValueTuple<Vector3, bool, Hoverable_C>, ValueTuple<IElementum_I, Vector3>> Vector3Cache, BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb HoverBackgroundSetters, ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT IdleForegroundSetters, BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb IdleBackgroundSetters, TextPropertySetters_QN4ByalO80dL8iTxrNdlQF TextStyleSetters, Hoverable_C SecondaryHoverable, CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>> SecondaryFloatCache, Hoverable_C TertiaryHoverable, CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>> TertiaryFloatCache, Hoverable_C ExtraHoverable, CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>> ExtraFloatCache, ImmutableLifetimeManager GroupLoopManager, VL.Lib.Collections.Spread<IComponent_I> SecondaryChildren, VL.Lib.Collections.Spread<IComponent_I> TertiaryChildren, VL.Lib.Collections.Spread<IComponent_I> ExtraChildren, VL.Lib.Collections.Spread<IComponent_I> LabelChildren, CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C, TextLabel_Spectral_C, TextLabel_Spectral_C>> TripleLabelCache, Hoverable_C LabelHoverable, CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>> LabelFloatCache, CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C>> LabelTextCache, VL.Lib.Collections.Spread<IElementum_I> GroupInput, Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 GroupLayout)
+        internal Emui4Element __WITH__(int IntSlot, Vector3 Vector3Slot, TextLabel_Spectral_C LabelSlot, bool OnOpenInside, float ActiveObject, bool Update, ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT HoverForegroundSetters, ImmutableLifetimeManager HoverLoopLifetime, VL.Lib.Collections.Spread<IComponent_I> HoverChildren, CacheManager<ValueTuple, ValueTuple<IElementum_I>> ElementCache, Hoverable_C PrimaryHoverable, CacheManager<ValueTuple<Vector3, bool, Hoverable_C>, ValueTuple<IElementum_I, Vector3>> Vector3Cache, BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb HoverBackgroundSetters, ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT IdleForegroundSetters, BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb IdleBackgroundSetters, TextPropertySetters_QN4ByalO80dL8iTxrNdlQF TextStyleSetters, Hoverable_C SecondaryHoverable, CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>> PrimaryFloatCache, Hoverable_C TertiaryHoverable, CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>> SecondaryFloatCache, Hoverable_C ExtraHoverable, CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>> ExtraFloatCache, ImmutableLifetimeManager StyleLoopLifetime, VL.Lib.Collections.Spread<IComponent_I> SecondaryChildren, VL.Lib.Collections.Spread<IComponent_I> TertiaryChildren, VL.Lib.Collections.Spread<IComponent_I> ExtraChildren, VL.Lib.Collections.Spread<IComponent_I> LabelChildren, CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C, TextLabel_Spectral_C, TextLabel_Spectral_C>> LabelTripleCache, Hoverable_C LabelHoverable, CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>> LabelFloatCache, CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C>> LabelTextCache, VL.Lib.Collections.Spread<IElementum_I> GroupInput, Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 GroupLayout)
         {
             Emui4Element c = this;
             // This branch decides whether shared state may be mutated. In the immutable case other
@@ -37,7 +37,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // and the rest use EqualityComparer.Default, which accepts null on either side.
                 // Because float == is false for NaN, a NaN ActiveObject never matches, so every
                 // call with NaN returns a fresh copy even when nothing else changed.
-                if (IntSlot == this.IntSlot && !(Vector3Slot != this.Vector3Slot) && System.Collections.Generic.EqualityComparer<TextLabel_Spectral_C>.Default.Equals(LabelSlot, this.LabelSlot) && OnOpenInside == this.OnOpenInside && ActiveObject == this.ActiveObject && Update == this.Update && System.Collections.Generic.EqualityComparer<ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(HoverForegroundSetters, this.HoverForegroundSetters) && System.Collections.Generic.EqualityComparer<ImmutableLifetimeManager>.Default.Equals(ComponentLoopManager, this.ComponentLoopManager) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(HoverChildren, this.HoverChildren) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<IElementum_I>>>.Default.Equals(ElementCache, this.ElementCache) && System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(PrimaryHoverable, this.PrimaryHoverable) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<Vector3, bool, Hoverable_C>, ValueTuple<IElementum_I, Vector3>>>.Default.Equals(Vector3Cache, this.Vector3Cache) && System.Collections.Generic.EqualityComparer<BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>.Default.Equals(HoverBackgroundSetters, this.HoverBackgroundSetters) && System.Collections.Generic.EqualityComparer<ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(IdleForegroundSetters, this.IdleForegroundSetters) && System.Collections.Generic.EqualityComparer<BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>.Default.Equals(IdleBackgroundSetters, this.IdleBackgroundSetters) && System.Collections.Generic.EqualityComparer<TextPropertySetters_QN4ByalO80dL8iTxrNdlQF>.Default.Equals(TextStyleSetters, this.TextStyleSetters) && System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(SecondaryHoverable, this.SecondaryHoverable) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>>>.Default.Equals(SecondaryFloatCache, this.SecondaryFloatCache) && System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(TertiaryHoverable, this.TertiaryHoverable) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>>>.Default.Equals(TertiaryFloatCache, this.TertiaryFloatCache) && System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(ExtraHoverable, this.ExtraHoverable) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>>>.Default.Equals(ExtraFloatCache, this.ExtraFloatCache) && System.Collections.Generic.EqualityComparer<ImmutableLifetimeManager>.Default.Equals(GroupLoopManager, this.GroupLoopManager) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(SecondaryChildren, this.SecondaryChildren) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(TertiaryChildren, this.TertiaryChildren) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(ExtraChildren, this.ExtraChildren) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(LabelChildren, this.LabelChildren) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C, TextLabel_Spectral_C, TextLabel_Spectral_C>>>.Default.Equals(TripleLabelCache, this.TripleLabelCache) && System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(LabelHoverable, this.LabelHoverable) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>>>.Default.Equals(LabelFloatCache, this.LabelFloatCache) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C>>>.Default.Equals(LabelTextCache, this.LabelTextCache) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IElementum_I>>.Default.Equals(GroupInput, this.GroupInput) && System.Collections.Generic.EqualityComparer<Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(GroupLayout, this.GroupLayout))
+                if (IntSlot == this.IntSlot && !(Vector3Slot != this.Vector3Slot) && System.Collections.Generic.EqualityComparer<TextLabel_Spectral_C>.Default.Equals(LabelSlot, this.LabelSlot) && OnOpenInside == this.OnOpenInside && ActiveObject == this.ActiveObject && Update == this.Update && System.Collections.Generic.EqualityComparer<ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(HoverForegroundSetters, this.HoverForegroundSetters) && System.Collections.Generic.EqualityComparer<ImmutableLifetimeManager>.Default.Equals(HoverLoopLifetime, this.HoverLoopLifetime) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(HoverChildren, this.HoverChildren) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<IElementum_I>>>.Default.Equals(ElementCache, this.ElementCache) && System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(PrimaryHoverable, this.PrimaryHoverable) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<Vector3, bool, Hoverable_C>, ValueTuple<IElementum_I, Vector3>>>.Default.Equals(Vector3Cache, this.Vector3Cache) && System.Collections.Generic.EqualityComparer<BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>.Default.Equals(HoverBackgroundSetters, this.HoverBackgroundSetters) && System.Collections.Generic.EqualityComparer<ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(IdleForegroundSetters, this.IdleForegroundSetters) && System.Collections.Generic.EqualityComparer<BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>.Default.Equals(IdleBackgroundSetters, this.IdleBackgroundSetters) && System.Collections.Generic.EqualityComparer<TextPropertySetters_QN4ByalO80dL8iTxrNdlQF>.Default.Equals(TextStyleSetters, this.TextStyleSetters) && System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(SecondaryHoverable, this.SecondaryHoverable) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>>>.Default.Equals(PrimaryFloatCache, this.PrimaryFloatCache) && System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(TertiaryHoverable, this.TertiaryHoverable) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>>>.Default.Equals(SecondaryFloatCache, this.SecondaryFloatCache) && System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(ExtraHoverable, this.ExtraHoverable) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>>>.Default.Equals(ExtraFloatCache, this.ExtraFloatCache) && System.Collections.Generic.EqualityComparer<ImmutableLifetimeManager>.Default.Equals(StyleLoopLifetime, this.StyleLoopLifetime) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(SecondaryChildren, this.SecondaryChildren) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(TertiaryChildren, this.TertiaryChildren) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(ExtraChildren, this.ExtraChildren) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IComponent_I>>.Default.Equals(LabelChildren, this.LabelChildren) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C, TextLabel_Spectral_C, TextLabel_Spectral_C>>>.Default.Equals(LabelTripleCache, this.LabelTripleCache) && System.Collections.Generic.EqualityComparer<Hoverable_C>.Default.Equals(LabelHoverable, this.LabelHoverable) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<float, bool, Hoverable_C>, ValueTuple<IElementum_I, float>>>.Default.Equals(LabelFloatCache, this.LabelFloatCache) && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple<Vector2>, ValueTuple<TextLabel_Spectral_C>>>.Default.Equals(LabelTextCache, this.LabelTextCache) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<IElementum_I>>.Default.Equals(GroupInput, this.GroupInput) && System.Collections.Generic.EqualityComparer<Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(GroupLayout, this.GroupLayout))
                 {
                     // Returning the same reference when nothing differs lets callers detect "no
                     // change" by identity.
@@ -57,7 +57,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     s.ActiveObject = ActiveObject;
                     s.Update = Update;
                     s.HoverForegroundSetters = HoverForegroundSetters;
-                    s.ComponentLoopManager = ComponentLoopManager;
+                    s.HoverLoopLifetime = HoverLoopLifetime;
                     s.HoverChildren = HoverChildren;
                     s.ElementCache = ElementCache;
                     s.PrimaryHoverable = PrimaryHoverable;
@@ -67,17 +67,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     s.IdleBackgroundSetters = IdleBackgroundSetters;
                     s.TextStyleSetters = TextStyleSetters;
                     s.SecondaryHoverable = SecondaryHoverable;
-                    s.SecondaryFloatCache = SecondaryFloatCache;
+                    s.PrimaryFloatCache = PrimaryFloatCache;
                     s.TertiaryHoverable = TertiaryHoverable;
-                    s.TertiaryFloatCache = TertiaryFloatCache;
+                    s.SecondaryFloatCache = SecondaryFloatCache;
                     s.ExtraHoverable = ExtraHoverable;
                     s.ExtraFloatCache = ExtraFloatCache;
-                    s.GroupLoopManager = GroupLoopManager;
+                    s.StyleLoopLifetime = StyleLoopLifetime;
                     s.SecondaryChildren = SecondaryChildren;
                     s.TertiaryChildren = TertiaryChildren;
                     s.ExtraChildren = ExtraChildren;
                     s.LabelChildren = LabelChildren;
-                    s.TripleLabelCache = TripleLabelCache;
+                    s.LabelTripleCache = LabelTripleCache;
                     s.LabelHoverable = LabelHoverable;
                     s.LabelFloatCache = LabelFloatCache;
                     s.LabelTextCache = LabelTextCache;
@@ -97,7 +97,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.ActiveObject = ActiveObject;
                 this.Update = Update;
                 this.HoverForegroundSetters = HoverForegroundSetters;
-                this.ComponentLoopManager = ComponentLoopManager;
+                this.HoverLoopLifetime = HoverLoopLifetime;
                 this.HoverChildren = HoverChildren;
                 this.ElementCache = ElementCache;
                 this.PrimaryHoverable = PrimaryHoverable;
@@ -107,17 +107,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.IdleBackgroundSetters = IdleBackgroundSetters;
                 this.TextStyleSetters = TextStyleSetters;
                 this.SecondaryHoverable = SecondaryHoverable;
-                this.SecondaryFloatCache = SecondaryFloatCache;
+                this.PrimaryFloatCache = PrimaryFloatCache;
                 this.TertiaryHoverable = TertiaryHoverable;
-                this.TertiaryFloatCache = TertiaryFloatCache;
+                this.SecondaryFloatCache = SecondaryFloatCache;
                 this.ExtraHoverable = ExtraHoverable;
                 this.ExtraFloatCache = ExtraFloatCache;
-                this.GroupLoopManager = GroupLoopManager;
+                this.StyleLoopLifetime = StyleLoopLifetime;
                 this.SecondaryChildren = SecondaryChildren;
                 this.TertiaryChildren = TertiaryChildren;
                 this.ExtraChildren = ExtraChildren;
                 this.LabelChildren = LabelChildren;
-                this.TripleLabelCache = TripleLabelCache;
+                this.LabelTripleCache = LabelTripleCache;
                 this.LabelHoverable = LabelHoverable;
                 this.LabelFloatCache = LabelFloatCache;
                 this.LabelTextCache = LabelTextCache;
@@ -166,7 +166,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__loop_Hnn8F4iR9rSL7VImc4f1n9")
             {
-                return ComponentLoopManager;
+                return HoverLoopLifetime;
             }
             if (key == "__cp_TrtEJkVrm1oNqWjaDI7EDk")
             {
@@ -206,7 +206,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__cache_TRxSsR2GAdsPXDHvEQw4yz")
             {
-                return SecondaryFloatCache;
+                return PrimaryFloatCache;
             }
             if (key == "__p_VbQMDZXpghHPN8gr3YtiF8")
             {
@@ -214,7 +214,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__cache_RcDKi0PcuCJLRkGBMbrRJG")
             {
-                return TertiaryFloatCache;
+                return SecondaryFloatCache;
             }
             if (key == "__p_DTD4vSyYggjNOlbWk8Gego")
             {
@@ -226,7 +226,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__loop_S02a1JKEgRFMRGKLLha2wB")
             {
-                return GroupLoopManager;
+                return StyleLoopLifetime;
             }
             if (key == "__cp_U3TUoWJBG7iQRs2HViAoz4")
             {
@@ -246,7 +246,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             if (key == "__cache_OD7u3FZFC8oOMDIoxwuzTM")
             {
-                return TripleLabelCache;
+                return LabelTripleCache;
             }
             if (key == "__p_S5IRBhAcRVsOuMfey67Pj1")
             {

@@ -104,10 +104,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                     return ValidationOps.CreateDefault();
                 }
             };
-            var hoverForeground = HoverForegroundSetters.Update(always, true, Paint, ShadowColor, BackgroundColor, __slot_CvoXzltudT6NSDdh0Hoyqy, true, StrokePaint, ShadowColor, out var hoverForegroundRule);
+            var hoverForeground = HoverForegroundSetters.Update(always, true, Paint, ShadowColor, BackgroundColor, BorderThickness, true, StrokePaint, ShadowColor, out var hoverForegroundRule);
 
             // Styles for the header label
-            var labelStyleLifetime = __loop_Hnn8F4iR9rSL7VImc4f1n9 ?? new LifetimeManager(default(global::VL.Lib.Collections.Spread<object>));
+            var labelStyleLifetime = HoverLoopLifetime ?? new LifetimeManager(default(global::VL.Lib.Collections.Spread<object>));
             var labelStyleIterator = labelStyleLifetime.GetIterator(nodeContext);
             var hoverChildrenBuilder = Builders.GetBuilder<ComponentI>(HoverChildren, 16);
             global::VL.Lib.Collections.Spread<ComponentI> hoverChildren;
@@ -120,22 +120,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                     if (!labelStyleIterator.MoveNext<LocalStyleHolder>(out var holder)) {
                         // A fresh holder starts with no stored rules, so the first Collect builds
                         // from nothing.
-                        holder = new LocalStyleHolder { __pin_group_Style_Rule_In_AJT0VtokFuPQMhmcIzaM7g = null };
+                        holder = new LocalStyleHolder { StyleRules = null };
                         labelStyleIterator.Add(holder);
                         holder.Style = LocalStyleNode.Create(SubContext("AJT0VtokFuPQMhmcIzaM7g"));
                     }
                     // The spread is built on top of the one stored last time, which lets the
                     // builder hand back that same spread when the items match, so the Same check
                     // below can see no change.
-                    var rules = Collect<StyleRuleR>(holder.__pin_group_Style_Rule_In_AJT0VtokFuPQMhmcIzaM7g, TxtStyle_In);
+                    var rules = Collect<StyleRuleR>(holder.StyleRules, TxtStyle_In);
                     var style = holder.Style.SetStyleRules(rules).GetComponent(out var component);
                     // Mutable contexts always write the new values into the holder. Immutable ones
                     // write only when the rule spread or the style differs, and copy the holder
                     // first so the state stored by the previous call stays untouched.
-                    if (!immutable || !(Same(rules, holder.__pin_group_Style_Rule_In_AJT0VtokFuPQMhmcIzaM7g) && Same(style, holder.Style))) {
+                    if (!immutable || !(Same(rules, holder.StyleRules) && Same(style, holder.Style))) {
                         if (immutable)
                             holder = new LocalStyleHolder(holder);
-                        holder.__pin_group_Style_Rule_In_AJT0VtokFuPQMhmcIzaM7g = rules;
+                        holder.StyleRules = rules;
                         holder.Style = style;
                     }
                     labelStyleIterator.Update(holder);
@@ -149,41 +149,41 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             }
 
             // Header: title label on a rectangle
-            var layoutCache = __cache_Chd5M0z63hLOrRezkpF05W ?? new LayoutCache(global::System.ValueTuple.Create<ElementumI>(ElementumOps.CreateDefault()));
+            var layoutCache = ElementCache ?? new LayoutCache(global::System.ValueTuple.Create<ElementumI>(ElementumOps.CreateDefault()));
             var layoutInputs = global::System.ValueTuple.Create();
             // Restore gives null when nothing has been stored yet. In that case the label, group,
             // rectangle and style nodes are created once and then kept in the state.
             var layoutState = global::VL.AppServices.CompilationHelper.Restore<LabelLayoutState>(layoutCache.State, nodeContext);
             if (layoutState == null) {
-                layoutState = new LabelLayoutState { __pin_group_Style_Rule_In_Rj1k16rRjjTNpvhdEETMpD = null, __pin_group_Component_In_QiSbSPbJ7YLM6DluVEzgBb = null, __pin_group_Input_In_Am41dYpmQQNOW5KkChwITp = null };
+                layoutState = new LabelLayoutState { StyleRules = null, Components = null, Inputs = null };
                 layoutState.Label = TextLabelNode.Create(SubContext("Pa9RVNRwmc9OllCk4C6Y6z"));
                 layoutState.LayoutGroup = GroupLayoutNode.Create(SubContext("Px1vfZb4ZgaNjdvclQWHmB"));
                 layoutState.Rectangle = RectangleWidget.Create(SubContext("QiSbSPbJ7YLM6DluVEzgBb"));
                 layoutState.Style = LocalStyleNode.Create(SubContext("Rj1k16rRjjTNpvhdEETMpD"));
             }
             var controlLabel = layoutState.Label
-                .SetPositionSize(__v_JVQU1yrWLt8LjaWePikDot, IconSize)
+                .SetPositionSize(IconPosition, IconSize)
                 .SetText("CONTROL3")
                 .SetExternalComponents(hoverChildren)
                 .GetWidget(out var controlLabelWidget);
             var headerRectangle = layoutState.Rectangle.SetPositionSize(TitlePosition, TitleSize, HeaderAnchor);
-            var headerRules = Collect<StyleRuleR>(layoutState.__pin_group_Style_Rule_In_Rj1k16rRjjTNpvhdEETMpD, hoverForegroundRule);
+            var headerRules = Collect<StyleRuleR>(layoutState.StyleRules, hoverForegroundRule);
             var headerStyle = layoutState.Style.SetStyleRules(headerRules).GetComponent(out var headerStyleComponent);
-            var headerComponents = Collect<ComponentI>(layoutState.__pin_group_Component_In_QiSbSPbJ7YLM6DluVEzgBb, headerStyleComponent);
+            var headerComponents = Collect<ComponentI>(layoutState.Components, headerStyleComponent);
             headerRectangle = headerRectangle.SetExternalComponents(headerComponents).GetWidget(out var headerWidget);
             // The rectangle precedes the title label in the header group's input.
-            var headerInputs = Collect<ElementumI>(layoutState.__pin_group_Input_In_Am41dYpmQQNOW5KkChwITp, headerWidget, controlLabelWidget);
+            var headerInputs = Collect<ElementumI>(layoutState.Inputs, headerWidget, controlLabelWidget);
             SpreadOps.Cons(headerInputs, out var headerInputsCopy);
             var headerGroup = layoutState.LayoutGroup.SetInput(headerInputsCopy).GetElementum(out var headerElement);
-            if (!immutable || !(Same(controlLabel, layoutState.Label) && Same(headerRectangle, layoutState.Rectangle) && Same(headerRules, layoutState.__pin_group_Style_Rule_In_Rj1k16rRjjTNpvhdEETMpD) && Same(headerStyle, layoutState.Style) && Same(headerComponents, layoutState.__pin_group_Component_In_QiSbSPbJ7YLM6DluVEzgBb) && Same(headerInputs, layoutState.__pin_group_Input_In_Am41dYpmQQNOW5KkChwITp) && Same(headerGroup, layoutState.LayoutGroup))) {
+            if (!immutable || !(Same(controlLabel, layoutState.Label) && Same(headerRectangle, layoutState.Rectangle) && Same(headerRules, layoutState.StyleRules) && Same(headerStyle, layoutState.Style) && Same(headerComponents, layoutState.Components) && Same(headerInputs, layoutState.Inputs) && Same(headerGroup, layoutState.LayoutGroup))) {
                 if (immutable)
                     layoutState = new LabelLayoutState(layoutState);
                 layoutState.Label = controlLabel;
                 layoutState.Rectangle = headerRectangle;
-                layoutState.__pin_group_Style_Rule_In_Rj1k16rRjjTNpvhdEETMpD = headerRules;
+                layoutState.StyleRules = headerRules;
                 layoutState.Style = headerStyle;
-                layoutState.__pin_group_Component_In_QiSbSPbJ7YLM6DluVEzgBb = headerComponents;
-                layoutState.__pin_group_Input_In_Am41dYpmQQNOW5KkChwITp = headerInputs;
+                layoutState.Components = headerComponents;
+                layoutState.Inputs = headerInputs;
                 layoutState.LayoutGroup = headerGroup;
             }
             // Stores this pass's state and header element as the cache's new state and outputs.
@@ -202,14 +202,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             // or the hoverable changed, and skipping the rebuild returns the outputs cached from
             // the last rebuild.
             BoolOps.OR(primaryHovered, onOpen, out var refreshVector);
-            BoolOps.OR(refreshVector, __slot_S7qG67U1hY4Pr2oN1OdhVh, out refreshVector);
-            var vectorCache = __cache_HaOikV2LD9IMkWxPBaf3uH ?? new VectorCache(new global::System.ValueTuple<ElementumI, Vec3>(ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
+            BoolOps.OR(refreshVector, IsEngaged, out refreshVector);
+            var vectorCache = Vector3Cache ?? new VectorCache(new global::System.ValueTuple<ElementumI, Vec3>(ElementumOps.CreateDefault(), Vector3Ops.CreateDefault()));
             var vectorInputs = new global::System.ValueTuple<Vec3, bool, HoverableC>(vectorValue, Update_In, primaryHoverable);
             var vectorOutputs = vectorCache.Outputs;
             if (refreshVector || vectorCache.InputsChanged(vectorInputs)) {
                 var vectorState = global::VL.AppServices.CompilationHelper.Restore<Vector3DState>(vectorCache.State, nodeContext);
                 if (vectorState == null) {
-                    vectorState = new Vector3DState { __pin_group_Style_Rule_In_L3qCOfr1zkXPHhLed4xhW1 = null, __pin_group_Component_In_SzJXGB1rq0uNP2si0so86m = null };
+                    vectorState = new Vector3DState { StyleRules = null, Components = null };
                     vectorState.Vector = Vector3DWidget.Create(SubContext("SzJXGB1rq0uNP2si0so86m"));
                     vectorState.Style = LocalStyleNode.Create(SubContext("L3qCOfr1zkXPHhLed4xhW1"));
                 }
@@ -217,19 +217,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                     .SetBounds(LabelPosition, Pivot, FooterAnchor)
                     .SetOrientation(Orientation)
                     .SetValue(vectorValue, Update_In, false);
-                var vectorRules = Collect<StyleRuleR>(vectorState.__pin_group_Style_Rule_In_L3qCOfr1zkXPHhLed4xhW1, VectorStyle_In, TxtStyle_In);
+                var vectorRules = Collect<StyleRuleR>(vectorState.StyleRules, VectorStyle_In, TxtStyle_In);
                 var vectorStyle = vectorState.Style.SetStyleRules(vectorRules).GetComponent(out var vectorStyleComponent);
                 // The hoverable is attached to the widget as a component, and this is where
                 // GetHovered above gets its hover state on the next call.
-                var vectorComponents = Collect<ComponentI>(vectorState.__pin_group_Component_In_SzJXGB1rq0uNP2si0so86m, vectorStyleComponent, primaryHoverable);
+                var vectorComponents = Collect<ComponentI>(vectorState.Components, vectorStyleComponent, primaryHoverable);
                 vectorWidget = vectorWidget.SetExternalComponents(vectorComponents).GetWidget(out var vectorElement).GetValue(out var vectorResult);
-                if (!immutable || !(Same(vectorWidget, vectorState.Vector) && Same(vectorRules, vectorState.__pin_group_Style_Rule_In_L3qCOfr1zkXPHhLed4xhW1) && Same(vectorStyle, vectorState.Style) && Same(vectorComponents, vectorState.__pin_group_Component_In_SzJXGB1rq0uNP2si0so86m))) {
+                if (!immutable || !(Same(vectorWidget, vectorState.Vector) && Same(vectorRules, vectorState.StyleRules) && Same(vectorStyle, vectorState.Style) && Same(vectorComponents, vectorState.Components))) {
                     if (immutable)
                         vectorState = new Vector3DState(vectorState);
                     vectorState.Vector = vectorWidget;
-                    vectorState.__pin_group_Style_Rule_In_L3qCOfr1zkXPHhLed4xhW1 = vectorRules;
+                    vectorState.StyleRules = vectorRules;
                     vectorState.Style = vectorStyle;
-                    vectorState.__pin_group_Component_In_SzJXGB1rq0uNP2si0so86m = vectorComponents;
+                    vectorState.Components = vectorComponents;
                 }
                 vectorOutputs = new global::System.ValueTuple<ElementumI, Vec3>(vectorElement, vectorResult);
                 vectorCache = vectorCache.Update(vectorInputs, immutable, false, vectorState, vectorOutputs);
@@ -256,7 +256,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                     return hovered;
                 }
             };
-            var idleForeground = IdleForegroundSetters.Update(whenHovered, true, HandlePaint, __slot_D9jBdc8mDmyLo0Jb7z1Ec1, __slot_EJAaKACTFI7NMelyapllxC, __slot_CvoXzltudT6NSDdh0Hoyqy, true, HandleStrokePaint, __slot_D9jBdc8mDmyLo0Jb7z1Ec1, out var idleForegroundRule);
+            var idleForeground = IdleForegroundSetters.Update(whenHovered, true, HandlePaint, HighlightColor, AccentColor, BorderThickness, true, HandleStrokePaint, HighlightColor, out var idleForegroundRule);
             var idleBackground = IdleBackgroundSetters.Update(whenHovered, true, LabelPaint, OverlayColor, FooterPadding, false, LabelStrokePaint, ShapeColor, out var idleBackgroundRule);
             var textSetters = TextStyleSetters.Update(Selector, true, FontFamilyName, TextStyle, 0.1f, TextColor, 1.5f, TextHorizontalAlignment, TextVerticalAlignment, TextPadding, out var textRule);
 
@@ -268,8 +268,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             // Attraction speed slider
             var speedHoverable = SecondaryHoverable.GetHovered(out var speedHovered);
             BoolOps.OR(speedHovered, onOpen, out var refreshSpeed);
-            BoolOps.OR(refreshSpeed, __slot_TQ3JeIKUonyPrLTF8XEBEH, out refreshSpeed);
-            var speedCache = __cache_TRxSsR2GAdsPXDHvEQw4yz ?? new SliderCache(new global::System.ValueTuple<ElementumI, float>(ElementumOps.CreateDefault(), 0f));
+            BoolOps.OR(refreshSpeed, HasChanged, out refreshSpeed);
+            var speedCache = PrimaryFloatCache ?? new SliderCache(new global::System.ValueTuple<ElementumI, float>(ElementumOps.CreateDefault(), 0f));
             var speedInputs = new global::System.ValueTuple<float, bool, HoverableC>(attractionSpeed, updateFlag, speedHoverable);
             var speedOutputs = speedCache.Outputs;
             // Same refresh rule as the vector editor, but driven by the stored Update flag and by
@@ -277,27 +277,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             if (refreshSpeed || speedCache.InputsChanged(speedInputs)) {
                 var state = global::VL.AppServices.CompilationHelper.Restore<SliderStyleState>(speedCache.State, nodeContext);
                 if (state == null) {
-                    state = new SliderStyleState { __pin_group_Style_Rule_In_SKAQkO9siIYLR9QmO4TLVN = null, __pin_group_Component_In_QMPTGropr0zLHm9uoWM5UA = null };
-                    state.__p_QMPTGropr0zLHm9uoWM5UA = SliderWidget.Create(SubContext("QMPTGropr0zLHm9uoWM5UA"));
+                    state = new SliderStyleState { StyleRules = null, Components = null };
+                    state.Slider = SliderWidget.Create(SubContext("QMPTGropr0zLHm9uoWM5UA"));
                     state.Style = LocalStyleNode.Create(SubContext("SKAQkO9siIYLR9QmO4TLVN"));
                 }
-                var slider = state.__p_QMPTGropr0zLHm9uoWM5UA
+                var slider = state.Slider
                     .SetPositionSize(ContentPosition, ContentSize, ButtonAnchor)
                     .SetValue(attractionSpeed, updateFlag, false);
-                var rules = SliderRules(state.__pin_group_Style_Rule_In_SKAQkO9siIYLR9QmO4TLVN);
+                var rules = SliderRules(state.StyleRules);
                 var style = state.Style.SetStyleRules(rules).GetComponent(out var styleComponent);
-                var components = Collect<ComponentI>(state.__pin_group_Component_In_QMPTGropr0zLHm9uoWM5UA, styleComponent, speedHoverable);
+                var components = Collect<ComponentI>(state.Components, styleComponent, speedHoverable);
                 slider = slider.SetExternalComponents(components).GetWidget(out var sliderElement).GetValue(out var sliderValue);
                 // The slider value is converted to a 32-bit float before it goes into the cached
                 // outputs.
                 FloatOps.ToFloat32(sliderValue, out var converted);
-                if (!immutable || !(Same(slider, state.__p_QMPTGropr0zLHm9uoWM5UA) && Same(rules, state.__pin_group_Style_Rule_In_SKAQkO9siIYLR9QmO4TLVN) && Same(style, state.Style) && Same(components, state.__pin_group_Component_In_QMPTGropr0zLHm9uoWM5UA))) {
+                if (!immutable || !(Same(slider, state.Slider) && Same(rules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components))) {
                     if (immutable)
                         state = new SliderStyleState(state);
-                    state.__p_QMPTGropr0zLHm9uoWM5UA = slider;
-                    state.__pin_group_Style_Rule_In_SKAQkO9siIYLR9QmO4TLVN = rules;
+                    state.Slider = slider;
+                    state.StyleRules = rules;
                     state.Style = style;
-                    state.__pin_group_Component_In_QMPTGropr0zLHm9uoWM5UA = components;
+                    state.Components = components;
                 }
                 speedOutputs = new global::System.ValueTuple<ElementumI, float>(sliderElement, converted);
                 speedCache = speedCache.Update(speedInputs, immutable, false, state, speedOutputs);
@@ -312,31 +312,31 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             BoolOps.OR(strengthHovered, onOpen, out var refreshStrength);
             // This slider's third refresh term is IsLocked rather than a slot flag.
             BoolOps.OR(refreshStrength, IsLocked, out refreshStrength);
-            var strengthCache = __cache_RcDKi0PcuCJLRkGBMbrRJG ?? new SliderCache(new global::System.ValueTuple<ElementumI, float>(ElementumOps.CreateDefault(), 0f));
+            var strengthCache = SecondaryFloatCache ?? new SliderCache(new global::System.ValueTuple<ElementumI, float>(ElementumOps.CreateDefault(), 0f));
             var strengthInputs = new global::System.ValueTuple<float, bool, HoverableC>(attractionStrength, updateFlag, strengthHoverable);
             var strengthOutputs = strengthCache.Outputs;
             if (refreshStrength || strengthCache.InputsChanged(strengthInputs)) {
                 var state = global::VL.AppServices.CompilationHelper.Restore<SliderLayerState>(strengthCache.State, nodeContext);
                 if (state == null) {
-                    state = new SliderLayerState { __pin_group_Style_Rule_In_PbOeO8eE68ZPT39zrPaTFS = null, __pin_group_Component_In_Fd2sFbJxhHiLwIoMQdj7wN = null };
+                    state = new SliderLayerState { StyleRules = null, Components = null };
                     state.Slider = SliderWidget.Create(SubContext("Fd2sFbJxhHiLwIoMQdj7wN"));
                     state.Style = LocalStyleNode.Create(SubContext("PbOeO8eE68ZPT39zrPaTFS"));
                 }
                 var slider = state.Slider
-                    .SetPositionSize(FooterPosition, FooterSize, __v_RgMHKKg0NYeNSYzUnuniBK)
+                    .SetPositionSize(FooterPosition, FooterSize, SectionAnchor)
                     .SetValue(attractionStrength, updateFlag, false);
-                var rules = SliderRules(state.__pin_group_Style_Rule_In_PbOeO8eE68ZPT39zrPaTFS);
+                var rules = SliderRules(state.StyleRules);
                 var style = state.Style.SetStyleRules(rules).GetComponent(out var styleComponent);
-                var components = Collect<ComponentI>(state.__pin_group_Component_In_Fd2sFbJxhHiLwIoMQdj7wN, styleComponent, strengthHoverable);
+                var components = Collect<ComponentI>(state.Components, styleComponent, strengthHoverable);
                 slider = slider.SetExternalComponents(components).GetWidget(out var sliderElement).GetValue(out var sliderValue);
                 FloatOps.ToFloat32(sliderValue, out var converted);
-                if (!immutable || !(Same(slider, state.Slider) && Same(rules, state.__pin_group_Style_Rule_In_PbOeO8eE68ZPT39zrPaTFS) && Same(style, state.Style) && Same(components, state.__pin_group_Component_In_Fd2sFbJxhHiLwIoMQdj7wN))) {
+                if (!immutable || !(Same(slider, state.Slider) && Same(rules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components))) {
                     if (immutable)
                         state = new SliderLayerState(state);
                     state.Slider = slider;
-                    state.__pin_group_Style_Rule_In_PbOeO8eE68ZPT39zrPaTFS = rules;
+                    state.StyleRules = rules;
                     state.Style = style;
-                    state.__pin_group_Component_In_Fd2sFbJxhHiLwIoMQdj7wN = components;
+                    state.Components = components;
                 }
                 strengthOutputs = new global::System.ValueTuple<ElementumI, float>(sliderElement, converted);
                 strengthCache = strengthCache.Update(strengthInputs, immutable, false, state, strengthOutputs);
@@ -349,7 +349,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             // Stick distance slider
             var distanceHoverable = ExtraHoverable.GetHovered(out var distanceHovered);
             BoolOps.OR(distanceHovered, onOpen, out var refreshDistance);
-            BoolOps.OR(refreshDistance, __slot_Dtqoui5pQCAPmUVPeqC6JM, out refreshDistance);
+            BoolOps.OR(refreshDistance, IsPaintEnabled, out refreshDistance);
             // ExtraFloatCache holds the stick-distance slider's cache.
             var distanceCache = ExtraFloatCache ?? new SliderCache(new global::System.ValueTuple<ElementumI, float>(ElementumOps.CreateDefault(), 0f));
             var distanceInputs = new global::System.ValueTuple<float, bool, HoverableC>(stickDistance, updateFlag, distanceHoverable);
@@ -357,25 +357,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             if (refreshDistance || distanceCache.InputsChanged(distanceInputs)) {
                 var state = global::VL.AppServices.CompilationHelper.Restore<SliderPinState>(distanceCache.State, nodeContext);
                 if (state == null) {
-                    state = new SliderPinState { __pin_group_Style_Rule_In_Gvo7Kn85i0TL610dp461l5 = null, __pin_group_Component_In_JDCds50FdzDOy7etVqENyG = null };
+                    state = new SliderPinState { StyleRules = null, Components = null };
                     state.Slider = SliderWidget.Create(SubContext("JDCds50FdzDOy7etVqENyG"));
                     state.Style = LocalStyleNode.Create(SubContext("Gvo7Kn85i0TL610dp461l5"));
                 }
                 var slider = state.Slider
-                    .SetPositionSize(SubtitlePosition, __v_UB5bPC9lr1fO9UG6Gap82o, __v_N1H7PfiwSIOL3WtY51ftTc)
+                    .SetPositionSize(SubtitlePosition, SubtitleSize, SubtitleAnchor)
                     .SetValue(stickDistance, updateFlag, false);
-                var rules = SliderRules(state.__pin_group_Style_Rule_In_Gvo7Kn85i0TL610dp461l5);
+                var rules = SliderRules(state.StyleRules);
                 var style = state.Style.SetStyleRules(rules).GetComponent(out var styleComponent);
-                var components = Collect<ComponentI>(state.__pin_group_Component_In_JDCds50FdzDOy7etVqENyG, styleComponent, distanceHoverable);
+                var components = Collect<ComponentI>(state.Components, styleComponent, distanceHoverable);
                 slider = slider.SetExternalComponents(components).GetWidget(out var sliderElement).GetValue(out var sliderValue);
                 FloatOps.ToFloat32(sliderValue, out var converted);
-                if (!immutable || !(Same(slider, state.Slider) && Same(rules, state.__pin_group_Style_Rule_In_Gvo7Kn85i0TL610dp461l5) && Same(style, state.Style) && Same(components, state.__pin_group_Component_In_JDCds50FdzDOy7etVqENyG))) {
+                if (!immutable || !(Same(slider, state.Slider) && Same(rules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components))) {
                     if (immutable)
                         state = new SliderPinState(state);
                     state.Slider = slider;
-                    state.__pin_group_Style_Rule_In_Gvo7Kn85i0TL610dp461l5 = rules;
+                    state.StyleRules = rules;
                     state.Style = style;
-                    state.__pin_group_Component_In_JDCds50FdzDOy7etVqENyG = components;
+                    state.Components = components;
                 }
                 distanceOutputs = new global::System.ValueTuple<ElementumI, float>(sliderElement, converted);
                 distanceCache = distanceCache.Update(distanceInputs, immutable, false, state, distanceOutputs);
@@ -387,7 +387,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 
             // Styles for the slider labels
             Vector2Ops.Vector_Join(0.56f, 0.35f, out var labelSize);
-            var buttonStyleLifetime = __loop_S02a1JKEgRFMRGKLLha2wB ?? new LifetimeManager(default(global::VL.Lib.Collections.Spread<object>));
+            var buttonStyleLifetime = StyleLoopLifetime ?? new LifetimeManager(default(global::VL.Lib.Collections.Spread<object>));
             var buttonStyleIterator = buttonStyleLifetime.GetIterator(nodeContext);
             var secondaryBuilder = Builders.GetBuilder<ComponentI>(SecondaryChildren, 16);
             var tertiaryBuilder = Builders.GetBuilder<ComponentI>(TertiaryChildren, 16);
@@ -400,34 +400,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                 // to the stick strength label, so every label gets two components.
                 for (int i = 0; i < 2; i++) {
                     if (!buttonStyleIterator.MoveNext<QuadStyleState>(out var quad)) {
-                        quad = new QuadStyleState { __pin_group_Style_Rule_In_A7VubGkLac2OCLzAeNYqjD = null, __pin_group_Style_Rule_In_U3fx4Q5SWrAPJf3u3SvUiL = null, __pin_group_Style_Rule_In_MrAOBUhAQqFLTRdJaSGcm4 = null, __pin_group_Style_Rule_In_EMcCmymsgCHQUcpm3VOtgW = null };
+                        quad = new QuadStyleState { StyleRulesA = null, StyleRulesB = null, StyleRulesC = null, StyleRulesD = null };
                         buttonStyleIterator.Add(quad);
                         quad.StyleA = LocalStyleNode.Create(SubContext("A7VubGkLac2OCLzAeNYqjD"));
                         quad.StyleB = LocalStyleNode.Create(SubContext("U3fx4Q5SWrAPJf3u3SvUiL"));
                         quad.StyleC = LocalStyleNode.Create(SubContext("MrAOBUhAQqFLTRdJaSGcm4"));
                         quad.StyleD = LocalStyleNode.Create(SubContext("EMcCmymsgCHQUcpm3VOtgW"));
                     }
-                    var rulesA = Collect<StyleRuleR>(quad.__pin_group_Style_Rule_In_A7VubGkLac2OCLzAeNYqjD, ButonStyle_In, TxtStyle_In);
+                    var rulesA = Collect<StyleRuleR>(quad.StyleRulesA, ButonStyle_In, TxtStyle_In);
                     var styleA = quad.StyleA.SetStyleRules(rulesA).GetComponent(out var componentA);
                     // B adds HoverStyleRule and C adds PressedStyleRule after the shared button
                     // and text rules. D lists TxtStyle_In, BaseStyleRule and ButonStyle_In in a
                     // different order from A to C.
-                    var rulesB = Collect<StyleRuleR>(quad.__pin_group_Style_Rule_In_U3fx4Q5SWrAPJf3u3SvUiL, ButonStyle_In, TxtStyle_In, HoverStyleRule);
+                    var rulesB = Collect<StyleRuleR>(quad.StyleRulesB, ButonStyle_In, TxtStyle_In, HoverStyleRule);
                     var styleB = quad.StyleB.SetStyleRules(rulesB).GetComponent(out var componentB);
-                    var rulesC = Collect<StyleRuleR>(quad.__pin_group_Style_Rule_In_MrAOBUhAQqFLTRdJaSGcm4, ButonStyle_In, TxtStyle_In, PressedStyleRule);
+                    var rulesC = Collect<StyleRuleR>(quad.StyleRulesC, ButonStyle_In, TxtStyle_In, PressedStyleRule);
                     var styleC = quad.StyleC.SetStyleRules(rulesC).GetComponent(out var componentC);
-                    var rulesD = Collect<StyleRuleR>(quad.__pin_group_Style_Rule_In_EMcCmymsgCHQUcpm3VOtgW, TxtStyle_In, BaseStyleRule, ButonStyle_In);
+                    var rulesD = Collect<StyleRuleR>(quad.StyleRulesD, TxtStyle_In, BaseStyleRule, ButonStyle_In);
                     var styleD = quad.StyleD.SetStyleRules(rulesD).GetComponent(out var componentD);
-                    if (!immutable || !(Same(rulesA, quad.__pin_group_Style_Rule_In_A7VubGkLac2OCLzAeNYqjD) && Same(styleA, quad.StyleA) && Same(rulesB, quad.__pin_group_Style_Rule_In_U3fx4Q5SWrAPJf3u3SvUiL) && Same(styleB, quad.StyleB) && Same(rulesC, quad.__pin_group_Style_Rule_In_MrAOBUhAQqFLTRdJaSGcm4) && Same(styleC, quad.StyleC) && Same(rulesD, quad.__pin_group_Style_Rule_In_EMcCmymsgCHQUcpm3VOtgW) && Same(styleD, quad.StyleD))) {
+                    if (!immutable || !(Same(rulesA, quad.StyleRulesA) && Same(styleA, quad.StyleA) && Same(rulesB, quad.StyleRulesB) && Same(styleB, quad.StyleB) && Same(rulesC, quad.StyleRulesC) && Same(styleC, quad.StyleC) && Same(rulesD, quad.StyleRulesD) && Same(styleD, quad.StyleD))) {
                         if (immutable)
                             quad = new QuadStyleState(quad);
-                        quad.__pin_group_Style_Rule_In_A7VubGkLac2OCLzAeNYqjD = rulesA;
+                        quad.StyleRulesA = rulesA;
                         quad.StyleA = styleA;
-                        quad.__pin_group_Style_Rule_In_U3fx4Q5SWrAPJf3u3SvUiL = rulesB;
+                        quad.StyleRulesB = rulesB;
                         quad.StyleB = styleB;
-                        quad.__pin_group_Style_Rule_In_MrAOBUhAQqFLTRdJaSGcm4 = rulesC;
+                        quad.StyleRulesC = rulesC;
                         quad.StyleC = styleC;
-                        quad.__pin_group_Style_Rule_In_EMcCmymsgCHQUcpm3VOtgW = rulesD;
+                        quad.StyleRulesD = rulesD;
                         quad.StyleD = styleD;
                     }
                     buttonStyleIterator.Update(quad);
@@ -447,7 +447,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             }
 
             // Slider labels
-            var labelsCache = __cache_OD7u3FZFC8oOMDIoxwuzTM ?? new LabelsCache(new global::System.ValueTuple<TextLabelC, TextLabelC, TextLabelC>(TextLabelC.CreateDefault(), TextLabelC.CreateDefault(), TextLabelC.CreateDefault()));
+            var labelsCache = LabelTripleCache ?? new LabelsCache(new global::System.ValueTuple<TextLabelC, TextLabelC, TextLabelC>(TextLabelC.CreateDefault(), TextLabelC.CreateDefault(), TextLabelC.CreateDefault()));
             var labelsInputs = global::System.ValueTuple.Create<Vec2>(labelSize);
             var labelsState = global::VL.AppServices.CompilationHelper.Restore<LabelTripleState>(labelsCache.State, nodeContext);
             if (labelsState == null) {
@@ -457,7 +457,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                 labelsState.CaptionLabel = TextLabelNode.Create(SubContext("VjvdJ6yP12yNTp6vJEBYKj"));
             }
             var speedLabel = labelsState.TitleLabel
-                .SetPositionSize(__v_FCogtE6ghFuNhfSvKU2ZFE, labelSize)
+                .SetPositionSize(ButtonLabelPosition, labelSize)
                 .SetText("ATTRACTION SPEED")
                 .SetExternalComponents(secondaryChildren)
                 .GetWidget(out var speedLabelWidget);
@@ -481,9 +481,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             labelsCache = labelsCache.Update(labelsInputs, immutable, false, labelsState, new global::System.ValueTuple<TextLabelC, TextLabelC, TextLabelC>(speedLabelWidget, strengthLabelWidget, distanceLabelWidget));
 
             // Stick strength slider
-            var stickHoverable = __p_S5IRBhAcRVsOuMfey67Pj1.GetHovered(out var stickHovered);
+            var stickHoverable = LabelHoverable.GetHovered(out var stickHovered);
             BoolOps.OR(stickHovered, onOpen, out var refreshStick);
-            BoolOps.OR(refreshStick, __slot_MbOqdsGGsPHPlWC25Ig1u4, out refreshStick);
+            BoolOps.OR(refreshStick, IsConditionMet, out refreshStick);
             // LabelFloatCache holds the stick-strength slider's cache, and LabelTextCache below
             // holds its label's.
             var stickCache = LabelFloatCache ?? new SliderCache(new global::System.ValueTuple<ElementumI, float>(ElementumOps.CreateDefault(), 0f));
@@ -492,24 +492,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             if (refreshStick || stickCache.InputsChanged(stickInputs)) {
                 var state = global::VL.AppServices.CompilationHelper.Restore<SliderStateHolder>(stickCache.State, nodeContext);
                 if (state == null) {
-                    state = new SliderStateHolder { __pin_group_Style_Rule_In_IgG1tzGAVZfQQnTpl4JWUZ = null, __pin_group_Component_In_PmIjKCH10guLSYjh3fzQLK = null };
+                    state = new SliderStateHolder { StyleRules = null, Components = null };
                     state.Slider = SliderWidget.Create(SubContext("PmIjKCH10guLSYjh3fzQLK"));
                     state.Style = LocalStyleNode.Create(SubContext("IgG1tzGAVZfQQnTpl4JWUZ"));
                 }
                 var slider = state.Slider
                     .SetPositionSize(ScrollbarPosition, ScrollbarSize, ScrollbarAnchor)
                     .SetValue(stickStrength, updateFlag, false);
-                var rules = SliderRules(state.__pin_group_Style_Rule_In_IgG1tzGAVZfQQnTpl4JWUZ);
+                var rules = SliderRules(state.StyleRules);
                 var style = state.Style.SetStyleRules(rules).GetComponent(out var styleComponent);
-                var components = Collect<ComponentI>(state.__pin_group_Component_In_PmIjKCH10guLSYjh3fzQLK, styleComponent, stickHoverable);
+                var components = Collect<ComponentI>(state.Components, styleComponent, stickHoverable);
                 slider = slider.SetExternalComponents(components).GetWidget(out var sliderElement).GetValue(out var sliderValue);
-                if (!immutable || !(Same(slider, state.Slider) && Same(rules, state.__pin_group_Style_Rule_In_IgG1tzGAVZfQQnTpl4JWUZ) && Same(style, state.Style) && Same(components, state.__pin_group_Component_In_PmIjKCH10guLSYjh3fzQLK))) {
+                if (!immutable || !(Same(slider, state.Slider) && Same(rules, state.StyleRules) && Same(style, state.Style) && Same(components, state.Components))) {
                     if (immutable)
                         state = new SliderStateHolder(state);
                     state.Slider = slider;
-                    state.__pin_group_Style_Rule_In_IgG1tzGAVZfQQnTpl4JWUZ = rules;
+                    state.StyleRules = rules;
                     state.Style = style;
-                    state.__pin_group_Component_In_PmIjKCH10guLSYjh3fzQLK = components;
+                    state.Components = components;
                 }
                 stickOutputs = new global::System.ValueTuple<ElementumI, float>(sliderElement, sliderValue);
                 stickCache = stickCache.Update(stickInputs, immutable, false, state, stickOutputs);
@@ -532,7 +532,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                     state.Label = TextLabelNode.Create(SubContext("FNy0551zZAHQRPnf9mIpMe"));
                 }
                 var label = state.Label
-                    .SetPositionSize(__v_LJYSTUprgZ7PES5zLzgOof, labelSize)
+                    .SetPositionSize(ScrollbarLabelPosition, labelSize)
                     .SetText("STICK STRENGTH")
                     .SetExternalComponents(labelChildren)
                     .GetWidget(out var labelWidget);
@@ -549,7 +549,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             var stickLabelWidget = stickLabelOutputs.Item1;
 
             // Group everything and place it in its cell
-            var groupInputs = Collect<ElementumI>(__pin_group_Input_In_HpZghedm0idLoMlQkbaPD9,
+            var groupInputs = Collect<ElementumI>(GroupInput,
                 headerElement,
                 ElementumOps.CreateDefault(),
                 ElementumOps.CreateDefault(),
@@ -577,16 +577,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             groupLayout = groupLayout
                 .SetPositionSize(groupPosition, groupSize, CaptionAnchor)
                 .SetAlignmentWithinBounds(true, AlignmentWithinBounds)
-                .SetPadding(__slot_AVkHgijXng4N0uLgA6IfF6)
+                .SetPadding(DefaultQuadValues)
                 .SetHelper(false, HelperColor, true)
                 .GetElementum(out var layer);
 
             // Joined in the order the values were split: speed in X, strength in Y, distance in Z.
             Vector3Ops.Vector_Join(speedValue, strengthValue, distanceValue, out var sliderResults);
-            Vector2Ops.Vector_Join(__slot_TROpyTAKUXVN57CT2u3SVn, ActiveObject, out var extraPair);
+            Vector2Ops.Vector_Join(SliderValueY, ActiveObject, out var extraPair);
             // Item 1 is the vector editor's result and item 6 the stick-strength slider's. Items
             // 2, 3, 5 and 7 come from stored values, with item 7 pairing a slot with ActiveObject.
-            TupleOps.Tuple_Create(vectorOut, __slot_AUn1eB6V6CILJ9QiHYiy4A, Origin, sliderResults, __slot_EcrlCE1UdGqOZxIokLAGLP, stickValue, extraPair, out var tupleOut);
+            TupleOps.Tuple_Create(vectorOut, TransformedVector, Origin, sliderResults, SliderValueX, stickValue, extraPair, out var tupleOut);
 
             Layer_Out = layer;
             TupleOut_Out = tupleOut;
@@ -594,7 +594,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             // ActiveObject is replaced by this slot's value, and the equality check below uses
             // that same value. A change in the slot alone therefore makes an immutable call return
             // a new instance.
-            var pendingActiveObject = __slot_GgPmCyHVBBEP1A3u3emOvY;
+            var pendingActiveObject = SliderValueZ;
             var result = this;
             // In immutable mode this instance is never modified. If every input and every piece of
             // state equals what is stored, this same instance is returned so the caller can see
@@ -604,35 +604,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
                 if (OnOpenInside_In == OnOpenInside
                     && StartPose_In == IntSlot
                     && Same(hoverForeground, HoverForegroundSetters)
-                    && Same(labelStyleLifetime, __loop_Hnn8F4iR9rSL7VImc4f1n9)
+                    && Same(labelStyleLifetime, HoverLoopLifetime)
                     && Same(hoverChildren, HoverChildren)
-                    && Same(layoutCache, __cache_Chd5M0z63hLOrRezkpF05W)
+                    && Same(layoutCache, ElementCache)
                     && Same(primaryHoverable, PrimaryHoverable)
-                    && Same(vectorCache, __cache_HaOikV2LD9IMkWxPBaf3uH)
+                    && Same(vectorCache, Vector3Cache)
                     && Same(hoverBackground, HoverBackgroundSetters)
                     && Same(idleForeground, IdleForegroundSetters)
                     && Same(idleBackground, IdleBackgroundSetters)
                     && Same(textSetters, TextStyleSetters)
                     && Same(speedHoverable, SecondaryHoverable)
-                    && Same(speedCache, __cache_TRxSsR2GAdsPXDHvEQw4yz)
+                    && Same(speedCache, PrimaryFloatCache)
                     && Same(strengthHoverable, TertiaryHoverable)
-                    && Same(strengthCache, __cache_RcDKi0PcuCJLRkGBMbrRJG)
+                    && Same(strengthCache, SecondaryFloatCache)
                     && Same(distanceHoverable, ExtraHoverable)
                     && Same(distanceCache, ExtraFloatCache)
-                    && Same(buttonStyleLifetime, __loop_S02a1JKEgRFMRGKLLha2wB)
+                    && Same(buttonStyleLifetime, StyleLoopLifetime)
                     && Same(secondaryChildren, SecondaryChildren)
                     && Same(tertiaryChildren, TertiaryChildren)
                     && Same(extraChildren, ExtraChildren)
                     && Same(labelChildren, LabelChildren)
-                    && Same(labelsCache, __cache_OD7u3FZFC8oOMDIoxwuzTM)
-                    && Same(stickHoverable, __p_S5IRBhAcRVsOuMfey67Pj1)
+                    && Same(labelsCache, LabelTripleCache)
+                    && Same(stickHoverable, LabelHoverable)
                     && Same(stickCache, LabelFloatCache)
                     && Same(stickLabelCache, LabelTextCache)
                     && Same(stickLabelWidget, LabelSlot)
-                    && Same(groupInputs, __pin_group_Input_In_HpZghedm0idLoMlQkbaPD9)
+                    && Same(groupInputs, GroupInput)
                     && Same(groupLayout, GroupLayout)
                     && Update_In == Update
-                    && vectorOut == __slot_BAItDIVbTumNvv5ntapiyF
+                    && vectorOut == Vector3Slot
                     && pendingActiveObject == ActiveObject)
                     return this;
                 result = new Emui4Element(this);
@@ -640,35 +640,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             result.OnOpenInside = OnOpenInside_In;
             result.IntSlot = StartPose_In;
             result.HoverForegroundSetters = hoverForeground;
-            result.__loop_Hnn8F4iR9rSL7VImc4f1n9 = labelStyleLifetime;
+            result.HoverLoopLifetime = labelStyleLifetime;
             result.HoverChildren = hoverChildren;
-            result.__cache_Chd5M0z63hLOrRezkpF05W = layoutCache;
+            result.ElementCache = layoutCache;
             result.PrimaryHoverable = primaryHoverable;
-            result.__cache_HaOikV2LD9IMkWxPBaf3uH = vectorCache;
+            result.Vector3Cache = vectorCache;
             result.HoverBackgroundSetters = hoverBackground;
             result.IdleForegroundSetters = idleForeground;
             result.IdleBackgroundSetters = idleBackground;
             result.TextStyleSetters = textSetters;
             result.SecondaryHoverable = speedHoverable;
-            result.__cache_TRxSsR2GAdsPXDHvEQw4yz = speedCache;
+            result.PrimaryFloatCache = speedCache;
             result.TertiaryHoverable = strengthHoverable;
-            result.__cache_RcDKi0PcuCJLRkGBMbrRJG = strengthCache;
+            result.SecondaryFloatCache = strengthCache;
             result.ExtraHoverable = distanceHoverable;
             result.ExtraFloatCache = distanceCache;
-            result.__loop_S02a1JKEgRFMRGKLLha2wB = buttonStyleLifetime;
+            result.StyleLoopLifetime = buttonStyleLifetime;
             result.SecondaryChildren = secondaryChildren;
             result.TertiaryChildren = tertiaryChildren;
             result.ExtraChildren = extraChildren;
             result.LabelChildren = labelChildren;
-            result.__cache_OD7u3FZFC8oOMDIoxwuzTM = labelsCache;
-            result.__p_S5IRBhAcRVsOuMfey67Pj1 = stickHoverable;
+            result.LabelTripleCache = labelsCache;
+            result.LabelHoverable = stickHoverable;
             result.LabelFloatCache = stickCache;
             result.LabelTextCache = stickLabelCache;
             result.LabelSlot = stickLabelWidget;
-            result.__pin_group_Input_In_HpZghedm0idLoMlQkbaPD9 = groupInputs;
+            result.GroupInput = groupInputs;
             result.GroupLayout = groupLayout;
             result.Update = Update_In;
-            result.__slot_BAItDIVbTumNvv5ntapiyF = vectorOut;
+            result.Vector3Slot = vectorOut;
             result.ActiveObject = pendingActiveObject;
             return result;
         }

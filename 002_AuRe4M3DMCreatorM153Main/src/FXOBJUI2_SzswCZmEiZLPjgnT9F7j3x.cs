@@ -12,8 +12,8 @@ using Buffers = VL.Lib.Collections.Buffers;
 
 using static _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt;
 using static _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C;
-using static _VL_Elementa_Component_Style_.Elementa.Component.Utils;
-using static _VL_Elementa_Core_.Elementa.Core;
+using _VL_Elementa_Component_Style_.Elementa.Component.Utils;
+using _VL_Elementa_Core_.Elementa.Core;
 
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {

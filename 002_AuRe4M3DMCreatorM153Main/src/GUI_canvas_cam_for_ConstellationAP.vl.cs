@@ -49,20 +49,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableCenter, this.HoverableCenter) && 
                     EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.Vector3 offset, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C local), (_VL_Elementa_Core_.Elementa.Core.IElementum_I constrainable, Stride.Core.Mathematics.Vector3 offset)>>.Default.Equals(CenterHoverCache, this.CenterHoverCache) && 
                     EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableLeft, this.HoverableLeft) && 
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.Vector3 offset, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C local), (_VL_Elementa_Core_.Elementa.Core.IElementum_I constrainable, Stride.Core.Mathematics.Vector3 offset)>>.Default.Equals(__cache_L2YKymAU3Z6PUOQUOYb9pQ, this.__cache_L2YKymAU3Z6PUOQUOYb9pQ) && 
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.Vector3 offset, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C local), (_VL_Elementa_Core_.Elementa.Core.IElementum_I constrainable, Stride.Core.Mathematics.Vector3 offset)>>.Default.Equals(__cache_L2YKymAU3Z6PUOQUOYb9pQ, this.HoverableCache2) && 
                     EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverablePin3, this.HoverablePin3) && 
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C local, Stride.Core.Mathematics.Vector3 offset), (_VL_Elementa_Core_.Elementa.Core.IElementum_I constrainable, Stride.Core.Mathematics.Vector3 offset)>>.Default.Equals(__cache_Qmua1f1X27xNW1rtKfSyXt, this.__cache_Qmua1f1X27xNW1rtKfSyXt) && 
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C local, Stride.Core.Mathematics.Vector3 offset), (_VL_Elementa_Core_.Elementa.Core.IElementum_I constrainable, Stride.Core.Mathematics.Vector3 offset)>>.Default.Equals(__cache_Qmua1f1X27xNW1rtKfSyXt, this.HoverableCache3) && 
                     EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverablePin4, this.HoverablePin4) && 
                     EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C local, Stride.Core.Mathematics.Vector3 offset), (_VL_Elementa_Core_.Elementa.Core.IElementum_I constrainable, Stride.Core.Mathematics.Vector3 offset)>>.Default.Equals(HoverableCache4, this.HoverableCache4) && 
                     EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableLower, this.HoverableLower) && 
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.Vector2 position, float diameter, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C local), (_VL_Elementa_Core_.Elementa.Core.IElementum_I constrainable, float diameter)>>.Default.Equals(__cache_JBGEQB6shv9NBcqgmDyU8N, this.__cache_JBGEQB6shv9NBcqgmDyU8N) && 
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.Vector2 position, float diameter, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C local), (_VL_Elementa_Core_.Elementa.Core.IElementum_I constrainable, float diameter)>>.Default.Equals(__cache_JBGEQB6shv9NBcqgmDyU8N, this.HoverableCache5) && 
                     EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableFar, this.HoverableFar) && 
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, (_VL_Elementa_Core_.Elementa.Core.IElementum_I constrainable, float diameter)>>.Default.Equals(__cache_QOyvrdT0zNgNjNiB1X5MfM, this.__cache_QOyvrdT0zNgNjNiB1X5MfM) && 
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, (_VL_Elementa_Core_.Elementa.Core.IElementum_I constrainable, float diameter)>>.Default.Equals(__cache_QOyvrdT0zNgNjNiB1X5MfM, this.HoverableCache6) && 
                     EqualityComparer<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(HoverableNear, this.HoverableNear) && 
                     EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.Vector2 value, _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C local), (_VL_Elementa_Widget_Vector2D_.Elementa.Widget.Vector2D_Spectral_C vector2D_Spectral_C, Stride.Core.Mathematics.Vector2 value)>>.Default.Equals(HoverableCache7, this.HoverableCache7) && 
                     EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(HoverableCache8, this.HoverableCache8) && 
-                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(__cache_CpD1g0eqsxoOJ0PBdMqasN, this.__cache_CpD1g0eqsxoOJ0PBdMqasN) && 
-                    EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq, this.__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq) && 
+                    EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(__cache_CpD1g0eqsxoOJ0PBdMqasN, this.HoverableCache9) && 
+                    EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq, this.GroupInputPin) && 
                     EqualityComparer<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(GroupSpectralPin, this.GroupSpectralPin)
                 ){ 
                     s = c;
@@ -77,20 +77,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     s.HoverableCenter = HoverableCenter; 
                     s.CenterHoverCache = CenterHoverCache; 
                     s.HoverableLeft = HoverableLeft; 
-                    s.__cache_L2YKymAU3Z6PUOQUOYb9pQ = __cache_L2YKymAU3Z6PUOQUOYb9pQ; 
+                    s.HoverableCache2 = __cache_L2YKymAU3Z6PUOQUOYb9pQ; 
                     s.HoverablePin3 = HoverablePin3; 
-                    s.__cache_Qmua1f1X27xNW1rtKfSyXt = __cache_Qmua1f1X27xNW1rtKfSyXt; 
+                    s.HoverableCache3 = __cache_Qmua1f1X27xNW1rtKfSyXt; 
                     s.HoverablePin4 = HoverablePin4; 
                     s.HoverableCache4 = HoverableCache4; 
                     s.HoverableLower = HoverableLower; 
-                    s.__cache_JBGEQB6shv9NBcqgmDyU8N = __cache_JBGEQB6shv9NBcqgmDyU8N; 
+                    s.HoverableCache5 = __cache_JBGEQB6shv9NBcqgmDyU8N; 
                     s.HoverableFar = HoverableFar; 
-                    s.__cache_QOyvrdT0zNgNjNiB1X5MfM = __cache_QOyvrdT0zNgNjNiB1X5MfM; 
+                    s.HoverableCache6 = __cache_QOyvrdT0zNgNjNiB1X5MfM; 
                     s.HoverableNear = HoverableNear; 
                     s.HoverableCache7 = HoverableCache7; 
                     s.HoverableCache8 = HoverableCache8; 
-                    s.__cache_CpD1g0eqsxoOJ0PBdMqasN = __cache_CpD1g0eqsxoOJ0PBdMqasN; 
-                    s.__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq = __pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq; 
+                    s.HoverableCache9 = __cache_CpD1g0eqsxoOJ0PBdMqasN; 
+                    s.GroupInputPin = __pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq; 
                     s.GroupSpectralPin = GroupSpectralPin; 
                 }
                 // c now refers either to the untouched original or to the fresh copy, and that is
@@ -105,20 +105,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 this.HoverableCenter = HoverableCenter; 
                 this.CenterHoverCache = CenterHoverCache; 
                 this.HoverableLeft = HoverableLeft; 
-                this.__cache_L2YKymAU3Z6PUOQUOYb9pQ = __cache_L2YKymAU3Z6PUOQUOYb9pQ; 
+                this.HoverableCache2 = __cache_L2YKymAU3Z6PUOQUOYb9pQ; 
                 this.HoverablePin3 = HoverablePin3; 
-                this.__cache_Qmua1f1X27xNW1rtKfSyXt = __cache_Qmua1f1X27xNW1rtKfSyXt; 
+                this.HoverableCache3 = __cache_Qmua1f1X27xNW1rtKfSyXt; 
                 this.HoverablePin4 = HoverablePin4; 
                 this.HoverableCache4 = HoverableCache4; 
                 this.HoverableLower = HoverableLower; 
-                this.__cache_JBGEQB6shv9NBcqgmDyU8N = __cache_JBGEQB6shv9NBcqgmDyU8N; 
+                this.HoverableCache5 = __cache_JBGEQB6shv9NBcqgmDyU8N; 
                 this.HoverableFar = HoverableFar; 
-                this.__cache_QOyvrdT0zNgNjNiB1X5MfM = __cache_QOyvrdT0zNgNjNiB1X5MfM; 
+                this.HoverableCache6 = __cache_QOyvrdT0zNgNjNiB1X5MfM; 
                 this.HoverableNear = HoverableNear; 
                 this.HoverableCache7 = HoverableCache7; 
                 this.HoverableCache8 = HoverableCache8; 
-                this.__cache_CpD1g0eqsxoOJ0PBdMqasN = __cache_CpD1g0eqsxoOJ0PBdMqasN; 
-                this.__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq = __pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq; 
+                this.HoverableCache9 = __cache_CpD1g0eqsxoOJ0PBdMqasN; 
+                this.GroupInputPin = __pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq; 
                 this.GroupSpectralPin = GroupSpectralPin; 
             }
             return c;
@@ -148,11 +148,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 case "__p_H2PcYvXcLakQQthDabLHn9":
                     return HoverableLeft;
                 case "__cache_L2YKymAU3Z6PUOQUOYb9pQ":
-                    return __cache_L2YKymAU3Z6PUOQUOYb9pQ;
+                    return HoverableCache2;
                 case "__p_NafXBxvJpJnPXWgjFrlnw4":
                     return HoverablePin3;
                 case "__cache_Qmua1f1X27xNW1rtKfSyXt":
-                    return __cache_Qmua1f1X27xNW1rtKfSyXt;
+                    return HoverableCache3;
                 case "__p_FyuCWSQFl8ZOLOkUVhYWfK":
                     return HoverablePin4;
                 case "__cache_Hyyik6cDPGvPwtzonyPZSR":
@@ -160,11 +160,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 case "__p_A4lQdGhRuWvM6crAMzevdO":
                     return HoverableLower;
                 case "__cache_JBGEQB6shv9NBcqgmDyU8N":
-                    return __cache_JBGEQB6shv9NBcqgmDyU8N;
+                    return HoverableCache5;
                 case "__p_DQ1gQ3kG0NjQYRWuwSuo6s":
                     return HoverableFar;
                 case "__cache_QOyvrdT0zNgNjNiB1X5MfM":
-                    return __cache_QOyvrdT0zNgNjNiB1X5MfM;
+                    return HoverableCache6;
                 case "__p_FP2Z1wqdG4hLT66e2pkz2g":
                     return HoverableNear;
                 case "__cache_SjdObyINrEQNm6ZTFMBvvx":
@@ -172,9 +172,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 case "__cache_TgxNgZNQaAwQdrdw5AkPJC":
                     return HoverableCache8;
                 case "__cache_CpD1g0eqsxoOJ0PBdMqasN":
-                    return __cache_CpD1g0eqsxoOJ0PBdMqasN;
+                    return HoverableCache9;
                 case "__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq":
-                    return __pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq;
+                    return GroupInputPin;
                 case "__p_Pvookpl2kJCMen081UKYp8":
                     return GroupSpectralPin;
                 // An unknown key yields null. The caller cannot tell that apart from a known key

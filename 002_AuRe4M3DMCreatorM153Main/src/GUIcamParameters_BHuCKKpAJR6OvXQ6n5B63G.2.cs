@@ -37,17 +37,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			bool wasOpen1 = OnOpenInside;
 			bool flag1 = SlotFlagA;
 			bool wasOpen2 = OnOpenInside;
-			bool flag2 = __slot_SLd8Ox3bQQwL61RXJUycxS;
+			bool flag2 = SlotFlagD;
 			bool wasOpen3 = OnOpenInside;
-			bool flag3 = __slot_HiCdita5XLPLie0GhJtCGt;
+			bool flag3 = SlotFlagB;
 			bool wasOpen4 = OnOpenInside;
-			bool flag4 = __slot_PJaI6LlRcMOPxpcU8TmzbO;
+			bool flag4 = SlotFlagE;
 			bool wasOpen5 = OnOpenInside;
-			bool flag5 = __slot_L18qAtontpDPZHTCl8EiIs;
+			bool flag5 = SlotFlagF;
 			bool wasOpen6 = OnOpenInside;
-			bool flag6 = __slot_M0Ik36MhnvLOVribRLjH0i;
+			bool flag6 = SlotFlagG;
 			bool wasOpen7 = OnOpenInside;
-			bool flag7 = __slot_CRnzBV16RekLwW3VoMcpEc;
+			bool flag7 = SlotFlagC;
 
 			// This is the center block, which follows the pattern shared by all field blocks. It
 			// queries hover, ORs in the open and slot flags to force a rebuild, and otherwise
@@ -94,30 +94,30 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				{
 					state = new Vector3DStateA
 					{
-						__pin_group_Style_Rule_In_UVWDFBmDdUPMKH3l2ZTmRQ = null,
-						__pin_group_Component_In_LYonsBLTlNaLwivSUSOunv = null
+						StyleRules = null,
+						Components = null
 					};
-					state.__p_LYonsBLTlNaLwivSUSOunv = global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LYonsBLTlNaLwivSUSOunv"));
+					state.Widget = global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LYonsBLTlNaLwivSUSOunv"));
 					state.Style = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UVSDHCkCtDSSQA4c6LJgTB"));
 				}
 				// The fixed slot 240 of CellsPositions_In places this widget. The other blocks use
 				// 248, 244, 252, 176, 180 and 184, so the positions spread must be laid out to
 				// match.
 				global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(CellsPositions_In, DefaultVector2A, 240, out var cellPosition);
-				var widget = state.__p_LYonsBLTlNaLwivSUSOunv;
+				var widget = state.Widget;
 				widget = widget.SetBounds(cellPosition, vectorWidgetSize, DefaultAnchorA);
 				// The saved value is pushed into the widget on every rebuild. What the user edits
 				// is read back with GetValue below.
 				widget = widget.SetValue(centerValue, false, false);
 				var style = state.Style;
-				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_UVWDFBmDdUPMKH3l2ZTmRQ, 1);
+				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.StyleRules, 1);
 				styleRulesBuilder.Add(VectorStyle_In);
 				var styleRules = styleRulesBuilder.Commit();
 				style = style.SetStyleRules(styleRules);
 				style = style.GetComponent(out var styleComponent);
 				// Component order is the style component first, then the hoverable. The same
 				// hoverable instance drives both the hover query and the widget.
-				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.__pin_group_Component_In_LYonsBLTlNaLwivSUSOunv, 2);
+				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.Components, 2);
 				componentsBuilder.Add(styleComponent);
 				componentsBuilder.Add(centerHoverable);
 				var components = componentsBuilder.Commit();
@@ -129,10 +129,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				// detect that nothing happened.
 				if (__GetContext__().IsImmutable)
 				{
-					if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.__p_LYonsBLTlNaLwivSUSOunv)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.__pin_group_Style_Rule_In_UVWDFBmDdUPMKH3l2ZTmRQ)
+					if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.Widget)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.StyleRules)
 						&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.Style)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_LYonsBLTlNaLwivSUSOunv)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.Components)
 					)
 					{
 						// Nothing changed, keep current object
@@ -140,19 +140,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					else
 					{
 						var changed = new Vector3DStateA(state);
-						changed.__p_LYonsBLTlNaLwivSUSOunv = widget;
-						changed.__pin_group_Style_Rule_In_UVWDFBmDdUPMKH3l2ZTmRQ = styleRules;
+						changed.Widget = widget;
+						changed.StyleRules = styleRules;
 						changed.Style = style;
-						changed.__pin_group_Component_In_LYonsBLTlNaLwivSUSOunv = components;
+						changed.Components = components;
 						state = changed;
 					}
 				}
 				else
 				{
-					state.__p_LYonsBLTlNaLwivSUSOunv = widget;
-					state.__pin_group_Style_Rule_In_UVWDFBmDdUPMKH3l2ZTmRQ = styleRules;
+					state.Widget = widget;
+					state.StyleRules = styleRules;
 					state.Style = style;
-					state.__pin_group_Component_In_LYonsBLTlNaLwivSUSOunv = components;
+					state.Components = components;
 				}
 				// The element and the value read back from the widget become the new cached
 				// outputs, stored together with the state.
@@ -180,7 +180,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			leftHoverable = leftHoverable.GetHovered(out var leftHovered);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(leftHovered, wasOpen7, out var rightRefresh);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(rightRefresh, flag7, out rightRefresh);
-			var rightCache = __cache_L2YKymAU3Z6PUOQUOYb9pQ;
+			var rightCache = HoverableCache2;
 			if (rightCache is null)
 			{
 				rightCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)>((global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -194,8 +194,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				{
 					state = new RightVectorState
 					{
-						__pin_group_Style_Rule_In_HGNPdbFPKL8LKyI6e9bIOZ = null,
-						__pin_group_Component_In_EznXfiuZ7ueOdIXFLMpfmi = null
+						StyleRules = null,
+						Components = null
 					};
 					state.Widget = global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EznXfiuZ7ueOdIXFLMpfmi"));
 					state.Style = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HGHGagOQVT4VQsA3e5gPGZ"));
@@ -206,12 +206,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				widget = widget.SetBounds(cellPosition, vectorWidgetSize, DefaultAnchorB);
 				widget = widget.SetValue(rightValue, false, false);
 				var style = state.Style;
-				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_HGNPdbFPKL8LKyI6e9bIOZ, 1);
+				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.StyleRules, 1);
 				styleRulesBuilder.Add(VectorStyle_In);
 				var styleRules = styleRulesBuilder.Commit();
 				style = style.SetStyleRules(styleRules);
 				style = style.GetComponent(out var styleComponent);
-				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.__pin_group_Component_In_EznXfiuZ7ueOdIXFLMpfmi, 2);
+				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.Components, 2);
 				componentsBuilder.Add(styleComponent);
 				componentsBuilder.Add(leftHoverable);
 				var components = componentsBuilder.Commit();
@@ -221,9 +221,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (__GetContext__().IsImmutable)
 				{
 					if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.Widget)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.__pin_group_Style_Rule_In_HGNPdbFPKL8LKyI6e9bIOZ)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.StyleRules)
 						&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.Style)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_EznXfiuZ7ueOdIXFLMpfmi)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.Components)
 					)
 					{
 						// Nothing changed, keep current object
@@ -232,18 +232,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					{
 						var changed = new RightVectorState(state);
 						changed.Widget = widget;
-						changed.__pin_group_Style_Rule_In_HGNPdbFPKL8LKyI6e9bIOZ = styleRules;
+						changed.StyleRules = styleRules;
 						changed.Style = style;
-						changed.__pin_group_Component_In_EznXfiuZ7ueOdIXFLMpfmi = components;
+						changed.Components = components;
 						state = changed;
 					}
 				}
 				else
 				{
 					state.Widget = widget;
-					state.__pin_group_Style_Rule_In_HGNPdbFPKL8LKyI6e9bIOZ = styleRules;
+					state.StyleRules = styleRules;
 					state.Style = style;
-					state.__pin_group_Component_In_EznXfiuZ7ueOdIXFLMpfmi = components;
+					state.Components = components;
 				}
 				rightOutputs = (widgetElement, widgetValue);
 				rightCache = rightCache
@@ -268,7 +268,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			pin3Hoverable = pin3Hoverable.GetHovered(out var pin3Hovered);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(pin3Hovered, wasOpen3, out var bottomRefresh);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(bottomRefresh, flag3, out bottomRefresh);
-			var bottomCache = __cache_Qmua1f1X27xNW1rtKfSyXt;
+			var bottomCache = HoverableCache3;
 			if (bottomCache is null)
 			{
 				bottomCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, global::Stride.Core.Mathematics.Vector3), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)>((global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault()));
@@ -282,8 +282,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				{
 					state = new BottomVectorState
 					{
-						__pin_group_Style_Rule_In_SnksvrshChqPFcKEdbYe9W = null,
-						__pin_group_Component_In_GIGy8dTLXf3L4MSFwzh5AB = null
+						StyleRules = null,
+						Components = null
 					};
 					state.Widget = global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GIFi6qYBNh2R5LSJavb3FL"));
 					state.Style = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SnpiohatCykCOxGZpzHr6D"));
@@ -294,12 +294,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				widget = widget.SetBounds(cellPosition, vectorWidgetSize, DefaultAnchorC);
 				widget = widget.SetValue(bottomValue, false, false);
 				var style = state.Style;
-				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_SnksvrshChqPFcKEdbYe9W, 1);
+				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.StyleRules, 1);
 				styleRulesBuilder.Add(VectorStyle_In);
 				var styleRules = styleRulesBuilder.Commit();
 				style = style.SetStyleRules(styleRules);
 				style = style.GetComponent(out var styleComponent);
-				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.__pin_group_Component_In_GIGy8dTLXf3L4MSFwzh5AB, 2);
+				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.Components, 2);
 				componentsBuilder.Add(styleComponent);
 				componentsBuilder.Add(pin3Hoverable);
 				var components = componentsBuilder.Commit();
@@ -309,9 +309,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (__GetContext__().IsImmutable)
 				{
 					if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.Widget)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.__pin_group_Style_Rule_In_SnksvrshChqPFcKEdbYe9W)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.StyleRules)
 						&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.Style)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_GIGy8dTLXf3L4MSFwzh5AB)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.Components)
 					)
 					{
 						// Nothing changed, keep current object
@@ -320,18 +320,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					{
 						var changed = new BottomVectorState(state);
 						changed.Widget = widget;
-						changed.__pin_group_Style_Rule_In_SnksvrshChqPFcKEdbYe9W = styleRules;
+						changed.StyleRules = styleRules;
 						changed.Style = style;
-						changed.__pin_group_Component_In_GIGy8dTLXf3L4MSFwzh5AB = components;
+						changed.Components = components;
 						state = changed;
 					}
 				}
 				else
 				{
 					state.Widget = widget;
-					state.__pin_group_Style_Rule_In_SnksvrshChqPFcKEdbYe9W = styleRules;
+					state.StyleRules = styleRules;
 					state.Style = style;
-					state.__pin_group_Component_In_GIGy8dTLXf3L4MSFwzh5AB = components;
+					state.Components = components;
 				}
 				bottomOutputs = (widgetElement, widgetValue);
 				bottomCache = bottomCache
@@ -367,8 +367,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				{
 					state = new CornerVectorState
 					{
-						__pin_group_Style_Rule_In_EPF40oZaTd5Oq7Vybqo1Hn = null,
-						__pin_group_Component_In_BvDP8zX3WMwOnm0MSySKf5 = null
+						StyleRules = null,
+						Components = null
 					};
 					state.Widget = global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BvXF7lQ2YMsKee1DVfNGd7"));
 					state.Style = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EPS12sBhFr0Gn0Lzfrm0Vp"));
@@ -379,12 +379,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				widget = widget.SetBounds(cellPosition, vectorWidgetSize, DefaultAnchorD);
 				widget = widget.SetValue(cornerValue, false, false);
 				var style = state.Style;
-				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_EPF40oZaTd5Oq7Vybqo1Hn, 1);
+				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.StyleRules, 1);
 				styleRulesBuilder.Add(VectorStyle_In);
 				var styleRules = styleRulesBuilder.Commit();
 				style = style.SetStyleRules(styleRules);
 				style = style.GetComponent(out var styleComponent);
-				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.__pin_group_Component_In_BvDP8zX3WMwOnm0MSySKf5, 2);
+				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.Components, 2);
 				componentsBuilder.Add(styleComponent);
 				componentsBuilder.Add(pin4Hoverable);
 				var components = componentsBuilder.Commit();
@@ -394,9 +394,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (__GetContext__().IsImmutable)
 				{
 					if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U>.Default.Equals(widget, state.Widget)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.__pin_group_Style_Rule_In_EPF40oZaTd5Oq7Vybqo1Hn)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.StyleRules)
 						&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.Style)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_BvDP8zX3WMwOnm0MSySKf5)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.Components)
 					)
 					{
 						// Nothing changed, keep current object
@@ -405,18 +405,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					{
 						var changed = new CornerVectorState(state);
 						changed.Widget = widget;
-						changed.__pin_group_Style_Rule_In_EPF40oZaTd5Oq7Vybqo1Hn = styleRules;
+						changed.StyleRules = styleRules;
 						changed.Style = style;
-						changed.__pin_group_Component_In_BvDP8zX3WMwOnm0MSySKf5 = components;
+						changed.Components = components;
 						state = changed;
 					}
 				}
 				else
 				{
 					state.Widget = widget;
-					state.__pin_group_Style_Rule_In_EPF40oZaTd5Oq7Vybqo1Hn = styleRules;
+					state.StyleRules = styleRules;
 					state.Style = style;
-					state.__pin_group_Component_In_BvDP8zX3WMwOnm0MSySKf5 = components;
+					state.Components = components;
 				}
 				cornerOutputs = (widgetElement, widgetValue);
 				cornerCache = cornerCache
@@ -440,7 +440,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			lowerHoverable = lowerHoverable.GetHovered(out var lowerHovered);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(lowerHovered, wasOpen4, out var lowerRefresh);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(lowerRefresh, flag4, out lowerRefresh);
-			var lowerCache = __cache_JBGEQB6shv9NBcqgmDyU8N;
+			var lowerCache = HoverableCache5;
 			if (lowerCache is null)
 			{
 				lowerCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector2, float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>((global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -455,8 +455,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				{
 					state = new ValueState
 					{
-						__pin_group_Style_Rule_In_F17NSNToaGbNB6B7jWPmiK = null,
-						__pin_group_Component_In_E2cgMx2HIZVPU5VTFNj5Qp = null
+						StyleRules = null,
+						Components = null
 					};
 					state.Value = global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "E2jpRf5YHFBTT4WTCVx9Bx"));
 					state.Style = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "F12ULQYqiZtOZ3X8pWIkxV"));
@@ -467,12 +467,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				widget = widget.SetPositionSize(lowerPosition, QuarterSize_In, DefaultAnchorE);
 				widget = widget.SetValue(lowerValue, false, false);
 				var style = state.Style;
-				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_F17NSNToaGbNB6B7jWPmiK, 1);
+				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.StyleRules, 1);
 				styleRulesBuilder.Add(VectorStyle_In);
 				var styleRules = styleRulesBuilder.Commit();
 				style = style.SetStyleRules(styleRules);
 				style = style.GetComponent(out var styleComponent);
-				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.__pin_group_Component_In_E2cgMx2HIZVPU5VTFNj5Qp, 2);
+				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.Components, 2);
 				componentsBuilder.Add(styleComponent);
 				componentsBuilder.Add(lowerHoverable);
 				var components = componentsBuilder.Commit();
@@ -482,9 +482,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (__GetContext__().IsImmutable)
 				{
 					if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(widget, state.Value)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.__pin_group_Style_Rule_In_F17NSNToaGbNB6B7jWPmiK)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.StyleRules)
 						&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.Style)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_E2cgMx2HIZVPU5VTFNj5Qp)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.Components)
 					)
 					{
 						// Nothing changed, keep current object
@@ -493,18 +493,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					{
 						var changed = new ValueState(state);
 						changed.Value = widget;
-						changed.__pin_group_Style_Rule_In_F17NSNToaGbNB6B7jWPmiK = styleRules;
+						changed.StyleRules = styleRules;
 						changed.Style = style;
-						changed.__pin_group_Component_In_E2cgMx2HIZVPU5VTFNj5Qp = components;
+						changed.Components = components;
 						state = changed;
 					}
 				}
 				else
 				{
 					state.Value = widget;
-					state.__pin_group_Style_Rule_In_F17NSNToaGbNB6B7jWPmiK = styleRules;
+					state.StyleRules = styleRules;
 					state.Style = style;
-					state.__pin_group_Component_In_E2cgMx2HIZVPU5VTFNj5Qp = components;
+					state.Components = components;
 				}
 				lowerOutputs = (widgetElement, widgetValue);
 				lowerCache = lowerCache
@@ -528,7 +528,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// This cache is keyed only on the hoverable. A new far value or ReadIndex_In reaches
 			// the widget only when hover, open 5 or flag 5 forces a rebuild. Until then the
 			// previously cached value is output and written back.
-			var farCache = __cache_QOyvrdT0zNgNjNiB1X5MfM;
+			var farCache = HoverableCache6;
 			if (farCache is null)
 			{
 				farCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>((global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
@@ -542,25 +542,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				{
 					state = new SecondValueState
 					{
-						__pin_group_Style_Rule_In_VzKTNanezrRMKVXxWuEW1B = null,
-						__pin_group_Component_In_LoclIpBIaXWLep17pP6plW = null
+						StyleRules = null,
+						Components = null
 					};
-					state.__p_LoclIpBIaXWLep17pP6plW = global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LoivAxOSmGEFqp04kT1oxW"));
+					state.Value = global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LoivAxOSmGEFqp04kT1oxW"));
 					state.Style = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VzBNRytwznZUQRBpQjFP0A"));
 				}
 				// Fixed slot 180 positions this widget. The lookup is inside the rebuild, so
 				// position changes also wait for a forced refresh.
 				global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(CellsPositions_In, DefaultVector2F, 180, out var cellPosition);
-				var widget = state.__p_LoclIpBIaXWLep17pP6plW;
+				var widget = state.Value;
 				widget = widget.SetPositionSize(cellPosition, QuarterSize_In, DefaultAnchorF);
 				widget = widget.SetValue(farValue, false, false);
 				var style = state.Style;
-				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_VzKTNanezrRMKVXxWuEW1B, 1);
+				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.StyleRules, 1);
 				styleRulesBuilder.Add(VectorStyle_In);
 				var styleRules = styleRulesBuilder.Commit();
 				style = style.SetStyleRules(styleRules);
 				style = style.GetComponent(out var styleComponent);
-				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.__pin_group_Component_In_LoclIpBIaXWLep17pP6plW, 2);
+				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.Components, 2);
 				componentsBuilder.Add(styleComponent);
 				componentsBuilder.Add(farHoverable);
 				var components = componentsBuilder.Commit();
@@ -569,10 +569,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				widget = widget.GetValue(out var widgetValue);
 				if (__GetContext__().IsImmutable)
 				{
-					if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(widget, state.__p_LoclIpBIaXWLep17pP6plW)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.__pin_group_Style_Rule_In_VzKTNanezrRMKVXxWuEW1B)
+					if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>.Default.Equals(widget, state.Value)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.StyleRules)
 						&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.Style)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_LoclIpBIaXWLep17pP6plW)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.Components)
 					)
 					{
 						// Nothing changed, keep current object
@@ -580,19 +580,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					else
 					{
 						var changed = new SecondValueState(state);
-						changed.__p_LoclIpBIaXWLep17pP6plW = widget;
-						changed.__pin_group_Style_Rule_In_VzKTNanezrRMKVXxWuEW1B = styleRules;
+						changed.Value = widget;
+						changed.StyleRules = styleRules;
 						changed.Style = style;
-						changed.__pin_group_Component_In_LoclIpBIaXWLep17pP6plW = components;
+						changed.Components = components;
 						state = changed;
 					}
 				}
 				else
 				{
-					state.__p_LoclIpBIaXWLep17pP6plW = widget;
-					state.__pin_group_Style_Rule_In_VzKTNanezrRMKVXxWuEW1B = styleRules;
+					state.Value = widget;
+					state.StyleRules = styleRules;
 					state.Style = style;
-					state.__pin_group_Component_In_LoclIpBIaXWLep17pP6plW = components;
+					state.Components = components;
 				}
 				farOutputs = (widgetElement, widgetValue);
 				farCache = farCache
@@ -633,8 +633,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				{
 					state = new OrientedVectorState
 					{
-						__pin_group_Style_Rule_In_AUl8j4YeXTJQOKMh0PkPBx = null,
-						__pin_group_Component_In_EbgPVf3s3e0MWSpg5TeLBa = null
+						StyleRules = null,
+						Components = null
 					};
 					state.Vector2D = global::_VL_Elementa_Widget_Vector2D_.Elementa.Widget.Vector2D_LAuSb90K9JcQME8scNSS2P.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EbmVNb2j0i6HKGmb9DjFLy"));
 					state.Style = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AUf5n0UyNTHQSALl5IrCXf"));
@@ -648,12 +648,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				widget = widget.SetOrientation(DefaultOrientation);
 				widget = widget.SetValue(nearValue, false, false);
 				var style = state.Style;
-				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.__pin_group_Style_Rule_In_AUl8j4YeXTJQOKMh0PkPBx, 1);
+				var styleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(state.StyleRules, 1);
 				styleRulesBuilder.Add(VectorStyle_In);
 				var styleRules = styleRulesBuilder.Commit();
 				style = style.SetStyleRules(styleRules);
 				style = style.GetComponent(out var styleComponent);
-				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.__pin_group_Component_In_EbgPVf3s3e0MWSpg5TeLBa, 2);
+				var componentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(state.Components, 2);
 				componentsBuilder.Add(styleComponent);
 				componentsBuilder.Add(nearHoverable);
 				var components = componentsBuilder.Commit();
@@ -663,9 +663,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				if (__GetContext__().IsImmutable)
 				{
 					if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_Vector2D_.Elementa.Widget.Vector2D_LAuSb90K9JcQME8scNSS2P>.Default.Equals(widget, state.Vector2D)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.__pin_group_Style_Rule_In_AUl8j4YeXTJQOKMh0PkPBx)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(styleRules, state.StyleRules)
 						&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(style, state.Style)
-						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.__pin_group_Component_In_EbgPVf3s3e0MWSpg5TeLBa)
+						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(components, state.Components)
 					)
 					{
 						// Nothing changed, keep current object
@@ -674,18 +674,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					{
 						var changed = new OrientedVectorState(state);
 						changed.Vector2D = widget;
-						changed.__pin_group_Style_Rule_In_AUl8j4YeXTJQOKMh0PkPBx = styleRules;
+						changed.StyleRules = styleRules;
 						changed.Style = style;
-						changed.__pin_group_Component_In_EbgPVf3s3e0MWSpg5TeLBa = components;
+						changed.Components = components;
 						state = changed;
 					}
 				}
 				else
 				{
 					state.Vector2D = widget;
-					state.__pin_group_Style_Rule_In_AUl8j4YeXTJQOKMh0PkPBx = styleRules;
+					state.StyleRules = styleRules;
 					state.Style = style;
-					state.__pin_group_Component_In_EbgPVf3s3e0MWSpg5TeLBa = components;
+					state.Components = components;
 				}
 				nearOutputs = (widgetElement, widgetValue);
 				nearCache = nearCache
@@ -723,14 +723,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					binding.Group = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GWK90F26Km9QNCHB7kHvv9"));
 				}
 				var labelNames = ParameterNames;
-				var labelPositions = __slot_P0lz4hUU8BaQDn0dmP75l7;
+				var labelPositions = ParameterNamePositions;
 				// The two enumerators advance together. The loop stops at the shorter of names and
 				// positions, so a surplus entry in either one is ignored.
 				var nameEnumerator = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(labelNames).GetEnumerator();
 				var positionEnumerator = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<global::Stride.Core.Mathematics.Vector2>(labelPositions).GetEnumerator();
 				// The lifetime manager maps loop iterations to persistent item states by position.
 				// Iteration n reuses the state from iteration n of the previous rebuild.
-				var lifetime = binding.__loop_Eg4yMZzLlMaNkyKKxoWf4u ?? new global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((global::VL.Lib.Collections.Spread<object>)null);
+				var lifetime = binding.LoopLifetime ?? new global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((global::VL.Lib.Collections.Spread<object>)null);
 				var iterator = lifetime.GetIterator(c);
 				// The children are collected into a builder seeded with the previous spread, with
 				// an initial capacity of 16.
@@ -746,7 +746,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 						// new text widget and style are created and registered with the iterator.
 						if (!iterator.MoveNext<TextItemState>(out var item))
 						{
-							var created = new TextItemState { __pin_group_Style_Rule_In_VLC0Af2EU0CM5lQm7b6aWr = null, __pin_group_Component_In_PLLTPDIByErMrQQu6KEEyz = null };
+							var created = new TextItemState { StyleRules = null, Components = null };
 							item = created;
 							iterator.Add(created);
 							item.Text = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PLMLSDCDoNdJsOJe0VPDgk"));
@@ -758,13 +758,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 						text = text.SetPositionSize(labelPosition, QuarterSize_In, DefaultAnchorH);
 						text = text.SetTextAttributes(labelName, false);
 						var textStyle = item.Style;
-						var textRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(item.__pin_group_Style_Rule_In_VLC0Af2EU0CM5lQm7b6aWr, 1);
+						var textRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(item.StyleRules, 1);
 						// Labels use TxtStyle_In only. No hoverable is attached to them.
 						textRulesBuilder.Add(TxtStyle_In);
 						var textRules = textRulesBuilder.Commit();
 						textStyle = textStyle.SetStyleRules(textRules);
 						textStyle = textStyle.GetComponent(out var textComponent);
-						var textComponentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(item.__pin_group_Component_In_PLLTPDIByErMrQQu6KEEyz, 1);
+						var textComponentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(item.Components, 1);
 						textComponentsBuilder.Add(textComponent);
 						var textComponents = textComponentsBuilder.Commit();
 						text = text.SetExternalComponents(textComponents);
@@ -772,9 +772,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 						if (__GetContext__().IsImmutable)
 						{
 							if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>.Default.Equals(text, item.Text)
-								&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(textRules, item.__pin_group_Style_Rule_In_VLC0Af2EU0CM5lQm7b6aWr)
+								&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(textRules, item.StyleRules)
 								&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(textStyle, item.Style)
-								&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(textComponents, item.__pin_group_Component_In_PLLTPDIByErMrQQu6KEEyz)
+								&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(textComponents, item.Components)
 							)
 							{
 								// Nothing changed, keep current object
@@ -783,18 +783,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 							{
 								var changedItem = new TextItemState(item);
 								changedItem.Text = text;
-								changedItem.__pin_group_Style_Rule_In_VLC0Af2EU0CM5lQm7b6aWr = textRules;
+								changedItem.StyleRules = textRules;
 								changedItem.Style = textStyle;
-								changedItem.__pin_group_Component_In_PLLTPDIByErMrQQu6KEEyz = textComponents;
+								changedItem.Components = textComponents;
 								item = changedItem;
 							}
 						}
 						else
 						{
 							item.Text = text;
-							item.__pin_group_Style_Rule_In_VLC0Af2EU0CM5lQm7b6aWr = textRules;
+							item.StyleRules = textRules;
 							item.Style = textStyle;
-							item.__pin_group_Component_In_PLLTPDIByErMrQQu6KEEyz = textComponents;
+							item.Components = textComponents;
 						}
 						// The possibly replaced item is handed back so that the next rebuild
 						// reuses it at this position.
@@ -816,7 +816,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				group = group.GetElementum(out var groupElement);
 				if (__GetContext__().IsImmutable)
 				{
-					if (global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lifetime, binding.__loop_Eg4yMZzLlMaNkyKKxoWf4u)
+					if (global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lifetime, binding.LoopLifetime)
 						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(children, binding.Children)
 						&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(group, binding.Group)
 					)
@@ -826,7 +826,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					else
 					{
 						var changed = new GroupLayoutBinding(binding);
-						changed.__loop_Eg4yMZzLlMaNkyKKxoWf4u = lifetime;
+						changed.LoopLifetime = lifetime;
 						changed.Children = children;
 						changed.Group = group;
 						binding = changed;
@@ -834,7 +834,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				}
 				else
 				{
-					binding.__loop_Eg4yMZzLlMaNkyKKxoWf4u = lifetime;
+					binding.LoopLifetime = lifetime;
 					binding.Children = children;
 					binding.Group = group;
 				}
@@ -852,7 +852,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// The second label group follows the same pattern as the first, with its own name and
 			// position fields, anchor and item states. It refreshes on the same open snapshot and
 			// size key.
-			var secondLabelsCache = __cache_CpD1g0eqsxoOJ0PBdMqasN;
+			var secondLabelsCache = HoverableCache9;
 			if (secondLabelsCache is null)
 			{
 				secondLabelsCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>(global::System.ValueTuple.Create<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault()));
@@ -867,11 +867,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					binding = new GroupLayoutBinding2 { Children = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>() };
 					binding.Group = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "UK9gaFpXkPmCE8AoAzrprq"));
 				}
-				var labelNames = __slot_VRWORkQhWA2LsNUG4R5tVy;
-				var labelPositions = __slot_QcemNsQcLiCL0CTvMM4dGs;
+				var labelNames = ClipParameterNames;
+				var labelPositions = ClipParameterNamePositions;
 				var nameEnumerator = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(labelNames).GetEnumerator();
 				var positionEnumerator = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<global::Stride.Core.Mathematics.Vector2>(labelPositions).GetEnumerator();
-				var lifetime = binding.__loop_M7hneskOPwZNeawHGaoJAN ?? new global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((global::VL.Lib.Collections.Spread<object>)null);
+				var lifetime = binding.LoopLifetime ?? new global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((global::VL.Lib.Collections.Spread<object>)null);
 				var iterator = lifetime.GetIterator(c);
 				var childrenBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(binding.Children, 16);
 				global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> children;
@@ -883,7 +883,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 						var labelPosition = positionEnumerator.Current;
 						if (!iterator.MoveNext<SecondTextItemState>(out var item))
 						{
-							var created = new SecondTextItemState { __pin_group_Style_Rule_In_SdP9A3asAivPbKsqEB6AEf = null, __pin_group_Component_In_BVy4FX7DPQ5NMd6lFB7Hrh = null };
+							var created = new SecondTextItemState { StyleRules = null, Components = null };
 							item = created;
 							iterator.Add(created);
 							item.Text = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BVj1GF4IHG0LJg9pOS9Gih"));
@@ -893,12 +893,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 						text = text.SetPositionSize(labelPosition, QuarterSize_In, DefaultAnchorI);
 						text = text.SetTextAttributes(labelName, false);
 						var textStyle = item.Style;
-						var textRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(item.__pin_group_Style_Rule_In_SdP9A3asAivPbKsqEB6AEf, 1);
+						var textRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(item.StyleRules, 1);
 						textRulesBuilder.Add(TxtStyle_In);
 						var textRules = textRulesBuilder.Commit();
 						textStyle = textStyle.SetStyleRules(textRules);
 						textStyle = textStyle.GetComponent(out var textComponent);
-						var textComponentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(item.__pin_group_Component_In_BVy4FX7DPQ5NMd6lFB7Hrh, 1);
+						var textComponentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(item.Components, 1);
 						textComponentsBuilder.Add(textComponent);
 						var textComponents = textComponentsBuilder.Commit();
 						text = text.SetExternalComponents(textComponents);
@@ -906,9 +906,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 						if (__GetContext__().IsImmutable)
 						{
 							if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>.Default.Equals(text, item.Text)
-								&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(textRules, item.__pin_group_Style_Rule_In_SdP9A3asAivPbKsqEB6AEf)
+								&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(textRules, item.StyleRules)
 								&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(textStyle, item.Style)
-								&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(textComponents, item.__pin_group_Component_In_BVy4FX7DPQ5NMd6lFB7Hrh)
+								&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>>.Default.Equals(textComponents, item.Components)
 							)
 							{
 								// Nothing changed, keep current object
@@ -917,18 +917,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 							{
 								var changedItem = new SecondTextItemState(item);
 								changedItem.Text = text;
-								changedItem.__pin_group_Style_Rule_In_SdP9A3asAivPbKsqEB6AEf = textRules;
+								changedItem.StyleRules = textRules;
 								changedItem.Style = textStyle;
-								changedItem.__pin_group_Component_In_BVy4FX7DPQ5NMd6lFB7Hrh = textComponents;
+								changedItem.Components = textComponents;
 								item = changedItem;
 							}
 						}
 						else
 						{
 							item.Text = text;
-							item.__pin_group_Style_Rule_In_SdP9A3asAivPbKsqEB6AEf = textRules;
+							item.StyleRules = textRules;
 							item.Style = textStyle;
-							item.__pin_group_Component_In_BVy4FX7DPQ5NMd6lFB7Hrh = textComponents;
+							item.Components = textComponents;
 						}
 						iterator.Update(item);
 						childrenBuilder.Add(labelElement);
@@ -944,7 +944,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				group = group.GetElementum(out var groupElement);
 				if (__GetContext__().IsImmutable)
 				{
-					if (global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lifetime, binding.__loop_M7hneskOPwZNeawHGaoJAN)
+					if (global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(lifetime, binding.LoopLifetime)
 						&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(children, binding.Children)
 						&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(group, binding.Group)
 					)
@@ -954,7 +954,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					else
 					{
 						var changed = new GroupLayoutBinding2(binding);
-						changed.__loop_M7hneskOPwZNeawHGaoJAN = lifetime;
+						changed.LoopLifetime = lifetime;
 						changed.Children = children;
 						changed.Group = group;
 						binding = changed;
@@ -962,7 +962,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				}
 				else
 				{
-					binding.__loop_M7hneskOPwZNeawHGaoJAN = lifetime;
+					binding.LoopLifetime = lifetime;
 					binding.Children = children;
 					binding.Group = group;
 				}
@@ -983,7 +983,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// The order of the children is fixed as nine entries: the four vectors, the two label
 			// groups, the two numbers and the 2D vector. Adding or removing an entry needs the
 			// capacity hint and the order reviewed together.
-			var inputBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq, 9);
+			var inputBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(GroupInputPin, 9);
 			inputBuilder.Add(centerElement);
 			inputBuilder.Add(bottomElement);
 			inputBuilder.Add(rightElement);
@@ -1019,20 +1019,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(centerHoverable, HoverableCenter)
 					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)>>.Default.Equals(centerCache, CenterHoverCache)
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(leftHoverable, HoverableLeft)
-					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)>>.Default.Equals(rightCache, __cache_L2YKymAU3Z6PUOQUOYb9pQ)
+					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector3, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)>>.Default.Equals(rightCache, HoverableCache2)
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(pin3Hoverable, HoverablePin3)
-					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, global::Stride.Core.Mathematics.Vector3), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)>>.Default.Equals(bottomCache, __cache_Qmua1f1X27xNW1rtKfSyXt)
+					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, global::Stride.Core.Mathematics.Vector3), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)>>.Default.Equals(bottomCache, HoverableCache3)
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(pin4Hoverable, HoverablePin4)
 					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, global::Stride.Core.Mathematics.Vector3), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, global::Stride.Core.Mathematics.Vector3)>>.Default.Equals(cornerCache, HoverableCache4)
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(lowerHoverable, HoverableLower)
-					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector2, float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>>.Default.Equals(lowerCache, __cache_JBGEQB6shv9NBcqgmDyU8N)
+					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector2, float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>>.Default.Equals(lowerCache, HoverableCache5)
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(farHoverable, HoverableFar)
-					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>>.Default.Equals(farCache, __cache_QOyvrdT0zNgNjNiB1X5MfM)
+					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>>.Default.Equals(farCache, HoverableCache6)
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(nearHoverable, HoverableNear)
 					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector2, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Widget_Vector2D_.Elementa.Widget.Vector2D_Spectral_C, global::Stride.Core.Mathematics.Vector2)>>.Default.Equals(nearCache, HoverableCache7)
 					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(labelsCache, HoverableCache8)
-					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(secondLabelsCache, __cache_CpD1g0eqsxoOJ0PBdMqasN)
-					&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(groupInputs, __pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq)
+					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(secondLabelsCache, HoverableCache9)
+					&& global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>.Default.Equals(groupInputs, GroupInputPin)
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>.Default.Equals(outputGroup, GroupSpectralPin))
 				{
 					// Nothing changed, keep current object
@@ -1047,20 +1047,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					toBeMutated.HoverableCenter = centerHoverable;
 					toBeMutated.CenterHoverCache = centerCache;
 					toBeMutated.HoverableLeft = leftHoverable;
-					toBeMutated.__cache_L2YKymAU3Z6PUOQUOYb9pQ = rightCache;
+					toBeMutated.HoverableCache2 = rightCache;
 					toBeMutated.HoverablePin3 = pin3Hoverable;
-					toBeMutated.__cache_Qmua1f1X27xNW1rtKfSyXt = bottomCache;
+					toBeMutated.HoverableCache3 = bottomCache;
 					toBeMutated.HoverablePin4 = pin4Hoverable;
 					toBeMutated.HoverableCache4 = cornerCache;
 					toBeMutated.HoverableLower = lowerHoverable;
-					toBeMutated.__cache_JBGEQB6shv9NBcqgmDyU8N = lowerCache;
+					toBeMutated.HoverableCache5 = lowerCache;
 					toBeMutated.HoverableFar = farHoverable;
-					toBeMutated.__cache_QOyvrdT0zNgNjNiB1X5MfM = farCache;
+					toBeMutated.HoverableCache6 = farCache;
 					toBeMutated.HoverableNear = nearHoverable;
 					toBeMutated.HoverableCache7 = nearCache;
 					toBeMutated.HoverableCache8 = labelsCache;
-					toBeMutated.__cache_CpD1g0eqsxoOJ0PBdMqasN = secondLabelsCache;
-					toBeMutated.__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq = groupInputs;
+					toBeMutated.HoverableCache9 = secondLabelsCache;
+					toBeMutated.GroupInputPin = groupInputs;
 					toBeMutated.GroupSpectralPin = outputGroup;
 					result = toBeMutated;
 				}
@@ -1074,20 +1074,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				HoverableCenter = centerHoverable;
 				CenterHoverCache = centerCache;
 				HoverableLeft = leftHoverable;
-				__cache_L2YKymAU3Z6PUOQUOYb9pQ = rightCache;
+				HoverableCache2 = rightCache;
 				HoverablePin3 = pin3Hoverable;
-				__cache_Qmua1f1X27xNW1rtKfSyXt = bottomCache;
+				HoverableCache3 = bottomCache;
 				HoverablePin4 = pin4Hoverable;
 				HoverableCache4 = cornerCache;
 				HoverableLower = lowerHoverable;
-				__cache_JBGEQB6shv9NBcqgmDyU8N = lowerCache;
+				HoverableCache5 = lowerCache;
 				HoverableFar = farHoverable;
-				__cache_QOyvrdT0zNgNjNiB1X5MfM = farCache;
+				HoverableCache6 = farCache;
 				HoverableNear = nearHoverable;
 				HoverableCache7 = nearCache;
 				HoverableCache8 = labelsCache;
-				__cache_CpD1g0eqsxoOJ0PBdMqasN = secondLabelsCache;
-				__pin_group_Input_In_AYOjIeU2l7SLLAgsdZZzNq = groupInputs;
+				HoverableCache9 = secondLabelsCache;
+				GroupInputPin = groupInputs;
 				GroupSpectralPin = outputGroup;
 			}
 			return result;

@@ -19,8 +19,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 this.Value = other.Value;
                 this.Style = other.Style;
-                this.__pin_group_Style_Rule_In_F17NSNToaGbNB6B7jWPmiK = other.__pin_group_Style_Rule_In_F17NSNToaGbNB6B7jWPmiK;
-                this.__pin_group_Component_In_E2cgMx2HIZVPU5VTFNj5Qp = other.__pin_group_Component_In_E2cgMx2HIZVPU5VTFNj5Qp;
+                this.StyleRules = other.StyleRules;
+                this.Components = other.Components;
             }
             
             void global::System.IDisposable.Dispose()

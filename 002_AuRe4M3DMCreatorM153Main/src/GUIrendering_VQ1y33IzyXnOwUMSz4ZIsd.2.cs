@@ -20,12 +20,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // null.
             if (key == "__slot_F1qPXtFjPE6LRL9AcCbAQJ") { return ToggleSlot; }
             if (key == "__slot_NMSKlBwykhpMSE4JXPkNFE") { return FloatSlot; }
-            if (key == "__slot_SY3dQR3omuBLbZWLy0GnKf") { return __slot_SY3dQR3omuBLbZWLy0GnKf; }
-            if (key == "__slot_HA1Yc0DfHOSNPypiBCetzL") { return __slot_HA1Yc0DfHOSNPypiBCetzL; }
-            if (key == "__slot_AtTLi4iy3L3LWo2BMJn4XP") { return __slot_AtTLi4iy3L3LWo2BMJn4XP; }
-            if (key == "__slot_NKBWQvm6s1TQXn8iE33LIO") { return __slot_NKBWQvm6s1TQXn8iE33LIO; }
+            if (key == "__slot_SY3dQR3omuBLbZWLy0GnKf") { return StyleSlotA; }
+            if (key == "__slot_HA1Yc0DfHOSNPypiBCetzL") { return StyleSlotB; }
+            if (key == "__slot_AtTLi4iy3L3LWo2BMJn4XP") { return StyleSlotC; }
+            if (key == "__slot_NKBWQvm6s1TQXn8iE33LIO") { return StyleSlotD; }
             if (key == "__slot_LX2uZCSPkpmPnlfB1AQDAg") { return FocusStyle; }
-            if (key == "__slot_Anil99mZIrEMm1NkAa8OWx") { return __slot_Anil99mZIrEMm1NkAa8OWx; }
+            if (key == "__slot_Anil99mZIrEMm1NkAa8OWx") { return StyleSlotE; }
             if (key == "__slot_E0QYWEmZ2DkQaQcPVmRbOj") { return DisabledStyle; }
             if (key == "__slot_QpcttUlwqKhOBvXsw4GgWn") { return ElementumSlot; }
             // Plain-named keys mirror their property names, so these are the ones callers are most
@@ -59,31 +59,31 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             if (key == "__p_ORWLdcZtk7HMQW8XosBztq") { return LocalStyleA; }
             // Pin-group keys embed the identifier of the part they belong to; when such a part is
             // added or removed, its pin-group key has to be kept in step with it.
-            if (key == "__pin_group_Style_Rule_In_ORWLdcZtk7HMQW8XosBztq") { return __pin_group_Style_Rule_In_ORWLdcZtk7HMQW8XosBztq; }
+            if (key == "__pin_group_Style_Rule_In_ORWLdcZtk7HMQW8XosBztq") { return LocalStyleARules; }
             if (key == "__p_RpyY0Rh4b8dLHRqoaosYmq") { return TextWidgetA; }
-            if (key == "__pin_group_Component_In_RpyY0Rh4b8dLHRqoaosYmq") { return __pin_group_Component_In_RpyY0Rh4b8dLHRqoaosYmq; }
-            if (key == "__loop_U6PtseqTwHUMVUmeOkj9Zz") { return __loop_U6PtseqTwHUMVUmeOkj9Zz; }
-            if (key == "__cp_OUEMvFuGUZeLtYVcle0dK1") { return __cp_OUEMvFuGUZeLtYVcle0dK1; }
+            if (key == "__pin_group_Component_In_RpyY0Rh4b8dLHRqoaosYmq") { return TextWidgetAComponents; }
+            if (key == "__loop_U6PtseqTwHUMVUmeOkj9Zz") { return LoopLifetimeB; }
+            if (key == "__cp_OUEMvFuGUZeLtYVcle0dK1") { return ComputedElementumsB; }
             if (key == "__cp_JCfgZWEWFdYN4hOqlsrDzM") { return ComputedElementumsC; }
             if (key == "__cp_Sui29mYbaLKPjJjhd5qMyd") { return ComputedFloatsC; }
             if (key == "__p_Hzv7xyblGp2PKCxwWzl7c2") { return GroupLayoutB; }
-            if (key == "__p_NAxbX64AwtgLj2JweVEmoy") { return __p_NAxbX64AwtgLj2JweVEmoy; }
-            if (key == "__pin_group_Input_In_ObjrRKf0MRqQUaw3gyvZ03") { return __pin_group_Input_In_ObjrRKf0MRqQUaw3gyvZ03; }
+            if (key == "__p_NAxbX64AwtgLj2JweVEmoy") { return GroupLayoutC; }
+            if (key == "__pin_group_Input_In_ObjrRKf0MRqQUaw3gyvZ03") { return GroupInputs; }
             if (key == "__p_TkM0bHDKiMWPLRJ0IchUpF") { return BackgroundSettersA; }
             if (key == "__p_PMSm8SMvdoiMV7CZyNGdUe") { return LocalStyleB; }
-            if (key == "__pin_group_Style_Rule_In_PMSm8SMvdoiMV7CZyNGdUe") { return __pin_group_Style_Rule_In_PMSm8SMvdoiMV7CZyNGdUe; }
+            if (key == "__pin_group_Style_Rule_In_PMSm8SMvdoiMV7CZyNGdUe") { return LocalStyleBRules; }
             if (key == "__p_B2KRlYVw05cPed1hdAScWU") { return HoverableBehavior; }
-            if (key == "__pin_group_Input_In_BiwlELOgtS8NeoSF1HDpaz") { return __pin_group_Input_In_BiwlELOgtS8NeoSF1HDpaz; }
-            if (key == "__cache_M3cIx9nLESpLxsqae9HM93") { return __cache_M3cIx9nLESpLxsqae9HM93; }
+            if (key == "__pin_group_Input_In_BiwlELOgtS8NeoSF1HDpaz") { return ComponentInputs; }
+            if (key == "__cache_M3cIx9nLESpLxsqae9HM93") { return PanelCache; }
             if (key == "__cp_FYbgABQUSHHPiQnKDeAhWI") { return ComputedFloatGridB; }
             if (key == "__cp_F7bGJEg2hwMPM3OSCnTrrz") { return ComputedFloatGridC; }
             if (key == "__p_OiOCDpA1VUfLzOaPPhf2Dq") { return FrameDelayBool; }
-            if (key == "__cache_GMOFkXI6zuBMYuJ1lTRBoQ") { return __cache_GMOFkXI6zuBMYuJ1lTRBoQ; }
-            if (key == "__pin_group_Input_In_ObFQGtanXnzNqw0vkCNy4w") { return __pin_group_Input_In_ObFQGtanXnzNqw0vkCNy4w; }
+            if (key == "__cache_GMOFkXI6zuBMYuJ1lTRBoQ") { return PositionsCache; }
+            if (key == "__pin_group_Input_In_ObFQGtanXnzNqw0vkCNy4w") { return NameInputs; }
             if (key == "__cp_Ia6mGP2P989PEn1IWn36Lk") { return ComputedFloatsD; }
             if (key == "__p_RZS4RM4QpQJMcV2OKGuWUA") { return TextSettersA; }
             if (key == "__p_SkkzOefgrWQNtxxNTOrVhE") { return TextSettersB; }
-            if (key == "__p_PMoLm9I49qDOWXTBtNubsC") { return __p_PMoLm9I49qDOWXTBtNubsC; }
+            if (key == "__p_PMoLm9I49qDOWXTBtNubsC") { return ForegroundSettersA; }
             if (key == "__p_CNhgom28o9gOlkkbJPZwoh") { return BackgroundSettersB; }
             if (key == "__p_MrNZbAQDQ5SOlLQKau6ZVa") { return ForegroundSettersB; }
             if (key == "__p_U2ElrtvyQAOL5JqbhPN1hk") { return FillPaintProperty; }

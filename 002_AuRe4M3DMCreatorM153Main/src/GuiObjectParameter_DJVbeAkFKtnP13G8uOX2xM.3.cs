@@ -84,7 +84,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 firstIndexer = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AaTEfBanIdoVYpiwXc6yZN"));
             }
-            _CoreLibBasics_.Control.OnOpenControl onOpen = __p_SGenRILP8OAQDnGdz7Gfvk;
+            _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz onOpen = __p_SGenRILP8OAQDnGdz7Gfvk;
             {
                 onOpen = _CoreLibBasics_.Control.OnOpenControl.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SGeeQGYB5BAHScXob5Vnzw"));
             }

@@ -55,6 +55,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 __slot_Cb5t0hvsqG8MRtM33zuf8p = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
                 __slot_BlmUleGWYwVLYCtGqXJ7ar = "";
                 __slot_LPtm42YoYm0OOqjjniGc79 = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                Thickness = 0f;
+                __slot_GmZvJR0BdECN0wf5jx2gLO = 0f;
+                SizeWide = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                __slot_BU9BUnat3O1N7jHUc3N04S = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                __slot_UBOfx5MKNEMPYum6DJdz5t = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+                __slot_LKFHjK02g2nLSwjcO8GszK = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                __slot_AvTBbO01dwiNKbrJiVUhUS = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                __slot_SIajOdghHLqMUlGjSIA90g = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                ItemCount = 0;
+                __slot_PVl3ghKoMuzPmCizPO7gaf = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                DefaultSizeZ = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                __v_K67sRvW0ab3PpAord5z3KB = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
+                DefaultSizeAA = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                AnchorV = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
+                AnchorW = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
+                DefaultSizeAB = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                AnchorX = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
+                Position = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                AnchorY = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
+                __v_Rmjun2qrmaZPOaNRlXEiE8 = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
                 // CellsPositions and CellPositions are two separate spreads, and both start empty.
                 // Until the layout fills them, code that reads either one gets zero items and no
                 // null.

@@ -29,6 +29,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __slot_Cb5t0hvsqG8MRtM33zuf8p = @other.__slot_Cb5t0hvsqG8MRtM33zuf8p;
             __slot_BlmUleGWYwVLYCtGqXJ7ar = @other.__slot_BlmUleGWYwVLYCtGqXJ7ar;
             __slot_LPtm42YoYm0OOqjjniGc79 = @other.__slot_LPtm42YoYm0OOqjjniGc79;
+            Thickness = @other.Thickness;
+            __slot_GmZvJR0BdECN0wf5jx2gLO = @other.__slot_GmZvJR0BdECN0wf5jx2gLO;
+            SizeWide = @other.SizeWide;
+            __slot_BU9BUnat3O1N7jHUc3N04S = @other.__slot_BU9BUnat3O1N7jHUc3N04S;
+            __slot_UBOfx5MKNEMPYum6DJdz5t = @other.__slot_UBOfx5MKNEMPYum6DJdz5t;
+            __slot_LKFHjK02g2nLSwjcO8GszK = @other.__slot_LKFHjK02g2nLSwjcO8GszK;
+            __slot_AvTBbO01dwiNKbrJiVUhUS = @other.__slot_AvTBbO01dwiNKbrJiVUhUS;
+            __slot_SIajOdghHLqMUlGjSIA90g = @other.__slot_SIajOdghHLqMUlGjSIA90g;
+            ItemCount = @other.ItemCount;
+            __slot_PVl3ghKoMuzPmCizPO7gaf = @other.__slot_PVl3ghKoMuzPmCizPO7gaf;
+            DefaultSizeZ = @other.DefaultSizeZ;
+            __v_K67sRvW0ab3PpAord5z3KB = @other.__v_K67sRvW0ab3PpAord5z3KB;
+            DefaultSizeAA = @other.DefaultSizeAA;
+            AnchorV = @other.AnchorV;
+            AnchorW = @other.AnchorW;
+            DefaultSizeAB = @other.DefaultSizeAB;
+            AnchorX = @other.AnchorX;
+            Position = @other.Position;
+            AnchorY = @other.AnchorY;
+            __v_Rmjun2qrmaZPOaNRlXEiE8 = @other.__v_Rmjun2qrmaZPOaNRlXEiE8;
             // These go through the property setters rather than the backing fields. If a setter
             // has side effects or validation, it runs here on the new instance with the source's
             // values.

@@ -34,13 +34,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // because WritePin takes its value by ref, so the field itself is never the ref
             // target.
             var SpotBoundingModel = BoundIngMeshModel;
-            var SpotFrameColor = __slot_SwMacSlXNsaLGOAjp3hTry;
+            var SpotFrameColor = CyanColor;
             var ObjParams = OBJParamsLive;
             var Matrices = MatrixSpread;
             var DirectionalBoundingModel = BoundIngMeshModel;
             var DirectionalFrameColor = RedColor;
             var PointBoundingModel = BoundIngMeshModel;
-            var PointFrameColor = __slot_V6saJs1l5WiLBv8hPUw3EP;
+            var PointFrameColor = GreenColor;
             _ = LightModifierLive;
             _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split(Input_In, out var TranslationPrim, out var RotationEuler, out var LightColor, out var LinkedLightColorPrim, out var ProcessedLightFilterTimeMinusByOne, out var HeightCategory, out var SectionType);
             // Each builder starts from the spread stored by the last call. The equality check at
@@ -148,7 +148,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     {
                         // The three pin-group spreads start as null, so the first builders below
                         // start empty instead of from a previous spread.
-                        var NewState = new LightNodeSet() { __pin_group_Input_In_RxDZNCpikbzMrZZZNhr9N2 = null, __pin_group_Input_In_DfYaxtAzHyJOO9dC4QUh5Y = null, __pin_group_Child_In_TUmvJilPnN1QSyITy4Z74c = null };
+                        var NewState = new LightNodeSet() { EntityComponentsPins1 = null, EntityComponentsPins2 = null, GroupChildrenPins = null };
                         State = NewState;
                         PointIterator.Add(NewState);
                         State.PointLight = _VL_Stride_Engine_.Stride.Lights.PointLight_C.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "LDpIE0UVWZgH1qvptMaiF7"));
@@ -156,7 +156,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         State.PointShadowMap = VL.AppServices.CompilationHelper.CreateNodeById(_context, "LightPointShadowMap", "Stride.Lights.Advanced.ShadowMaps");
                         State.ShadowFilterTypePcf = VL.AppServices.CompilationHelper.CreateNodeById(_context, "LightShadowMapFilterTypePcf", "Stride.Lights.Advanced.ShadowMaps");
                         State.LightShaftComponent = VL.AppServices.CompilationHelper.CreateNodeById(_context, "LightShaftComponent", "Stride.Lights.Advanced");
-                        State.__p_HLGdVPpyc1oPoRKJ4U3ltK = _VL_Stride_Engine_.Stride.Entity_OfyExcqEe4CPH8Wq0L8jzv.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HLHzIPfhd6hUyZGJ4F1uxU"), "", _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<Stride.Engine.EntityComponent>());
+                        State.LightEntity = _VL_Stride_Engine_.Stride.Entity_OfyExcqEe4CPH8Wq0L8jzv.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HLHzIPfhd6hUyZGJ4F1uxU"), "", _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<Stride.Engine.EntityComponent>());
                         State.LightShaftBoundingVolume = VL.AppServices.CompilationHelper.CreateNodeById(_context, "LightShaftBoundingVolumeComponent", "Stride.Lights.Advanced");
                         State.TargetGroup = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TUjoRpuNyW1IWyOYt8G70o"));
                         State.BoxFrameModel = _VL_Stride_Engine_.Stride.Models.BoxFrameModel.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TITyO126I83UT4oEk5QSTz"));
@@ -164,7 +164,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // Slice 0 of each modifier spread drives the light shaft, the helper transform
                     // and the frame. Slices 1 to 3 feed the effect box. The second argument of
                     // GetSlice is the fallback value for that slice.
-                    var FilterSize = __slot_Kr1Ou9JJMcrMWRMp2NhP5L;
+                    var FilterSize = PointShadowFilterSize;
                     _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split(Modifier, out var ModPositions, out var ModScales, out var ModRotations, out var ModExtras, out var ModFloatsA, out var ModFloatsB, out var ModFlags);
                     _VL_Collections_.Collections.Spread._Operations_.GetSlice(ModFlags, DefaultVector2Value1, 1, out var FlagSlice1);
                     _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(FlagSlice1, out var Flag1X, out _);
@@ -249,7 +249,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Engine.LightShaftComponent>(ShaftNode.Outputs[0], out var Shaft);
                     // This builder starts from the component spread stored for this slot, which is
                     // also the value the immutable check below compares against.
-                    var LightComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.__pin_group_Input_In_RxDZNCpikbzMrZZZNhr9N2, 1);
+                    var LightComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.EntityComponentsPins1, 1);
                     LightComponentsBuilder.Add(Shaft);
                     var LightComponents = LightComponentsBuilder.Commit();
                     _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(LightComponents, out var LightComponentSpread);
@@ -264,7 +264,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // One matrix, built from slice 0's scale, rotation and position, places both
                     // the helper entity and the box frame, so the two always line up.
                     _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(DefaultInputMatrix1, HelperScale, HelperRotation, HelperPosition, out var HelperMatrix);
-                    var HelperEntity = State.__p_HLGdVPpyc1oPoRKJ4U3ltK;
+                    var HelperEntity = State.LightEntity;
                     HelperEntity = HelperEntity.SetTransformation(HelperMatrix);
                     var VolumeNode = State.LightShaftBoundingVolume;
                     // The bounding volume's output is read only after all three of its inputs have
@@ -273,7 +273,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     VL.AppServices.CompilationHelper.WritePin<Stride.Engine.LightShaftComponent>(VolumeNode.Inputs[1], ref Shaft);
                     VL.AppServices.CompilationHelper.WritePin<bool>(VolumeNode.Inputs[2], ref ShaftEnabled);
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Engine.LightShaftBoundingVolumeComponent>(VolumeNode.Outputs[0], out var Volume);
-                    var VolumeComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.__pin_group_Input_In_DfYaxtAzHyJOO9dC4QUh5Y, 1);
+                    var VolumeComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.EntityComponentsPins2, 1);
                     VolumeComponentsBuilder.Add(Volume);
                     var VolumeComponents = VolumeComponentsBuilder.Commit();
                     _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(VolumeComponents, out var VolumeComponentSpread);
@@ -286,7 +286,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var Group = State.TargetGroup;
                     // Each light's group holds three children, always in this order: light,
                     // bounding volume, frame.
-                    var ChildrenBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(State.__pin_group_Child_In_TUmvJilPnN1QSyITy4Z74c, 3);
+                    var ChildrenBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(State.GroupChildrenPins, 3);
                     ChildrenBuilder.Add(LightEntity);
                     ChildrenBuilder.Add(VolumeEntity);
                     ChildrenBuilder.Add(FrameEntity);
@@ -299,7 +299,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (base.__GetContext__().IsImmutable)
                     {
                         LightNodeSet Updated;
-                        if (EqualityComparer<lighteffectbox_UPjkqvJEl0NPpbbEQqYYQ7>.Default.Equals(EffectBox, State.LightEffectBox) && EqualityComparer<_VL_Stride_Engine_.Stride.Lights.PointLight_C>.Default.Equals(Light, State.PointLight) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(FilterNode, State.ShadowFilterTypePcf) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ShadowMapNode, State.PointShadowMap) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ShaftNode, State.LightShaftComponent) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(LightComponents, State.__pin_group_Input_In_RxDZNCpikbzMrZZZNhr9N2) && EqualityComparer<_VL_Stride_Engine_.Stride.Entity_OfyExcqEe4CPH8Wq0L8jzv>.Default.Equals(HelperEntity, State.__p_HLGdVPpyc1oPoRKJ4U3ltK) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(VolumeNode, State.LightShaftBoundingVolume) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(VolumeComponents, State.__pin_group_Input_In_DfYaxtAzHyJOO9dC4QUh5Y) && EqualityComparer<_VL_Stride_Engine_.Stride.Models.BoxFrameModel>.Default.Equals(Frame, State.BoxFrameModel) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.Entity>>.Default.Equals(Children, State.__pin_group_Child_In_TUmvJilPnN1QSyITy4Z74c) && EqualityComparer<_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(Group, State.TargetGroup))
+                        if (EqualityComparer<lighteffectbox_UPjkqvJEl0NPpbbEQqYYQ7>.Default.Equals(EffectBox, State.LightEffectBox) && EqualityComparer<_VL_Stride_Engine_.Stride.Lights.PointLight_C>.Default.Equals(Light, State.PointLight) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(FilterNode, State.ShadowFilterTypePcf) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ShadowMapNode, State.PointShadowMap) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ShaftNode, State.LightShaftComponent) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(LightComponents, State.EntityComponentsPins1) && EqualityComparer<_VL_Stride_Engine_.Stride.Entity_OfyExcqEe4CPH8Wq0L8jzv>.Default.Equals(HelperEntity, State.LightEntity) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(VolumeNode, State.LightShaftBoundingVolume) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(VolumeComponents, State.EntityComponentsPins2) && EqualityComparer<_VL_Stride_Engine_.Stride.Models.BoxFrameModel>.Default.Equals(Frame, State.BoxFrameModel) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.Entity>>.Default.Equals(Children, State.GroupChildrenPins) && EqualityComparer<_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(Group, State.TargetGroup))
                         {
                             Updated = State;
                         }
@@ -311,12 +311,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                             Updated.ShadowFilterTypePcf = FilterNode;
                             Updated.PointShadowMap = ShadowMapNode;
                             Updated.LightShaftComponent = ShaftNode;
-                            Updated.__pin_group_Input_In_RxDZNCpikbzMrZZZNhr9N2 = LightComponents;
-                            Updated.__p_HLGdVPpyc1oPoRKJ4U3ltK = HelperEntity;
+                            Updated.EntityComponentsPins1 = LightComponents;
+                            Updated.LightEntity = HelperEntity;
                             Updated.LightShaftBoundingVolume = VolumeNode;
-                            Updated.__pin_group_Input_In_DfYaxtAzHyJOO9dC4QUh5Y = VolumeComponents;
+                            Updated.EntityComponentsPins2 = VolumeComponents;
                             Updated.BoxFrameModel = Frame;
-                            Updated.__pin_group_Child_In_TUmvJilPnN1QSyITy4Z74c = Children;
+                            Updated.GroupChildrenPins = Children;
                             Updated.TargetGroup = Group;
                         }
                         State = Updated;
@@ -328,12 +328,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         State.ShadowFilterTypePcf = FilterNode;
                         State.PointShadowMap = ShadowMapNode;
                         State.LightShaftComponent = ShaftNode;
-                        State.__pin_group_Input_In_RxDZNCpikbzMrZZZNhr9N2 = LightComponents;
-                        State.__p_HLGdVPpyc1oPoRKJ4U3ltK = HelperEntity;
+                        State.EntityComponentsPins1 = LightComponents;
+                        State.LightEntity = HelperEntity;
                         State.LightShaftBoundingVolume = VolumeNode;
-                        State.__pin_group_Input_In_DfYaxtAzHyJOO9dC4QUh5Y = VolumeComponents;
+                        State.EntityComponentsPins2 = VolumeComponents;
                         State.BoxFrameModel = Frame;
-                        State.__pin_group_Child_In_TUmvJilPnN1QSyITy4Z74c = Children;
+                        State.GroupChildrenPins = Children;
                         State.TargetGroup = Group;
                     }
                     // Update must receive the final state, whether it was reused, copied or
@@ -396,10 +396,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     DirectionalLightGroupState State;
                     if (!DirectionalIterator.MoveNext<DirectionalLightGroupState>(out State))
                     {
-                        var NewState = new DirectionalLightGroupState() { __pin_group_Input_In_PSlvum485KWLnC0kBsQCBx = null, __pin_group_Input_In_FBz7wbOMLGFQOqeINsmr3x = null, __pin_group_Child_In_Iil72pDe4yyLTfU60GJOrQ = null };
+                        var NewState = new DirectionalLightGroupState() { GroupInput1 = null, GroupInput2 = null, GroupChildren = null };
                         State = NewState;
                         DirectionalIterator.Add(NewState);
-                        State.__p_CtvPl3X1aNNPeuLawxAU2Y = _VL_Stride_Engine_.Stride.Lights.DirectionalLight_C.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CthYh8O2bPAWenCtiqGS7O"));
+                        State.DirectionalLight = _VL_Stride_Engine_.Stride.Lights.DirectionalLight_C.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CthYh8O2bPAWenCtiqGS7O"));
                         State.LightEffectBox = lighteffectbox_UPjkqvJEl0NPpbbEQqYYQ7.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Hk7ARXa8w5WYPtZRMZP64X"));
                         State.LightDirectionalShadowMap = VL.AppServices.CompilationHelper.CreateNodeById(_context, "LightDirectionalShadowMap", "Stride.Lights.Advanced.ShadowMaps");
                         State.LightShadowMapFilterTypePcf = VL.AppServices.CompilationHelper.CreateNodeById(_context, "LightShadowMapFilterTypePcf", "Stride.Lights.Advanced.ShadowMaps");
@@ -432,7 +432,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(ScaleX, ScaleY, out var ScaleXY);
                     _CoreLibBasics_.Primitive.Float32._Operations_.Frac(PositionY, out var PositionYWhole, out _);
                     _CoreLibBasics_.Primitive.Float32._Operations_.Frac(PositionZ, out var PositionZWhole, out _);
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(ModFlags, __v_LDj7lark2mrPnzZzeFHNPS, 3, out var FlagSlice3);
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(ModFlags, DefaultVector2Value7, 3, out var FlagSlice3);
                     _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(FlagSlice3, out var Flag3X, out _);
                     _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(Flag3X, 1f, out var Flag3On);
                     _VL_Collections_.Collections.Spread._Operations_.GetSlice(ModFloatsA, 0f, 3, out var FloatA3);
@@ -443,7 +443,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(LightColorValue, out var Red, out var Green, out var Blue);
                     _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(LinkedColor, out var Alpha, out _, out _);
                     _CoreLibBasics_.Color.ColorRgba._Operations_.RGBA_Join(Red, Green, Blue, Alpha, out var LightRgba);
-                    var Light = State.__p_CtvPl3X1aNNPeuLawxAU2Y;
+                    var Light = State.DirectionalLight;
                     // The directional setup takes position, direction, colour and value in that
                     // order. It takes no height.
                     Light = Light.SetupLight(EffectPosition, EffectDirection, LightRgba, EffectValue);
@@ -484,7 +484,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // The volume output is read only after the shaft and its enable flag have been
                     // written to it.
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Engine.LightShaftBoundingVolumeComponent>(VolumeNode.Outputs[0], out var Volume);
-                    var LightComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.__pin_group_Input_In_PSlvum485KWLnC0kBsQCBx, 1);
+                    var LightComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.GroupInput1, 1);
                     LightComponentsBuilder.Add(Shaft);
                     var LightComponents = LightComponentsBuilder.Commit();
                     _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(LightComponents, out var LightComponentSpread);
@@ -497,7 +497,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(DefaultInputMatrix2, HelperScale, HelperRotation, HelperPosition, out var HelperMatrix);
                     var HelperEntity = State.Entity;
                     HelperEntity = HelperEntity.SetTransformation(HelperMatrix);
-                    var VolumeComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.__pin_group_Input_In_FBz7wbOMLGFQOqeINsmr3x, 1);
+                    var VolumeComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.GroupInput2, 1);
                     VolumeComponentsBuilder.Add(Volume);
                     var VolumeComponents = VolumeComponentsBuilder.Commit();
                     _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(VolumeComponents, out var VolumeComponentSpread);
@@ -510,7 +510,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // their own slot colours, so the helper frames tell the types apart.
                     Frame = Frame.Update(HelperMatrix, DirectionalFrameColor, FrameFlag, FrameVisible, out var FrameEntity);
                     var Group = State.Group;
-                    var ChildrenBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(State.__pin_group_Child_In_Iil72pDe4yyLTfU60GJOrQ, 3);
+                    var ChildrenBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(State.GroupChildren, 3);
                     ChildrenBuilder.Add(LightEntity);
                     ChildrenBuilder.Add(VolumeEntity);
                     ChildrenBuilder.Add(FrameEntity);
@@ -520,7 +520,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (base.__GetContext__().IsImmutable)
                     {
                         DirectionalLightGroupState Updated;
-                        if (EqualityComparer<lighteffectbox_UPjkqvJEl0NPpbbEQqYYQ7>.Default.Equals(EffectBox, State.LightEffectBox) && EqualityComparer<_VL_Stride_Engine_.Stride.Lights.DirectionalLight_C>.Default.Equals(Light, State.__p_CtvPl3X1aNNPeuLawxAU2Y) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(FilterNode, State.LightShadowMapFilterTypePcf) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ShadowMapNode, State.LightDirectionalShadowMap) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(VolumeNode, State.LightShaftBoundingVolume) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ShaftNode, State.LightShaft) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(LightComponents, State.__pin_group_Input_In_PSlvum485KWLnC0kBsQCBx) && EqualityComparer<_VL_Stride_Engine_.Stride.Entity_OfyExcqEe4CPH8Wq0L8jzv>.Default.Equals(HelperEntity, State.Entity) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(VolumeComponents, State.__pin_group_Input_In_FBz7wbOMLGFQOqeINsmr3x) && EqualityComparer<_VL_Stride_Engine_.Stride.Models.BoxFrameModel>.Default.Equals(Frame, State.BoxFrame) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.Entity>>.Default.Equals(Children, State.__pin_group_Child_In_Iil72pDe4yyLTfU60GJOrQ) && EqualityComparer<_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(Group, State.Group))
+                        if (EqualityComparer<lighteffectbox_UPjkqvJEl0NPpbbEQqYYQ7>.Default.Equals(EffectBox, State.LightEffectBox) && EqualityComparer<_VL_Stride_Engine_.Stride.Lights.DirectionalLight_C>.Default.Equals(Light, State.DirectionalLight) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(FilterNode, State.LightShadowMapFilterTypePcf) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ShadowMapNode, State.LightDirectionalShadowMap) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(VolumeNode, State.LightShaftBoundingVolume) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ShaftNode, State.LightShaft) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(LightComponents, State.GroupInput1) && EqualityComparer<_VL_Stride_Engine_.Stride.Entity_OfyExcqEe4CPH8Wq0L8jzv>.Default.Equals(HelperEntity, State.Entity) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(VolumeComponents, State.GroupInput2) && EqualityComparer<_VL_Stride_Engine_.Stride.Models.BoxFrameModel>.Default.Equals(Frame, State.BoxFrame) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.Entity>>.Default.Equals(Children, State.GroupChildren) && EqualityComparer<_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(Group, State.Group))
                         {
                             Updated = State;
                         }
@@ -528,16 +528,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         {
                             Updated = new DirectionalLightGroupState(State);
                             Updated.LightEffectBox = EffectBox;
-                            Updated.__p_CtvPl3X1aNNPeuLawxAU2Y = Light;
+                            Updated.DirectionalLight = Light;
                             Updated.LightShadowMapFilterTypePcf = FilterNode;
                             Updated.LightDirectionalShadowMap = ShadowMapNode;
                             Updated.LightShaftBoundingVolume = VolumeNode;
                             Updated.LightShaft = ShaftNode;
-                            Updated.__pin_group_Input_In_PSlvum485KWLnC0kBsQCBx = LightComponents;
+                            Updated.GroupInput1 = LightComponents;
                             Updated.Entity = HelperEntity;
-                            Updated.__pin_group_Input_In_FBz7wbOMLGFQOqeINsmr3x = VolumeComponents;
+                            Updated.GroupInput2 = VolumeComponents;
                             Updated.BoxFrame = Frame;
-                            Updated.__pin_group_Child_In_Iil72pDe4yyLTfU60GJOrQ = Children;
+                            Updated.GroupChildren = Children;
                             Updated.Group = Group;
                         }
                         State = Updated;
@@ -545,16 +545,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     else
                     {
                         State.LightEffectBox = EffectBox;
-                        State.__p_CtvPl3X1aNNPeuLawxAU2Y = Light;
+                        State.DirectionalLight = Light;
                         State.LightShadowMapFilterTypePcf = FilterNode;
                         State.LightDirectionalShadowMap = ShadowMapNode;
                         State.LightShaftBoundingVolume = VolumeNode;
                         State.LightShaft = ShaftNode;
-                        State.__pin_group_Input_In_PSlvum485KWLnC0kBsQCBx = LightComponents;
+                        State.GroupInput1 = LightComponents;
                         State.Entity = HelperEntity;
-                        State.__pin_group_Input_In_FBz7wbOMLGFQOqeINsmr3x = VolumeComponents;
+                        State.GroupInput2 = VolumeComponents;
                         State.BoxFrame = Frame;
-                        State.__pin_group_Child_In_Iil72pDe4yyLTfU60GJOrQ = Children;
+                        State.GroupChildren = Children;
                         State.Group = Group;
                     }
                     DirectionalIterator.Update(State);
@@ -615,7 +615,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     SpotLightGroupState State;
                     if (!SpotIterator.MoveNext<SpotLightGroupState>(out State))
                     {
-                        var NewState = new SpotLightGroupState() { __pin_group_Input_In_OrVF5mBbMQCQAkU2ScPdzf = null, __pin_group_Input_In_NfV2Qaxe5vmPJOkcVSmSJ2 = null, __pin_group_Child_In_BvE9kypNvNALRknhP9U1va = null };
+                        var NewState = new SpotLightGroupState() { GroupInput1 = null, GroupInput2 = null, GroupChildren = null };
                         State = NewState;
                         SpotIterator.Add(NewState);
                         State.SpotLight = _VL_Stride_Engine_.Stride.Lights.SpotLight_C.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "JgJBXyeswOkKRwo97DPDrH"));
@@ -680,7 +680,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(ShaftFlagX, 1f, out var ShaftEnabled);
                     VL.AppServices.CompilationHelper.WritePin<bool>(ShaftNode.Inputs[3], ref ShaftEnabled);
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Engine.LightShaftComponent>(ShaftNode.Outputs[0], out var Shaft);
-                    var LightComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.__pin_group_Input_In_OrVF5mBbMQCQAkU2ScPdzf, 1);
+                    var LightComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.GroupInput1, 1);
                     LightComponentsBuilder.Add(Shaft);
                     var LightComponents = LightComponentsBuilder.Commit();
                     _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(LightComponents, out var LightComponentSpread);
@@ -702,7 +702,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     VL.AppServices.CompilationHelper.WritePin<Stride.Engine.LightShaftComponent>(VolumeNode.Inputs[1], ref Shaft);
                     VL.AppServices.CompilationHelper.WritePin<bool>(VolumeNode.Inputs[2], ref ShaftEnabled);
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Engine.LightShaftBoundingVolumeComponent>(VolumeNode.Outputs[0], out var Volume);
-                    var VolumeComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.__pin_group_Input_In_NfV2Qaxe5vmPJOkcVSmSJ2, 1);
+                    var VolumeComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(State.GroupInput2, 1);
                     VolumeComponentsBuilder.Add(Volume);
                     var VolumeComponents = VolumeComponentsBuilder.Commit();
                     _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(VolumeComponents, out var VolumeComponentSpread);
@@ -715,7 +715,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // the shaft's bounding box.
                     Frame = Frame.Update(HelperMatrix, SpotFrameColor, FrameFlag, FrameVisible, out var FrameEntity);
                     var Group = State.Group;
-                    var ChildrenBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(State.__pin_group_Child_In_BvE9kypNvNALRknhP9U1va, 3);
+                    var ChildrenBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(State.GroupChildren, 3);
                     ChildrenBuilder.Add(LightEntity);
                     ChildrenBuilder.Add(VolumeEntity);
                     ChildrenBuilder.Add(FrameEntity);
@@ -727,7 +727,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (base.__GetContext__().IsImmutable)
                     {
                         SpotLightGroupState Updated;
-                        if (EqualityComparer<lighteffectbox_UPjkqvJEl0NPpbbEQqYYQ7>.Default.Equals(EffectBox, State.LightEffectBox) && EqualityComparer<_VL_Stride_Engine_.Stride.Lights.SpotLight_C>.Default.Equals(Light, State.SpotLight) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ShaftNode, State.LightShaft) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(LightComponents, State.__pin_group_Input_In_OrVF5mBbMQCQAkU2ScPdzf) && EqualityComparer<_VL_Stride_Engine_.Stride.Entity_OfyExcqEe4CPH8Wq0L8jzv>.Default.Equals(HelperEntity, State.Entity) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(VolumeNode, State.LightShaftBoundingVolume) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(VolumeComponents, State.__pin_group_Input_In_NfV2Qaxe5vmPJOkcVSmSJ2) && EqualityComparer<_VL_Stride_Engine_.Stride.Models.BoxFrameModel>.Default.Equals(Frame, State.BoxFrame) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.Entity>>.Default.Equals(Children, State.__pin_group_Child_In_BvE9kypNvNALRknhP9U1va) && EqualityComparer<_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(Group, State.Group))
+                        if (EqualityComparer<lighteffectbox_UPjkqvJEl0NPpbbEQqYYQ7>.Default.Equals(EffectBox, State.LightEffectBox) && EqualityComparer<_VL_Stride_Engine_.Stride.Lights.SpotLight_C>.Default.Equals(Light, State.SpotLight) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(ShaftNode, State.LightShaft) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(LightComponents, State.GroupInput1) && EqualityComparer<_VL_Stride_Engine_.Stride.Entity_OfyExcqEe4CPH8Wq0L8jzv>.Default.Equals(HelperEntity, State.Entity) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(VolumeNode, State.LightShaftBoundingVolume) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>.Default.Equals(VolumeComponents, State.GroupInput2) && EqualityComparer<_VL_Stride_Engine_.Stride.Models.BoxFrameModel>.Default.Equals(Frame, State.BoxFrame) && EqualityComparer<VL.Lib.Collections.Spread<Stride.Engine.Entity>>.Default.Equals(Children, State.GroupChildren) && EqualityComparer<_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>.Default.Equals(Group, State.Group))
                         {
                             Updated = State;
                         }
@@ -737,12 +737,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                             Updated.LightEffectBox = EffectBox;
                             Updated.SpotLight = Light;
                             Updated.LightShaft = ShaftNode;
-                            Updated.__pin_group_Input_In_OrVF5mBbMQCQAkU2ScPdzf = LightComponents;
+                            Updated.GroupInput1 = LightComponents;
                             Updated.Entity = HelperEntity;
                             Updated.LightShaftBoundingVolume = VolumeNode;
-                            Updated.__pin_group_Input_In_NfV2Qaxe5vmPJOkcVSmSJ2 = VolumeComponents;
+                            Updated.GroupInput2 = VolumeComponents;
                             Updated.BoxFrame = Frame;
-                            Updated.__pin_group_Child_In_BvE9kypNvNALRknhP9U1va = Children;
+                            Updated.GroupChildren = Children;
                             Updated.Group = Group;
                         }
                         State = Updated;
@@ -752,12 +752,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         State.LightEffectBox = EffectBox;
                         State.SpotLight = Light;
                         State.LightShaft = ShaftNode;
-                        State.__pin_group_Input_In_OrVF5mBbMQCQAkU2ScPdzf = LightComponents;
+                        State.GroupInput1 = LightComponents;
                         State.Entity = HelperEntity;
                         State.LightShaftBoundingVolume = VolumeNode;
-                        State.__pin_group_Input_In_NfV2Qaxe5vmPJOkcVSmSJ2 = VolumeComponents;
+                        State.GroupInput2 = VolumeComponents;
                         State.BoxFrame = Frame;
-                        State.__pin_group_Child_In_BvE9kypNvNALRknhP9U1va = Children;
+                        State.GroupChildren = Children;
                         State.Group = Group;
                     }
                     SpotIterator.Update(State);

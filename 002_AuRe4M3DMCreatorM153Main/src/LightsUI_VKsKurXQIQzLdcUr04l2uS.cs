@@ -368,10 +368,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		        // Restore gives back the state stored by the last full run, or null before the
 		        // first one. On null, the widget and its style are created once with fixed
 		        // sub-context ids so they keep their identity across frames.
-		        var rowState = VL.AppServices.CompilationHelper.Restore<Vector3RowOneState>(firstVectorCache.State, context);
+		        var rowState = VL.AppServices.CompilationHelper.Restore<__MKQ1HMuDCsVN3qYOVLBlWc>(firstVectorCache.State, context);
 		        if (rowState == null)
 		        {
-		            rowState = new Vector3RowOneState
+		            rowState = new __MKQ1HMuDCsVN3qYOVLBlWc
 		            {
 		                __pin_group_Style_Rule_In_GaGetDx8njbLF2pqx5iQuS = null,
 		                __pin_group_Component_In_AN7KLnD4rZ6Me2Xebc2a4D = null
@@ -406,7 +406,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                EqualityComparer<LocalStyleNode>.Default.Equals(rowStyle, rowState.__p_GaGetDx8njbLF2pqx5iQuS) &&
 		                EqualityComparer<Spread<IComponent>>.Default.Equals(rowComponents, rowState.__pin_group_Component_In_AN7KLnD4rZ6Me2Xebc2a4D)))
 		            {
-		                rowState = new Vector3RowOneState(rowState)
+		                rowState = new __MKQ1HMuDCsVN3qYOVLBlWc(rowState)
 		                {
 		                    Vector3DItem = rowWidget,
 		                    __pin_group_Style_Rule_In_GaGetDx8njbLF2pqx5iQuS = rowRules,
@@ -452,10 +452,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    if (secondVectorForce || secondVectorCache.InputsChanged(secondVectorInputs))
 		    {
 		        // The second row's size comes from its own constant, not from the quarter size.
-		        var rowState = VL.AppServices.CompilationHelper.Restore<Vector3RowTwoState>(secondVectorCache.State, context);
+		        var rowState = VL.AppServices.CompilationHelper.Restore<__UjQnJvGilzkNu9gCx1xbOe>(secondVectorCache.State, context);
 		        if (rowState == null)
 		        {
-		            rowState = new Vector3RowTwoState
+		            rowState = new __UjQnJvGilzkNu9gCx1xbOe
 		            {
 		                __pin_group_Style_Rule_In_QqL7pAzjDu7OkXpSCwWCDu = null,
 		                __pin_group_Component_In_T4ExE1bAvYuPC8eMZcGnQw = null
@@ -487,7 +487,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                EqualityComparer<LocalStyleNode>.Default.Equals(rowStyle, rowState.LocalStyle) &&
 		                EqualityComparer<Spread<IComponent>>.Default.Equals(rowComponents, rowState.__pin_group_Component_In_T4ExE1bAvYuPC8eMZcGnQw)))
 		            {
-		                rowState = new Vector3RowTwoState(rowState)
+		                rowState = new __UjQnJvGilzkNu9gCx1xbOe(rowState)
 		                {
 		                    Vector3DItem = rowWidget,
 		                    __pin_group_Style_Rule_In_QqL7pAzjDu7OkXpSCwWCDu = rowRules,
@@ -527,10 +527,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    var thirdVectorOutputs = thirdVectorCache.Outputs;
 		    if (thirdVectorForce || thirdVectorCache.InputsChanged(thirdVectorInputs))
 		    {
-		        var rowState = VL.AppServices.CompilationHelper.Restore<Vector3RowThreeState>(thirdVectorCache.State, context);
+		        var rowState = VL.AppServices.CompilationHelper.Restore<__BNlHYQOR6GPNAivgIr8tNq>(thirdVectorCache.State, context);
 		        if (rowState == null)
 		        {
-		            rowState = new Vector3RowThreeState
+		            rowState = new __BNlHYQOR6GPNAivgIr8tNq
 		            {
 		                __pin_group_Style_Rule_In_Mxx9NMn9GWRNDE94jfzcpP = null,
 		                __pin_group_Component_In_TN3I1IKb97ELm92gyQeNd1 = null
@@ -565,7 +565,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                EqualityComparer<LocalStyleNode>.Default.Equals(rowStyle, rowState.__p_Mxx9NMn9GWRNDE94jfzcpP) &&
 		                EqualityComparer<Spread<IComponent>>.Default.Equals(rowComponents, rowState.__pin_group_Component_In_TN3I1IKb97ELm92gyQeNd1)))
 		            {
-		                rowState = new Vector3RowThreeState(rowState)
+		                rowState = new __BNlHYQOR6GPNAivgIr8tNq(rowState)
 		                {
 		                    Vector3DItem = rowWidget,
 		                    __pin_group_Style_Rule_In_Mxx9NMn9GWRNDE94jfzcpP = rowRules,
@@ -605,10 +605,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    var fourthVectorOutputs = fourthVectorCache.Outputs;
 		    if (fourthVectorForce || fourthVectorCache.InputsChanged(fourthVectorInputs))
 		    {
-		        var rowState = VL.AppServices.CompilationHelper.Restore<Vector3RowFourState>(fourthVectorCache.State, context);
+		        var rowState = VL.AppServices.CompilationHelper.Restore<__Rj2XOA7AUmQN1WvY612njb>(fourthVectorCache.State, context);
 		        if (rowState == null)
 		        {
-		            rowState = new Vector3RowFourState
+		            rowState = new __Rj2XOA7AUmQN1WvY612njb
 		            {
 		                __pin_group_Style_Rule_In_NNZ0X8AkBI7L4O8TwtMiZR = null,
 		                __pin_group_Component_In_MF9fMSY3d9NLt1tP2bW9JS = null
@@ -640,7 +640,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                EqualityComparer<LocalStyleNode>.Default.Equals(rowStyle, rowState.LocalStyle) &&
 		                EqualityComparer<Spread<IComponent>>.Default.Equals(rowComponents, rowState.__pin_group_Component_In_MF9fMSY3d9NLt1tP2bW9JS)))
 		            {
-		                rowState = new Vector3RowFourState(rowState)
+		                rowState = new __Rj2XOA7AUmQN1WvY612njb(rowState)
 		                {
 		                    Vector3DItem = rowWidget,
 		                    __pin_group_Style_Rule_In_NNZ0X8AkBI7L4O8TwtMiZR = rowRules,
@@ -684,10 +684,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    var firstValueOutputs = firstValueCache.Outputs;
 		    if (firstValueForce || firstValueCache.InputsChanged(firstValueInputs))
 		    {
-		        var rowState = VL.AppServices.CompilationHelper.Restore<ValueRowOneState>(firstValueCache.State, context);
+		        var rowState = VL.AppServices.CompilationHelper.Restore<__QKtFILC95Y1NfRCqbtyeth>(firstValueCache.State, context);
 		        if (rowState == null)
 		        {
-		            rowState = new ValueRowOneState
+		            rowState = new __QKtFILC95Y1NfRCqbtyeth
 		            {
 		                __pin_group_Style_Rule_In_AGaybe7NF1ZMehgBFE0YoH = null,
 		                __pin_group_Component_In_IpAurX1POeXPUnQj145S6p = null
@@ -721,7 +721,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                EqualityComparer<LocalStyleNode>.Default.Equals(rowStyle, rowState.__p_AGaybe7NF1ZMehgBFE0YoH) &&
 		                EqualityComparer<Spread<IComponent>>.Default.Equals(rowComponents, rowState.__pin_group_Component_In_IpAurX1POeXPUnQj145S6p)))
 		            {
-		                rowState = new ValueRowOneState(rowState)
+		                rowState = new __QKtFILC95Y1NfRCqbtyeth(rowState)
 		                {
 		                    ValueItem = rowWidget,
 		                    __pin_group_Style_Rule_In_AGaybe7NF1ZMehgBFE0YoH = rowRules,
@@ -762,10 +762,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    var secondValueOutputs = secondValueCache.Outputs;
 		    if (secondValueForce || secondValueCache.InputsChanged(secondValueInputs))
 		    {
-		        var rowState = VL.AppServices.CompilationHelper.Restore<ValueRowTwoState>(secondValueCache.State, context);
+		        var rowState = VL.AppServices.CompilationHelper.Restore<__KRwoSGN1O6hL1UqULIqkiA>(secondValueCache.State, context);
 		        if (rowState == null)
 		        {
-		            rowState = new ValueRowTwoState
+		            rowState = new __KRwoSGN1O6hL1UqULIqkiA
 		            {
 		                __pin_group_Style_Rule_In_JWdER7zCShHNzgKJfkk3rR = null,
 		                __pin_group_Component_In_HwVpYRej1aBN3A6ZO2I3lT = null
@@ -799,7 +799,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                EqualityComparer<LocalStyleNode>.Default.Equals(rowStyle, rowState.LocalStyle) &&
 		                EqualityComparer<Spread<IComponent>>.Default.Equals(rowComponents, rowState.__pin_group_Component_In_HwVpYRej1aBN3A6ZO2I3lT)))
 		            {
-		                rowState = new ValueRowTwoState(rowState)
+		                rowState = new __KRwoSGN1O6hL1UqULIqkiA(rowState)
 		                {
 		                    ValueItem = rowWidget,
 		                    __pin_group_Style_Rule_In_JWdER7zCShHNzgKJfkk3rR = rowRules,
@@ -839,10 +839,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    // text slot wait for that.
 		    if (onOpenInside || textGroupCache.InputsChanged(textGroupInputs))
 		    {
-		        var groupState = VL.AppServices.CompilationHelper.Restore<TextGroupState>(textGroupCache.State, context);
+		        var groupState = VL.AppServices.CompilationHelper.Restore<__T1AP5WlFRUKQQrbJH9TXVm>(textGroupCache.State, context);
 		        if (groupState == null)
 		        {
-		            groupState = new TextGroupState
+		            groupState = new __T1AP5WlFRUKQQrbJH9TXVm
 		            {
 		                Elementums = SpreadOps.CreateDefault<IElementum>()
 		            };
@@ -867,9 +867,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                Vector2 position = positionEnumerator.Current;
 		                // Item states are kept by the lifetime manager between frames; a new one
 		                // is created only for an index not seen before.
-		                if (!itemsIterator.MoveNext<TextItemOneState>(out var item))
+		                if (!itemsIterator.MoveNext<__IVbzAdUGzzrM9tdtEHMW5K>(out var item))
 		                {
-		                    item = new TextItemOneState
+		                    item = new __IVbzAdUGzzrM9tdtEHMW5K
 		                    {
 		                        __pin_group_Style_Rule_In_U70sVUNgQONO797498B8xI = null,
 		                        __pin_group_Component_In_UNia3M3fNJwMBoIWGeDfbJ = null
@@ -902,7 +902,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                        EqualityComparer<LocalStyleNode>.Default.Equals(itemStyle, item.LocalStyle) &&
 		                        EqualityComparer<Spread<IComponent>>.Default.Equals(itemComponents, item.__pin_group_Component_In_UNia3M3fNJwMBoIWGeDfbJ)))
 		                    {
-		                        item = new TextItemOneState(item)
+		                        item = new __IVbzAdUGzzrM9tdtEHMW5K(item)
 		                        {
 		                            TextItem = itemText,
 		                            __pin_group_Style_Rule_In_U70sVUNgQONO797498B8xI = itemRules,
@@ -942,7 +942,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                EqualityComparer<Spread<IElementum>>.Default.Equals(elements, groupState.Elementums) &&
 		                EqualityComparer<GroupWidget>.Default.Equals(group, groupState.GroupItem)))
 		            {
-		                groupState = new TextGroupState(groupState)
+		                groupState = new __T1AP5WlFRUKQQrbJH9TXVm(groupState)
 		                {
 		                    __loop_DXrIkGrRNCwPpkKz6mB37C = itemsLifetime,
 		                    Elementums = elements,
@@ -1011,8 +1011,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                {
 		                    item = new PinnedState
 		                    {
-		                        __pin_group_Style_Rule_In_GRCjXVUu9klLQ4JZlEmi6j = null,
-		                        __pin_group_Component_In_IrNNx9A8C1mMtPeTbkNnW4 = null
+		                        StyleRuleInputs = null,
+		                        ComponentInputs = null
 		                    };
 		                    itemsIterator.Add(item);
 		                    item.TextItem = TextWidget.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IrSFc9F8L2yOaKwWrjRhQ1"));
@@ -1022,12 +1022,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                itemText = itemText.SetPositionSize(position, quarterSize, __v_Vf0x9p1kKqcP628IZoao4M);
 		                itemText = itemText.SetTextAttributes(text, false);
 		                var itemStyle = item.LocalStyle;
-		                var itemRulesBuilder = Builders.GetBuilder<StyleRule>(item.__pin_group_Style_Rule_In_GRCjXVUu9klLQ4JZlEmi6j, 1);
+		                var itemRulesBuilder = Builders.GetBuilder<StyleRule>(item.StyleRuleInputs, 1);
 		                itemRulesBuilder.Add(txtStyle);
 		                var itemRules = itemRulesBuilder.Commit();
 		                itemStyle = itemStyle.SetStyleRules(itemRules);
 		                itemStyle = itemStyle.GetComponent(out IComponent itemStyleComponent);
-		                var itemComponentsBuilder = Builders.GetBuilder<IComponent>(item.__pin_group_Component_In_IrNNx9A8C1mMtPeTbkNnW4, 1);
+		                var itemComponentsBuilder = Builders.GetBuilder<IComponent>(item.ComponentInputs, 1);
 		                itemComponentsBuilder.Add(itemStyleComponent);
 		                var itemComponents = itemComponentsBuilder.Commit();
 		                itemText = itemText.SetExternalComponents(itemComponents);
@@ -1035,25 +1035,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		                if (context.IsImmutable)
 		                {
 		                    if (!(EqualityComparer<TextWidget>.Default.Equals(itemText, item.TextItem) &&
-		                        EqualityComparer<Spread<StyleRule>>.Default.Equals(itemRules, item.__pin_group_Style_Rule_In_GRCjXVUu9klLQ4JZlEmi6j) &&
+		                        EqualityComparer<Spread<StyleRule>>.Default.Equals(itemRules, item.StyleRuleInputs) &&
 		                        EqualityComparer<LocalStyleNode>.Default.Equals(itemStyle, item.LocalStyle) &&
-		                        EqualityComparer<Spread<IComponent>>.Default.Equals(itemComponents, item.__pin_group_Component_In_IrNNx9A8C1mMtPeTbkNnW4)))
+		                        EqualityComparer<Spread<IComponent>>.Default.Equals(itemComponents, item.ComponentInputs)))
 		                    {
 		                        item = new PinnedState(item)
 		                        {
 		                            TextItem = itemText,
-		                            __pin_group_Style_Rule_In_GRCjXVUu9klLQ4JZlEmi6j = itemRules,
+		                            StyleRuleInputs = itemRules,
 		                            LocalStyle = itemStyle,
-		                            __pin_group_Component_In_IrNNx9A8C1mMtPeTbkNnW4 = itemComponents
+		                            ComponentInputs = itemComponents
 		                        };
 		                    }
 		                }
 		                else
 		                {
 		                    item.TextItem = itemText;
-		                    item.__pin_group_Style_Rule_In_GRCjXVUu9klLQ4JZlEmi6j = itemRules;
+		                    item.StyleRuleInputs = itemRules;
 		                    item.LocalStyle = itemStyle;
-		                    item.__pin_group_Component_In_IrNNx9A8C1mMtPeTbkNnW4 = itemComponents;
+		                    item.ComponentInputs = itemComponents;
 		                }
 		                itemsIterator.Update(item);
 		                elementsBuilder.Add(itemElement);

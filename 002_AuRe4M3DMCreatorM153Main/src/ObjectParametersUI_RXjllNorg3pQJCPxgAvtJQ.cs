@@ -21,8 +21,6 @@ using VL.PlatformSupport;
 using VL.Core.Activation;
 using SkiaSharp;
 using System.Collections.Immutable;
-using HarfBuzzSharp;
-using ExCSS;
 using VL.Elementa.Component.Style;
 using VL.Elementa.Layout;
 using VL.Elementa.Widget;

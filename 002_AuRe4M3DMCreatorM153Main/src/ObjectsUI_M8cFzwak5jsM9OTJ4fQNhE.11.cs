@@ -90,7 +90,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var settingsCount = (1);
                     // The builder starts from the group stored in the state and always holds
                     // exactly one item: the styleable settings from input 1.
-                    var settingsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_IProcessorSettings_>(state.ElementaElement, settingsCount);
+                    var settingsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_IProcessorSettings_>(state.ProcessorSettingsInputs, settingsCount);
                     settingsBuilder.Add(settingsItem);
                     var settingsGroup = (settingsBuilder.Commit());
                     if (settingsCount != 0)
@@ -104,13 +104,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     if (Owner.__GetContext__().IsImmutable)
                     {
                         ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.ElementaState newState;
-                        if ((global::System.Collections.Generic.EqualityComparer<_VL_Elementa_Elementa_>.Default.Equals(element, state.ElementaElement) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<_VL_Elementa_Core_IProcessorSettings_>>.Default.Equals(settingsGroup, state.ElementaElement)))
+                        if ((global::System.Collections.Generic.EqualityComparer<_VL_Elementa_Elementa_>.Default.Equals(element, state.ElementaElement) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<_VL_Elementa_Core_IProcessorSettings_>>.Default.Equals(settingsGroup, state.ProcessorSettingsInputs)))
                             newState = state;
                         else
                         {
                             newState = (new ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.ElementaState(state));
                             newState.ElementaElement = element;
-                            newState.ElementaElement = settingsGroup;
+                            newState.ProcessorSettingsInputs = settingsGroup;
                         }
                         state = newState;
                     }
@@ -119,7 +119,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         // With a mutable context the existing state object is overwritten, so
                         // whoever holds it sees the new element at once.
                         state.ElementaElement = element;
-                        state.ElementaElement = settingsGroup;
+                        state.ProcessorSettingsInputs = settingsGroup;
                     }
                     stateOutput = (state);
                     // The only output is a one-item spread holding the layer from GetLayer.
@@ -147,7 +147,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     var state = new ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.ElementaState();
                     // The settings group starts as null. The first ProcessLayer call then differs
                     // from it and stores a real group.
-                    state.ElementaElement = null;
+                    state.ProcessorSettingsInputs = null;
                     
                     var element = state.ElementaElement;
                     // The element is created in a sub-context keyed by these two ids, giving this

@@ -16,31 +16,31 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // overflow the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             Stride.Core.Mathematics.Vector2 s = MenuSize;
-            VL.Lib.Collections.Spread<String> ao = __slot_MZ4TMT55rsIPldi8XOYAmi;
+            VL.Lib.Collections.Spread<String> ao = ActionLabels;
             Stride.Core.Mathematics.Color4 @as = WhiteColor;
-            Boolean by = __slot_CAG5LmRHivILkHBmkxMV4z;
-            Boolean @do = __slot_VpJfl2qrgrUNoF7lZ21nm7;
+            Boolean by = IsBackgroundVisible;
+            Boolean @do = IsForegroundVisible;
             Boolean fe = IsCreatorEnabled;
             Boolean ff = IsProjectVisible;
-            Boolean fg = __slot_ER5MXLUiodYQc6RsX6CX5b;
-            Boolean fh = __slot_SsGzzjp6y5PN7YklyNRROg;
-            Boolean fi = __slot_Sk535ncO8RIL3LwJQOGfND;
+            Boolean fg = IsImporterEnabled;
+            Boolean fh = IsStrokeVisible;
+            Boolean fi = IsRemoveEnabled;
             Boolean fj = IsAddEnabled;
             VL.Lib.Collections.Spread<System.Single> fk = MarginSpread;
             Boolean fl = IsGridVisible;
-            String fm = __slot_U2gvb4JCEWqN1o4ko2kbNp;
+            String fm = TextAlignmentName;
             Single fn = LabelPadding;
-            Single fo = __slot_F76gZ1R6qoWMo3KcDCKHVr;
+            Single fo = ButtonHeight;
             Stride.Core.Mathematics.Vector2 fp = TabOffset;
             Stride.Core.Mathematics.Vector2 fq = TabSize;
-            VL.Lib.Collections.Spread<String> fr = __slot_Pdb4aDWd0owMmDXTGcaMgt;
+            VL.Lib.Collections.Spread<String> fr = TabLabels;
             Stride.Core.Mathematics.Color4 fs = HighlightPanelColor;
             Stride.Core.Mathematics.Color4 ft = TransparentColor;
             Stride.Core.Mathematics.Color4 fu = PanelColor;
-            Boolean fv = __slot_U8nEDFsPQ0PNIxOmf2nxfW;
+            Boolean fv = IsMenuOpen;
             Stride.Core.Mathematics.Vector2 fw = OriginPosition;
-            Single fx = __slot_LLxjY7nxh8vNFOvOr0tMSw;
-            Boolean fy = __slot_BvPE8XNL1s7MLrfPls4LfQ;
+            Single fx = ZeroValue;
+            Boolean fy = IsReloadRequested;
             
             Stride.Core.Mathematics.Vector2
                fz,
@@ -899,7 +899,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>
                   .Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "OAqlLE8NdWeIk8kK4ONf9H"), false);
             
-            _CoreLibBasics_.Control.DoControl nk = __p_IS2qF89PCAlQcoNVGMMLFk;
+            _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA nk = __p_IS2qF89PCAlQcoNVGMMLFk;
             
             nk = 
                _CoreLibBasics_.Control.DoControl
@@ -971,7 +971,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                _VL_CoreLib_Windows_.System.Windows.SetWindowMode_AMQAfEPV6P2OO4P09IyY5H
                   .Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Fx43E6tDEVsEtgYcY8Nxp6"));
             
-            _CoreLibBasics_.Control.OnOpenControl nv = __p_VicyHftW9R3Os8TbP3aDBp;
+            _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz nv = __p_VicyHftW9R3Os8TbP3aDBp;
             
             nv = 
                _CoreLibBasics_.Control.OnOpenControl
@@ -985,7 +985,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                      c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "QL7iBoaufyhTifi4jh3tQV"), 
                      true);
             
-            _VL_Animation_.Animation.Delay<System.Boolean> ny = __p_AzRkGeu7U6kOa8hM5T6eUY;
+            _VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<System.Boolean> ny = __p_AzRkGeu7U6kOa8hM5T6eUY;
             
             // The delay runs on the default clock, so its timing follows frame time.
             ny = 

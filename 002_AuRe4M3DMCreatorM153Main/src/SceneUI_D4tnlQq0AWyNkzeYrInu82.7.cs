@@ -129,6 +129,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public static string ReloadTexturesCommand = "ReloadTextures";
         public static bool IsReloadPending = false;
         /// <summary>
+        /// The write flag the XML writer of the save branch reads (ConditionState.ProcessState).
+        /// </summary>
+        public static bool __slot_NkzC0u83ULEMmns8OWC1RT = false;
+        /// <summary>
         /// Alpha is 0.67, which makes this panel more see-through than PanelColor.
         /// </summary>
         public static Color4 HighlightPanelColor = /* 0.017424027, 0.04, 0.006799996, 0.6700001 */ CompilationHelper.Deserialize<Color4>(@"0.017424027, 0.04, 0.006799996, 0.6700001", false, "MT8lIaK8WtDNn8NeX9IMZU", "EOflbzDm9F3Lf5eGXprYA3");

@@ -9,7 +9,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     [Serializable()]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 16706u, DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "D4tnlQq0AWyNkzeYrInu82", Name = "SceneUI")]
     [NameAttribute(name: "SceneUI")]
-    [SmellAttribute(smell: (SymbolSmell)8)]
+    [SmellAttribute(value: (SymbolSmell)8)]
     public sealed partial class SceneUI_D4tnlQq0AWyNkzeYrInu82 : PatchedObject<SceneUI_D4tnlQq0AWyNkzeYrInu82>, System.IDisposable
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// object after a change.
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "TwahvhSZATvMuWYjR0Wjmd", Name = "change")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
         public global::_AuRe4M3DMCreatorM1_5_3_.Main.SourceSelectorClass_C change()
         {
             return this;
@@ -18,7 +18,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// Returns the same instance, with no copy made.
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "INfbSPhtjYjPtHazxBUcjr", Name = "Get")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(value: true)]
         public global::_AuRe4M3DMCreatorM1_5_3_.Main.SourceSelectorClass_C Get()
         {
             return this;

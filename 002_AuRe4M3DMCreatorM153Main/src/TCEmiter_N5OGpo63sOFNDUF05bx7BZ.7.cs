@@ -14,7 +14,6 @@ using VL.Lib.Mathematics;
 using Stride.Graphics;
 using VL.Stride.Rendering;
 using Stride.Rendering;
-using g3;
 using Stride.Core.Mathematics;
 using Color = Stride.Core.Mathematics.Color;
 using Color4 = Stride.Core.Mathematics.Color4;

@@ -24,6 +24,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         private sealed partial class ManagedFieldsHolder : System.IDisposable
         {
             /// <summary>
+            /// The managed fields Dispose releases. No piece declared them and their only use is
+            /// ShieldedDisposeForManagedFields, so they are typed as object.
+            /// </summary>
+            public object __p_ROHS1H1Z2bDMgLsLSrUROL;
+            public object SceneWindow;
+            public object OrbitCamera;
+            public object LFO;
+            public object RootScene;
+            public object SkyboxLight;
+            public object AxisAndGrid;
+            public object Group;
+            public object ModelEntity;
+            public object FileModel;
+            public object Changed;
+
+            /// <summary>
             /// Each managed field is disposed on its own, so a throwing dispose does not skip the
             /// scene, camera, model or window resources after it.
             /// </summary>

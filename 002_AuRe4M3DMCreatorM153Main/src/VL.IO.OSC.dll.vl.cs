@@ -2,7 +2,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
 	public sealed partial class GuiObjectParameter_DJVbeAkFKtnP13G8uOX2xM : VL.Core.PatchedObject<GuiObjectParameter_DJVbeAkFKtnP13G8uOX2xM>, System.IDisposable
 	{
-		private sealed partial class LabelStyleState : System.IDisposable
+		private sealed partial class LabelStateHolder : System.IDisposable
 		{
 			/// <summary>
 			/// Label is released before the Style it uses, each shielded so one failure does not

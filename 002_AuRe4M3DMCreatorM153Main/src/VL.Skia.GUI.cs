@@ -13,23 +13,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             // The six pin groups start as null. The copy constructor carries them over, but
             // Dispose never releases them.
-            __pin_group_Style_Rule_In_ORWLdcZtk7HMQW8XosBztq = null;
-            __pin_group_Component_In_RpyY0Rh4b8dLHRqoaosYmq = null;
-            __pin_group_Input_In_ObjrRKf0MRqQUaw3gyvZ03 = null;
-            __pin_group_Style_Rule_In_PMSm8SMvdoiMV7CZyNGdUe = null;
-            __pin_group_Input_In_BiwlELOgtS8NeoSF1HDpaz = null;
-            __pin_group_Input_In_ObFQGtanXnzNqw0vkCNy4w = null;
+            LocalStyleARules = null;
+            TextWidgetAComponents = null;
+            GroupInputs = null;
+            LocalStyleBRules = null;
+            ComponentInputs = null;
+            NameInputs = null;
             ToggleSlot = false;
             // A new field must be set here, copied in the copy constructor and, if it holds
             // resources, added to Dispose. Otherwise defaulted, copied and released instances
             // drift apart.
             FloatSlot = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
-            __slot_SY3dQR3omuBLbZWLy0GnKf = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-            __slot_HA1Yc0DfHOSNPypiBCetzL = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-            __slot_AtTLi4iy3L3LWo2BMJn4XP = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-            __slot_NKBWQvm6s1TQXn8iE33LIO = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            StyleSlotA = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            StyleSlotB = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            StyleSlotC = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            StyleSlotD = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             FocusStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
-            __slot_Anil99mZIrEMm1NkAa8OWx = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+            StyleSlotE = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             DisabledStyle = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
             ElementumSlot = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
             RenderingNames = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.String>();
@@ -61,26 +61,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             GroupLayoutA = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
             LocalStyleA = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
             TextWidgetA = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.CreateDefault();
-            __loop_U6PtseqTwHUMVUmeOkj9Zz = null;
-            __cp_OUEMvFuGUZeLtYVcle0dK1 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
+            LoopLifetimeB = null;
+            ComputedElementumsB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
             ComputedElementumsC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
             ComputedFloatsC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Single>();
             GroupLayoutB = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
-            __p_NAxbX64AwtgLj2JweVEmoy = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
+            GroupLayoutC = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
             BackgroundSettersA = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
             LocalStyleB = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
             HoverableBehavior = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-            __cache_M3cIx9nLESpLxsqae9HM93 = null;
+            PanelCache = null;
             ComputedFloatGridB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.Single>>();
             ComputedFloatGridC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.Single>>();
             // The boolean passes through a frame delay, so its consumer sees the value from the
             // previous frame rather than the current one.
             FrameDelayBool = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.CreateDefault();
-            __cache_GMOFkXI6zuBMYuJ1lTRBoQ = null;
+            PositionsCache = null;
             ComputedFloatsD = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Single>();
             TextSettersA = _VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
             TextSettersB = _VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
-            __p_PMoLm9I49qDOWXTBtNubsC = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
+            ForegroundSettersA = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
             BackgroundSettersB = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
             ForegroundSettersB = _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
             FillPaintProperty = _VL_Skia_.Graphics.Skia.Paint.FillPaint.CreateDefault();
@@ -108,7 +108,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(HoverableBehavior);
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LocalStyleB);
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BackgroundSettersA);
-              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NAxbX64AwtgLj2JweVEmoy);
+              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GroupLayoutC);
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GroupLayoutB);
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GroupLayoutA);
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LocalStyleA);
@@ -118,14 +118,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ForegroundSettersB);
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FillPaintProperty);
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BackgroundSettersB);
-              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PMoLm9I49qDOWXTBtNubsC);
+              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ForegroundSettersA);
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextSettersB);
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextSettersA);
-              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_GMOFkXI6zuBMYuJ1lTRBoQ);
-              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_M3cIx9nLESpLxsqae9HM93);
+              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PositionsCache);
+              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PanelCache);
               // The loop and lifetime fields are released last, after every widget and setter
               // above them.
-              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_U6PtseqTwHUMVUmeOkj9Zz);
+              VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetimeB);
               VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetimeA);
             }
           }
@@ -165,12 +165,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // initial value in the copy instead of the source's value.
             ToggleSlot = other.ToggleSlot;
             FloatSlot = other.FloatSlot;
-            __slot_SY3dQR3omuBLbZWLy0GnKf = other.__slot_SY3dQR3omuBLbZWLy0GnKf;
-            __slot_HA1Yc0DfHOSNPypiBCetzL = other.__slot_HA1Yc0DfHOSNPypiBCetzL;
-            __slot_AtTLi4iy3L3LWo2BMJn4XP = other.__slot_AtTLi4iy3L3LWo2BMJn4XP;
-            __slot_NKBWQvm6s1TQXn8iE33LIO = other.__slot_NKBWQvm6s1TQXn8iE33LIO;
+            StyleSlotA = other.StyleSlotA;
+            StyleSlotB = other.StyleSlotB;
+            StyleSlotC = other.StyleSlotC;
+            StyleSlotD = other.StyleSlotD;
             FocusStyle = other.FocusStyle;
-            __slot_Anil99mZIrEMm1NkAa8OWx = other.__slot_Anil99mZIrEMm1NkAa8OWx;
+            StyleSlotE = other.StyleSlotE;
             DisabledStyle = other.DisabledStyle;
             ElementumSlot = other.ElementumSlot;
             RenderingNames = other.RenderingNames;
@@ -199,33 +199,33 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             ComputedFloatsB = other.ComputedFloatsB;
             GroupLayoutA = other.GroupLayoutA;
             LocalStyleA = other.LocalStyleA;
-            __pin_group_Style_Rule_In_ORWLdcZtk7HMQW8XosBztq = other.__pin_group_Style_Rule_In_ORWLdcZtk7HMQW8XosBztq;
+            LocalStyleARules = other.LocalStyleARules;
             TextWidgetA = other.TextWidgetA;
-            __pin_group_Component_In_RpyY0Rh4b8dLHRqoaosYmq = other.__pin_group_Component_In_RpyY0Rh4b8dLHRqoaosYmq;
-            __loop_U6PtseqTwHUMVUmeOkj9Zz = other.__loop_U6PtseqTwHUMVUmeOkj9Zz;
-            __cp_OUEMvFuGUZeLtYVcle0dK1 = other.__cp_OUEMvFuGUZeLtYVcle0dK1;
+            TextWidgetAComponents = other.TextWidgetAComponents;
+            LoopLifetimeB = other.LoopLifetimeB;
+            ComputedElementumsB = other.ComputedElementumsB;
             ComputedElementumsC = other.ComputedElementumsC;
             ComputedFloatsC = other.ComputedFloatsC;
             GroupLayoutB = other.GroupLayoutB;
-            __p_NAxbX64AwtgLj2JweVEmoy = other.__p_NAxbX64AwtgLj2JweVEmoy;
-            __pin_group_Input_In_ObjrRKf0MRqQUaw3gyvZ03 = other.__pin_group_Input_In_ObjrRKf0MRqQUaw3gyvZ03;
+            GroupLayoutC = other.GroupLayoutC;
+            GroupInputs = other.GroupInputs;
             BackgroundSettersA = other.BackgroundSettersA;
             LocalStyleB = other.LocalStyleB;
-            __pin_group_Style_Rule_In_PMSm8SMvdoiMV7CZyNGdUe = other.__pin_group_Style_Rule_In_PMSm8SMvdoiMV7CZyNGdUe;
+            LocalStyleBRules = other.LocalStyleBRules;
             HoverableBehavior = other.HoverableBehavior;
-            __pin_group_Input_In_BiwlELOgtS8NeoSF1HDpaz = other.__pin_group_Input_In_BiwlELOgtS8NeoSF1HDpaz;
-            __cache_M3cIx9nLESpLxsqae9HM93 = other.__cache_M3cIx9nLESpLxsqae9HM93;
+            ComponentInputs = other.ComponentInputs;
+            PanelCache = other.PanelCache;
             ComputedFloatGridB = other.ComputedFloatGridB;
             ComputedFloatGridC = other.ComputedFloatGridC;
             // FrameDelayBool is shared rather than duplicated. Its delayed value therefore
             // reflects whichever of the two panels last updated it.
             FrameDelayBool = other.FrameDelayBool;
-            __cache_GMOFkXI6zuBMYuJ1lTRBoQ = other.__cache_GMOFkXI6zuBMYuJ1lTRBoQ;
-            __pin_group_Input_In_ObFQGtanXnzNqw0vkCNy4w = other.__pin_group_Input_In_ObFQGtanXnzNqw0vkCNy4w;
+            PositionsCache = other.PositionsCache;
+            NameInputs = other.NameInputs;
             ComputedFloatsD = other.ComputedFloatsD;
             TextSettersA = other.TextSettersA;
             TextSettersB = other.TextSettersB;
-            __p_PMoLm9I49qDOWXTBtNubsC = other.__p_PMoLm9I49qDOWXTBtNubsC;
+            ForegroundSettersA = other.ForegroundSettersA;
             BackgroundSettersB = other.BackgroundSettersB;
             ForegroundSettersB = other.ForegroundSettersB;
             FillPaintProperty = other.FillPaintProperty;

@@ -1,5 +1,4 @@
 using System;
-using System._CSCompatibilityMarker_;
 using VL.Core;
 using VL.Core.Diagnostics;
 using VL.Core.Packaging;

@@ -73,8 +73,6 @@ using VL.Elementa;
 using VL.Elementa.Math;
 using VL.Elementa.Extensions;
 using VL.IO.OSC;
-using g3;
-using Newtonsoft.Json;
 using Stride.Core.Mathematics;
 using FontStyle = SkiaSharp.SKFontStyle;
 using Attribute = VL.Core.AttributeAttribute;

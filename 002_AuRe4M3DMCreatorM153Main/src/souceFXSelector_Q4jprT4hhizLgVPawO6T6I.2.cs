@@ -15,12 +15,6 @@ using VL.Lib.Collections;
 #nullable enable
 #pragma warning disable CS0105 // 指令不起作用，因为名称空间已经由另一条 using 指令导入
 
-using _VL_Collections_ = global::VL.Lib.Collections;
-using _CoreLibBasics_ = global::VL.Lib.Basics;
-using _VL_Stride_Rendering_ = global::VL.Stride.Rendering;
-using _VL_Stride_Rendering_ShaderFX_ = global::VL.Stride.Rendering.ShaderFX;
-using _VL_Addons_Stride_ = global::VL.Addons.Stride;
-using _VL_Stride_Graphics_ = global::VL.Stride.Graphics;
 
 using Helper = global::VL.AppServices.CompilationHelper;
 using Texture = global::Stride.Graphics.Texture;

@@ -352,6 +352,7 @@ namespace _Fuse_Core_.Fuse.Value.Swizzle
 {
     public class SwizzleX<T0>
     {
+        public SwizzleX<T0> Update(global::Fuse.ShaderNode<T0> p0, out global::Fuse.ShaderNode<float> p1) { p1 = new global::Fuse.ShaderNode<float>(); return this; }
         public static SwizzleX<T0> CreateDefault() => new SwizzleX<T0>();
         public static SwizzleX<T0> Create(NodeContext p0) => new SwizzleX<T0>();
     }

@@ -14,6 +14,14 @@ namespace VL.Core.CompilerServices
         public Type InitializerType { get; }
     }
 
+    /// <summary>Names the generated lookup class of an assembly's node defaults (see AppHost.CreateDefault).</summary>
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class AdaptiveNodeLookupAttribute : Attribute
+    {
+        public AdaptiveNodeLookupAttribute(Type lookupType) { LookupType = lookupType; }
+        public Type LookupType { get; }
+    }
+
     /// <summary>The initializer of an assembly: names the initializers it depends on and configures the app host.</summary>
     public abstract class AssemblyInitializer
     {
@@ -27,6 +35,8 @@ namespace VL.Core.CompilerServices
         public static IReadOnlyList<AssemblyInitializer> InitializeAssembly(Assembly assembly, AppHost appHost)
         {
             var collector = new DependencyCollector();
+            foreach (var lookup in assembly.GetCustomAttributes<AdaptiveNodeLookupAttribute>())
+                appHost.AddNodeLookup(lookup.LookupType);
             foreach (var attribute in assembly.GetCustomAttributes<AssemblyInitializerAttribute>())
                 collector.AddDependency((AssemblyInitializer)Activator.CreateInstance(attribute.InitializerType));
             return collector.ConfigureAll(appHost);

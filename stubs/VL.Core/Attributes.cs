@@ -46,6 +46,7 @@ namespace VL.Core.CompilerServices
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed class NameAttribute : Attribute
     {
+        public NameAttribute() { }
         public NameAttribute(string name) { Name = name; }
         public string Name { get; set; }
     }

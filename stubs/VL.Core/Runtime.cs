@@ -105,6 +105,32 @@ namespace VL.Core
                 return FInitialized.Add(initializerType);
         }
 
+        readonly List<Type> FNodeLookups = new List<Type>();
+
+        /// <summary>Adds a generated lookup class whose static CreateDefault(out T) overloads give each type's default.</summary>
+        public void AddNodeLookup(Type lookupType)
+        {
+            lock (FNodeLookups)
+                if (!FNodeLookups.Contains(lookupType)) FNodeLookups.Add(lookupType);
+        }
+
+        /// <summary>The default of T from the registered lookups, through the CreateDefault overload that takes an out T.</summary>
+        public T CreateDefault<T>()
+        {
+            lock (FNodeLookups)
+                foreach (var lookup in FNodeLookups)
+                {
+                    var method = lookup.GetMethod("CreateDefault", new[] { typeof(T).MakeByRefType() });
+                    if (method != null)
+                    {
+                        var args = new object[1];
+                        method.Invoke(null, args);
+                        return (T)args[0];
+                    }
+                }
+            throw new InvalidOperationException($"No registered node lookup creates a default {typeof(T).FullName}");
+        }
+
         public void AdvanceFrame(double seconds)
         {
             FrameCount++;

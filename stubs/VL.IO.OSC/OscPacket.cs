@@ -16,7 +16,9 @@ namespace _VL_IO_OSC_
 
 namespace _VL_IO_OSC_.IO.OSC._Operations_
 {
-    // Only imported by the generated code; the OSC operations it would hold are not called.
+    // Only imported by the generated code; the OSC operations it would hold are not called. The marker makes the
+    // namespace visible to other assemblies.
+    internal static class __NamespaceMarker__ { }
 }
 
 namespace _VL_IO_OSC_.IO.OSC

@@ -39,22 +39,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_
                 // nested patched nodes can recurse deeply.
                 System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
-                Color4 colorA = __slot_SUo8bots0iTPPJTrGDTWXQ;
-                Color4 colorB = __slot_HPIc60Lw1BMLBfd7cRFwEc;
-                Color4 colorC = __slot_NQHtg48jS07OmSYmAES64a;
-                Color4 colorD = __slot_GYQ4xxOgLtwMz06Tna0pLL;
+                Color4 colorA = SecondaryAccentColor;
+                Color4 colorB = HighlightColor;
+                Color4 colorC = AccentColor;
+                Color4 colorD = OverlayColor;
                 Vector2 flareOffset = FlareOffset;
-                string title = __slot_J46S2Bv42orNVuuHAiO2bh;
+                string title = PanelTitle;
 
                 // The builder is sized for the ten name groups added below. Their order decides
                 // where each parameter name sits in the flattened list.
                 var nameGroupsBuilder = CollectionBuilders.GetBuilder(default(Spread<IEnumerable<string>>), 10);
-                nameGroupsBuilder.Add(__slot_GtZHSh3e5teQLA0lPG3DWP);
-                nameGroupsBuilder.Add(__slot_Ix6oTscD2jMPwV72wDRsbo);
-                nameGroupsBuilder.Add(__slot_R5cPWCeDZ3JN2kZQ9m9LeX);
-                nameGroupsBuilder.Add(__slot_CX0OvK8adikOU0T44resvO);
-                nameGroupsBuilder.Add(__slot_CbWTILWWEBuLP2WwxDIeP9);
-                nameGroupsBuilder.Add(__slot_PGl2cQcKg3BPOt3zvipIdB);
+                nameGroupsBuilder.Add(AmbientOcclusionParameterNames);
+                nameGroupsBuilder.Add(ReflexionParameterNames);
+                nameGroupsBuilder.Add(DepthOfFieldParameterNames);
+                nameGroupsBuilder.Add(FogParameterNames);
+                nameGroupsBuilder.Add(OutlineParameterNames);
+                nameGroupsBuilder.Add(BrightFilterParameterNames);
                 nameGroupsBuilder.Add(LensFlareParameterNames);
                 nameGroupsBuilder.Add(LightStreaksParameterNames);
                 nameGroupsBuilder.Add(ChromaticParameterNames);
@@ -74,7 +74,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_
                     // Fills 51 entries, all with the same default value. The count is fixed here
                     // and does not follow the number of names gathered above.
                     for (int i = 0; i < 51; i++)
-                        floatBuilder.Add(__slot_HmoohY3Ti4RO9oZN0cb5Dn);
+                        floatBuilder.Add(InitialValue);
                 }
                 finally
                 {
@@ -91,7 +91,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_
 
                 TextPropertySetters titleSetters = TextPropertySetters.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SkkzOefgrWQNtxxNTOrVhE"));
                 StyleRule titleStyle;
-                titleSetters = titleSetters.Update(LabelSelector, true, __v_ExQmacUBGMUMeiETNpFI6N, TitleFontStyle, 0.09f, TitleColor, 1.5f, TitleHorizontalAlign, TitleVerticalAlign, TitleTextPadding, out titleStyle);
+                titleSetters = titleSetters.Update(LabelSelector, true, TitleFontFamily, TitleFontStyle, 0.09f, TitleColor, 1.5f, TitleHorizontalAlign, TitleVerticalAlign, TitleTextPadding, out titleStyle);
 
                 ForegroundPropertySetters hoverForeground = ForegroundPropertySetters.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PMsGv8R16bNODQDOaKyqgV"));
                 AppHost appHost = AppHost.Current;
@@ -128,20 +128,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_
                 StyleRule focusStyle;
                 // The focus style draws its fill from the paint built just above. The fill paint
                 // must therefore be updated first.
-                inputForeground = inputForeground.Update(__v_CkagLU4dZ1yN5EeL9UHFOe, true, inputFill, InputColor, colorC, InputPadding, false, InputStrokePaint, InputStrokeColor, out focusStyle);
+                inputForeground = inputForeground.Update(InputSelector, true, inputFill, InputColor, colorC, InputPadding, false, InputStrokePaint, InputStrokeColor, out focusStyle);
 
                 BackgroundPropertySetters toggleBackground = BackgroundPropertySetters.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "K6BbEbk7H2jF7WjUTj1N06"));
                 StyleRule toggleStyle;
-                toggleBackground = toggleBackground.Update(ToggleSelector, true, TogglePaint, colorD, __v_M3P9cHitBH6Lyprp8rMAfx, false, ToggleStrokePaint, colorC, out toggleStyle);
+                toggleBackground = toggleBackground.Update(ToggleSelector, true, TogglePaint, colorD, TogglePadding, false, ToggleStrokePaint, colorC, out toggleStyle);
 
                 TextPropertySetters buttonSetters = TextPropertySetters.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "KMnpfqdpWwDKFrPRfs5MvH"));
                 StyleRule buttonStyle;
-                buttonSetters = buttonSetters.Update(ButtonSelector, true, ButtonFontFamily, ButtonFontStyle, 0.09f, ButtonColor, 1.5f, ButtonHorizontalAlign, ButtonVerticalAlign, __v_Bwk56PONsMSPzgTydi8VDL, out buttonStyle);
+                buttonSetters = buttonSetters.Update(ButtonSelector, true, ButtonFontFamily, ButtonFontStyle, 0.09f, ButtonColor, 1.5f, ButtonHorizontalAlign, ButtonVerticalAlign, ButtonTextPadding, out buttonStyle);
 
                 TextWidget textWidget = TextWidget.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "RpnS7Ik5v1kOBXwawlwGgy"));
                 // The title widget is placed at FlareOffset and anchored by ButtonAnchor, then
                 // given the title text.
-                textWidget = textWidget.SetPositionSize(flareOffset, __v_ND0yd2ZTomBMDJ6Vtor9Qf, ButtonAnchor);
+                textWidget = textWidget.SetPositionSize(flareOffset, ButtonSize, ButtonAnchor);
                 textWidget = textWidget.SetTextAttributes(title, false);
 
                 LocalStyle localStyleA = LocalStyle.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ORRGqoCuv1NTMA9SugMrdd"));
@@ -155,12 +155,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_
 
                 // These pin groups are cleared before the fields below are set. Only the
                 // name-group pin gets a value, which is the ten-group spread.
-                __pin_group_Style_Rule_In_ORWLdcZtk7HMQW8XosBztq = null;
-                __pin_group_Component_In_RpyY0Rh4b8dLHRqoaosYmq = null;
-                __pin_group_Input_In_ObjrRKf0MRqQUaw3gyvZ03 = null;
-                __pin_group_Style_Rule_In_PMSm8SMvdoiMV7CZyNGdUe = null;
-                __pin_group_Input_In_BiwlELOgtS8NeoSF1HDpaz = null;
-                __pin_group_Input_In_ObFQGtanXnzNqw0vkCNy4w = nameGroups;
+                LocalStyleARules = null;
+                TextWidgetAComponents = null;
+                GroupInputs = null;
+                LocalStyleBRules = null;
+                ComponentInputs = null;
+                NameInputs = nameGroups;
                 // Each setter is stored back as the instance returned by its Update call. Keeping
                 // the pre-Update value would lose the state that Update returns.
                 RenderingNames = renderingNames;
@@ -169,18 +169,18 @@ namespace _AuRe4M3DMCreatorM1_5_3_
                 // defaults.
                 FloatSlot = defaultFloats;
                 TextSettersA = labelSetters;
-                __slot_HA1Yc0DfHOSNPypiBCetzL = labelStyle;
+                StyleSlotB = labelStyle;
                 TextSettersB = titleSetters;
-                __slot_SY3dQR3omuBLbZWLy0GnKf = titleStyle;
-                __p_PMoLm9I49qDOWXTBtNubsC = hoverForeground;
+                StyleSlotA = titleStyle;
+                ForegroundSettersA = hoverForeground;
                 BackgroundSettersB = pressedBackground;
-                __slot_NKBWQvm6s1TQXn8iE33LIO = pressedStyle;
-                __slot_AtTLi4iy3L3LWo2BMJn4XP = hoveredStyle;
+                StyleSlotD = pressedStyle;
+                StyleSlotC = hoveredStyle;
                 ForegroundSettersB = inputForeground;
                 FillPaintProperty = inputFillPaint;
                 FocusStyle = focusStyle;
                 BackgroundSettersC = toggleBackground;
-                __slot_Anil99mZIrEMm1NkAa8OWx = toggleStyle;
+                StyleSlotE = toggleStyle;
                 TextSettersC = buttonSetters;
                 // DisabledStyle holds the style produced by the button setters.
                 DisabledStyle = buttonStyle;
@@ -188,7 +188,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_
                 LocalStyleA = localStyleA;
                 GroupLayoutA = groupA;
                 GroupLayoutB = groupB;
-                __p_NAxbX64AwtgLj2JweVEmoy = groupC;
+                GroupLayoutC = groupC;
                 BackgroundSettersA = backgroundA;
                 LocalStyleB = localStyleB;
                 HoverableBehavior = hoverable;
@@ -225,14 +225,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_
                 LoopLifetimeA = null;
                 ComputedElementumsA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IElementum>();
                 ComputedFloatsB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
-                __loop_U6PtseqTwHUMVUmeOkj9Zz = null;
-                __cp_OUEMvFuGUZeLtYVcle0dK1 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IElementum>();
+                LoopLifetimeB = null;
+                ComputedElementumsB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IElementum>();
                 ComputedElementumsC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IElementum>();
                 ComputedFloatsC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
-                __cache_M3cIx9nLESpLxsqae9HM93 = null;
+                PanelCache = null;
                 ComputedFloatGridB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<float>>();
                 ComputedFloatGridC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<float>>();
-                __cache_GMOFkXI6zuBMYuJ1lTRBoQ = null;
+                PositionsCache = null;
                 return this;
             }
         }

@@ -513,6 +513,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_
 				/// The parameterless constructor leaves both members null until they are assigned.
 				/// </summary>
 				public ImageImportContext7() {}
+				
+				void global::System.IDisposable.Dispose()
+				{
+					global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Image);
+					global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ImageReader);
+				}
 			}
 		}
 	}

@@ -163,7 +163,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.EditUI
             {
                 global::_VL_Elementa_Core_.Elementa.Component.IComponent_I IComponent_I_ZR44T30BuYRNtYheKN4ppu = default(global::_VL_Elementa_Core_.Elementa.Component.IComponent_I);
                 
-                _VL_Elementa_Component_Styling_.Elementa.Component.Styling.GLobalDesignRules_C LocalStyle_Node_Context_15 = _VL_Elementa_Component_Styling_.Elementa.Component.Styling.GLobalDesignRules_C.Create(Node_Context_15.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HGPvbAh2bSuUcZgHT3Ul1g"));
+                GLobalDesignRules_C LocalStyle_Node_Context_15 = GLobalDesignRules_C.Create(Node_Context_15.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HGPvbAh2bSuUcZgHT3Ul1g"));
                 {
                     // Only the component output of the style is used; the returned style value
                     // itself is discarded.

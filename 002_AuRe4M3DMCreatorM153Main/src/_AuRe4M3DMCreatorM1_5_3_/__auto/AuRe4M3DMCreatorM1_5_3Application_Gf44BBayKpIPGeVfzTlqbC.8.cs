@@ -1,4 +1,3 @@
-using System._CSCompatibilityMarker_;
 using VL.Core;
 using VL.Core.Diagnostics;
 using VL.Core.Packaging;

@@ -5,7 +5,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     using System.ComponentModel;
     using System.Diagnostics.Contracts;
     using System.Reactive.Linq;
-    using System.Text.Json.Serialization;
     using VL.Lang;
     
     using VL.Core;

@@ -1,0 +1,271 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Stride.Core.Mathematics;
+using VL.Core;
+using VL.Core.CompilerServices;
+using VL.Lib.Collections;
+using AppMain = _AuRe4M3DMCreatorM1_5_3_.Main;
+using Osc = _VL_IO_OSC_.IO.OSC;
+using StrideScene = _VL_Stride_Engine_.Stride;
+using WallsTuple = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>;
+using ParamsTuple = System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>;
+using GlobalTuple = System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>;
+
+namespace _AuRe4M3DMCreatorM1_5_3_.__auto
+{
+    public sealed partial class AuRe4M3DMCreatorM1_5_3Application_Gf44BBayKpIPGeVfzTlqbC
+    {
+        // States of the regions of the patch (project manager, importers, counter); each is made
+        // on the first frame and kept from frame to frame.
+        ProjectManagerState __region_G476OzqLyItN5siiRRDaLV;
+        TextureImporterState __region_BtT1wb3DDOpAgyQbPRlPLQ;
+        HdriImporterState __region_Hh2ZhKzrFHmOZngsMsyRKI;
+        CounterWrapState __region_TfRp0vVuxEIOEQn9Pf7YP3;
+
+        /// <summary>
+        /// One frame of the application: the menu bar, the project file, the OSC inputs, the three
+        /// panels, the importers, the scene (walls, objects, lights) and its window with the
+        /// per-camera post effects. Each node gets the values its fields hold and each output goes
+        /// into the field its name says.
+        /// </summary>
+        public void Update()
+        {
+            var context = __GetContext__();
+            const string documentId = "MT8lIaK8WtDNn8NeX9IMZU";
+            NodeContext Child(string persistentId) => context.CreateSubContext(documentId, persistentId);
+
+            // ---- start: priority, first frame, the documents folder and the root folder ----
+            __p_FQEOLko6NhkO2X4bF6uHHP = __p_FQEOLko6NhkO2X4bF6uHHP.Update(ProcessPriority);
+            __p_NkLoXWl90Q1OTRvtz9VVNG = __p_NkLoXWl90Q1OTRvtz9VVNG.Update(false, out onopen);
+            _CoreLibBasics_.IO._Operations_.SystemFolder(SpecialFolderLocation, out var documents);
+            SytemPath = documents;
+            GloballSavDir = SytemPath + AppMain.UIDesign.GlobalUI.GlobalSystemFolder_R.RootFolderName;
+            ProjectsPath = new VL.Lib.IO.Path(GloballSavDir);
+
+            // ---- J1: the menu bar (panel choice, project file, save, refresh, exit) ----
+            __p_GDn9pnuzMgtOKBxmZdkPsm = __p_GDn9pnuzMgtOKBxmZdkPsm.Update(CamsTextures, out GradientColors, out refresh, out projectpath, out SaveProhjectBang, out GlobalUIBounds, out UIselector);
+            // The project is named after its file; a new file loads it, SAVE writes it.
+            _CoreLibBasics_.IO.Path._Operations_.Filename_Split(new VL.Lib.IO.Path(projectpath), out _, out var projectFileName, out _);
+            ProjectName = string.IsNullOrEmpty(projectFileName) ? DefaultName : projectFileName;
+            __p_NRLF0h4T3IxNirOKycZhPh = __p_NRLF0h4T3IxNirOKycZhPh.Update(projectpath, out LoadGlobalProject, out _);
+            SaveGlobalBroject = SaveProhjectBang;
+            ReloadGlobalProject = refresh;
+            // The panels reload what they show a moment after a refresh or a new project.
+            __p_D5HISfdZvUFLsLg8tug59p = __p_D5HISfdZvUFLsLg8tug59p.Update(refresh || LoadGlobalProject, true, 0.1f, false, false, out InternalRefreshdelay, out _);
+            __p_UJYxcySXSiXPjlRB8MmJwx = __p_UJYxcySXSiXPjlRB8MmJwx.Update(InternalRefreshdelay, true, 0.1f, false, false, out DelayedRefresh, out _);
+
+            // ---- J2/J3: the project file (ProjectManager region) and its reader ----
+            var projectManagerState = __region_G476OzqLyItN5siiRRDaLV;
+            if (projectManagerState == null)
+            {
+                projectManagerState = new ProjectManagerState();
+                projectManagerState.Manager = AppMain.ProjectManager_OR7ezLql4bHLKiDRCIxqgQ.Create(Child("G476OzqLyItN5siiRRDaLV"));
+            }
+            projectManagerState.Manager = projectManagerState.Manager.Update(PaternsCopyOn ? 1 : 0, Modelscopyon ? 1 : 0, MatCopyOn ? 1 : 0, RigidCopyon ? 1 : 0, GloballSavDir, ProjectName, NewProjectFilename, SaveGlobalBroject, GlobalParameters, LoadGlobalProject || ReloadGlobalProject || onopen, CopierControls, out _, out projectmanagertuppleout, out ProjectManagerReaded);
+            __region_G476OzqLyItN5siiRRDaLV = projectManagerState;
+
+            __p_H8ZnExFQPT9MogWdHm59wF = __p_H8ZnExFQPT9MogWdHm59wF.Update(projectmanagertuppleout, out ObjNames, out FontStringToSave, out DTexts, out OSCIP, out ISIP, out STIP, out var rsPort, out var isPort, out var stPort, out var rsActive, out var isActive, out var stActive, out var midiPath, out var midiActive, out ObjectsCount, out LightsCount, out var selectedBangs, out SkySavedValues, out var texturesIndex, out var geometryIndex, out var lightsSelectedBangs);
+            int.TryParse(rsPort, out RSPort);
+            int.TryParse(isPort, out ISPort);
+            int.TryParse(stPort, out STPort);
+            bool.TryParse(rsActive, out ActivateRSP);
+            bool.TryParse(isActive, out ActivateISP);
+            bool.TryParse(stActive, out ActivateSTP);
+            Selected_bangs = ToInts(selectedBangs);
+            LiveTextureIndex = ToInts(texturesIndex);
+            LiveGeomIndex = ToInts(geometryIndex);
+            LightsSelected_bangs = ToInts(lightsSelectedBangs);
+            StringValues = Spread.Create(OSCIP, ISIP, STIP, rsPort, isPort, stPort, rsActive, isActive, stActive, midiPath, midiActive);
+
+            // ---- J4-J7: OSC inputs ----
+            // Interactive source: camera poses and near planes.
+            __p_Gf1OG9dHeR8LKJUQKbDxTZ = __p_Gf1OG9dHeR8LKJUQKbDxTZ.Update(ISIP, ISPort, false, false, false, ActivateISP, out var isMessages, out _, out _);
+            __p_Q4nbTS9sCofOJY1HIM3AuX = __p_Q4nbTS9sCofOJY1HIM3AuX.Update(isMessages, CameraPoseAddress, ISCamPoses, out ISCamPoses, out _);
+            __p_RtwOGhm7MyOQQ4bwuxBGK6 = __p_RtwOGhm7MyOQQ4bwuxBGK6.Update(isMessages, CameraNearAddress, ISCamnear, out ISCamnear, out _);
+            // Reactive source: the bangs of the objects and of the lights.
+            __p_BXdCmLIcR68Py5cZZPSefy = __p_BXdCmLIcR68Py5cZZPSefy.Update(OSCIP, RSPort, false, false, false, ActivateRSP, out var rsMessages, out _, out _);
+            __p_Cebkfp2jHZ8NbD9kOVAGPu = __p_Cebkfp2jHZ8NbD9kOVAGPu.Update(rsMessages, ObjectRenderPath, Aure4RSOBJ, out Aure4RSOBJ, out _);
+            __p_CtBZlIMWrkPMc8pkjejoeP = __p_CtBZlIMWrkPMc8pkjejoeP.Update(rsMessages, LightRenderPath, Aure4RSLIGHT, out Aure4RSLIGHT, out _);
+            // Story-telling source: the 8 beat tracks (bang, ADSR, time).
+            STActivator = ActivateSTP;
+            __p_G88lnqDEH2KQI3YdbJgHN2 = __p_G88lnqDEH2KQI3YdbJgHN2.Update(STIP, STPort, STActivator, out var beatBangs, out var beatImpulses, out var beatTimes);
+            // J5: each object and light reacts to the bang it selected, with that track's envelope.
+            ProcessBangs(Selected_bangs, Aure4RSOBJ, beatBangs, beatImpulses, beatTimes, out ProcessedOBJBangs, out ProcessedOBJAdsr, out ProcessedObjFilterTime);
+            ProcessBangs(LightsSelected_bangs, Aure4RSLIGHT, beatBangs, beatImpulses, beatTimes, out ProcessedLIGHTBangs, out ProcessedLightAdsr, out ProcessedLightFilterTime);
+            // J8: the shared texture names go out on the OSC client.
+            __p_STA0sAV0pMSNyBVawLetmr = __p_STA0sAV0pMSNyBVawLetmr.Update(OSCIP, Port, Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R>.Empty, false, false);
+
+            // ---- the panels (RadioGroup NONE|CAMS|SCENE|OBJ) ----
+            __p_HAC0chAzafbLNk3q2oSgVu = __p_HAC0chAzafbLNk3q2oSgVu.Update(GlobalUIBounds, UIselector == 1, InternalRefreshdelay, CamsTextures, ProjectName, out ShowCamsHelpers, out var cameraParameters, out CamLiveParams, out var renderingParameters, out CamsLiveOutputs, out SavedCams, out SavedRendering);
+            __p_CoQoZp4rCtTPkO2nawaiTu = __p_CoQoZp4rCtTPkO2nawaiTu.Update(GlobalUIBounds, UIselector == 2, GradientColors, ProjectName, SytemPath, projectpath, InternalRefreshdelay, ProjectManagerReaded, SkySavedValues, SavedWalls, GlobalParameters, out WallsParameters, out SaveWalls, out SkyLiveValues, out SkySaveBang, out ImportersPaths, out ImportersBangs, out ModelImporterValues, out NewTextureName, out NewProjectFilename, out ProjectCopierParams, out CopierControls, out PBRout, out PrevOnModel);
+            __p_DDIhwRTTGmFPyl6hNZdLtY = __p_DDIhwRTTGmFPyl6hNZdLtY.Update(GlobalUIBounds, UIselector == 3, GradientColors, ProjectName, InternalRefreshdelay, ObjectsCount, LightsCount, Selected_bangs, LightsSelected_bangs, DTexts, LiveGeomIndex, LiveTextureIndex, FontStringToSave, ObjNames, out OBJParamsLive, out OBJModifierLive, out LIGHTParameterLive, out LightModifierLive, out LightShowHelpers, out SelectedObject, out SelectedLight, out SelectedFontName);
+            // J3: the "Include to new project" toggles of the project lists.
+            PaternsCopyOn = ProjectCopierParams.ValueOrDefault(0);
+            Modelscopyon = ProjectCopierParams.ValueOrDefault(1);
+            MatCopyOn = ProjectCopierParams.ValueOrDefault(2);
+            RigidCopyon = ProjectCopierParams.ValueOrDefault(3);
+            // The global channels: the live object parameters and the PBR preview material.
+            ObjectParameters = OBJParamsLive.ValueOrDefault(SelectedObject) ?? ObjectParameters;
+            __p_Bdj0SjcliZAOVLYYWC4tp3 = __p_Bdj0SjcliZAOVLYYWC4tp3.Update(ObjectParameterLiveName, ObjectParameters, true);
+            __p_G0iGeU2i0EvNA3oijtfo7E = __p_G0iGeU2i0EvNA3oijtfo7E.Update(PbrPreviewName, PBRout, PrevOnModel);
+
+            // ---- J13/J12: the material and HDRI importers (Textureimporter and HDRIImporter regions) ----
+            var textureImporterState = __region_BtT1wb3DDOpAgyQbPRlPLQ;
+            if (textureImporterState == null)
+            {
+                textureImporterState = new TextureImporterState();
+                textureImporterState.Importer = AppMain.Textureimporter_StEiC6mcKqtLKMnU9vboXm.Create(Child("BtT1wb3DDOpAgyQbPRlPLQ"));
+            }
+            textureImporterState.Importer = textureImporterState.Importer.Update(onopen, ProjectName, ImporterPath(0), NewTextureName, SytemPath, ImporterPath(1), ImporterPath(2), ImporterPath(3), ImporterPath(4), ImporterPath(5), ImporterPath(6), ImporterPath(7), ImportersBangs.ValueOrDefault(0), out _);
+            __region_BtT1wb3DDOpAgyQbPRlPLQ = textureImporterState;
+            var hdriImporterState = __region_Hh2ZhKzrFHmOZngsMsyRKI;
+            if (hdriImporterState == null)
+            {
+                hdriImporterState = new HdriImporterState();
+                hdriImporterState.Importer = AppMain.HDRIImporter_NoNR3qPKtQZP5pUr21ZjfM.Create(Child("Hh2ZhKzrFHmOZngsMsyRKI"));
+            }
+            HDRIPath = ImporterPath(8);
+            hdriImporterState.Importer = hdriImporterState.Importer.Update(ProjectName, SytemPath, HDRIPath, ImporterPath(9), ImportersBangs.ValueOrDefault(1), out _);
+            __region_Hh2ZhKzrFHmOZngsMsyRKI = hdriImporterState;
+
+            // ---- the counter: the pattern step of the objects, one step on each bang ----
+            var counterState = __region_TfRp0vVuxEIOEQn9Pf7YP3;
+            if (counterState == null)
+            {
+                counterState = new CounterWrapState();
+                counterState.Wrap = _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT.Create(Child("TfRp0vVuxEIOEQn9Pf7YP3"));
+            }
+            counterState.Wrap = counterState.Wrap.Update(1, 0, 0, Math.Max(1, SpepCount));
+            if (ProcessedOBJBangs.Contains(true))
+                counterState.Wrap = counterState.Wrap.Up();
+            counterState.Wrap = counterState.Wrap.GetValue(out SelectedTep, out _, out _);
+            __region_TfRp0vVuxEIOEQn9Pf7YP3 = counterState;
+
+            // ---- J11/J14/J16/J20/J21: the scene ----
+            __p_BqKsDGGLG2VMorN9Q9NBXI = __p_BqKsDGGLG2VMorN9Q9NBXI.Update(FontStringToSave, out var fontIndices, out _);
+            // The models of the project.
+            __p_KLjfNvR9Rg4P9iVTQGDcPq = __p_KLjfNvR9Rg4P9iVTQGDcPq.Update(new VL.Lib.IO.Path(GloballSavDir + "\\" + ProjectName + "\\Models"), "*.*", false, false, ReloadGlobalProject || LoadGlobalProject, out ModelFiles);
+            // Walls and rigid geometry.
+            __p_ApUu1x7lkMgPnmWplrfY1z = __p_ApUu1x7lkMgPnmWplrfY1z.Update(SytemPath, WallsParameters, ProjectName, DelayedRefresh, ProjectManagerReaded, ModelFiles, out var wallsEntity);
+            // One ExtendedGeometrySelector per object.
+            var objectLoop = __loop_S2cT9rQ36f4M63FjmRudnE ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
+            var objectIterator = objectLoop.GetIterator(context);
+            var objectEntities = new List<Stride.Engine.Entity>();
+            var objectMatrices = new List<Matrix>();
+            var objectFonts = new List<Spread<string>>();
+            for (int i = 0; i < ObjectsCount; i++)
+            {
+                if (!objectIterator.MoveNext<GeometrySelectorHolder>(out var holder))
+                {
+                    objectIterator.Add(holder = new GeometrySelectorHolder());
+                    holder.GeometrySelector = AppMain.ExtendedGeometrySelector_H4W9uIMT7NOOW4XjE7yksF.Create(Child("Jfb3XKTCZsWOa6fmlAzxWU"));
+                }
+                holder.GeometrySelector = holder.GeometrySelector.Update(i, SytemPath, LiveGeomIndex.ValueOrDefault(i), OBJParamsLive.ValueOrDefault(i) ?? ObjectParameters, ProcessedObjFilterTime.ValueOrDefault(i), ProjectName, DelayedRefresh, LiveTextureIndex.ValueOrDefault(i), OBJModifierLive.ValueOrDefault(i) ?? FxSpreadTuple, ProcessedOBJAdsr.ValueOrDefault(i), ProcessedOBJBangs.ValueOrDefault(i), 0, PBRout, ModelFiles, DTexts.ValueOrDefault(i) ?? "", fontIndices.ValueOrDefault(i), out var entity, out var transform, out _, out var objectFont, out var selectedFont, out var frameBox);
+                objectIterator.Update(holder);
+                objectEntities.Add(entity);
+                objectEntities.Add(frameBox);
+                objectMatrices.Add(transform);
+                objectFonts.Add(objectFont);
+                if (i == SelectedObject)
+                    SelectedFontName = selectedFont;
+            }
+            __loop_S2cT9rQ36f4M63FjmRudnE = objectIterator.Commit();
+            StringFont = objectFonts.ToSpread();
+            // The lights: damped parameters, then the light entities.
+            __p_EmoRcBqyrdhPLzBbjivYk3 = __p_EmoRcBqyrdhPLzBbjivYk3.Update(LIGHTParameterLive, ProcessedLightFilterTime, ProcessedLightAdsr, out var lightInput);
+            __p_KgIPzRCgOP1PfYqwjv4Dc3 = __p_KgIPzRCgOP1PfYqwjv4Dc3.Update(lightInput, LightShowHelpers, ProcessedLightFilterTime, ProcessedLightAdsr, objectMatrices.ToSpread(), LightModifierLive, OBJParamsLive, out var lightsEntity);
+
+            // ---- J8/J22: post effects per camera, the scene and its window ----
+            __p_BvQXnw7ilsyQQXUjGNw9Bw = __p_BvQXnw7ilsyQQXUjGNw9Bw.Update(true, false, true, out var postFX);
+            var cameraLoop = __loop_BAEkJSfLgAyLWsenGV25dD ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
+            var cameraIterator = cameraLoop.GetIterator(context);
+            var cameraCount = CamLiveParams?.Item1?.Count ?? 0;
+            for (int i = 0; i < cameraCount; i++)
+            {
+                if (!cameraIterator.MoveNext<PostEffectsHolder>(out var effects))
+                {
+                    cameraIterator.Add(effects = new PostEffectsHolder());
+                    effects.PostFX = StrideScene.Rendering.PostFX_C.Create(Child("UvFCvSD2fkOOkZhtDC6hc8"));
+                    effects.LightShafts = VL.AppServices.CompilationHelper.CreateNodeById(Child("COS8yF1Fx3mMRfvPur56C8"), "LightShafts", "Stride.Rendering.Advanced.Compositing");
+                    effects.AmbientOcclusion = VL.AppServices.CompilationHelper.CreateNodeById(Child("TeDLQ9rtGhNPaUiWJnwLdn"), "AmbientOcclusion", "Stride.Rendering.PostFX");
+                    effects.LocalReflections = VL.AppServices.CompilationHelper.CreateNodeById(Child("OlUoBbH61IHLwDK9bJBDRL"), "LocalReflections", "Stride.Rendering.PostFX");
+                    effects.DepthOfField = VL.AppServices.CompilationHelper.CreateNodeById(Child("KhjkfQQ0aXtMwLpJwixO5O"), "DepthOfField", "Stride.Rendering.PostFX");
+                    effects.Fog = VL.AppServices.CompilationHelper.CreateNodeById(Child("ESb2WtMttikPszJBfVu4NA"), "Fog", "Stride.Rendering.PostFX");
+                    effects.Outline = VL.AppServices.CompilationHelper.CreateNodeById(Child("ICUy8g66Bi4LAaARaILpdm"), "Outline", "Stride.Rendering.PostFX");
+                    effects.BrightFilter = VL.AppServices.CompilationHelper.CreateNodeById(Child("VfEgqo61lydNBDEwVzadR4"), "BrightFilter", "Stride.Rendering.PostFX");
+                    effects.Bloom = VL.AppServices.CompilationHelper.CreateNodeById(Child("K64AkKpn1iZOAAeoX1TBGa"), "Bloom", "Stride.Rendering.PostFX");
+                    effects.LightStreak = VL.AppServices.CompilationHelper.CreateNodeById(Child("BJU8guxAvFNLSZfxyltg7r"), "LightStreak", "Stride.Rendering.PostFX");
+                    effects.LensFlare = VL.AppServices.CompilationHelper.CreateNodeById(Child("I8Uczw6IpCAPcAV0rlcypA"), "LensFlare", "Stride.Rendering.PostFX");
+                    effects.FxaaEffect = VL.AppServices.CompilationHelper.CreateNodeById(Child("La614yfTUJ4OQVKItGZlN6"), "FXAAEffect", "Stride.Rendering.PostFX");
+                    effects.MsaaResolver = VL.AppServices.CompilationHelper.CreateNodeById(Child("QsFfnKzzdA2Na8JMOivaeI"), "MSAAResolver", "Stride.Rendering.Advanced.Compositing");
+                }
+                effects.AmbientOcclusion.Update();
+                effects.LocalReflections.Update();
+                effects.DepthOfField.Update();
+                effects.Fog.Update();
+                effects.Outline.Update();
+                effects.BrightFilter.Update();
+                effects.Bloom.Update();
+                effects.LightStreak.Update();
+                effects.LensFlare.Update();
+                effects.FxaaEffect.Update();
+                effects.LightShafts.Update();
+                effects.MsaaResolver.Update();
+                effects.PostFX = effects.PostFX.Update(out _);
+                cameraIterator.Update(effects);
+            }
+            __loop_BAEkJSfLgAyLWsenGV25dD = cameraIterator.Commit();
+
+            __p_CQpgs6quoPZPb9UUhRfxtr = __p_CQpgs6quoPZPb9UUhRfxtr.SetEntities(objectEntities.ToSpread()).Update(out var objectsGroup);
+            __p_OC5cieeAqENQF2Q97gkHzj = __p_OC5cieeAqENQF2Q97gkHzj.SetEntities(Spread.Create(wallsEntity)).Update(out var wallsGroup);
+            __p_TYBbgLv2RGpLMpZejXBazT = __p_TYBbgLv2RGpLMpZejXBazT.SetEntities(Spread.Create(lightsEntity)).Update(out var lightsGroup);
+            __p_R10LnuThLBxPg63VM96K5A = __p_R10LnuThLBxPg63VM96K5A.Update(Spread.Create(objectsGroup, wallsGroup, lightsGroup), ChildScenes, true, out var sceneInstance);
+            __p_LlgY2jMnu5WPvWJKhbBSeo = __p_LlgY2jMnu5WPvWJKhbBSeo.Update(sceneInstance, null, true, null, SceneClearColor, true, postFX, true, RenderGroupMask, null, false, "", Spread<StrideScene.Rendering.IAdditionalSceneRenderer_I>.Empty, !IsRenderingPaused, out _);
+
+            // ---- J2: what SAVE writes (the layout AUProjectReader reads back) ----
+            GlobalParameters = new GlobalTuple(
+                Spread.Create(
+                    Spread.Create(Spread.Create((float)ObjectsCount, (float)LightsCount), ToFloats(Selected_bangs)),
+                    Spread.Create(SkyLiveValues, ToFloats(LiveTextureIndex), ToFloats(LiveGeomIndex), ToFloats(LightsSelected_bangs))),
+                Spread.Create(DTexts, StringValues, FontStringToSave, ObjNames));
+            __p_EsGRj8kvDoDMhZ4taow3bz = __p_EsGRj8kvDoDMhZ4taow3bz.Update(GlobalParameters, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
+        }
+
+        VL.Lib.IO.Path ImporterPath(int index) => new VL.Lib.IO.Path(ImportersPaths.ValueOrDefault(index) ?? "");
+
+        static void ProcessBangs(Spread<int> selected, Spread<int> oscBangs, Spread<int> beatBangs, Spread<float> beatImpulses, Spread<float> beatTimes, out Spread<bool> bangs, out Spread<float> adsr, out Spread<float> filterTime)
+        {
+            var count = selected?.Count ?? 0;
+            var b = new bool[count];
+            var a = new float[count];
+            var t = new float[count];
+            for (int i = 0; i < count; i++)
+            {
+                var track = selected[i];
+                b[i] = oscBangs.ValueOrDefault(track) != 0 || beatBangs.ValueOrDefault(track) != 0;
+                a[i] = beatImpulses.ValueOrDefault(track);
+                t[i] = beatTimes.ValueOrDefault(track);
+            }
+            bangs = Spread.Create(b);
+            adsr = Spread.Create(a);
+            filterTime = Spread.Create(t);
+        }
+
+        static Spread<int> ToInts(Spread<float> values)
+        {
+            var result = new int[values?.Count ?? 0];
+            for (int i = 0; i < result.Length; i++)
+                result[i] = (int)values[i];
+            return Spread.Create(result);
+        }
+
+        static Spread<float> ToFloats(Spread<int> values)
+        {
+            var result = new float[values?.Count ?? 0];
+            for (int i = 0; i < result.Length; i++)
+                result[i] = values[i];
+            return Spread.Create(result);
+        }
+    }
+}
