@@ -7,6 +7,7 @@ using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Widget_RadioGroup_.Elementa.Widget;
 using _VL_Elementa_Query_.Elementa.Query.Validation;
+using Validation = _VL_Elementa_Query_.Elementa.Query.Validation;
 
 #nullable enable
 

@@ -29,7 +29,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         #region Fields
         
         [global::System.NonSerialized]
-        global::_CoreLibBasics_._3D.Vector3 VectorSlot = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+        global::Stride.Core.Mathematics.Vector3 VectorSlot = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
         
         [global::System.NonSerialized]
         global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C FirstLabelSlot = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_Spectral_C.CreateDefault();
@@ -98,7 +98,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         private VL.Core.InputPort? LayerInputPort;
         
         [global::System.NonSerialized]
-        global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt OptionComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+        global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> OptionComponents = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
         
         #endregion Layer State (Hidden)
         /// <summary>

@@ -149,7 +149,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var previousSelection = SelectedFontIndexSpread;
             var previousFontList = Globalfontlist;
             var globalFonts = Globalfontlist;
-            var fontNames = FontNameSpread;
+            var fontNames = FontNameSpread_In;
             var fontEntries = FontEntries;
             var fallbackName = FallbackFontName;
             int fallbackIndex;

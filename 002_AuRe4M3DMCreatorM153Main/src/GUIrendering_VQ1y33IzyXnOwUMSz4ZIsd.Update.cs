@@ -50,7 +50,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 for (int effect = 0; effect < ParameterCounts.Count; effect++)
                 {
-                    SpreadOps.GetSlice(savedParameters, FloatSlot, effect, out Spread<float> savedEffect);
+                    // An effect the saved entry lacks starts at InitialValue, like a missing parameter.
+                    var savedEffect = effect < savedParameters.Count ? savedParameters[effect] : Spread<float>.Empty;
                     for (int p = 0; p < ParameterCounts[effect]; p++)
                     {
                         int index = ParameterStartIndices[effect] + p;

@@ -4,7 +4,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
     /// <summary>
     /// Copies a chosen HDRI picture into the project's Material\HDRI folder and its preview
-    /// picture into Material\HDRI\Prev, the folders GetHDRI lists. Both copies keep the HDRI's file
+    /// picture into Material\HDRI\Prev (GetHDRI lists the HDRI folder). Both copies keep the HDRI's file
     /// name, so a preview is found by the name of its HDRI; each keeps its own extension.
     /// </summary>
     [System.Serializable]
@@ -78,7 +78,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// <summary>
         /// Target folders are built like Textureimporter's: Stringpath_In + BasePath + ProjectName_In
         /// + "\Material\HDRI". For example "D:", project "P" and "E:\sky.hdr" with preview
-        /// "E:\sky.jpg" copy to "D:\AuRea4\3d\P\Material\HDRI\sky.hdr" and
+        /// "E:\sky.jpg" copy to "D:\AuRea4\3D\P\Material\HDRI\sky.hdr" and
         /// "...\HDRI\Prev\sky.jpg" while Copy_In is set. Completed_Out holds the HDRI's flag, then
         /// the preview's.
         /// </summary>

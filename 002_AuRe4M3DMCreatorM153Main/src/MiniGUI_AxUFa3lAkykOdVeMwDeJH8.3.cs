@@ -10,51 +10,51 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Guards against running out of stack, because this constructor builds every child
             // node in a single deep call chain.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var slot_IntSetting02 = this.IntSetting02;
-            var slot_IIAW4GlHCpBL1s94HXiGs1 = this.IntSetting03;
-            var slot_A0lTKDczUyaPylVavABjVe = this.IntSetting04;
-            var slot_Vector2Setting01 = this.Vector2Setting01;
-            var slot_RxKlQr3BhVpPiN6BGqF3Ur = this.Vector2Setting04;
-            var slot_VsMNWWcA1apP5RwLi5ouIP = this.Vector2Setting06;
-            var slot_QKeVjE7m0yUOCagaY5tKsB = this.Vector2Setting05;
-            var slot_Vector2Setting09 = this.Vector2Setting09;
-            var slot_AaA8K1FngLoOeSH76HRAgN = this.Vector2Setting08;
-            var slot_PTANP1jIrIfMr14nESzj8B = this.Vector2Setting03;
-            var slot_H3siLoG7lJ4MxXidBxg3ZZ = this.ModeNames;
-            var slot_GWkemlyAFFFLYg2TiAJprE = this.IntSetting01;
-            var slot_Vector2Setting12 = this.Vector2Setting12;
-            var slot_ForegroundColorProperty = this.ForegroundColorProperty;
-            var slot_PXY3yZKeFfiL2a8McqbJUJ = this.ColorSetting01;
-            var slot_GrN0Cvr5iqIPCl0BVrCx9j = this.FloatSetting01;
-            var slot_Ew49tKOSdlIO1GjDZZsTr8 = this.FlagSetting02;
-            var slot_NczPDdsW98aQBTe8FPij3m = this.ColorSetting02;
-            var slot_Ny8zS8gsL1qO6YuPIpoOae = this.FloatSpreadSetting01;
-            var slot_GtUg5uRo7IiQYbxiVQjs3a = this.FlagSetting03;
-            var slot_Lx5LhPaWAvOPpqeX1DQzBh = this.FloatSpreadSetting02;
-            var slot_NYmfmCKjGL4N9AsSeeqeP6 = this.FlagSetting04;
-            var slot_C2kEjApNs0RMsJJAFKdbWC = this.ColorSetting03;
-            var slot_J7XHxV7DaRJOwpMejreYMv = this.ColorSetting04;
-            var slot_Vluy6XgTz7oOCgHOBsQ4wG = this.ColorSetting05;
-            var slot_FlagSetting05 = this.FlagSetting05;
-            var slot_VeHhbSYY4bXOzf8E48kNoR = this.Vector2Setting13;
-            var slot_Vector2Setting02 = this.Vector2Setting02;
-            var slot_Vector2Setting14 = this.Vector2Setting14;
-            var slot_Vector2Setting07 = this.Vector2Setting07;
-            var slot_GkFlWPTDApjPK2zja6wn6B = this.Vector2Setting15;
-            var slot_ArCQ4x9Q0JZPBbUKoKgO62 = this.Vector2Setting16;
-            var slot_Vector2Setting18 = this.Vector2Setting18;
-            var slot_Vector2Setting17 = this.Vector2Setting17;
-            var slot_Be5i98F0fN4NQHRjtR224E = this.Vector2Setting21;
-            var slot_GtOW886PeAgONYpcvQhgq2 = this.Vector2Setting20;
-            var slot_CikDk800RqwPFROOv6aBlh = this.DefaultProjectName;
-            var slot_RefreshLabel = this.RefreshLabel;
-            var slot_SaveLabel = this.SaveLabel;
-            var slot_NKPbcw13KpeNhIxFRBJm4p = this.IntSetting05;
-            var slot_ExitLabel = this.ExitLabel;
-            var slot_Vector2Setting22 = this.Vector2Setting22;
-            var slot_NXLZWAbS1R8Ny7p2AW6ad4 = this.Vector2Setting23;
-            var slot_B6IHkkZe9fuOt2tR8iYYO2 = this.YesLabel;
-            var slot_FfYRJ8K67ugOKBiglad5zH = this.NoLabel;
+            var slot_IntSetting02 = IntSetting02;
+            var slot_IIAW4GlHCpBL1s94HXiGs1 = IntSetting03;
+            var slot_A0lTKDczUyaPylVavABjVe = IntSetting04;
+            var slot_Vector2Setting01 = Vector2Setting01;
+            var slot_RxKlQr3BhVpPiN6BGqF3Ur = Vector2Setting04;
+            var slot_VsMNWWcA1apP5RwLi5ouIP = Vector2Setting06;
+            var slot_QKeVjE7m0yUOCagaY5tKsB = Vector2Setting05;
+            var slot_Vector2Setting09 = Vector2Setting09;
+            var slot_AaA8K1FngLoOeSH76HRAgN = Vector2Setting08;
+            var slot_PTANP1jIrIfMr14nESzj8B = Vector2Setting03;
+            var slot_H3siLoG7lJ4MxXidBxg3ZZ = ModeNames;
+            var slot_GWkemlyAFFFLYg2TiAJprE = IntSetting01;
+            var slot_Vector2Setting12 = Vector2Setting12;
+            var slot_ForegroundColorProperty = ForegroundColorProperty;
+            var slot_PXY3yZKeFfiL2a8McqbJUJ = ColorSetting01;
+            var slot_GrN0Cvr5iqIPCl0BVrCx9j = FloatSetting01;
+            var slot_Ew49tKOSdlIO1GjDZZsTr8 = FlagSetting02;
+            var slot_NczPDdsW98aQBTe8FPij3m = ColorSetting02;
+            var slot_Ny8zS8gsL1qO6YuPIpoOae = FloatSpreadSetting01;
+            var slot_GtUg5uRo7IiQYbxiVQjs3a = FlagSetting03;
+            var slot_Lx5LhPaWAvOPpqeX1DQzBh = FloatSpreadSetting02;
+            var slot_NYmfmCKjGL4N9AsSeeqeP6 = FlagSetting04;
+            var slot_C2kEjApNs0RMsJJAFKdbWC = ColorSetting03;
+            var slot_J7XHxV7DaRJOwpMejreYMv = ColorSetting04;
+            var slot_Vluy6XgTz7oOCgHOBsQ4wG = ColorSetting05;
+            var slot_FlagSetting05 = FlagSetting05;
+            var slot_VeHhbSYY4bXOzf8E48kNoR = Vector2Setting13;
+            var slot_Vector2Setting02 = Vector2Setting02;
+            var slot_Vector2Setting14 = Vector2Setting14;
+            var slot_Vector2Setting07 = Vector2Setting07;
+            var slot_GkFlWPTDApjPK2zja6wn6B = Vector2Setting15;
+            var slot_ArCQ4x9Q0JZPBbUKoKgO62 = Vector2Setting16;
+            var slot_Vector2Setting18 = Vector2Setting18;
+            var slot_Vector2Setting17 = Vector2Setting17;
+            var slot_Be5i98F0fN4NQHRjtR224E = Vector2Setting21;
+            var slot_GtOW886PeAgONYpcvQhgq2 = Vector2Setting20;
+            var slot_CikDk800RqwPFROOv6aBlh = DefaultProjectName;
+            var slot_RefreshLabel = RefreshLabel;
+            var slot_SaveLabel = SaveLabel;
+            var slot_NKPbcw13KpeNhIxFRBJm4p = IntSetting05;
+            var slot_ExitLabel = ExitLabel;
+            var slot_Vector2Setting22 = Vector2Setting22;
+            var slot_NXLZWAbS1R8Ny7p2AW6ad4 = Vector2Setting23;
+            var slot_B6IHkkZe9fuOt2tR8iYYO2 = YesLabel;
+            var slot_FfYRJ8K67ugOKBiglad5zH = NoLabel;
             var p_B4mTpbuOo1FNvz0PJrwDCU = this.__p_B4mTpbuOo1FNvz0PJrwDCU;
             
             // Creates the hue generator. Its output sets how many theme hues there are, and so the
@@ -67,7 +67,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             var v_J42eExrLrrkOUTTku7Rktg = 1f;
             
-            var v_AlignmentSetting = this.AlignmentSetting;
+            var v_AlignmentSetting = AlignmentSetting;
             
             // Phase is 0, so the hues are not shifted around the colour wheel.
             var v_HnEKD6R6w9JPoEWzQnlzk4 = 0f;

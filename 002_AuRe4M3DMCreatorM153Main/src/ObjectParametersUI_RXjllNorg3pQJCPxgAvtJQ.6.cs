@@ -195,6 +195,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
                     );
         }
+
         /// <summary>
         /// Takes one argument per stored field, in the order __With__ passes them. In an immutable
         /// context this instance is returned when every argument equals the current field, otherwise a

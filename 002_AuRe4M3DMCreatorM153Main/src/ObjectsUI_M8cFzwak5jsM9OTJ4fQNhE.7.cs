@@ -467,6 +467,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 CompilationHelper.GetValueOrExisting(values, "__p_Bev2gqEd1JwPakO2X0jg0R", ref __p_Bev2gqEd1JwPakO2X0jg0R),
                 CompilationHelper.GetValueOrExisting(values, "__p_Ia84XBsk16pOvg4vZ37773", ref __p_Ia84XBsk16pOvg4vZ37773));
         }
+
         /// <summary>
         /// Takes one argument per stored field, in the order __With__ passes them. In an immutable
         /// context this instance is returned when every argument equals the current field, otherwise a

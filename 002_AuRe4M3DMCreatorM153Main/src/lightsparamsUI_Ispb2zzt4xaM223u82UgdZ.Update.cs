@@ -170,20 +170,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var panelInputSpread = panelInputs.Commit();
             var panel = __p_PbVDRrEewsrP8aE63rzaVb.SetInput(panelInputSpread).GetElementum(out IElementum panelElement);
 
-            // The picked light with step ReadIndex_In replaced by the fields' values.
-            SpreadOps.SetSlice(firstVectors, vectorA, ReadIndex_In, out var firstVectorsOut);
-            SpreadOps.SetSlice(secondVectors, vectorB, ReadIndex_In, out var secondVectorsOut);
-            SpreadOps.SetSlice(thirdVectors, vectorC, ReadIndex_In, out var thirdVectorsOut);
-            SpreadOps.SetSlice(flags, new Vector3(Convert.ToSingle(toggleA), Convert.ToSingle(toggleB), Convert.ToSingle(toggleC)), ReadIndex_In, out var flagsOut);
-            SpreadOps.SetSlice(firstValues, valueA, ReadIndex_In, out var firstValuesOut);
-            SpreadOps.SetSlice(secondValues, valueB, ReadIndex_In, out var secondValuesOut);
-            SpreadOps.SetSlice(planes, planeValue, ReadIndex_In, out var planesOut);
-            TupleOps.Tuple_Create(firstVectorsOut, secondVectorsOut, thirdVectorsOut, flagsOut, firstValuesOut, secondValuesOut, planesOut, out LightSpreads lightModifs);
+            // The picked light with step ReadIndex_In (wrapped into its steps) replaced by the
+            // fields' values: one single-value tuple per step, joined back into the seven spreads
+            // by the tuple node.
+            int stepCount = Math.Max(Math.Max(Math.Max(firstVectors?.Count ?? 0, secondVectors?.Count ?? 0), Math.Max(thirdVectors?.Count ?? 0, flags?.Count ?? 0)), Math.Max(Math.Max(firstValues?.Count ?? 0, secondValues?.Count ?? 0), planes?.Count ?? 0));
+            int editedStep = stepCount == 0 ? 0 : ((ReadIndex_In % stepCount) + stepCount) % stepCount;
+            var stepsBuilder = Builders.GetBuilder(default(Spread<Tuple<Vector3, Vector3, Vector3, Vector3, float, float, Vector2>>), stepCount);
+            for (int step = 0; step < stepCount; step++)
+            {
+                if (step == editedStep)
+                {
+                    stepsBuilder.Add(Tuple.Create(vectorA, vectorB, vectorC, new Vector3(Convert.ToSingle(toggleA), Convert.ToSingle(toggleB), Convert.ToSingle(toggleC)), valueA, valueB, planeValue));
+                    continue;
+                }
+                SpreadOps.GetSlice(firstVectors, default(Vector3), step, out Vector3 stepFirstVector);
+                SpreadOps.GetSlice(secondVectors, default(Vector3), step, out Vector3 stepSecondVector);
+                SpreadOps.GetSlice(thirdVectors, default(Vector3), step, out Vector3 stepThirdVector);
+                SpreadOps.GetSlice(flags, default(Vector3), step, out Vector3 stepFlag);
+                SpreadOps.GetSlice(firstValues, 0f, step, out float stepFirstValue);
+                SpreadOps.GetSlice(secondValues, 0f, step, out float stepSecondValue);
+                SpreadOps.GetSlice(planes, default(Vector2), step, out Vector2 stepPlane);
+                stepsBuilder.Add(Tuple.Create(stepFirstVector, stepSecondVector, stepThirdVector, stepFlag, stepFirstValue, stepSecondValue, stepPlane));
+            }
+            var tupleCons = __p_L8aTCQVX7sZOJyhZTrdXq8.Update(stepsBuilder.Commit(), out LightSpreads lightModifs);
             Output_Out = panelElement;
             LightModifs_Out = lightModifs;
 
             // In an immutable context the changed state goes into a copy; otherwise into this.
             var target = immutable ? new lightsparamsUI_Ispb2zzt4xaM223u82UgdZ(this) : this;
+            target.__p_L8aTCQVX7sZOJyhZTrdXq8 = tupleCons;
             target.__p_SZoubvii8FtPCNpylQt6ao = stepChanged;
             target.__p_IqatFVCmOxgNomsZzid2PF = openChanged;
             target.__p_RSV3KftJWeIN9G45jDbRdg = refreshDelay;

@@ -89,6 +89,7 @@ namespace _VL_Elementa_Widget_Value_.Elementa.Widget
 
         public Value_NueLpE0vRUlPJISdaygYBg SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
         public Value_NueLpE0vRUlPJISdaygYBg SetValue(float value, bool force, bool silent) { FValue.Set(value, force); return this; }
+        public Value_NueLpE0vRUlPJISdaygYBg SetEnableInteraction(bool enabled) => this;
         public Value_NueLpE0vRUlPJISdaygYBg SetExternalComponents(Spread<IComponent> components) => this;
         public Value_NueLpE0vRUlPJISdaygYBg GetWidget(out IElementum_I widget) { widget = FElementum; return this; }
         public Value_NueLpE0vRUlPJISdaygYBg GetValue(out float value) { value = FValue.Value; return this; }

@@ -11,6 +11,7 @@ namespace Stride.Graphics
     public enum MultisampleCount { None = 1, X2 = 2, X4 = 4, X8 = 8 }
     [System.Flags] public enum DepthStencilClearOptions { DepthBuffer = 1, Stencil = 2 }
     public enum FontStyle { Regular, Bold, Italic }
+    public enum ImageFileType { Png }
 
     public class GraphicsResource { }
     public class Texture : GraphicsResource

@@ -255,6 +255,9 @@ namespace _VL_Stride_Engine_.Stride.Lights
     public class DirectionalLight_C
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
+        public DirectionalLight_C SetupLight(Vector3 p0, Vector3 p1, object p2, float p3) => this;
+        public DirectionalLight_C SetShadow(global::Stride.Rendering.Lights.LightDirectionalShadowMap p0, bool p1) => this;
+        public DirectionalLight_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
         public DirectionalLight_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public DirectionalLight_C Update(bool p0, out global::Stride.Engine.Entity p1) { p1 = FEntity; return this; }
         public static DirectionalLight_C CreateDefault() => new DirectionalLight_C();

@@ -94,7 +94,8 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Single(previews);
         }
 
-        // J13: the prefix comes from the files already in Albedo; "New Name" takes the albedo's name; a map whose source is missing reports false.
+        // J13: in the importer's material folders (its BasePath; J12 checks that the lists find them) the prefix comes from the files
+        // already in Albedo; "New Name" takes the albedo's name; a map whose source is missing reports false.
         [Theory]
         [InlineData(0, "A0_")]
         [InlineData(9, "A9_")]
@@ -103,7 +104,7 @@ namespace AuRe4M3DMCreator.Tests
         public void MaterialImportNamesTheCopiesWithThePrefixOfTheAlbedoCount(int existing, string prefix)
         {
             for (int i = 0; i < existing; i++)
-                Touch("AuRea4", "3d", "Show", "Material", "Albedo", "old" + i + ".png");
+                Touch(Material("Albedo", "old" + i + ".png"));
             var png = new VPath(Touch("in", "armor.png"));
             var jpg = new VPath(Touch("in", "armor_n.jpg"));
             var missing = new VPath(File_("in", "none.png"));
@@ -112,10 +113,13 @@ namespace AuRe4M3DMCreator.Tests
             importer.Update(false, "Show", png, "New Name", FDir, png, png, jpg, png, png, missing, png, true, out var completed);
 
             Assert.Equal(new[] { true, true, true, true, true, true, false, true }, completed);
-            Assert.True(File.Exists(File_("AuRea4", "3d", "Show", "Material", "Albedo", prefix + "armor.png")));
-            Assert.True(File.Exists(File_("AuRea4", "3d", "Show", "Material", "Normal", prefix + "armor.jpg")));
-            Assert.True(File.Exists(File_("AuRea4", "3d", "Show", "Material", "Preview", prefix + "armor.png")));
+            Assert.True(File.Exists(File_(Material("Albedo", prefix + "armor.png"))));
+            Assert.True(File.Exists(File_(Material("Normal", prefix + "armor.jpg"))));
+            Assert.True(File.Exists(File_(Material("Preview", prefix + "armor.png"))));
         }
+
+        static string[] Material(string map, string file)
+            => Textureimporter_StEiC6mcKqtLKMnU9vboXm.BasePath.Trim('\\').Split('\\').Concat(new[] { "Show", "Material", map, file }).ToArray();
 
         // J14: every file below <root>\<Project>\Models is listed with its bare name; the list is read again only on Update.
         [Fact]

@@ -55,12 +55,11 @@ namespace AuRe4M3DMCreator.Tests
             Spread<Tuple<Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<float>, Spread<float>, Spread<Vector2>>> G(float x) => Spread.Create(Step(x));
             creator.Update(none, false, 0, false, Spread.Create(G(1), G(2)), true, false, none, 0, out var groups, out var count);
             Assert.Equal(new[] { 1f, 2f }, groups.Select(g => g[0].Item5[0]));
-            creator.Update(G(3), true, 0, true, none.ToSpread().Select(_ => none).ToSpread(), false, true, G(4), 1, out groups, out count);
+            creator.Update(G(3), true, 0, true, Spread<Spread<Tuple<Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<float>, Spread<float>, Spread<Vector2>>>>.Empty, false, true, G(4), 1, out groups, out count);
             Assert.Equal(2, count);
             Assert.Equal(new[] { 2f, 4f }, groups.Select(g => g[0].Item5[0]));
 
             var manager = ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB.CreateDefault();
-            var light = Light(1);
             manager = manager.add(true, Light(1), Step(1), true, 1f, 10f, Spread.Create("one")).add(true, Light(2), Step(2), true, 2f, 20f, Spread.Create("two"));
             manager = manager.add(true, Light(3), Step(3), false, 0f, 0f, Spread<string>.Empty).Remove(true, 0, true, 1);
             manager.Update(1, out count, out var steps, out var step, out var fx, out var float1, out var float2, out var texts);

@@ -97,18 +97,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             __p_STA0sAV0pMSNyBVawLetmr = __p_STA0sAV0pMSNyBVawLetmr.Update(OSCIP, Port, Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R>.Empty, false, false);
 
             // ---- the panels (RadioGroup NONE|CAMS|SCENE|OBJ) ----
-            __p_HAC0chAzafbLNk3q2oSgVu = __p_HAC0chAzafbLNk3q2oSgVu.Update(GlobalUIBounds, UIselector == 1, InternalRefreshdelay, CamsTextures, ProjectName, out ShowCamsHelpers, out var cameraParameters, out CamLiveParams, out var renderingParameters, out CamsLiveOutputs, out SavedCams, out SavedRendering);
+            __p_HAC0chAzafbLNk3q2oSgVu = __p_HAC0chAzafbLNk3q2oSgVu.Update(GlobalUIBounds, UIselector == 1, InternalRefreshdelay, CamsTextures, ProjectName, out ShowCamsHelpers, out _, out CamLiveParams, out _, out CamsLiveOutputs, out SavedCams, out SavedRendering);
             __p_CoQoZp4rCtTPkO2nawaiTu = __p_CoQoZp4rCtTPkO2nawaiTu.Update(GlobalUIBounds, UIselector == 2, GradientColors, ProjectName, SytemPath, projectpath, InternalRefreshdelay, ProjectManagerReaded, SkySavedValues, SavedWalls, GlobalParameters, out WallsParameters, out SaveWalls, out SkyLiveValues, out SkySaveBang, out ImportersPaths, out ImportersBangs, out ModelImporterValues, out NewTextureName, out NewProjectFilename, out ProjectCopierParams, out CopierControls, out PBRout, out PrevOnModel);
-            __p_DDIhwRTTGmFPyl6hNZdLtY = __p_DDIhwRTTGmFPyl6hNZdLtY.Update(GlobalUIBounds, UIselector == 3, GradientColors, ProjectName, InternalRefreshdelay, ObjectsCount, LightsCount, Selected_bangs, LightsSelected_bangs, DTexts, LiveGeomIndex, LiveTextureIndex, FontStringToSave, ObjNames, out OBJParamsLive, out OBJModifierLive, out LIGHTParameterLive, out LightModifierLive, out LightShowHelpers, out SelectedObject, out SelectedLight, out SelectedFontName);
+            __p_DDIhwRTTGmFPyl6hNZdLtY = __p_DDIhwRTTGmFPyl6hNZdLtY.Update(GlobalUIBounds, UIselector == 3, GradientColors, ProjectName, InternalRefreshdelay, projectmanagertuppleout, ObjectsCount, LightsCount, Selected_bangs, LightsSelected_bangs, DTexts, LiveGeomIndex, LiveTextureIndex, FontStringToSave, ObjNames, out ObjectGlobalOutput, out FxSpreadTuple, out FxSpreadGlobalLive, out ActualPaterns, out LightGlobalOutput, out ALightdctualPaterns, out SelectedTep, out SpepCount, out SelectedObject, out SelectedLight, out SelectedLightStep, out SaveObjectPatern, out SaveLightPatern, out ObjectPaternSaved, out LightPaternSaved, out SelectedFontName, out LightShowHelpers);
+            EditModeOFf = UIselector != 3;
             // J3: the "Include to new project" toggles of the project lists.
             PaternsCopyOn = ProjectCopierParams.ValueOrDefault(0);
             Modelscopyon = ProjectCopierParams.ValueOrDefault(1);
             MatCopyOn = ProjectCopierParams.ValueOrDefault(2);
             RigidCopyon = ProjectCopierParams.ValueOrDefault(3);
-            // The global channels: the live object parameters and the PBR preview material.
-            ObjectParameters = OBJParamsLive.ValueOrDefault(SelectedObject) ?? ObjectParameters;
-            __p_Bdj0SjcliZAOVLYYWC4tp3 = __p_Bdj0SjcliZAOVLYYWC4tp3.Update(ObjectParameterLiveName, ObjectParameters, true);
-            __p_G0iGeU2i0EvNA3oijtfo7E = __p_G0iGeU2i0EvNA3oijtfo7E.Update(PbrPreviewName, PBRout, PrevOnModel);
 
             // ---- J13/J12: the material and HDRI importers (Textureimporter and HDRIImporter regions) ----
             var textureImporterState = __region_BtT1wb3DDOpAgyQbPRlPLQ;
@@ -129,7 +126,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             hdriImporterState.Importer = hdriImporterState.Importer.Update(ProjectName, SytemPath, HDRIPath, ImporterPath(9), ImportersBangs.ValueOrDefault(1), out _);
             __region_Hh2ZhKzrFHmOZngsMsyRKI = hdriImporterState;
 
-            // ---- the counter: the pattern step of the objects, one step on each bang ----
+            // ---- the counter: the pattern step the objects play, one step further on each bang ----
             var counterState = __region_TfRp0vVuxEIOEQn9Pf7YP3;
             if (counterState == null)
             {
@@ -139,8 +136,70 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             counterState.Wrap = counterState.Wrap.Update(1, 0, 0, Math.Max(1, SpepCount));
             if (ProcessedOBJBangs.Contains(true))
                 counterState.Wrap = counterState.Wrap.Up();
-            counterState.Wrap = counterState.Wrap.GetValue(out SelectedTep, out _, out _);
+            counterState.Wrap = counterState.Wrap.GetValue(out var step, out _, out _);
             __region_TfRp0vVuxEIOEQn9Pf7YP3 = counterState;
+
+            // ---- J16/J17/J21: patterns, steps and the live parameters of the objects and lights ----
+            // Each object and light reads its pattern file again when its pattern number changes,
+            // on a reload and after the panel saved a pattern.
+            var patternLoad = LoadGlobalProject || ReloadGlobalProject;
+            var objectPatternLoop = __loop_K6mnt7PLnj3LNri8QnUe7T ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
+            var objectPatternIterator = objectPatternLoop.GetIterator(context);
+            var objectPatterns = new List<Spread<WallsTuple>>();
+            for (int i = 0; i < ObjectsCount; i++)
+            {
+                if (!objectPatternIterator.MoveNext<PatternReaderHolder>(out var holder))
+                {
+                    objectPatternIterator.Add(holder = new PatternReaderHolder());
+                    holder.PatternReader = AppMain.PaterntReader_TjfL2M7e8tzM4ajta0wDv4.Create(Child("Pw6Zbp49xgGPAjvcdQHjcx"));
+                    holder.ChangedInt = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("K5i9Ag6EYH0NHYezLBvZiv"), true);
+                }
+                var pattern = ActualPaterns.ValueOrDefault(i);
+                holder.ChangedInt = holder.ChangedInt.Update(pattern, out var patternChanged, out _);
+                holder.PatternReader = holder.PatternReader.Update(GloballSavDir, ProjectName, "Object" + i + Pattern0Name + pattern, patternChanged || patternLoad || ObjectPaternSaved, out _, out var steps);
+                objectPatternIterator.Update(holder);
+                objectPatterns.Add(steps);
+            }
+            __loop_K6mnt7PLnj3LNri8QnUe7T = objectPatternIterator.Commit();
+            IntOBJModifier = objectPatterns.ToSpread();
+            var lightPatternLoop = __loop_D6rInilTawIPjQ3yevwDsp ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
+            var lightPatternIterator = lightPatternLoop.GetIterator(context);
+            var lightPatterns = new List<Spread<WallsTuple>>();
+            for (int i = 0; i < LightsCount; i++)
+            {
+                if (!lightPatternIterator.MoveNext<AltPatternReaderHolder>(out var holder))
+                {
+                    lightPatternIterator.Add(holder = new AltPatternReaderHolder());
+                    holder.AltPatternReader = AppMain.PaterntReader_TjfL2M7e8tzM4ajta0wDv4.Create(Child("RX8OXM2FOOxLl0aFue4Jnp"));
+                    holder.AltChangedInt = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(Child("SUO9B5YFmPVPEja5UGtQlh"), true);
+                }
+                var pattern = ALightdctualPaterns.ValueOrDefault(i);
+                holder.AltChangedInt = holder.AltChangedInt.Update(pattern, out var patternChanged, out _);
+                holder.AltPatternReader = holder.AltPatternReader.Update(GloballSavDir, ProjectName, "Light" + i + Pattern0NameB + pattern, patternChanged || patternLoad || LightPaternSaved, out _, out var steps);
+                lightPatternIterator.Update(holder);
+                lightPatterns.Add(steps);
+            }
+            __loop_D6rInilTawIPjQ3yevwDsp = lightPatternIterator.Commit();
+            IntLGTModifier = lightPatterns.ToSpread();
+            // The step each one plays (the counter) and, in the objects panel, the step being edited.
+            IntOBJParams = ObjectGlobalOutput;
+            IntLGTParams = LightGlobalOutput;
+            __p_SeNoEGCCJLlNWx72qWMhqV = __p_SeNoEGCCJLlNWx72qWMhqV.Update(0, ObjectsCount, out var objectIndices);
+            ObjStepSelector = objectIndices.Select(i => step).ToSpread();
+            OBJEditStepSelector = objectIndices.Select(i => i == SelectedObject ? SelectedTep : step).ToSpread();
+            __p_T3Cj0ohYTVSNn7rfGj2pkD = __p_T3Cj0ohYTVSNn7rfGj2pkD.Update(0, LightsCount, out var lightIndices);
+            LGTStepSelector = lightIndices.Select(i => step).ToSpread();
+            LGTEditStepSelector = lightIndices.Select(i => i == SelectedLight ? SelectedLightStep : step).ToSpread();
+            var objectSteps = EditModeOFf ? ObjStepSelector : OBJEditStepSelector;
+            OBJParamsLive = objectIndices.Select(i => StepOf(IntOBJParams.ValueOrDefault(i), objectSteps[i])).ToSpread();
+            OBJModifierLive = objectIndices.Select(i => IntOBJModifier[i].Count > 0 ? IntOBJModifier[i][Wrap(objectSteps[i], IntOBJModifier[i].Count)] : FxSpreadTuple).ToSpread();
+            var lightSteps = EditModeOFf ? LGTStepSelector : LGTEditStepSelector;
+            LIGHTParameterLive = lightIndices.Select(i => StepOf(IntLGTParams.ValueOrDefault(i), lightSteps[i])).ToSpread();
+            LightModifierLive = lightIndices.Select(i => IntLGTModifier[i].Count > 0 ? IntLGTModifier[i][Wrap(lightSteps[i], IntLGTModifier[i].Count)] : FxSpreadTuple).ToSpread();
+            // The global channels: the live parameters of the selected object and the PBR preview material.
+            ObjectParameters = OBJParamsLive.ValueOrDefault(SelectedObject) ?? ObjectParameters;
+            __p_Bdj0SjcliZAOVLYYWC4tp3 = __p_Bdj0SjcliZAOVLYYWC4tp3.Update(ObjectParameterLiveName, ObjectParameters, true);
+            __p_G0iGeU2i0EvNA3oijtfo7E = __p_G0iGeU2i0EvNA3oijtfo7E.Update(PbrPreviewName, PBRout, PrevOnModel);
 
             // ---- J11/J14/J16/J20/J21: the scene ----
             __p_BqKsDGGLG2VMorN9Q9NBXI = __p_BqKsDGGLG2VMorN9Q9NBXI.Update(FontStringToSave, out var fontIndices, out _);
@@ -233,6 +292,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
         }
 
         VL.Lib.IO.Path ImporterPath(int index) => new VL.Lib.IO.Path(ImportersPaths.ValueOrDefault(index) ?? "");
+
+        static int Wrap(int index, int count) => ((index % count) + count) % count;
+
+        /// <summary>The values of one step of a spread-form parameter tuple (the last value when a part is shorter).</summary>
+        static ParamsTuple StepOf(WallsTuple steps, int step)
+        {
+            T At<T>(Spread<T> items) => items == null || items.Count == 0 ? default(T) : items[Math.Min(Math.Max(step, 0), items.Count - 1)];
+            return steps == null
+                ? new ParamsTuple(default(Vector3), default(Vector3), default(Vector3), default(Vector3), 0f, 0f, default(Vector2))
+                : new ParamsTuple(At(steps.Item1), At(steps.Item2), At(steps.Item3), At(steps.Item4), At(steps.Item5), At(steps.Item6), At(steps.Item7));
+        }
 
         static void ProcessBangs(Spread<int> selected, Spread<int> oscBangs, Spread<int> beatBangs, Spread<float> beatImpulses, Spread<float> beatTimes, out Spread<bool> bangs, out Spread<float> adsr, out Spread<float> filterTime)
         {
