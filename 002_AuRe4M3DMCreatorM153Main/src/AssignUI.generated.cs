@@ -1,3 +1,4 @@
+using VL.AppServices;
 namespace _AuRe4M3DMCreatorM1_5_3_.Main;
 
 #pragma warning disable 1591

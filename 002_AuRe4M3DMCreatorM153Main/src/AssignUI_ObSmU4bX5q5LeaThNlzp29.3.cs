@@ -16,22 +16,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			var instance = this;
 			var fallback = global::VL.Core.AppHost.Current;
-			var borderColor = instance.PurpleColor;
-			var styleColor = instance.OliveColor;
-			var styleSpread = instance.SmallPaddingSpread;
-			var backgroundColor = instance.TransparentOliveColor;
-			var hoverBackgroundColor = instance.FaintOliveColor;
-			var tintColor = instance.OliveTintColor;
-			var accentColor = instance.AccentColor;
-			var dropdownPosition = instance.ThinPadding;
-			var enableInteraction = instance.DefaultEnabledB;
-			var entriesHeight = instance.BorderThickness;
-			var labelSize = instance.HandleSize;
-			var captionText = instance.CenterLabel;
-			var titleText = instance.RotationKey;
-			var update = instance.IsRotating;
+			var borderColor = PurpleColor;
+			var styleColor = OliveColor;
+			var styleSpread = SmallPaddingSpread;
+			var backgroundColor = TransparentOliveColor;
+			var hoverBackgroundColor = FaintOliveColor;
+			var tintColor = OliveTintColor;
+			var accentColor = AccentColor;
+			var dropdownPosition = ThinPadding;
+			var enableInteraction = DefaultEnabledB;
+			var entriesHeight = BorderThickness;
+			var labelSize = HandleSize;
+			var captionText = CenterLabel;
+			var titleText = RotationKey;
+			var update = IsRotating;
 			var DropDownTitel = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HcbK3ZTuCPsMQvPysRvSEr"));
-			var titlePosition = instance.QuaternaryPosition;
+			var titlePosition = QuaternaryPosition;
 			DropDownTitel = DropDownTitel.SetPositionSize(titlePosition, labelSize);
 			DropDownTitel = DropDownTitel.SetText(titleText);
 			// Update runs only when the IsRotating value read at the start is true. When it is
@@ -49,11 +49,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			// Normal text style. The out value DropdownTitelStyle is stored as HoveredStyle, while
 			// the setter node is kept as ForegroundSetters. styleColor is passed twice, once as
 			// the fill color and once as the stroke color.
-			vStyleTitel = vStyleTitel.Update(instance.SelectorFunc, true, instance.FillPaint, styleColor, borderColor, styleSpread, true, instance.FillStrokePaint, styleColor, out var DropdownTitelStyle);
+			vStyleTitel = vStyleTitel.Update(SelectorFunc, true, FillPaint, styleColor, borderColor, styleSpread, true, FillStrokePaint, styleColor, out var DropdownTitelStyle);
 			var DropdownStyleWidget = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NTXyjPEXFbPRkk22WUrRou"));
 			// Normal background style, keyed on SecondarySelector. The resulting rule goes into an
 			// unnamed slot, and the setter node becomes BackgroundSetters.
-			DropdownStyleWidget = DropdownStyleWidget.Update(instance.SecondarySelector, true, instance.BackgroundPaint, backgroundColor, instance.PaddingSpread, false, instance.SecondaryStrokePaint, styleColor, out var DropdownStyleWidget1);
+			DropdownStyleWidget = DropdownStyleWidget.Update(SecondarySelector, true, BackgroundPaint, backgroundColor, PaddingSpread, false, SecondaryStrokePaint, styleColor, out var DropdownStyleWidget1);
 			// The hovered selector is a closure that the style system calls later, outside this
 			// method. It captures the app host read at the start of the method, so each later call
 			// can make that host current.
@@ -71,20 +71,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 				}
 			});
 			var DropdownStyleWidgetHover = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TVsbNvRR4rkFa6yPwQmcUE"));
-			var hoverSpread = instance.HighlightPaddingSpread;
+			var hoverSpread = HighlightPaddingSpread;
 			// Hover background. It uses the same "Hovered" selector as the hover text style below,
 			// so both restyle together when the pointer enters. The rule lands in a slot, and the
 			// node becomes BackgroundSettersB.
-			DropdownStyleWidgetHover = DropdownStyleWidgetHover.Update(hoveredSelector, true, instance.HighlightPaint, hoverBackgroundColor, hoverSpread, false, instance.HighlightStrokePaint, tintColor, out var DropdownStyleWidgetHover1);
+			DropdownStyleWidgetHover = DropdownStyleWidgetHover.Update(hoveredSelector, true, HighlightPaint, hoverBackgroundColor, hoverSpread, false, HighlightStrokePaint, tintColor, out var DropdownStyleWidgetHover1);
 			var DropdownStyleTextHover = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SheObkJQJUCNTTs3ioifIE"));
 			// Hover text style. Its rule is stored as FocusedStyle even though it is keyed on the
 			// hovered state.
-			DropdownStyleTextHover = DropdownStyleTextHover.Update(hoveredSelector, true, instance.ActivePaint, tintColor, accentColor, styleSpread, true, instance.ActiveStrokePaint, tintColor, out var DropdownStyleTextHover1);
+			DropdownStyleTextHover = DropdownStyleTextHover.Update(hoveredSelector, true, ActivePaint, tintColor, accentColor, styleSpread, true, ActiveStrokePaint, tintColor, out var DropdownStyleTextHover1);
 			// The dropdown is typed over int entries. ThinPadding is used as its position, and
 			// entry height comes from BorderThickness, both read at the start of the method.
 			var Dropdown = global::_VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<int>.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "R6dpCH94jZxCPua7W16uey"), "Dropdown");
-			var dropdownSize = instance.ItemSize;
-			var dropdownAnchor = instance.ItemAnchor;
+			var dropdownSize = ItemSize;
+			var dropdownAnchor = ItemAnchor;
 			Dropdown = Dropdown.SetPositionSize(dropdownPosition, dropdownSize, dropdownAnchor);
 			Dropdown = Dropdown.SetEnableInteraction(enableInteraction);
 			// DropdownEntries is created empty here and only stored as ItemList. It is not passed
@@ -92,7 +92,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			var DropdownEntries = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "P7uJs5KjmFPOVEOmMQp20z"));
 			Dropdown = Dropdown.SetEntriesHeight(entriesHeight);
 			var DrowDownF = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CNe9LEhWQxzAf91zvcjXGD"));
-			var captionPosition = instance.ItemPosition;
+			var captionPosition = ItemPosition;
 			DrowDownF = DrowDownF.SetPositionSize(captionPosition, labelSize);
 			DrowDownF = DrowDownF.SetText(captionText);
 			// Same condition as the title label: the caption text and position are applied either
@@ -103,7 +103,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
 			}
 			// The header label gets position and size but no text in this method.
 			var F = global::_VL_Elementa_Widget_Label_.Elementa.Widget.TextLabel_VtxbXcll7OMOUBDdZ0XF57.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PiOtXovDbq8J9VqoSlAacM"));
-			var headerPosition = instance.ItemOffset;
+			var headerPosition = ItemOffset;
 			F = F.SetPositionSize(headerPosition, labelSize);
 			if(update)
 			{

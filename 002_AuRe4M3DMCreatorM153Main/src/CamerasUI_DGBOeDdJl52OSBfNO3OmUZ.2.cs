@@ -33,7 +33,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // something else. Trust the right-hand field, not the local's name.
             var color = BorderColor;
             var ButtonToggle = PanelBackground;
-            var ButtonColors = AccentColor;
+            var ButtonColors = CamerasUI_DGBOeDdJl52OSBfNO3OmUZ.AccentColor;
             var Flip_Colors = PressedState;
             var TextColor = WhiteColor;
             var InvisibleRules = ForegroundStrokeEnabledValue;

@@ -1,5 +1,9 @@
 using VL.Core.CompilerServices;
 using System;
+using _CoreLibBasics_.Control;
+using _VL_Animation_.Animation;
+using _VL_Elementa_Widget_LayerElementum_.Elementa.Widget;
+using _VL_Skia_.Graphics.Skia.Paint;
 
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {

@@ -300,9 +300,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var loopScope = CompilationHelper.Restore<LoopScope>(patternsCopyCache.State, nodeContext)
                     ?? new LoopScope { __cp_AD4Ohwmv9uAOrOtQzUKtAC = SpreadOps.CreateDefault<bool>() };
                 bool patternsCopied = false;
-                var lifetime = loopScope.Loop ?? new ImmutableLifetimeManager((Spread<object>)null);
+                var lifetime = loopScope.__loop_V5gAs8edWGLP29LO0S6UG8 ?? new ImmutableLifetimeManager((Spread<object>)null);
                 var iterator = lifetime.GetIterator(nodeContext);
-                var flagBuilder = CollectionBuilders.GetBuilder<bool>(loopScope.CopyFlags, 16);
+                var flagBuilder = CollectionBuilders.GetBuilder<bool>(loopScope.__cp_AD4Ohwmv9uAOrOtQzUKtAC, 16);
                 Spread<bool> flags;
                 try
                 {
@@ -313,22 +313,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         if (!iterator.MoveNext<SecondCopierScope>(out var item))
                         {
                             iterator.Add(item = new SecondCopierScope());
-                            item.Copier = FileCopier.Create(nodeContext.CreateSubContext(documentId, "PJN7WE68dSzOJfdYtrhw9B"));
+                            item.__p_PJN7WE68dSzOJfdYtrhw9B = FileCopier.Create(nodeContext.CreateSubContext(documentId, "PJN7WE68dSzOJfdYtrhw9B"));
                         }
                         PathOps.Filename_Split(pattern, out _, out string name, out string extension);
                         StringOps.OperatorPlus(patternsTarget, name, out string target);
                         StringOps.OperatorPlus(target, ".", out target);
                         StringOps.OperatorPlus(target, extension, out target);
                         IOOps.ToPath(target, out Path targetPath);
-                        var copier = item.Copier.Update(pattern, targetPath, projectCopied, out _, out _, out bool copied);
+                        var copier = item.__p_PJN7WE68dSzOJfdYtrhw9B.Update(pattern, targetPath, projectCopied, out _, out _, out bool copied);
                         if (immutable)
                         {
-                            if (!Same(copier, item.Copier))
+                            if (!Same(copier, item.__p_PJN7WE68dSzOJfdYtrhw9B))
                                 item = new SecondCopierScope(item) { __p_PJN7WE68dSzOJfdYtrhw9B = copier };
                         }
                         else
                         {
-                            item.Copier = copier;
+                            item.__p_PJN7WE68dSzOJfdYtrhw9B = copier;
                         }
                         iterator.Update(item);
                         flagBuilder.Add(copied);
@@ -345,13 +345,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 }
                 if (immutable)
                 {
-                    if (!Same(lifetime, loopScope.Loop) || !Same(flags, loopScope.CopyFlags))
+                    if (!Same(lifetime, loopScope.__loop_V5gAs8edWGLP29LO0S6UG8) || !Same(flags, loopScope.__cp_AD4Ohwmv9uAOrOtQzUKtAC))
                         loopScope = new LoopScope(loopScope) { __loop_V5gAs8edWGLP29LO0S6UG8 = lifetime, __cp_AD4Ohwmv9uAOrOtQzUKtAC = flags };
                 }
                 else
                 {
-                    loopScope.Loop = lifetime;
-                    loopScope.CopyFlags = flags;
+                    loopScope.__loop_V5gAs8edWGLP29LO0S6UG8 = lifetime;
+                    loopScope.__cp_AD4Ohwmv9uAOrOtQzUKtAC = flags;
                 }
                 patternsCopyOutputs = ValueTuple.Create(patternsCopied);
                 patternsCopyCache = patternsCopyCache.Update(patternsCopyInputs, immutable, false, loopScope, patternsCopyOutputs);
@@ -374,9 +374,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var loopScope = CompilationHelper.Restore<__NuI71SVewCmOcoBwHILK3d>(modelsCopyCache.State, nodeContext)
                     ?? new __NuI71SVewCmOcoBwHILK3d { __cp_JRD9nb1MJBYL2wuhlZesFJ = SpreadOps.CreateDefault<bool>() };
                 bool modelsCopiedNow = false;
-                var lifetime = loopScope.CopyLoop ?? new ImmutableLifetimeManager((Spread<object>)null);
+                var lifetime = loopScope.__loop_IhmyemrlLwsM9oMfv78zU7 ?? new ImmutableLifetimeManager((Spread<object>)null);
                 var iterator = lifetime.GetIterator(nodeContext);
-                var flagBuilder = CollectionBuilders.GetBuilder<bool>(loopScope.CopyFlags, 16);
+                var flagBuilder = CollectionBuilders.GetBuilder<bool>(loopScope.__cp_JRD9nb1MJBYL2wuhlZesFJ, 16);
                 Spread<bool> flags;
                 try
                 {
@@ -385,22 +385,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         if (!iterator.MoveNext<ThirdCopierScope>(out var item))
                         {
                             iterator.Add(item = new ThirdCopierScope());
-                            item.Copier = FileCopier.Create(nodeContext.CreateSubContext(documentId, "FtBty5lBI1rPpT56t94Vye"));
+                            item.__p_FtBty5lBI1rPpT56t94Vye = FileCopier.Create(nodeContext.CreateSubContext(documentId, "FtBty5lBI1rPpT56t94Vye"));
                         }
                         PathOps.Filename_Split(model, out _, out string name, out string extension);
                         StringOps.OperatorPlus(modelsTarget, name, out string target);
                         StringOps.OperatorPlus(target, ".", out target);
                         StringOps.OperatorPlus(target, extension, out target);
                         IOOps.ToPath(target, out Path targetPath);
-                        var copier = item.Copier.Update(model, targetPath, patternsCopiedUp, out _, out _, out bool copied);
+                        var copier = item.__p_FtBty5lBI1rPpT56t94Vye.Update(model, targetPath, patternsCopiedUp, out _, out _, out bool copied);
                         if (immutable)
                         {
-                            if (!Same(copier, item.Copier))
+                            if (!Same(copier, item.__p_FtBty5lBI1rPpT56t94Vye))
                                 item = new ThirdCopierScope(item) { __p_FtBty5lBI1rPpT56t94Vye = copier };
                         }
                         else
                         {
-                            item.Copier = copier;
+                            item.__p_FtBty5lBI1rPpT56t94Vye = copier;
                         }
                         iterator.Update(item);
                         flagBuilder.Add(copied);
@@ -415,13 +415,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 }
                 if (immutable)
                 {
-                    if (!Same(lifetime, loopScope.CopyLoop) || !Same(flags, loopScope.CopyFlags))
+                    if (!Same(lifetime, loopScope.__loop_IhmyemrlLwsM9oMfv78zU7) || !Same(flags, loopScope.__cp_JRD9nb1MJBYL2wuhlZesFJ))
                         loopScope = new __NuI71SVewCmOcoBwHILK3d(loopScope) { __loop_IhmyemrlLwsM9oMfv78zU7 = lifetime, __cp_JRD9nb1MJBYL2wuhlZesFJ = flags };
                 }
                 else
                 {
-                    loopScope.CopyLoop = lifetime;
-                    loopScope.CopyFlags = flags;
+                    loopScope.__loop_IhmyemrlLwsM9oMfv78zU7 = lifetime;
+                    loopScope.__cp_JRD9nb1MJBYL2wuhlZesFJ = flags;
                 }
                 modelsCopyOutputs = ValueTuple.Create(modelsCopiedNow);
                 modelsCopyCache = modelsCopyCache.Update(modelsCopyInputs, immutable, false, loopScope, modelsCopyOutputs);
@@ -653,7 +653,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 bool materialsCopied = false;
                 var groups = SpanHelpers.AsSpan(materialsToCopy).GetEnumerator();
                 var groupTargets = SpanHelpers.AsSpan(materialTargets).GetEnumerator();
-                var groupLifetime = state.GroupLoop ?? new ImmutableLifetimeManager((Spread<object>)null);
+                var groupLifetime = state.LoopLifetime ?? new ImmutableLifetimeManager((Spread<object>)null);
                 var groupIterator = groupLifetime.GetIterator(nodeContext);
                 var flagGridBuilder = CollectionBuilders.GetBuilder<Spread<bool>>(state.FlagGrid, 16);
                 var pathGridBuilder = CollectionBuilders.GetBuilder<Spread<Path>>(state.PathGrid, 16);
@@ -755,12 +755,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 }
                 if (immutable)
                 {
-                    if (!Same(groupLifetime, state.GroupLoop) || !Same(flagGrid, state.FlagGrid) || !Same(pathGrid, state.PathGrid) || !Same(textGrid, state.TextGrid))
+                    if (!Same(groupLifetime, state.LoopLifetime) || !Same(flagGrid, state.FlagGrid) || !Same(pathGrid, state.PathGrid) || !Same(textGrid, state.TextGrid))
                         state = new ControlPointState(state) { LoopLifetime = groupLifetime, FlagGrid = flagGrid, PathGrid = pathGrid, TextGrid = textGrid };
                 }
                 else
                 {
-                    state.GroupLoop = groupLifetime;
+                    state.LoopLifetime = groupLifetime;
                     state.FlagGrid = flagGrid;
                     state.PathGrid = pathGrid;
                     state.TextGrid = textGrid;
@@ -801,7 +801,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var flagState = CompilationHelper.Restore<LoopFlagState>(rigidCopyCache.State, nodeContext)
                     ?? new LoopFlagState { FlagRow = SpreadOps.CreateDefault<bool>() };
                 bool rigidCopiedNow = false;
-                var lifetime = flagState.CopyLoop ?? new ImmutableLifetimeManager((Spread<object>)null);
+                var lifetime = flagState.LoopLifetime ?? new ImmutableLifetimeManager((Spread<object>)null);
                 var iterator = lifetime.GetIterator(nodeContext);
                 var flagBuilder = CollectionBuilders.GetBuilder<bool>(flagState.FlagRow, 16);
                 Spread<bool> flags;
@@ -842,12 +842,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 }
                 if (immutable)
                 {
-                    if (!Same(lifetime, flagState.CopyLoop) || !Same(flags, flagState.FlagRow))
+                    if (!Same(lifetime, flagState.LoopLifetime) || !Same(flags, flagState.FlagRow))
                         flagState = new LoopFlagState(flagState) { LoopLifetime = lifetime, FlagRow = flags };
                 }
                 else
                 {
-                    flagState.CopyLoop = lifetime;
+                    flagState.LoopLifetime = lifetime;
                     flagState.FlagRow = flags;
                 }
                 rigidCopyOutputs = ValueTuple.Create(rigidCopiedNow);

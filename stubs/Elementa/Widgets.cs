@@ -42,6 +42,7 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
 
         public Bang_Aofqdqkh6ZUNoryskg2z2G SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
         public Bang_Aofqdqkh6ZUNoryskg2z2G SetDisplayText(string text) => this;
+        public Bang_Aofqdqkh6ZUNoryskg2z2G SetEnableInteraction(bool enabled) => this;
         public Bang_Aofqdqkh6ZUNoryskg2z2G SetValue(bool value, bool force, bool silent) { FValue.Set(value, force); return this; }
         public Bang_Aofqdqkh6ZUNoryskg2z2G SetExternalComponents(Spread<IComponent> components) => this;
         public Bang_Aofqdqkh6ZUNoryskg2z2G GetOutput(out IElementum_I output) { output = FElementum; return this; }

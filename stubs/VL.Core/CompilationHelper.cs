@@ -93,6 +93,14 @@ namespace VL.AppServices
                     fields[i].SetValue(boxed, Convert.ChangeType(numbers[i].Trim(), fields[i].FieldType, CultureInfo.InvariantCulture));
                 return boxed;
             }
+            // A value built from its numbers, e.g. a rectangle "x, y, width, height".
+            var numberTexts = t.Split(',');
+            foreach (var ctor in type.GetConstructors())
+            {
+                var ps = ctor.GetParameters();
+                if (ps.Length == numberTexts.Length && ps.Length > 1 && ps.All(p => p.ParameterType.IsPrimitive))
+                    return ctor.Invoke(ps.Select((p, i) => Convert.ChangeType(numberTexts[i].Trim(), p.ParameterType, CultureInfo.InvariantCulture)).ToArray());
+            }
             // A type made from one parseable value, e.g. a path, a font or a shader value.
             foreach (var ctor in type.GetConstructors())
             {

@@ -65,7 +65,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             projectManagerState.Manager = projectManagerState.Manager.Update(PaternsCopyOn ? 1 : 0, Modelscopyon ? 1 : 0, MatCopyOn ? 1 : 0, RigidCopyon ? 1 : 0, GloballSavDir, ProjectName, NewProjectFilename, SaveGlobalBroject, GlobalParameters, LoadGlobalProject || ReloadGlobalProject || onopen, CopierControls, out _, out projectmanagertuppleout, out ProjectManagerReaded);
             __region_G476OzqLyItN5siiRRDaLV = projectManagerState;
 
-            __p_H8ZnExFQPT9MogWdHm59wF = __p_H8ZnExFQPT9MogWdHm59wF.Update(projectmanagertuppleout, out ObjNames, out FontStringToSave, out DTexts, out OSCIP, out ISIP, out STIP, out var rsPort, out var isPort, out var stPort, out var rsActive, out var isActive, out var stActive, out var midiPath, out var midiActive, out ObjectsCount, out LightsCount, out var selectedBangs, out SkySavedValues, out var texturesIndex, out var geometryIndex, out var lightsSelectedBangs);
+            __p_H8ZnExFQPT9MogWdHm59wF = __p_H8ZnExFQPT9MogWdHm59wF.Update(projectmanagertuppleout, out ObjNames, out FontStringToSave, out DTexts, out OSCIP, out ISIP, out STIP, out var rsPort, out var isPort, out var stPort, out var rsActive, out var isActive, out var stActive, out _, out _, out ObjectsCount, out LightsCount, out var selectedBangs, out SkySavedValues, out var texturesIndex, out var geometryIndex, out var lightsSelectedBangs);
             int.TryParse(rsPort, out RSPort);
             int.TryParse(isPort, out ISPort);
             int.TryParse(stPort, out STPort);
@@ -76,7 +76,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             LiveTextureIndex = ToInts(texturesIndex);
             LiveGeomIndex = ToInts(geometryIndex);
             LightsSelected_bangs = ToInts(lightsSelectedBangs);
-            StringValues = Spread.Create(OSCIP, ISIP, STIP, rsPort, isPort, stPort, rsActive, isActive, stActive, midiPath, midiActive);
 
             // ---- J4-J7: OSC inputs ----
             // Interactive source: camera poses and near planes.
@@ -98,7 +97,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
 
             // ---- the panels (RadioGroup NONE|CAMS|SCENE|OBJ) ----
             __p_HAC0chAzafbLNk3q2oSgVu = __p_HAC0chAzafbLNk3q2oSgVu.Update(GlobalUIBounds, UIselector == 1, InternalRefreshdelay, CamsTextures, ProjectName, out ShowCamsHelpers, out _, out CamLiveParams, out _, out CamsLiveOutputs, out SavedCams, out SavedRendering);
-            __p_CoQoZp4rCtTPkO2nawaiTu = __p_CoQoZp4rCtTPkO2nawaiTu.Update(GlobalUIBounds, UIselector == 2, GradientColors, ProjectName, SytemPath, projectpath, InternalRefreshdelay, ProjectManagerReaded, SkySavedValues, SavedWalls, GlobalParameters, out WallsParameters, out SaveWalls, out SkyLiveValues, out SkySaveBang, out ImportersPaths, out ImportersBangs, out ModelImporterValues, out NewTextureName, out NewProjectFilename, out ProjectCopierParams, out CopierControls, out PBRout, out PrevOnModel);
+            __p_CoQoZp4rCtTPkO2nawaiTu = __p_CoQoZp4rCtTPkO2nawaiTu.Update(GlobalUIBounds, UIselector == 2, GradientColors, ProjectName, SytemPath, projectpath, InternalRefreshdelay, ProjectManagerReaded, SkySavedValues, projectmanagertuppleout, out WallsParameters, out SaveWalls, out SkyLiveValues, out SkySaveBang, out ImportersPaths, out ImportersBangs, out ModelImporterValues, out NewTextureName, out NewProjectFilename, out ProjectCopierParams, out CopierControls, out PBRout, out PrevOnModel, out SavedWalls, out StringValues);
             __p_DDIhwRTTGmFPyl6hNZdLtY = __p_DDIhwRTTGmFPyl6hNZdLtY.Update(GlobalUIBounds, UIselector == 3, GradientColors, ProjectName, InternalRefreshdelay, projectmanagertuppleout, ObjectsCount, LightsCount, Selected_bangs, LightsSelected_bangs, DTexts, LiveGeomIndex, LiveTextureIndex, FontStringToSave, ObjNames, out ObjectGlobalOutput, out FxSpreadTuple, out FxSpreadGlobalLive, out ActualPaterns, out LightGlobalOutput, out ALightdctualPaterns, out SelectedTep, out SpepCount, out SelectedObject, out SelectedLight, out SelectedLightStep, out SaveObjectPatern, out SaveLightPatern, out ObjectPaternSaved, out LightPaternSaved, out SelectedFontName, out LightShowHelpers);
             EditModeOFf = UIselector != 3;
             // J3: the "Include to new project" toggles of the project lists.

@@ -1,0 +1,275 @@
+using System;
+using System.Collections.Generic;
+using Stride.Core.Mathematics;
+using VL.Core;
+using VL.Core.CompilerServices;
+using VL.Lib.Collections;
+using ParamsTuple = System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>;
+using SpreadParamsTuple = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>;
+using GlobalTuple = System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>;
+using SpreadOps = _VL_Collections_.Collections.Spread._Operations_;
+using ImmutableLifetimeManager = VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager;
+using AdaptiveImpl = _AuRe4M3DMCreatorM1_5_3_.Main.__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU;
+
+namespace _AuRe4M3DMCreatorM1_5_3_.Main
+{
+    public sealed partial class ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE : VL.Core.PatchedObject<ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE>, IDisposable
+    {
+        // States of the patch's regions (pattern writers and copiers of the edited object and
+        // light); each is made on the first frame and kept from frame to frame.
+        XmlWriterHolder __region_NHPGbMLq2LmLhP33obuYJe;
+        XmlWriterState __region_O6NVajzgmxCMDJitfpCw22;
+        PaterncopierStateA __region_DtrooKuL0l2NMU0TledxWT;
+        PaterncopierStateB __region_BmROIQ9Ec2OQZGJMelG39S;
+
+        /// <summary>
+        /// One frame of the OBJECTS &amp; LIGHTS panel. The project gives the counts, the RS bangs,
+        /// texts, fonts and names; SAVE|ADD|REMOVE (SaveAddOBjSprad, SaveAddRemoveLightSpread) add
+        /// and remove objects and lights (Paternmanagerdata, ObjectCreator), +|- (AddRemoveOBJbangs,
+        /// AddRemoveLIGHTBangs) add and remove steps (ObjectsManager). The edited step takes the live
+        /// values of ObjectParametersUI / LightsUI (ObjectModifierUp); each object's and light's
+        /// pattern (the FX tuple of every step) is read from "Object&lt;i&gt;Patern0&lt;n&gt;" /
+        /// "Light&lt;i&gt;Patern0&lt;n&gt;" (PaterntReader), SAVE writes the edited one back and
+        /// "Copy to patern" copies its file (paterncopier). Bangs, pattern numbers, texts and
+        /// fonts of each object are kept by patstreammanager / Manager3Dtext, the font indices by
+        /// FontFinder.
+        /// </summary>
+        public ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE Update(Stride.Core.Mathematics.RectangleF GlobalUIBounds_In, bool Open_In, Spread<Color4> GradientColors_In, string ProjectName_In, bool GlobalRefresh_In, GlobalTuple GlobalParameters_In, int Count_In, int LightCount_In, Spread<int> Selected_bangs_In, Spread<int> LightsSelected_bangs_In, Spread<string> DTexts_In, Spread<int> LiveGeomIndex_In, Spread<int> LiveTextureIndex_In, Spread<string> FontSavedNames_In, Spread<string> ObjNames_In, out Spread<SpreadParamsTuple> ObjectGlobalOutput_Out, out SpreadParamsTuple FxSpreadTuple_Out, out Spread<SpreadParamsTuple> FxSpreadGlobalLive_Out, out Spread<int> ActualPaterns_Out, out Spread<SpreadParamsTuple> LightGlobalOutput_Out, out Spread<int> ALightdctualPaterns_Out, out int SelectedTep_Out, out int SpepCount_Out, out int SelectedObject_Out, out int SelectedLight_Out, out int SelectedLightStep_Out, out bool SaveObjectPatern_Out, out bool SaveLightPatern_Out, out bool ObjectPaternSaved_Out, out bool LightPaternSaved_Out, out string SelectedFontName_Out, out bool ShowHelpers_Out)
+        {
+            var context = __GetContext__();
+            const string documentId = "MT8lIaK8WtDNn8NeX9IMZU";
+            NodeContext Child(string persistentId) => context.CreateSubContext(documentId, persistentId);
+
+            GlobalUIBounds = GlobalUIBounds_In;
+            Open = Open_In;
+            GradientColors = GradientColors_In;
+            ProjectName = ProjectName_In ?? "";
+            GlobalRefresh = GlobalRefresh_In;
+            GlobalParameters = GlobalParameters_In;
+            __p_LiC4aN1o6J8Oh4MVY02Y4K = __p_LiC4aN1o6J8Oh4MVY02Y4K.Update(false, out OnOpenInside);
+            // On opening and on a new or reloaded project, everything is read from the project again.
+            var load = OnOpenInside || GlobalRefresh_In;
+            _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(false, out var projectsPath);
+            var saveDir = (string)projectsPath ?? "";
+
+            // The bangs of the panel (SAVE|ADD|REMOVE and +|-) are given out once.
+            var saveObject = SaveAddOBjSprad.ValueOrDefault(0);
+            var addObject = SaveAddOBjSprad.ValueOrDefault(1);
+            var removeObject = SaveAddOBjSprad.ValueOrDefault(2);
+            var addObjectStep = AddRemoveOBJbangs.ValueOrDefault(0);
+            var removeObjectStep = AddRemoveOBJbangs.ValueOrDefault(1);
+            var saveLight = SaveAddRemoveLightSpread.ValueOrDefault(0);
+            var addLight = SaveAddRemoveLightSpread.ValueOrDefault(1);
+            var removeLight = SaveAddRemoveLightSpread.ValueOrDefault(2);
+            var addLightStep = AddRemoveLIGHTBangs.ValueOrDefault(0);
+            var removeLightStep = AddRemoveLIGHTBangs.ValueOrDefault(1);
+            var copyObject = CopyPatern;
+            var copyLight = CopyLightPatern;
+            SaveAddOBjSprad = AddRemoveOBJbangs = SaveAddRemoveLightSpread = AddRemoveLIGHTBangs = Spread<bool>.Empty;
+            CopyPatern = CopyLightPatern = false;
+
+            // How many objects and lights there are, and the empty pattern a new one starts with.
+            __p_Onyee9OfPiOMd5lkXmc71q = __p_Onyee9OfPiOMd5lkXmc71q
+                .Load(load, Spread.Create(new bool[Math.Max(Count_In, 0)]), Spread.Create(new bool[Math.Max(LightCount_In, 0)]))
+                .Add(addObject, addLight)
+                .Remove(removeObject, removeLight, removeObject ? SelectedObjectAU : SelectedLightInd)
+                .Update(out Count, out LightCount, out var emptyObjectPattern, out var emptyLightPattern);
+
+            // The selected object and light, their pattern numbers, steps, and the helpers toggle.
+            __p_NocdUmrRn0rMs8MweewZzh = __p_NocdUmrRn0rMs8MweewZzh.Update(0, Count, out var objectEntries);
+            __p_MjzVMD0EvNtNlT6GP1uo9j = __p_MjzVMD0EvNtNlT6GP1uo9j.SetEntries(objectEntries).SetEntriesLabel(ObjNames).SetValue(SelectedObjectAU, false, false).GetValue<AdaptiveImpl>(out SelectedObjectAU);
+            SelectedObjectAU = Math.Max(0, Math.Min(SelectedObjectAU, Count - 1));
+            __p_UX0tyvHlph4LFkRU19G5x8 = __p_UX0tyvHlph4LFkRU19G5x8.Update(0, LightCount, out var lightEntries);
+            __p_H0FFwoWzFMEL1vS3gWpNX5 = __p_H0FFwoWzFMEL1vS3gWpNX5.SetEntries(lightEntries).SetValue(SelectedLightInd, false, false).GetValue<AdaptiveImpl>(out SelectedLightInd);
+            SelectedLightInd = Math.Max(0, Math.Min(SelectedLightInd, LightCount - 1));
+            __p_PkRvj0MTXEPMjBEAeO6oAD = __p_PkRvj0MTXEPMjBEAeO6oAD.Update(SelectedObjectAU, out SelectedObjectChange, out _);
+            __p_KafT1cFD6DxPVYO4frw8PF = __p_KafT1cFD6DxPVYO4frw8PF.Update(SelectedLightInd, out SelectedLightChanged, out _);
+            var readObject = load || SelectedObjectChange;
+            var readLight = load || SelectedLightChanged;
+
+            // RS bang and pattern number of each object and light.
+            __p_HyxvGJ4le4KPm3nxr0nGns = __p_HyxvGJ4le4KPm3nxr0nGns.Update(Selected_bangs_In ?? Spread<int>.Empty, load, SelectedBang, SelectedObjectAU, !readObject && SelectedBang != Selected_bangs.ValueOrDefault(SelectedObjectAU), 0, addObject, removeObject, out Selected_bangs);
+            __p_Pow3h4M70HdOXuwOIcFdGd = __p_Pow3h4M70HdOXuwOIcFdGd.Update(LightsSelected_bangs_In ?? Spread<int>.Empty, load, SelectedLightBang, SelectedLightInd, !readLight && SelectedLightBang != LightsSelected_bangs.ValueOrDefault(SelectedLightInd), 0, addLight, removeLight, out LightsSelected_bangs);
+            if (readObject) { SelectedBang = Selected_bangs.ValueOrDefault(SelectedObjectAU); SelectedPatNumber = ActualPaterns.ValueOrDefault(SelectedObjectAU); }
+            if (readLight) { SelectedLightBang = LightsSelected_bangs.ValueOrDefault(SelectedLightInd); SelectedLightPaternNumber = ALightdctualPaterns.ValueOrDefault(SelectedLightInd); }
+            __p_S1M1mepisolQG2mNkpsb3N = __p_S1M1mepisolQG2mNkpsb3N.Update(0, PatLabels?.Count ?? 0, out var patternEntries);
+            __p_C5m0IcfXqUWODCWRy8T0Hv = __p_C5m0IcfXqUWODCWRy8T0Hv.SetEntries(patternEntries).SetEntriesLabel(PatLabels).SetValue(SelectedPatNumber, readObject, false).GetValue<AdaptiveImpl>(out SelectedPatNumber);
+            __p_NGLnVkCyYpvN2ucM8iZGGz = __p_NGLnVkCyYpvN2ucM8iZGGz.Update(0, PatLabels?.Count ?? 0, out var lightPatternEntries);
+            __p_NaaFs2j0qRvLEPWUlC5yo4 = __p_NaaFs2j0qRvLEPWUlC5yo4.SetEntries(lightPatternEntries).SetEntriesLabel(PatLabels).SetValue(SelectedLightPaternNumber, readLight, false).GetValue<AdaptiveImpl>(out SelectedLightPaternNumber);
+            __p_OPdfJLTAghzN19pFMZZAQY = __p_OPdfJLTAghzN19pFMZZAQY.Update(Spread.Create(new int[Math.Max(Count_In, 0)]), load, SelectedPatNumber, SelectedObjectAU, !load && SelectedPatNumber != ActualPaterns.ValueOrDefault(SelectedObjectAU), 0, addObject, removeObject, out ActualPaterns);
+            __p_RkXJsTGj8D5LgiBe3aJCUp = __p_RkXJsTGj8D5LgiBe3aJCUp.Update(Spread.Create(new int[Math.Max(LightCount_In, 0)]), load, SelectedLightPaternNumber, SelectedLightInd, !load && SelectedLightPaternNumber != ALightdctualPaterns.ValueOrDefault(SelectedLightInd), 0, addLight, removeLight, out ALightdctualPaterns);
+            __p_OfrqWxJ4XwbPcWAAkDnNdR = __p_OfrqWxJ4XwbPcWAAkDnNdR.SetValue(SelectedLightStep, readLight, false).GetValue(out SelectedLightStep);
+            __p_VvOFsrOzWSzPzwadjyaHDt = __p_VvOFsrOzWSzPzwadjyaHDt.GetValue(out ShowHelpers);
+
+            // The patterns of all objects and lights, read again when a pattern number or the project changes.
+            var objectPatterns = ReadPatterns(ref __loop_AfpW3iVAGmyM5FgSfyZ0XL, Count, ActualPaterns, "Object", InitialObjectPaternName, saveDir, load, Child, out var objectPatternsChanged, out SelectedPaternPath);
+            var lightPatterns = ReadPatterns(ref __loop_KGVWyqvg7uDNLf2BVIye04, LightCount, ALightdctualPaterns, "Light", InitialLightPaternName, saveDir, load, Child, out var lightPatternsChanged, out SelectedLightPath);
+
+            // Texts, fonts and names of the objects.
+            if (load) { ObjNames = ObjNames_In ?? Spread<string>.Empty; LiveGeomIndex = LiveGeomIndex_In ?? Spread<int>.Empty; LiveTextureIndex = LiveTextureIndex_In ?? Spread<int>.Empty; }
+            __p_Ix3anZAIYOhNB1A9QJZwqb = __p_Ix3anZAIYOhNB1A9QJZwqb.Update(FontSavedNames ?? Spread<string>.Empty, out var fontIndices, out FontNames);
+            __p_LB1K8jlYFUwMerVlJwFmHs = __p_LB1K8jlYFUwMerVlJwFmHs.Update(modifiedText ?? "", out var textChanged, out _);
+            __p_VFcQo4t8PloMZr7UEnvCqu = __p_VFcQo4t8PloMZr7UEnvCqu.Update(DTexts_In ?? Spread<string>.Empty, load, modifiedText ?? "", SelectedObjectAU, textChanged && !load, "", addObject, removeObject, out DTexts);
+            SelectedTextString = DTexts.ValueOrDefault(SelectedObjectAU) ?? "";
+
+            // The edited object: OBJECT CONTROLS shows its step and gives the live values back.
+            var objectSteps = ObjectGlobalOutput.ValueOrDefault(SelectedObjectAU) ?? DefaultObjectEntry;
+            __p_J1yu02boiAVNbPknvjU680 = __p_J1yu02boiAVNbPknvjU680.Update_(OnOpenInside, LocalStyleRules, readObject, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, DropDownStyleRule2, TextFieldStyle, TextFiedHoverd, objectSteps, FxSpreadTuple, SelectedTep, ProjectName, SelectedObjectAU.ToString(), SelectedPatNumber.ToString(), LiveGeomIndex.ValueOrDefault(SelectedObjectAU), LiveTextureIndex.ValueOrDefault(SelectedObjectAU), FontNames, FontSavedNames, fontIndices.ValueOrDefault(SelectedObjectAU), SelectedTextString, out var objectPanel, out ObjectsParameters, out var objectFx, out var geometry, out var texture, out var fontNumber);
+            GeomIndex = geometry;
+            TextureNR = texture;
+            if (Count > 0)
+            {
+                LiveGeomIndex = SetAt(LiveGeomIndex, geometry, SelectedObjectAU);
+                LiveTextureIndex = SetAt(LiveTextureIndex, texture, SelectedObjectAU);
+            }
+            SelectedFontName = FontNames.ValueOrDefault(fontNumber) ?? "";
+            __p_FQqvu5FpXhFNy3NJWwHcKr = __p_FQqvu5FpXhFNy3NJWwHcKr.Update(FontSavedNames_In ?? Spread<string>.Empty, load, SelectedFontName, SelectedObjectAU, !readObject && Count > 0 && SelectedFontName != (FontSavedNames.ValueOrDefault(SelectedObjectAU) ?? ""), "", addObject, removeObject, out FontSavedNames);
+
+            // The edited light: LIGHTS shows its step and gives the live values back.
+            var lightSteps = LightGlobalOutput.ValueOrDefault(SelectedLightInd) ?? DefaultObjectEntry;
+            __p_DOYDslhAZD0Nl41BhNS9xz = __p_DOYDslhAZD0Nl41BhNS9xz.Update(OnOpenInside, LocalStyleRules, readLight, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, lightSteps, SelectedLightStep, ProjectName, SelectedLightInd.ToString(), SelectedLightPaternNumber.ToString(), LightFXValuesOut, SavedStringSpread, out var lightPanel, out var lightValues, out var lightFx);
+
+            // Steps, parameters and patterns of objects and lights.
+            ObjectGlobalOutput = EditItems(ref __p_C8f1dTyhCocMz8pAG3QeOs, ref __p_C2CT4rYwKEFLMPsIx4nq0v, ref __p_KPOhEpJQ0pXOhkCdPgolxw, ObjectGlobalOutput, Count, SelectedObjectAU, ref SelectedTep, load || objectPatternsChanged, addObject, removeObject, addObjectStep, removeObjectStep, ObjectsParameters, objectFx, FxSpreadGlobalLive, emptyObjectPattern, objectPatterns, out FxSpreadGlobalLive, out SpepCount);
+            FxSpreadTuple = FxSpreadGlobalLive.ValueOrDefault(SelectedTep) ?? DefaultObjectEntry;
+            var lightStep = SelectedLightStep;
+            LightGlobalOutput = EditItems(ref __p_TjI7JQPOg3zQa73Pb1eTKD, ref __p_Ojn4BuE7HuaNpilPjAUxX7, ref __p_StKXgr3FV8JL9uB5eMYGxs, LightGlobalOutput, LightCount, SelectedLightInd, ref lightStep, load || lightPatternsChanged, addLight, removeLight, addLightStep, removeLightStep, lightValues, lightFx, LightFXValuesOut, emptyLightPattern, lightPatterns, out LightFXValuesOut, out LighStepCount);
+            SelectedLightStep = lightStep;
+            SelectedLightsTep = lightStep;
+
+            // SAVE writes the pattern of the edited object or light; the app reads it again a frame later.
+            var objectWriter = __region_NHPGbMLq2LmLhP33obuYJe ?? (__region_NHPGbMLq2LmLhP33obuYJe = new XmlWriterHolder { XmlWriter = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(Child("NHPGbMLq2LmLhP33obuYJe")) });
+            var lightWriter = __region_O6NVajzgmxCMDJitfpCw22 ?? (__region_O6NVajzgmxCMDJitfpCw22 = new XmlWriterState { XmlWriter = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(Child("O6NVajzgmxCMDJitfpCw22")) });
+            objectWriter.XmlWriter = WritePattern(objectWriter.XmlWriter, SelectedPaternPath, FxSpreadGlobalLive, saveObject && Count > 0, Child("NHPGbMLq2LmLhP33obuYJe"));
+            lightWriter.XmlWriter = WritePattern(lightWriter.XmlWriter, SelectedLightPath, LightFXValuesOut, saveLight && LightCount > 0, Child("O6NVajzgmxCMDJitfpCw22"));
+            SaveObjectPatern = saveObject;
+            SaveLightPatern = saveLight;
+            __p_UuBaXr81NjfOCCAFDGXtyH = __p_UuBaXr81NjfOCCAFDGXtyH.GetValue(out ObjectPaternSaved).SetValue(saveObject);
+            __p_FfF6AWmsxiJMqwaLnWhenH = __p_FfF6AWmsxiJMqwaLnWhenH.GetValue(out LightPaternSaved).SetValue(saveLight);
+
+            // "Copy to patern" copies the edited pattern file to another pattern number.
+            var objectCopier = __region_DtrooKuL0l2NMU0TledxWT ?? (__region_DtrooKuL0l2NMU0TledxWT = new PaterncopierStateA { PaterncopierElement = paterncopier_QpLzkyqN8HsL9voqLYiRux.Create(Child("DtrooKuL0l2NMU0TledxWT")) });
+            var lightCopier = __region_BmROIQ9Ec2OQZGJMelG39S ?? (__region_BmROIQ9Ec2OQZGJMelG39S = new PaterncopierStateB { PaterncopierElement = paterncopier_QpLzkyqN8HsL9voqLYiRux.Create(Child("BmROIQ9Ec2OQZGJMelG39S")) });
+            objectCopier.PaterncopierElement = objectCopier.PaterncopierElement.Update(SelectedPaternPath, copyObject, SelectedObjectAU, SelectedPaternTocopyOn, "Object" + SelectedObjectAU);
+            lightCopier.PaterncopierElement = lightCopier.PaterncopierElement.Update(SelectedLightPath, copyLight, SelectedLightInd, LightPattocopyOn, "Light" + SelectedLightInd);
+
+            // The panel: the objects and lights parts.
+            __p_AAgnwXggM7qMwHAf0dx1Lt = __p_AAgnwXggM7qMwHAf0dx1Lt.SetInput(Spread.Create(objectPanel, lightPanel));
+
+            ObjectGlobalOutput_Out = ObjectGlobalOutput;
+            FxSpreadTuple_Out = FxSpreadTuple;
+            FxSpreadGlobalLive_Out = FxSpreadGlobalLive;
+            ActualPaterns_Out = ActualPaterns;
+            LightGlobalOutput_Out = LightGlobalOutput;
+            ALightdctualPaterns_Out = ALightdctualPaterns;
+            SelectedTep_Out = SelectedTep;
+            SpepCount_Out = SpepCount;
+            SelectedObject_Out = SelectedObjectAU;
+            SelectedLight_Out = SelectedLightInd;
+            SelectedLightStep_Out = SelectedLightStep;
+            SaveObjectPatern_Out = SaveObjectPatern;
+            SaveLightPatern_Out = SaveLightPatern;
+            ObjectPaternSaved_Out = ObjectPaternSaved;
+            LightPaternSaved_Out = LightPaternSaved;
+            SelectedFontName_Out = SelectedFontName;
+            ShowHelpers_Out = ShowHelpers;
+            return this;
+        }
+
+        /// <summary>
+        /// Steps and patterns of the objects (or lights): the parameters of every item over its
+        /// steps, and every item's pattern (its FX tuple per step). Items and steps are added and
+        /// removed, and the edited step of the selected item takes the live values and the live FX.
+        /// </summary>
+        static Spread<SpreadParamsTuple> EditItems(ref ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB manager, ref ObjectModifierUp_PcwFHsYx3C8MBW2RfleKYD modifier, ref ObjectCreator_DFvxJwl1fm0MTJM6ibegUK creator, Spread<SpreadParamsTuple> items, int count, int selected, ref int step, bool load, bool addItem, bool removeItem, bool addStep, bool removeStep, ParamsTuple live, SpreadParamsTuple liveFx, Spread<SpreadParamsTuple> selectedPattern, Spread<SpreadParamsTuple> emptyPattern, Spread<Spread<SpreadParamsTuple>> loadedPatterns, out Spread<SpreadParamsTuple> pattern, out int stepCount)
+        {
+            // One parameter entry per item; a new item starts with the default entry.
+            var list = new List<SpreadParamsTuple>(items ?? Spread<SpreadParamsTuple>.Empty);
+            if (removeItem && selected < list.Count)
+                list.RemoveAt(selected);
+            while (list.Count < count)
+                list.Add(DefaultObjectEntry);
+            if (list.Count > count)
+                list.RemoveRange(count, list.Count - count);
+            if (count == 0)
+            {
+                creator = creator.Update(emptyPattern, false, 0, false, loadedPatterns, load, false, Spread<SpreadParamsTuple>.Empty, 0, out _, out _);
+                pattern = Spread<SpreadParamsTuple>.Empty;
+                stepCount = 0;
+                step = 0;
+                return Spread<SpreadParamsTuple>.Empty;
+            }
+            // The steps of the selected item: add or remove one, then set the edited one.
+            manager = manager.Load(true, list[selected], selectedPattern ?? Spread<SpreadParamsTuple>.Empty, Spread<float>.Empty, Spread<float>.Empty, Spread<Spread<string>>.Empty)
+                .add(addStep, live, liveFx, false, 0f, 0f, Spread<string>.Empty)
+                .Remove(removeStep, step, false, 0)
+                .Update(step, out stepCount, out var steps, out _, out var fxSteps, out _, out _, out _);
+            step = Math.Max(0, Math.Min(step, stepCount - 1));
+            modifier = modifier.Update(steps, live, step, out var edited);
+            list[selected] = edited;
+            SpreadOps.SetSlice(fxSteps, liveFx, step, out var editedPattern);
+            // Every item's pattern: a new item starts with the empty one; the edited one is set
+            // unless the patterns are read again.
+            creator = creator.Update(emptyPattern, addItem, selected, removeItem, loadedPatterns, load, !load && !addItem && !removeItem, editedPattern, selected, out var patterns, out _);
+            pattern = patterns.ValueOrDefault(selected) ?? Spread<SpreadParamsTuple>.Empty;
+            return Spread.Create(list.ToArray());
+        }
+
+        /// <summary>
+        /// Reads the pattern file of every object (or light), "&lt;prefix&gt;&lt;i&gt;Patern0&lt;n&gt;",
+        /// when its pattern number or the project changes, and on load.
+        /// </summary>
+        Spread<Spread<SpreadParamsTuple>> ReadPatterns(ref ImmutableLifetimeManager loop, int count, Spread<int> patternNumbers, string prefix, string patternName, string saveDir, bool load, Func<string, NodeContext> child, out bool changed, out VL.Lib.IO.Path selectedPath)
+        {
+            var iterator = (loop ?? new ImmutableLifetimeManager(default(Spread<object>))).GetIterator(__GetContext__());
+            var patterns = new List<Spread<SpreadParamsTuple>>();
+            var selected = prefix == "Object" ? SelectedObjectAU : SelectedLightInd;
+            changed = false;
+            selectedPath = VL.Lib.IO.Path.Default;
+            for (int i = 0; i < count; i++)
+            {
+                if (!iterator.MoveNext<ChangeTrackingState>(out var holder))
+                {
+                    iterator.Add(holder = new ChangeTrackingState());
+                    holder.PatternReader = PaterntReader_TjfL2M7e8tzM4ajta0wDv4.Create(child("V2aCCP3SDLLQWhgWi6z0Vs"));
+                    holder.IntChanged = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<AdaptiveImpl>(child("DDjxvfOgDMQNpr0eqluIlT"), true);
+                    holder.StringChanged = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.Create<AdaptiveImpl>(child("Li7cmrnHhvCNIqNFU6lPJ8"), true);
+                }
+                holder.IntChanged = holder.IntChanged.Update(patternNumbers.ValueOrDefault(i), out var numberChanged, out _);
+                holder.StringChanged = holder.StringChanged.Update(ProjectName, out var projectChanged, out _);
+                holder.IsChanged = numberChanged || projectChanged || load;
+                holder.PatternReader = holder.PatternReader.Update(saveDir, ProjectName, prefix + i + patternName + patternNumbers.ValueOrDefault(i), holder.IsChanged, out var file, out var steps);
+                changed |= holder.IsChanged;
+                if (i == selected)
+                    selectedPath = new VL.Lib.IO.Path(file);
+                iterator.Update(holder);
+                patterns.Add(steps);
+            }
+            loop = iterator.Commit();
+            return Spread.Create(patterns.ToArray());
+        }
+
+        /// <summary>Writes a pattern (a spread of seven-spread tuples) to its file when asked.</summary>
+        static _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R WritePattern(_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R writer, VL.Lib.IO.Path file, Spread<SpreadParamsTuple> pattern, bool write, NodeContext context)
+        {
+            System.Xml.Linq.XElement element = null;
+            if (write)
+            {
+                // The Paterns folder of the project is made when it is missing.
+                _CoreLibBasics_.IO.Path._Operations_.Filename_Split(file, out var folder, out _, out _);
+                _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(new VL.Lib.IO.Path(folder), true, out _, out _);
+                _System_Serialization_.System.Serialization._Operations_.Serialize<Spread<SpreadParamsTuple>>(pattern, context, true, out element);
+            }
+            return writer.Update(file, element, write);
+        }
+
+        static Spread<int> SetAt(Spread<int> values, int value, int index)
+        {
+            var list = new List<int>(values ?? Spread<int>.Empty);
+            while (list.Count <= index)
+                list.Add(0);
+            list[index] = value;
+            return Spread.Create(list.ToArray());
+        }
+    }
+}
