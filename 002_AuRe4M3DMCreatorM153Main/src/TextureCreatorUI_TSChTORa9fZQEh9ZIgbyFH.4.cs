@@ -273,11 +273,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             hoverable16 = Hoverable_C.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Gob1u7rkF7XG5FdhW53pvm"));
             TextureSaver_AsW2RJCB76YLnYXlt8PQlc textureSaver = __p_Ntch0YcKZYrNovdSHZYz3g;
             textureSaver = TextureSaver_AsW2RJCB76YLnYXlt8PQlc.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Ntas6EnHDNqAizzCIOXm3q"));
-            OnOpenControl onOpen = __p_L2MLtrk9lD9NgNCy2xDBj2;
+            OnOpen_FuW9Q3o4A1QLNwSJwTBGFz onOpen = __p_L2MLtrk9lD9NgNCy2xDBj2;
             onOpen = OnOpenControl.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "L2OSemo7bA3WrCRj8cTUt3"));
             Send_Global_VQOk09nEQqkLD0yhXBiRto firstSend = __p_MWSPcQb7HT9NCCCVn1bQfD;
             firstSend = Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MWQTnJo9BI4SYSVIp7uEuZ"));
-            _VL_Animation_.Animation.Delay<bool> delay = __p_TeZBKRLenlaNSzrIJFg1oY;
+            _VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool> delay = __p_TeZBKRLenlaNSzrIJFg1oY;
             NodeContext delayContext = context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TeOUYPCyduoSKpmVHLr1xU");
             // The delay runs on its own default clock, not on a clock passed in from outside, so
             // its timing does not follow any host or global clock.

@@ -67,7 +67,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // PBR | GENERATIVE, Preview on Model, and the save bang.
             var kind = __region_BMiaeY2Wrm0QMcM5IeV06B ?? (__region_BMiaeY2Wrm0QMcM5IeV06B = new RadioGroupBinding { RadioGroupElement = RadioGroupNode.Create(Child("BMiaeY2Wrm0QMcM5IeV06B")) });
-            kind.RadioGroupElement = kind.RadioGroupElement.SetElementCount(StringSpreadButtonLabels.Count).SetLabels(StringSpreadButtonLabels).GetValue(out Enabled).GetWidget(out var kindWidget);
+            kind.RadioGroupElement = kind.RadioGroupElement.SetElementCount(StringSpreadButtonLabels.Count).SetLabels(StringSpreadButtonLabels).GetValue(out var generative).GetWidget(out var kindWidget);
             __p_VxGVpdEy18YMu5Ns1TwnbO = __p_VxGVpdEy18YMu5Ns1TwnbO.GetValue(out PrevOnModel).GetOutput(out var previewWidget);
             var bang = __region_SISj4HnEoj8Ps8EPlXMACk ?? (__region_SISj4HnEoj8Ps8EPlXMACk = new __Gontmwa8f57QQPL4p0y3VG { BangElement = BangNode.Create(Child("SISj4HnEoj8Ps8EPlXMACk")) });
             bang.BangElement = bang.BangElement.SetValue(CreateTexture, false, false).GetValue(out var save).GetOutput(out var saveWidget);
@@ -77,13 +77,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var generator = __region_GtzODvEgFU6NCkLTiFSATS ?? (__region_GtzODvEgFU6NCkLTiFSATS = new PbrTextureHolder { Creator = PBRtextureCreator_Pu0cNGvAvlkNfiCINtfujt.Create(Child("GtzODvEgFU6NCkLTiFSATS")) });
             var picture = VL.Lib.IO.Path.Default;
             var mapEnabled = Spread<float>.Empty;
-            generator.Creator = generator.Creator.Update(SliderMaterialValues, TextureSizepx ?? Spread<float>.Empty, SelectedTrack, FxValues ?? Spread<float>.Empty, mapEnabled, picture, opened || save, 0f, out TextureSpreadout, out var parameterNames, out SelectedFXname, out SelectedFxParamNames);
-            ParametersNames = Spread.Create(Spread.Create(parameterNames, SelectedFxParamNames));
+            generator.Creator = generator.Creator.Update(SliderMaterialValues, TextureSizepx ?? Spread<float>.Empty, SelectedTrack, FxValues ?? Spread<float>.Empty, mapEnabled, picture, opened || save, 0f, out TextureSpreadout, out _, out SelectedFXname, out SelectedFxParamNames);
             __p_MWSPcQb7HT9NCCCVn1bQfD = __p_MWSPcQb7HT9NCCCVn1bQfD.Update(PreviewTexturesChannelName, TextureSpreadout, true);
 
             // Save: the maps (PBR) or the material XML (GENERATIVE) under the name of the text field.
             MaterialTupleToSave = new MaterialTuple(SliderMaterialValues, TextureSizepx ?? Spread<float>.Empty, FxValues ?? Spread<float>.Empty, mapEnabled, picture);
-            __p_Ntch0YcKZYrNovdSHZYz3g = __p_Ntch0YcKZYrNovdSHZYz3g.Update(opened, ProjectName, __slot_Ka0XJLX8FqUOMn2CD9GN2R ?? "", SytemPath, TextureSpreadout, save, Enabled, MaterialTupleToSave);
+            __p_Ntch0YcKZYrNovdSHZYz3g = __p_Ntch0YcKZYrNovdSHZYz3g.Update(opened, ProjectName, __slot_Ka0XJLX8FqUOMn2CD9GN2R ?? "", SytemPath, TextureSpreadout, save, generative, MaterialTupleToSave);
             __p_TeZBKRLenlaNSzrIJFg1oY.Update(save, true, 0.1f, false, false, out var reload, out _);
             __p_Jqvi1yilVtVLqZx1kq0jtq = __p_Jqvi1yilVtVLqZx1kq0jtq.Update(ReloadTexturesChannelName, reload, reload);
 

@@ -219,14 +219,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
                     objectIterator.Add(holder = new GeometrySelectorHolder());
                     holder.GeometrySelector = AppMain.ExtendedGeometrySelector_H4W9uIMT7NOOW4XjE7yksF.Create(Child("Jfb3XKTCZsWOa6fmlAzxWU"));
                 }
-                holder.GeometrySelector = holder.GeometrySelector.Update(i, SytemPath, LiveGeomIndex.ValueOrDefault(i), OBJParamsLive.ValueOrDefault(i) ?? ObjectParameters, ProcessedObjFilterTime.ValueOrDefault(i), ProjectName, DelayedRefresh, LiveTextureIndex.ValueOrDefault(i), OBJModifierLive.ValueOrDefault(i) ?? FxSpreadTuple, ProcessedOBJAdsr.ValueOrDefault(i), ProcessedOBJBangs.ValueOrDefault(i), 0, PBRout, ModelFiles, DTexts.ValueOrDefault(i) ?? "", fontIndices.ValueOrDefault(i), out var entity, out var transform, out _, out var objectFont, out var selectedFont, out var frameBox);
+                holder.GeometrySelector = holder.GeometrySelector.Update(i, SytemPath, LiveGeomIndex.ValueOrDefault(i), OBJParamsLive.ValueOrDefault(i) ?? ObjectParameters, ProcessedObjFilterTime.ValueOrDefault(i), ProjectName, DelayedRefresh, LiveTextureIndex.ValueOrDefault(i), OBJModifierLive.ValueOrDefault(i) ?? FxSpreadTuple, ProcessedOBJAdsr.ValueOrDefault(i), ProcessedOBJBangs.ValueOrDefault(i), 0, PBRout, ModelFiles, DTexts.ValueOrDefault(i) ?? "", fontIndices.ValueOrDefault(i), out var entity, out var transform, out _, out var objectFont, out _, out var frameBox);
                 objectIterator.Update(holder);
                 objectEntities.Add(entity);
                 objectEntities.Add(frameBox);
                 objectMatrices.Add(transform);
                 objectFonts.Add(objectFont);
-                if (i == SelectedObject)
-                    SelectedFontName = selectedFont;
             }
             __loop_S2cT9rQ36f4M63FjmRudnE = objectIterator.Commit();
             StringFont = objectFonts.ToSpread();
