@@ -114,7 +114,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // The edited object: OBJECT CONTROLS shows its step and gives the live values back.
             var objectSteps = ObjectGlobalOutput.ValueOrDefault(SelectedObjectAU) ?? DefaultObjectEntry;
-            __p_J1yu02boiAVNbPknvjU680 = __p_J1yu02boiAVNbPknvjU680.Update_(OnOpenInside, LocalStyleRules, readObject, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, DropDownStyleRule2, TextFieldStyle, TextFiedHoverd, objectSteps, FxSpreadTuple, SelectedTep, ProjectName, SelectedObjectAU.ToString(), SelectedPatNumber.ToString(), LiveGeomIndex.ValueOrDefault(SelectedObjectAU), LiveTextureIndex.ValueOrDefault(SelectedObjectAU), FontNames, FontSavedNames, fontIndices.ValueOrDefault(SelectedObjectAU), SelectedTextString, out var objectPanel, out ObjectsParameters, out var objectFx, out var geometry, out var texture, out var fontNumber);
+            var objectStepFx = FxSpreadGlobalLive.ValueOrDefault(SelectedTep) ?? DefaultObjectEntry;
+            __p_J1yu02boiAVNbPknvjU680 = __p_J1yu02boiAVNbPknvjU680.Update_(OnOpenInside, LocalStyleRules, readObject, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, DropDownStyleRule2, TextFieldStyle, TextFiedHoverd, objectSteps, objectStepFx, SelectedTep, ProjectName, SelectedObjectAU.ToString(), SelectedPatNumber.ToString(), LiveGeomIndex.ValueOrDefault(SelectedObjectAU), LiveTextureIndex.ValueOrDefault(SelectedObjectAU), FontNames, FontSavedNames, fontIndices.ValueOrDefault(SelectedObjectAU), SelectedTextString, out var objectPanel, out ObjectsParameters, out var objectFx, out var geometry, out var texture, out var fontNumber);
             GeomIndex = geometry;
             TextureNR = texture;
             if (Count > 0)
