@@ -133,10 +133,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         	MidiActive_Out = MidiActive;
         	Amount_Out = TexturesAmount;
         	LightAmount_Out = LightsAmount;
-        	SelectedBangs_Out = GeometryIndex;
-        	SkyValues_Out = SelectedBangs;
-        	TexturesIndex_Out = SkyValues;
-        	GeometryIndex_Out = TextureIndex;
+        	SelectedBangs_Out = SelectedBangs;
+        	SkyValues_Out = SkyValues;
+        	TexturesIndex_Out = TextureIndex;
+        	GeometryIndex_Out = GeometryIndex;
         	LightsSelectedBangs_Out = LightsSelectedBangs;
             // The input is stored as SavedParameters after all outputs are computed, so the
             // outputs always reflect the current input and never the previously stored one.

@@ -87,23 +87,31 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var readObject = load || SelectedObjectChange;
             var readLight = load || SelectedLightChanged;
 
-            // RS bang and pattern number of each object and light.
-            __p_HyxvGJ4le4KPm3nxr0nGns = __p_HyxvGJ4le4KPm3nxr0nGns.Update(Selected_bangs_In ?? Spread<int>.Empty, load, SelectedBang, SelectedObjectAU, !readObject && SelectedBang != Selected_bangs.ValueOrDefault(SelectedObjectAU), 0, addObject, removeObject, out Selected_bangs);
-            __p_Pow3h4M70HdOXuwOIcFdGd = __p_Pow3h4M70HdOXuwOIcFdGd.Update(LightsSelected_bangs_In ?? Spread<int>.Empty, load, SelectedLightBang, SelectedLightInd, !readLight && SelectedLightBang != LightsSelected_bangs.ValueOrDefault(SelectedLightInd), 0, addLight, removeLight, out LightsSelected_bangs);
-            if (readObject) { SelectedBang = Selected_bangs.ValueOrDefault(SelectedObjectAU); SelectedPatNumber = ActualPaterns.ValueOrDefault(SelectedObjectAU); }
-            if (readLight) { SelectedLightBang = LightsSelected_bangs.ValueOrDefault(SelectedLightInd); SelectedLightPaternNumber = ALightdctualPaterns.ValueOrDefault(SelectedLightInd); }
+            // RS bang and pattern number of each object and light: a value set in the panel goes into
+            // the list of the selected one; otherwise the panel shows what the list holds for it.
+            __p_GuLRX14Sa3EP5ZlLyu2Lp8 = __p_GuLRX14Sa3EP5ZlLyu2Lp8.Update(SelectedBang, out var bangSet, out _);
+            __p_HyxvGJ4le4KPm3nxr0nGns = __p_HyxvGJ4le4KPm3nxr0nGns.Update(Selected_bangs_In ?? Spread<int>.Empty, load, SelectedBang, SelectedObjectAU, bangSet && !readObject, 0, addObject, removeObject, out Selected_bangs);
+            __p_QhBta0LVz5hQLlKa9kK7iT = __p_QhBta0LVz5hQLlKa9kK7iT.Update(SelectedLightBang, out var lightBangSet, out _);
+            __p_Pow3h4M70HdOXuwOIcFdGd = __p_Pow3h4M70HdOXuwOIcFdGd.Update(LightsSelected_bangs_In ?? Spread<int>.Empty, load, SelectedLightBang, SelectedLightInd, lightBangSet && !readLight, 0, addLight, removeLight, out LightsSelected_bangs);
             __p_S1M1mepisolQG2mNkpsb3N = __p_S1M1mepisolQG2mNkpsb3N.Update(0, PatLabels?.Count ?? 0, out var patternEntries);
-            __p_C5m0IcfXqUWODCWRy8T0Hv = __p_C5m0IcfXqUWODCWRy8T0Hv.SetEntries(patternEntries).SetEntriesLabel(PatLabels).SetValue(SelectedPatNumber, readObject, false).GetValue<AdaptiveImpl>(out SelectedPatNumber);
+            __p_C5m0IcfXqUWODCWRy8T0Hv = __p_C5m0IcfXqUWODCWRy8T0Hv.SetEntries(patternEntries).SetEntriesLabel(PatLabels).SetValue(SelectedPatNumber, false, false).GetValue<AdaptiveImpl>(out SelectedPatNumber);
+            __p_K3FopBa3j4rOISB8V3Vpt0 = __p_K3FopBa3j4rOISB8V3Vpt0.Update(SelectedPatNumber, out var patternSet, out _);
+            __p_OPdfJLTAghzN19pFMZZAQY = __p_OPdfJLTAghzN19pFMZZAQY.Update(Spread.Create(new int[Math.Max(Count_In, 0)]), load, SelectedPatNumber, SelectedObjectAU, patternSet && !readObject, 0, addObject, removeObject, out ActualPaterns);
             __p_NGLnVkCyYpvN2ucM8iZGGz = __p_NGLnVkCyYpvN2ucM8iZGGz.Update(0, PatLabels?.Count ?? 0, out var lightPatternEntries);
-            __p_NaaFs2j0qRvLEPWUlC5yo4 = __p_NaaFs2j0qRvLEPWUlC5yo4.SetEntries(lightPatternEntries).SetEntriesLabel(PatLabels).SetValue(SelectedLightPaternNumber, readLight, false).GetValue<AdaptiveImpl>(out SelectedLightPaternNumber);
-            __p_OPdfJLTAghzN19pFMZZAQY = __p_OPdfJLTAghzN19pFMZZAQY.Update(Spread.Create(new int[Math.Max(Count_In, 0)]), load, SelectedPatNumber, SelectedObjectAU, !load && SelectedPatNumber != ActualPaterns.ValueOrDefault(SelectedObjectAU), 0, addObject, removeObject, out ActualPaterns);
-            __p_RkXJsTGj8D5LgiBe3aJCUp = __p_RkXJsTGj8D5LgiBe3aJCUp.Update(Spread.Create(new int[Math.Max(LightCount_In, 0)]), load, SelectedLightPaternNumber, SelectedLightInd, !load && SelectedLightPaternNumber != ALightdctualPaterns.ValueOrDefault(SelectedLightInd), 0, addLight, removeLight, out ALightdctualPaterns);
+            __p_NaaFs2j0qRvLEPWUlC5yo4 = __p_NaaFs2j0qRvLEPWUlC5yo4.SetEntries(lightPatternEntries).SetEntriesLabel(PatLabels).SetValue(SelectedLightPaternNumber, false, false).GetValue<AdaptiveImpl>(out SelectedLightPaternNumber);
+            __p_TqOoKmsbzcKLEh5WukH7jB = __p_TqOoKmsbzcKLEh5WukH7jB.GetValue(out var lastLightPattern).SetValue(SelectedLightPaternNumber);
+            var lightPatternSet = lastLightPattern != SelectedLightPaternNumber;
+            __p_RkXJsTGj8D5LgiBe3aJCUp = __p_RkXJsTGj8D5LgiBe3aJCUp.Update(Spread.Create(new int[Math.Max(LightCount_In, 0)]), load, SelectedLightPaternNumber, SelectedLightInd, lightPatternSet && !readLight, 0, addLight, removeLight, out ALightdctualPaterns);
+            if (!bangSet || readObject) SelectedBang = Selected_bangs.ValueOrDefault(SelectedObjectAU);
+            if (!patternSet || readObject) SelectedPatNumber = ActualPaterns.ValueOrDefault(SelectedObjectAU);
+            if (!lightBangSet || readLight) SelectedLightBang = LightsSelected_bangs.ValueOrDefault(SelectedLightInd);
+            if (!lightPatternSet || readLight) SelectedLightPaternNumber = ALightdctualPaterns.ValueOrDefault(SelectedLightInd);
             __p_OfrqWxJ4XwbPcWAAkDnNdR = __p_OfrqWxJ4XwbPcWAAkDnNdR.SetValue(SelectedLightStep, readLight, false).GetValue(out SelectedLightStep);
             __p_VvOFsrOzWSzPzwadjyaHDt = __p_VvOFsrOzWSzPzwadjyaHDt.GetValue(out ShowHelpers);
 
             // The patterns of all objects and lights, read again when a pattern number or the project changes.
-            var objectPatterns = ReadPatterns(ref __loop_AfpW3iVAGmyM5FgSfyZ0XL, Count, ActualPaterns, "Object", InitialObjectPaternName, saveDir, load, Child, out var objectPatternsChanged, out SelectedPaternPath);
-            var lightPatterns = ReadPatterns(ref __loop_KGVWyqvg7uDNLf2BVIye04, LightCount, ALightdctualPaterns, "Light", InitialLightPaternName, saveDir, load, Child, out var lightPatternsChanged, out SelectedLightPath);
+            var objectPatterns = ReadPatterns(ref __loop_AfpW3iVAGmyM5FgSfyZ0XL, Count, ActualPaterns, "Object", InitialObjectPaternName, saveDir, load, Child, __cp_Ipl204CigLHOXot2MRcTQd, removeObject ? SelectedObjectAU : -1, out var objectPatternsChanged, out SelectedPaternPath);
+            var lightPatterns = ReadPatterns(ref __loop_KGVWyqvg7uDNLf2BVIye04, LightCount, ALightdctualPaterns, "Light", InitialLightPaternName, saveDir, load, Child, __cp_RltNideibTPMoM69hXZqcl, removeLight ? SelectedLightInd : -1, out var lightPatternsChanged, out SelectedLightPath);
 
             // Texts, fonts and names of the objects.
             if (load) { ObjNames = ObjNames_In ?? Spread<string>.Empty; LiveGeomIndex = LiveGeomIndex_In ?? Spread<int>.Empty; LiveTextureIndex = LiveTextureIndex_In ?? Spread<int>.Empty; }
@@ -114,7 +122,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // The edited object: OBJECT CONTROLS shows its step and gives the live values back.
             var objectSteps = ObjectGlobalOutput.ValueOrDefault(SelectedObjectAU) ?? DefaultObjectEntry;
-            var objectStepFx = FxSpreadGlobalLive.ValueOrDefault(SelectedTep) ?? DefaultObjectEntry;
+            var objectStepFx = objectPatterns.ValueOrDefault(SelectedObjectAU).ValueOrDefault(SelectedTep) ?? DefaultObjectEntry;
             __p_J1yu02boiAVNbPknvjU680 = __p_J1yu02boiAVNbPknvjU680.Update_(OnOpenInside, LocalStyleRules, readObject, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, DropDownStyleRule2, TextFieldStyle, TextFiedHoverd, objectSteps, objectStepFx, SelectedTep, ProjectName, SelectedObjectAU.ToString(), SelectedPatNumber.ToString(), LiveGeomIndex.ValueOrDefault(SelectedObjectAU), LiveTextureIndex.ValueOrDefault(SelectedObjectAU), FontNames, FontSavedNames, fontIndices.ValueOrDefault(SelectedObjectAU), SelectedTextString, out var objectPanel, out ObjectsParameters, out var objectFx, out var geometry, out var texture, out var fontNumber);
             GeomIndex = geometry;
             TextureNR = texture;
@@ -123,18 +131,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 LiveGeomIndex = SetAt(LiveGeomIndex, geometry, SelectedObjectAU);
                 LiveTextureIndex = SetAt(LiveTextureIndex, texture, SelectedObjectAU);
             }
-            SelectedFontName = FontNames.ValueOrDefault(fontNumber) ?? "";
-            __p_FQqvu5FpXhFNy3NJWwHcKr = __p_FQqvu5FpXhFNy3NJWwHcKr.Update(FontSavedNames_In ?? Spread<string>.Empty, load, SelectedFontName, SelectedObjectAU, !readObject && Count > 0 && SelectedFontName != (FontSavedNames.ValueOrDefault(SelectedObjectAU) ?? ""), "", addObject, removeObject, out FontSavedNames);
+            // A font picked in the panel (another index than the saved one) goes into the font list.
+            var fontSet = !readObject && Count > 0 && fontNumber != fontIndices.ValueOrDefault(SelectedObjectAU);
+            SelectedFontName = fontSet ? FontNames.ValueOrDefault(fontNumber) ?? "" : FontSavedNames.ValueOrDefault(SelectedObjectAU) ?? "";
+            __p_FQqvu5FpXhFNy3NJWwHcKr = __p_FQqvu5FpXhFNy3NJWwHcKr.Update(FontSavedNames_In ?? Spread<string>.Empty, load, SelectedFontName, SelectedObjectAU, fontSet, "", addObject, removeObject, out FontSavedNames);
 
             // The edited light: LIGHTS shows its step and gives the live values back.
             var lightSteps = LightGlobalOutput.ValueOrDefault(SelectedLightInd) ?? DefaultObjectEntry;
-            __p_DOYDslhAZD0Nl41BhNS9xz = __p_DOYDslhAZD0Nl41BhNS9xz.Update(OnOpenInside, LocalStyleRules, readLight, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, lightSteps, SelectedLightStep, ProjectName, SelectedLightInd.ToString(), SelectedLightPaternNumber.ToString(), LightFXValuesOut, SavedStringSpread, out var lightPanel, out var lightValues, out var lightFx);
+            __p_DOYDslhAZD0Nl41BhNS9xz = __p_DOYDslhAZD0Nl41BhNS9xz.Update(OnOpenInside, LocalStyleRules, readLight, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, lightSteps, SelectedLightStep, ProjectName, SelectedLightInd.ToString(), SelectedLightPaternNumber.ToString(), lightPatterns.ValueOrDefault(SelectedLightInd) ?? Spread<SpreadParamsTuple>.Empty, SavedStringSpread, out var lightPanel, out var lightValues, out var lightFx);
 
             // Steps, parameters and patterns of objects and lights.
-            ObjectGlobalOutput = EditItems(ref __p_C8f1dTyhCocMz8pAG3QeOs, ref __p_C2CT4rYwKEFLMPsIx4nq0v, ref __p_KPOhEpJQ0pXOhkCdPgolxw, ObjectGlobalOutput, Count, SelectedObjectAU, ref SelectedTep, load || objectPatternsChanged, addObject, removeObject, addObjectStep, removeObjectStep, ObjectsParameters, objectFx, FxSpreadGlobalLive, emptyObjectPattern, objectPatterns, out FxSpreadGlobalLive, out SpepCount);
+            ObjectGlobalOutput = EditItems(ref __p_C8f1dTyhCocMz8pAG3QeOs, ref __p_C2CT4rYwKEFLMPsIx4nq0v, ref __p_KPOhEpJQ0pXOhkCdPgolxw, ObjectGlobalOutput, Count, SelectedObjectAU, ref SelectedTep, load || objectPatternsChanged, addObject, removeObject, addObjectStep, removeObjectStep, ObjectsParameters, objectFx, emptyObjectPattern, objectPatterns, out __cp_Ipl204CigLHOXot2MRcTQd, out FxSpreadGlobalLive, out SpepCount);
             FxSpreadTuple = FxSpreadGlobalLive.ValueOrDefault(SelectedTep) ?? DefaultObjectEntry;
             var lightStep = SelectedLightStep;
-            LightGlobalOutput = EditItems(ref __p_TjI7JQPOg3zQa73Pb1eTKD, ref __p_Ojn4BuE7HuaNpilPjAUxX7, ref __p_StKXgr3FV8JL9uB5eMYGxs, LightGlobalOutput, LightCount, SelectedLightInd, ref lightStep, load || lightPatternsChanged, addLight, removeLight, addLightStep, removeLightStep, lightValues, lightFx, LightFXValuesOut, emptyLightPattern, lightPatterns, out LightFXValuesOut, out LighStepCount);
+            LightGlobalOutput = EditItems(ref __p_TjI7JQPOg3zQa73Pb1eTKD, ref __p_Ojn4BuE7HuaNpilPjAUxX7, ref __p_StKXgr3FV8JL9uB5eMYGxs, LightGlobalOutput, LightCount, SelectedLightInd, ref lightStep, load || lightPatternsChanged, addLight, removeLight, addLightStep, removeLightStep, lightValues, lightFx, emptyLightPattern, lightPatterns, out __cp_RltNideibTPMoM69hXZqcl, out LightFXValuesOut, out LighStepCount);
             SelectedLightStep = lightStep;
             SelectedLightsTep = lightStep;
 
@@ -182,7 +192,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// steps, and every item's pattern (its FX tuple per step). Items and steps are added and
         /// removed, and the edited step of the selected item takes the live values and the live FX.
         /// </summary>
-        static Spread<SpreadParamsTuple> EditItems(ref ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB manager, ref ObjectModifierUp_PcwFHsYx3C8MBW2RfleKYD modifier, ref ObjectCreator_DFvxJwl1fm0MTJM6ibegUK creator, Spread<SpreadParamsTuple> items, int count, int selected, ref int step, bool load, bool addItem, bool removeItem, bool addStep, bool removeStep, ParamsTuple live, SpreadParamsTuple liveFx, Spread<SpreadParamsTuple> selectedPattern, Spread<SpreadParamsTuple> emptyPattern, Spread<Spread<SpreadParamsTuple>> loadedPatterns, out Spread<SpreadParamsTuple> pattern, out int stepCount)
+        static Spread<SpreadParamsTuple> EditItems(ref ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB manager, ref ObjectModifierUp_PcwFHsYx3C8MBW2RfleKYD modifier, ref ObjectCreator_DFvxJwl1fm0MTJM6ibegUK creator, Spread<SpreadParamsTuple> items, int count, int selected, ref int step, bool load, bool addItem, bool removeItem, bool addStep, bool removeStep, ParamsTuple live, SpreadParamsTuple liveFx, Spread<SpreadParamsTuple> emptyPattern, Spread<Spread<SpreadParamsTuple>> loadedPatterns, out Spread<Spread<SpreadParamsTuple>> patterns, out Spread<SpreadParamsTuple> pattern, out int stepCount)
         {
             // One parameter entry per item; a new item starts with the default entry.
             var list = new List<SpreadParamsTuple>(items ?? Spread<SpreadParamsTuple>.Empty);
@@ -194,14 +204,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 list.RemoveRange(count, list.Count - count);
             if (count == 0)
             {
-                creator = creator.Update(emptyPattern, false, 0, false, loadedPatterns, load, false, Spread<SpreadParamsTuple>.Empty, 0, out _, out _);
+                creator = creator.Update(emptyPattern, false, 0, false, loadedPatterns, load, false, Spread<SpreadParamsTuple>.Empty, 0, out patterns, out _);
                 pattern = Spread<SpreadParamsTuple>.Empty;
                 stepCount = 0;
                 step = 0;
                 return Spread<SpreadParamsTuple>.Empty;
             }
             // The steps of the selected item: add or remove one, then set the edited one.
-            manager = manager.Load(true, list[selected], selectedPattern ?? Spread<SpreadParamsTuple>.Empty, Spread<float>.Empty, Spread<float>.Empty, Spread<Spread<string>>.Empty)
+            manager = manager.Load(true, list[selected], loadedPatterns.ValueOrDefault(selected) ?? Spread<SpreadParamsTuple>.Empty, Spread<float>.Empty, Spread<float>.Empty, Spread<Spread<string>>.Empty)
                 .add(addStep, live, liveFx, false, 0f, 0f, Spread<string>.Empty)
                 .Remove(removeStep, step, false, 0)
                 .Update(step, out stepCount, out var steps, out _, out var fxSteps, out _, out _, out _);
@@ -209,21 +219,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             modifier = modifier.Update(steps, live, step, out var edited);
             list[selected] = edited;
             SpreadOps.SetSlice(fxSteps, liveFx, step, out var editedPattern);
-            // Every item's pattern: a new item starts with the empty one; the edited one is set
-            // unless the patterns are read again.
-            creator = creator.Update(emptyPattern, addItem, selected, removeItem, loadedPatterns, load, !load && !addItem && !removeItem, editedPattern, selected, out var patterns, out _);
+            // Every item's pattern: the ones read again are loaded, a new item starts with the
+            // empty one, and the edited one is set.
+            creator = creator.Update(emptyPattern, addItem && !load, selected, removeItem && !load, loadedPatterns, load, !load && !addItem && !removeItem, editedPattern, selected, out patterns, out _);
             pattern = patterns.ValueOrDefault(selected) ?? Spread<SpreadParamsTuple>.Empty;
             return Spread.Create(list.ToArray());
         }
 
         /// <summary>
         /// Reads the pattern file of every object (or light), "&lt;prefix&gt;&lt;i&gt;Patern0&lt;n&gt;",
-        /// when its pattern number or the project changes, and on load.
+        /// when its pattern number or the project changes, and on load; the others keep the
+        /// pattern they hold.
         /// </summary>
-        Spread<Spread<SpreadParamsTuple>> ReadPatterns(ref ImmutableLifetimeManager loop, int count, Spread<int> patternNumbers, string prefix, string patternName, string saveDir, bool load, Func<string, NodeContext> child, out bool changed, out VL.Lib.IO.Path selectedPath)
+        Spread<Spread<SpreadParamsTuple>> ReadPatterns(ref ImmutableLifetimeManager loop, int count, Spread<int> patternNumbers, string prefix, string patternName, string saveDir, bool load, Func<string, NodeContext> child, Spread<Spread<SpreadParamsTuple>> held, int removed, out bool changed, out VL.Lib.IO.Path selectedPath)
         {
             var iterator = (loop ?? new ImmutableLifetimeManager(default(Spread<object>))).GetIterator(__GetContext__());
             var patterns = new List<Spread<SpreadParamsTuple>>();
+            var kept = new List<Spread<SpreadParamsTuple>>(held ?? Spread<Spread<SpreadParamsTuple>>.Empty);
+            if (removed >= 0 && removed < kept.Count)
+                kept.RemoveAt(removed);
             var selected = prefix == "Object" ? SelectedObjectAU : SelectedLightInd;
             changed = false;
             selectedPath = VL.Lib.IO.Path.Default;
@@ -244,7 +258,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 if (i == selected)
                     selectedPath = new VL.Lib.IO.Path(file);
                 iterator.Update(holder);
-                patterns.Add(steps);
+                patterns.Add(holder.IsChanged || i >= kept.Count ? steps : kept[i]);
             }
             loop = iterator.Commit();
             return Spread.Create(patterns.ToArray());

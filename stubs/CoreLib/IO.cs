@@ -76,7 +76,7 @@ namespace _CoreLibBasics_.IO.Path
 
         internal static Spread<Path> List(Path directory, string searchPattern, bool includeSubdirectories, bool includeHidden, bool listDirectories)
         {
-            string dir = directory ?? "";
+            string dir = directory?.ToNativePath() ?? "";
             if (dir.Length == 0 || !Directory.Exists(dir))
                 return Spread<Path>.Empty;
             var pattern = string.IsNullOrEmpty(searchPattern) ? "*" : searchPattern;
@@ -85,7 +85,9 @@ namespace _CoreLibBasics_.IO.Path
             IEnumerable<string> result = entries;
             if (!includeHidden)
                 result = result.Where(e => !IsHidden(e));
-            return result.OrderBy(e => e, StringComparer.OrdinalIgnoreCase).Select(e => new Path(e)).ToSpread();
+            // A folder's own entries come before those of its subfolders, each level by name.
+            return result.OrderBy(e => e.Count(c => c == '\\' || c == '/')).ThenBy(e => e, StringComparer.OrdinalIgnoreCase)
+                .Select(e => new Path(e)).ToSpread();
         }
 
         static bool IsHidden(string entry)

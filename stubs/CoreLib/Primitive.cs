@@ -152,7 +152,7 @@ namespace _CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1
     public static class _Operations_
     {
         /// <summary>A function giving the default of its result type.</summary>
-        public static Func<TResult> CreateDefault<TResult, TAdaptive>() => () => default(TResult);
+        public static Func<TResult> CreateDefault<TResult, TAdaptive>() => () => DefaultValue.Of<TResult>();
     }
 }
 
@@ -161,7 +161,7 @@ namespace _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1
     public static class _Operations_
     {
         /// <summary>A function giving the default of its result type for any argument.</summary>
-        public static Func<T, TResult> CreateDefault<T, TResult, TAdaptive>() => _ => default(TResult);
+        public static Func<T, TResult> CreateDefault<T, TResult, TAdaptive>() => _ => DefaultValue.Of<TResult>();
 
         public sealed class __Factory { }
         public sealed class __Implementation<T, TResult, TAdaptive> { }
@@ -191,13 +191,13 @@ namespace _CoreLibBasics_.Primitive.Tuple__2_Items
 {
     public static class _Operations_
     {
-        public static Tuple<T1, T2> CreateDefault<T1, T2, TAdaptive>() => Tuple.Create(default(T1), default(T2));
+        public static Tuple<T1, T2> CreateDefault<T1, T2, TAdaptive>() => Tuple.Create(DefaultValue.Of<T1>(), DefaultValue.Of<T2>());
         public static void Tuple_Create<T1, T2>(T1 item1, T2 item2, out Tuple<T1, T2> output) => output = Tuple.Create(item1, item2);
 
         public static void Tuple_Split<T1, T2>(Tuple<T1, T2> input, out T1 item1, out T2 item2)
         {
-            item1 = input != null ? input.Item1 : default(T1);
-            item2 = input != null ? input.Item2 : default(T2);
+            item1 = input != null ? input.Item1 : DefaultValue.Of<T1>();
+            item2 = input != null ? input.Item2 : DefaultValue.Of<T2>();
         }
     }
 }
@@ -206,14 +206,14 @@ namespace _CoreLibBasics_.Primitive.Tuple__3_Items
 {
     public static class _Operations_
     {
-        public static Tuple<T1, T2, T3> CreateDefault<T1, T2, T3, TAdaptive>() => Tuple.Create(default(T1), default(T2), default(T3));
+        public static Tuple<T1, T2, T3> CreateDefault<T1, T2, T3, TAdaptive>() => Tuple.Create(DefaultValue.Of<T1>(), DefaultValue.Of<T2>(), DefaultValue.Of<T3>());
         public static void Tuple_Create<T1, T2, T3>(T1 item1, T2 item2, T3 item3, out Tuple<T1, T2, T3> output) => output = Tuple.Create(item1, item2, item3);
 
         public static void Tuple_Split<T1, T2, T3>(Tuple<T1, T2, T3> input, out T1 item1, out T2 item2, out T3 item3)
         {
-            item1 = input != null ? input.Item1 : default(T1);
-            item2 = input != null ? input.Item2 : default(T2);
-            item3 = input != null ? input.Item3 : default(T3);
+            item1 = input != null ? input.Item1 : DefaultValue.Of<T1>();
+            item2 = input != null ? input.Item2 : DefaultValue.Of<T2>();
+            item3 = input != null ? input.Item3 : DefaultValue.Of<T3>();
         }
     }
 }
@@ -222,15 +222,15 @@ namespace _CoreLibBasics_.Primitive.Tuple__4_Items
 {
     public static class _Operations_
     {
-        public static Tuple<T1, T2, T3, T4> CreateDefault<T1, T2, T3, T4, TAdaptive>() => Tuple.Create(default(T1), default(T2), default(T3), default(T4));
+        public static Tuple<T1, T2, T3, T4> CreateDefault<T1, T2, T3, T4, TAdaptive>() => Tuple.Create(DefaultValue.Of<T1>(), DefaultValue.Of<T2>(), DefaultValue.Of<T3>(), DefaultValue.Of<T4>());
         public static void Tuple_Create<T1, T2, T3, T4>(T1 item1, T2 item2, T3 item3, T4 item4, out Tuple<T1, T2, T3, T4> output) => output = Tuple.Create(item1, item2, item3, item4);
 
         public static void Tuple_Split<T1, T2, T3, T4>(Tuple<T1, T2, T3, T4> input, out T1 item1, out T2 item2, out T3 item3, out T4 item4)
         {
-            item1 = input != null ? input.Item1 : default(T1);
-            item2 = input != null ? input.Item2 : default(T2);
-            item3 = input != null ? input.Item3 : default(T3);
-            item4 = input != null ? input.Item4 : default(T4);
+            item1 = input != null ? input.Item1 : DefaultValue.Of<T1>();
+            item2 = input != null ? input.Item2 : DefaultValue.Of<T2>();
+            item3 = input != null ? input.Item3 : DefaultValue.Of<T3>();
+            item4 = input != null ? input.Item4 : DefaultValue.Of<T4>();
         }
     }
 }
@@ -239,16 +239,16 @@ namespace _CoreLibBasics_.Primitive.Tuple__5_Items
 {
     public static class _Operations_
     {
-        public static Tuple<T1, T2, T3, T4, T5> CreateDefault<T1, T2, T3, T4, T5, TAdaptive>() => Tuple.Create(default(T1), default(T2), default(T3), default(T4), default(T5));
+        public static Tuple<T1, T2, T3, T4, T5> CreateDefault<T1, T2, T3, T4, T5, TAdaptive>() => Tuple.Create(DefaultValue.Of<T1>(), DefaultValue.Of<T2>(), DefaultValue.Of<T3>(), DefaultValue.Of<T4>(), DefaultValue.Of<T5>());
         public static void Tuple_Create<T1, T2, T3, T4, T5>(T1 item1, T2 item2, T3 item3, T4 item4, T5 item5, out Tuple<T1, T2, T3, T4, T5> output) => output = Tuple.Create(item1, item2, item3, item4, item5);
 
         public static void Tuple_Split<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> input, out T1 item1, out T2 item2, out T3 item3, out T4 item4, out T5 item5)
         {
-            item1 = input != null ? input.Item1 : default(T1);
-            item2 = input != null ? input.Item2 : default(T2);
-            item3 = input != null ? input.Item3 : default(T3);
-            item4 = input != null ? input.Item4 : default(T4);
-            item5 = input != null ? input.Item5 : default(T5);
+            item1 = input != null ? input.Item1 : DefaultValue.Of<T1>();
+            item2 = input != null ? input.Item2 : DefaultValue.Of<T2>();
+            item3 = input != null ? input.Item3 : DefaultValue.Of<T3>();
+            item4 = input != null ? input.Item4 : DefaultValue.Of<T4>();
+            item5 = input != null ? input.Item5 : DefaultValue.Of<T5>();
         }
     }
 }
@@ -257,17 +257,17 @@ namespace _CoreLibBasics_.Primitive.Tuple__6_Items
 {
     public static class _Operations_
     {
-        public static Tuple<T1, T2, T3, T4, T5, T6> CreateDefault<T1, T2, T3, T4, T5, T6, TAdaptive>() => Tuple.Create(default(T1), default(T2), default(T3), default(T4), default(T5), default(T6));
+        public static Tuple<T1, T2, T3, T4, T5, T6> CreateDefault<T1, T2, T3, T4, T5, T6, TAdaptive>() => Tuple.Create(DefaultValue.Of<T1>(), DefaultValue.Of<T2>(), DefaultValue.Of<T3>(), DefaultValue.Of<T4>(), DefaultValue.Of<T5>(), DefaultValue.Of<T6>());
         public static void Tuple_Create<T1, T2, T3, T4, T5, T6>(T1 item1, T2 item2, T3 item3, T4 item4, T5 item5, T6 item6, out Tuple<T1, T2, T3, T4, T5, T6> output) => output = Tuple.Create(item1, item2, item3, item4, item5, item6);
 
         public static void Tuple_Split<T1, T2, T3, T4, T5, T6>(Tuple<T1, T2, T3, T4, T5, T6> input, out T1 item1, out T2 item2, out T3 item3, out T4 item4, out T5 item5, out T6 item6)
         {
-            item1 = input != null ? input.Item1 : default(T1);
-            item2 = input != null ? input.Item2 : default(T2);
-            item3 = input != null ? input.Item3 : default(T3);
-            item4 = input != null ? input.Item4 : default(T4);
-            item5 = input != null ? input.Item5 : default(T5);
-            item6 = input != null ? input.Item6 : default(T6);
+            item1 = input != null ? input.Item1 : DefaultValue.Of<T1>();
+            item2 = input != null ? input.Item2 : DefaultValue.Of<T2>();
+            item3 = input != null ? input.Item3 : DefaultValue.Of<T3>();
+            item4 = input != null ? input.Item4 : DefaultValue.Of<T4>();
+            item5 = input != null ? input.Item5 : DefaultValue.Of<T5>();
+            item6 = input != null ? input.Item6 : DefaultValue.Of<T6>();
         }
     }
 }
@@ -276,18 +276,18 @@ namespace _CoreLibBasics_.Primitive.Tuple__7_Items
 {
     public static class _Operations_
     {
-        public static Tuple<T1, T2, T3, T4, T5, T6, T7> CreateDefault<T1, T2, T3, T4, T5, T6, T7, TAdaptive>() => Tuple.Create(default(T1), default(T2), default(T3), default(T4), default(T5), default(T6), default(T7));
+        public static Tuple<T1, T2, T3, T4, T5, T6, T7> CreateDefault<T1, T2, T3, T4, T5, T6, T7, TAdaptive>() => Tuple.Create(DefaultValue.Of<T1>(), DefaultValue.Of<T2>(), DefaultValue.Of<T3>(), DefaultValue.Of<T4>(), DefaultValue.Of<T5>(), DefaultValue.Of<T6>(), DefaultValue.Of<T7>());
         public static void Tuple_Create<T1, T2, T3, T4, T5, T6, T7>(T1 item1, T2 item2, T3 item3, T4 item4, T5 item5, T6 item6, T7 item7, out Tuple<T1, T2, T3, T4, T5, T6, T7> output) => output = Tuple.Create(item1, item2, item3, item4, item5, item6, item7);
 
         public static void Tuple_Split<T1, T2, T3, T4, T5, T6, T7>(Tuple<T1, T2, T3, T4, T5, T6, T7> input, out T1 item1, out T2 item2, out T3 item3, out T4 item4, out T5 item5, out T6 item6, out T7 item7)
         {
-            item1 = input != null ? input.Item1 : default(T1);
-            item2 = input != null ? input.Item2 : default(T2);
-            item3 = input != null ? input.Item3 : default(T3);
-            item4 = input != null ? input.Item4 : default(T4);
-            item5 = input != null ? input.Item5 : default(T5);
-            item6 = input != null ? input.Item6 : default(T6);
-            item7 = input != null ? input.Item7 : default(T7);
+            item1 = input != null ? input.Item1 : DefaultValue.Of<T1>();
+            item2 = input != null ? input.Item2 : DefaultValue.Of<T2>();
+            item3 = input != null ? input.Item3 : DefaultValue.Of<T3>();
+            item4 = input != null ? input.Item4 : DefaultValue.Of<T4>();
+            item5 = input != null ? input.Item5 : DefaultValue.Of<T5>();
+            item6 = input != null ? input.Item6 : DefaultValue.Of<T6>();
+            item7 = input != null ? input.Item7 : DefaultValue.Of<T7>();
         }
 
         public sealed class __Factory { }
@@ -300,5 +300,24 @@ namespace _CoreLibBasics_.Input
     /// <summary>A pin of a patch as the input node sees it; carries no behaviour of its own.</summary>
     public sealed class _Pin_01lE1L9foWnB1LsS1Gazxu<T0, T1, T2, T3>
     {
+    }
+}
+
+namespace _CoreLibBasics_.Primitive
+{
+    /// <summary>The default value of a type as the node libraries create it: an empty spread, an empty string, the
+    /// type's own CreateDefault(), else the language default.</summary>
+    internal static class DefaultValue
+    {
+        public static T Of<T>()
+        {
+            var type = typeof(T);
+            if (type == typeof(string)) return (T)(object)"";
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(VL.Lib.Collections.Spread<>))
+                return (T)type.GetField("Empty").GetValue(null);
+            var create = type.GetMethod("CreateDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, global::System.Type.EmptyTypes, null);
+            if (create != null && type.IsAssignableFrom(create.ReturnType)) return (T)create.Invoke(null, null);
+            return default(T);
+        }
     }
 }

@@ -9,8 +9,9 @@ using IComponent = _VL_Elementa_Core_.Elementa.Component.IComponent_I;
 
 namespace _VL_Elementa_Core_.Elementa.Core
 {
-    /// <summary>The value of a widget. A value handed in is taken when it differs from the one handed in before
-    /// or when forced; otherwise the widget keeps its current value (the one a user would have edited).</summary>
+    /// <summary>The value of a widget. A value the patch hands in is taken when it differs from the one it handed in
+    /// before; a forced value (a user's edit) is always taken and leaves that record alone; otherwise the widget keeps
+    /// its current value.</summary>
     internal sealed class WidgetValue<T>
     {
         T FLastInput;
@@ -20,7 +21,12 @@ namespace _VL_Elementa_Core_.Elementa.Core
 
         internal void Set(T input, bool force)
         {
-            if (force || !EqualityComparer<T>.Default.Equals(input, FLastInput))
+            if (force)
+            {
+                Value = input;
+                return;
+            }
+            if (!EqualityComparer<T>.Default.Equals(input, FLastInput))
                 Value = input;
             FLastInput = input;
         }

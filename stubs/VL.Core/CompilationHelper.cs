@@ -74,6 +74,9 @@ namespace VL.AppServices
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Spread<>))
             {
                 var itemType = type.GetGenericArguments()[0];
+                // A spread of resources (textures and the like) stored without items.
+                if (t == "false" && itemType.IsClass && itemType != typeof(string))
+                    return CreateSpread(itemType, Array.CreateInstance(itemType, 0));
                 var parts = itemType == typeof(string) ? t.Split(',')
                     : NumberCount(itemType) > 1 ? SplitGroups(t, NumberCount(itemType)) : t.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 var items = Array.CreateInstance(itemType, t.Length == 0 ? 0 : parts.Length);

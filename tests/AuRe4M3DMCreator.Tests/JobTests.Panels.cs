@@ -1,0 +1,181 @@
+using System;
+using System.IO;
+using System.Linq;
+using _AuRe4M3DMCreatorM1_5_3_.Main;
+using Stride.Core.Mathematics;
+using VL.Core;
+using VL.Lib.Collections;
+using Xunit;
+using VPath = VL.Lib.IO.Path;
+using MaterialTuple = System.Tuple<VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.IO.Path>;
+
+namespace AuRe4M3DMCreator.Tests
+{
+    // The menu bar, the texture FX choice and its saving, the emitter panel and its ADSR routing: driven through their widgets and Updates
+    // frame by frame, in a fresh temporary folder.
+    public class JobPanelTests : IDisposable
+    {
+        readonly string FDir = Path.Combine(Path.GetTempPath(), "au3d-" + Guid.NewGuid().ToString("N"));
+
+        public JobPanelTests() => Directory.CreateDirectory(FDir);
+        public void Dispose() => Directory.Delete(FDir, true);
+
+        // The global menu as the app holds it, its root set to the temporary folder (the program sets it to Documents\AuRea4\3D).
+        GlobalUI2 Menu()
+        {
+            var menu = GlobalUI2.CreateDefault();
+            menu.__slot_G30EKmryDeSNKgEQuCWD0Y = new VPath(FDir);
+            return menu;
+        }
+
+        // J1: the panel radio reaches UIselector and stays; SAVE and REFRESH give one frame each; EXIT raises the kill flag one frame
+        // later for one frame (read from the menu's MiniGUI, never through GlobalUI2, whose Update would kill the test run).
+        [Fact]
+        public void MenuBarChoosesPanelSavesRefreshesAndRaisesExit()
+        {
+            var menu = Menu();
+            menu = menu.Update(Spread<Stride.Graphics.Texture>.Empty, out _, out var refresh, out var project, out var save, out _, out var panel);
+            Assert.Equal((0, false, false), (panel, save, refresh));
+            Assert.Equal(FDir + "\\Default.xml", project);
+
+            var bar = menu.MiniGuiControl;
+            bar.__p_NGpdMCFWnDZOvLXGGZ9e00.SetValue(2, true, false);
+            bar.__p_JZIu8mxQktEMR7ORXfKRWj.SetValue(true, true, false);
+            bar.__p_QAZKRgySDrDN8qMp0RF64k.SetValue(true, true, false);
+            menu = menu.Update(Spread<Stride.Graphics.Texture>.Empty, out _, out refresh, out _, out save, out _, out panel);
+            Assert.Equal((2, true, true), (panel, save, refresh));
+            menu = menu.Update(Spread<Stride.Graphics.Texture>.Empty, out _, out refresh, out _, out save, out _, out panel);
+            Assert.Equal((2, false, false), (panel, save, refresh));
+
+            bar = menu.MiniGuiControl;
+            bar.__p_DmBhQadjYYYOeN0KroAa9T.SetValue(true, true, false);
+            var kills = new bool[3];
+            for (int frame = 0; frame < 3; frame++)
+                bar = bar.Update(new VPath(FDir), Spread<Stride.Graphics.Texture>.Empty, out _, out _, out _, out _, out _, out kills[frame], out _, out _, out _);
+            Assert.Equal(new[] { false, true, false }, kills);
+        }
+
+        // J1: a picked file whose path holds ".xml" becomes the project path and stays picked; any other pick falls back to root\Default.xml.
+        [Fact]
+        public void MenuBarProjectPickKeepsXmlFilesOnly()
+        {
+            var menu = Menu();
+            menu = menu.Update(Spread<Stride.Graphics.Texture>.Empty, out _, out _, out var project, out _, out _, out _);
+
+            menu.MiniGuiControl.__p_Vkwaah8Lr9HN51fWpZ0hRn.SetValue(new VPath(FDir + "\\Show.xml"), true, false);
+            for (int frame = 0; frame < 2; frame++)
+            {
+                menu = menu.Update(Spread<Stride.Graphics.Texture>.Empty, out _, out _, out project, out _, out _, out _);
+                Assert.Equal(FDir + "\\Show.xml", project);
+            }
+
+            menu.MiniGuiControl.__p_Vkwaah8Lr9HN51fWpZ0hRn.SetValue(new VPath(FDir + "\\notes.txt"), true, false);
+            menu = menu.Update(Spread<Stride.Graphics.Texture>.Empty, out _, out _, out project, out _, out _, out _);
+            Assert.Equal(FDir + "\\Default.xml", project);
+        }
+
+        // J15: the first FX value picks the effect on 0..14.5 (0.2 → 2 PIXELATOR, 0.5 → 7 G-LOW); once it has run through, the
+        // effect's name comes out with its parameter labels behind it.
+        [Fact]
+        public void TextureFxChoiceGivesEffectNameAndParameterLabels()
+        {
+            var fx = SourceFXSelectorclass_C.Create(NodeContext.CurrentRoot);
+            string name = null;
+            Spread<string> labels = null;
+            foreach (var choice in new[] { 0.2f, 0.5f })
+            {
+                for (int frame = 0; frame < 4; frame++)
+                    fx = fx.Update(null, Spread.Create(choice, 0.5f, 0.5f), false, 0f, out _, out name, out labels);
+                var expected = choice == 0.2f ? ("PIXELATOR", SourceFXSelectorclass_C.PixelatorLabels) : ("G-LOW", SourceFXSelectorclass_C.GlowLabels);
+                Assert.Equal(expected.Item1, name);
+                Assert.Equal(new[] { expected.Item1 }.Concat(expected.Item2), labels);
+            }
+        }
+
+        // J15: SAVE of a generative texture writes its generator settings to <Stringpath>\AuRea4\3D\<Project>\Material\Albedo\<P><name>.xml
+        // (12 albedos → "B2_"), readable as the material reloader reads it; a second SAVE under that name keeps the first file.
+        [Fact]
+        public void GenerativeTextureSaveWritesItsSettingsOnce()
+        {
+            var albedo = Path.Combine(FDir, "AuRea4", "3D", "Show", "Material", "Albedo");
+            Directory.CreateDirectory(albedo);
+            for (int i = 0; i < 12; i++)
+                File.WriteAllText(Path.Combine(albedo, "old" + i + ".png"), "");
+            var saver = TextureSaver_AsW2RJCB76YLnYXlt8PQlc.Create(NodeContext.CurrentRoot);
+            var lava = Tuple.Create(Spread.Create(12f, 0.5f), Spread.Create(0.25f), Spread.Create(1f, 2f), Spread.Create(3f), new VPath("C:\\pics\\lava.png"));
+            var other = Tuple.Create(Spread.Create(1f), Spread.Create(1f), Spread.Create(1f), Spread.Create(1f), new VPath(""));
+            void Save(MaterialTuple material, bool open)
+            {
+                for (int frame = 0; frame < 4; frame++)
+                    saver = saver.Update(open && frame == 0, "Show", "Lava", FDir, Spread<Stride.Graphics.Texture>.Empty, frame == 1, 1, material);
+            }
+            Save(lava, true);
+            Save(other, false);
+
+            Assert.Equal(new[] { "B2_Lava.xml" }, Directory.GetFiles(albedo, "*.xml").Select(Path.GetFileName));
+            _VL_Xml_.System.XML.XmlReader.Create(NodeContext.CurrentRoot).Update(new VPath(FDir + "\\AuRea4\\3D\\Show\\Material\\Albedo\\B2_Lava.xml"), true, out var element);
+            _System_Serialization_.System.Serialization._Operations_.Deserialize(element, NodeContext.CurrentRoot, out MaterialTuple saved);
+            Assert.Equal(lava.Item1, saved.Item1);
+            Assert.Equal(lava.Item3, saved.Item3);
+            Assert.Equal(lava.Item5, saved.Item5);
+        }
+
+        // J19: the emitter's ADSR presets switch the envelope onto the position (preset 1 = X) and parameter 1 (preset 1) shaders the
+        // frame after; everything without a preset passes through unchanged, and preset 0 gives the position back untouched.
+        [Fact]
+        public void EmitterAdsrPresetsRouteEnvelopeIntoChosenShaders()
+        {
+            var controller = AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF.Create(NodeContext.CurrentRoot);
+            var selector = AUADSRselector_FsKOSFqw0e3NEBIqFvTzZJ.Create(NodeContext.CurrentRoot);
+            var pose = new Fuse.ShaderNode<Vector3>(Vector3.One);
+            var size = new Fuse.ShaderNode<Vector3>(Vector3.One);
+            var rotation = new Fuse.ShaderNode<Vector3>(Vector3.Zero);
+            var p1 = new Fuse.ShaderNode<float>(1f);
+            var p2 = new Fuse.ShaderNode<float>(2f);
+            var p3 = new Fuse.ShaderNode<float>(3f);
+            Fuse.ShaderNode<Vector3> poseOut = null, sizeOut = null, rotationOut = null;
+            Fuse.ShaderNode<float> p1Out = null, p2Out = null, p3Out = null;
+
+            void Frame(int posePreset)
+            {
+                controller = controller.Update(posePreset, 0, 0, 0, 1, 0.8f, 1, 10f, true, out var px, out var py, out var pz, out var sx, out var sy, out var sz,
+                    out var rx, out var ry, out var rz, out var dx, out var dy, out var dz, out var t1, out var t2, out var t3, out var envelope);
+                selector = selector.Update(px, py, pz, sx, sy, sz, rx, ry, rz, dx, dy, dz, t1, t2, t3, envelope, pose, -1f, 1f, size, 0f, 2f, rotation, 0f, 1f,
+                    Vector3.UnitY, 0f, 1f, 0f, 1f, p1, p2, p3, out poseOut, out sizeOut, out rotationOut, out _, out p1Out, out p2Out, out p3Out);
+            }
+
+            for (int frame = 0; frame < 2; frame++)
+                Frame(1);
+            Assert.NotSame(pose, poseOut);
+            Assert.NotSame(p1, p1Out);
+            Assert.Same(size, sizeOut);
+            Assert.Same(rotation, rotationOut);
+            Assert.Same(p2, p2Out);
+            Assert.Same(p3, p3Out);
+
+            for (int frame = 0; frame < 2; frame++)
+                Frame(0);
+            Assert.Same(pose, poseOut);
+        }
+
+        // J19: an emitter's stored settings load into the EMUI panel (Update) and come back as the panel's values: the particle-type and
+        // source indices as whole numbers, the fill flag a frame later; then the user's source and particle-type picks replace them.
+        [Fact]
+        public void EmitterPanelLoadsSettingsAndGivesBackTheUsersPicks()
+        {
+            var panel = DropDownNode.Create(NodeContext.CurrentRoot);
+            var style = new _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R();
+            var cells = Enumerable.Range(0, 20).Select(i => new Vector2(0, i)).ToSpread();
+            var stored = Tuple.Create(new Vector3(0.2f, 0.3f, 0.4f), new Vector3(5f, 0.5f, 2.6f), new Vector3(0.1f, 0.2f, 0.3f), new Vector3(1f, 0f, 1f), 3f, 0.7f, new Vector2(2.75f, 1f));
+            Tuple<Vector3, Vector3, Vector3, Vector3, float, float, Vector2> shown = null;
+            for (int frame = 0; frame < 2; frame++)
+                panel = panel.Update_(frame == 0, 240, Vector2.One, style, style, style, 0, style, frame == 0, stored, cells, out _, out shown);
+            Assert.Equal(Tuple.Create(stored.Item1, new Vector3(5f, 0.5f, 2f), stored.Item3, stored.Item4, 3f, 0.7f, new Vector2(2f, 1f)), shown);
+
+            panel.DropdownWidget.SetValue(1, true, false);
+            panel.OptionDropdown.SetValue(4, true, false);
+            panel = panel.Update_(false, 240, Vector2.One, style, style, style, 0, style, false, stored, cells, out _, out shown);
+            Assert.Equal(Tuple.Create(stored.Item1, new Vector3(5f, 0.5f, 4f), stored.Item3, stored.Item4, 3f, 0.7f, new Vector2(1f, 1f)), shown);
+        }
+    }
+}
