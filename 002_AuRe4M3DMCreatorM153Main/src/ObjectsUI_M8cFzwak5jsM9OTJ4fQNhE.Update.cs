@@ -51,6 +51,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var load = OnOpenInside || GlobalRefresh_In;
             _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(false, out var projectsPath);
             var saveDir = (string)projectsPath ?? "";
+            if (load) { ObjNames = ObjNames_In ?? Spread<string>.Empty; LiveGeomIndex = LiveGeomIndex_In ?? Spread<int>.Empty; LiveTextureIndex = LiveTextureIndex_In ?? Spread<int>.Empty; }
 
             // The bangs of the panel (SAVE|ADD|REMOVE and +|-) are given out once.
             var saveObject = SaveAddOBjSprad.ValueOrDefault(0);
@@ -67,12 +68,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var copyLight = CopyLightPatern;
             SaveAddOBjSprad = AddRemoveOBJbangs = SaveAddRemoveLightSpread = AddRemoveLIGHTBangs = Spread<bool>.Empty;
             CopyPatern = CopyLightPatern = false;
+            var removedObject = SelectedObjectAU;
+            var removedLight = SelectedLightInd;
 
             // How many objects and lights there are, and the empty pattern a new one starts with.
             __p_Onyee9OfPiOMd5lkXmc71q = __p_Onyee9OfPiOMd5lkXmc71q
                 .Load(load, Spread.Create(new bool[Math.Max(Count_In, 0)]), Spread.Create(new bool[Math.Max(LightCount_In, 0)]))
                 .Add(addObject, addLight)
-                .Remove(removeObject, removeLight, removeObject ? SelectedObjectAU : SelectedLightInd)
+                .Remove(removeObject, removeLight, removeObject ? removedObject : removedLight)
                 .Update(out Count, out LightCount, out var emptyObjectPattern, out var emptyLightPattern);
 
             // The selected object and light, their pattern numbers, steps, and the helpers toggle.
@@ -84,40 +87,48 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             SelectedLightInd = Math.Max(0, Math.Min(SelectedLightInd, LightCount - 1));
             __p_PkRvj0MTXEPMjBEAeO6oAD = __p_PkRvj0MTXEPMjBEAeO6oAD.Update(SelectedObjectAU, out SelectedObjectChange, out _);
             __p_KafT1cFD6DxPVYO4frw8PF = __p_KafT1cFD6DxPVYO4frw8PF.Update(SelectedLightInd, out SelectedLightChanged, out _);
-            var readObject = load || SelectedObjectChange;
-            var readLight = load || SelectedLightChanged;
+            // After a REMOVE the selected index holds another one: it is shown anew, like a new selection.
+            var readObject = load || SelectedObjectChange || removeObject;
+            var readLight = load || SelectedLightChanged || removeLight;
+            var objectIndex = removeObject ? removedObject : SelectedObjectAU;
+            var lightIndex = removeLight ? removedLight : SelectedLightInd;
+            LiveGeomIndex = Fit(LiveGeomIndex, Count, removeObject ? removedObject : -1, 0);
+            LiveTextureIndex = Fit(LiveTextureIndex, Count, removeObject ? removedObject : -1, 0);
+            ObjectGlobalOutput = Fit(ObjectGlobalOutput, Count, removeObject ? removedObject : -1, DefaultObjectEntry);
+            LightGlobalOutput = Fit(LightGlobalOutput, LightCount, removeLight ? removedLight : -1, DefaultObjectEntry);
 
-            // RS bang and pattern number of each object and light: a value set in the panel goes into
-            // the list of the selected one; otherwise the panel shows what the list holds for it.
-            __p_GuLRX14Sa3EP5ZlLyu2Lp8 = __p_GuLRX14Sa3EP5ZlLyu2Lp8.Update(SelectedBang, out var bangSet, out _);
-            __p_HyxvGJ4le4KPm3nxr0nGns = __p_HyxvGJ4le4KPm3nxr0nGns.Update(Selected_bangs_In ?? Spread<int>.Empty, load, SelectedBang, SelectedObjectAU, bangSet && !readObject, 0, addObject, removeObject, out Selected_bangs);
-            __p_QhBta0LVz5hQLlKa9kK7iT = __p_QhBta0LVz5hQLlKa9kK7iT.Update(SelectedLightBang, out var lightBangSet, out _);
-            __p_Pow3h4M70HdOXuwOIcFdGd = __p_Pow3h4M70HdOXuwOIcFdGd.Update(LightsSelected_bangs_In ?? Spread<int>.Empty, load, SelectedLightBang, SelectedLightInd, lightBangSet && !readLight, 0, addLight, removeLight, out LightsSelected_bangs);
+            // RS bang and pattern number of each object and light: a value set in the panel since the
+            // last frame goes into the list of the selected one; otherwise the panel shows what the
+            // list holds for it.
+            __p_KhqrRyRWsTiORuIPNDaV3e = __p_KhqrRyRWsTiORuIPNDaV3e.GetValue(out var shown);
+            var bangSet = SelectedBang != shown.ValueOrDefault(0);
+            __p_HyxvGJ4le4KPm3nxr0nGns = __p_HyxvGJ4le4KPm3nxr0nGns.Update(Selected_bangs_In ?? Spread<int>.Empty, load, SelectedBang, objectIndex, bangSet && !readObject, 0, addObject, removeObject, out Selected_bangs);
+            var lightBangSet = SelectedLightBang != shown.ValueOrDefault(2);
+            __p_Pow3h4M70HdOXuwOIcFdGd = __p_Pow3h4M70HdOXuwOIcFdGd.Update(LightsSelected_bangs_In ?? Spread<int>.Empty, load, SelectedLightBang, lightIndex, lightBangSet && !readLight, 0, addLight, removeLight, out LightsSelected_bangs);
             __p_S1M1mepisolQG2mNkpsb3N = __p_S1M1mepisolQG2mNkpsb3N.Update(0, PatLabels?.Count ?? 0, out var patternEntries);
             __p_C5m0IcfXqUWODCWRy8T0Hv = __p_C5m0IcfXqUWODCWRy8T0Hv.SetEntries(patternEntries).SetEntriesLabel(PatLabels).SetValue(SelectedPatNumber, false, false).GetValue<AdaptiveImpl>(out SelectedPatNumber);
-            __p_K3FopBa3j4rOISB8V3Vpt0 = __p_K3FopBa3j4rOISB8V3Vpt0.Update(SelectedPatNumber, out var patternSet, out _);
-            __p_OPdfJLTAghzN19pFMZZAQY = __p_OPdfJLTAghzN19pFMZZAQY.Update(Spread.Create(new int[Math.Max(Count_In, 0)]), load, SelectedPatNumber, SelectedObjectAU, patternSet && !readObject, 0, addObject, removeObject, out ActualPaterns);
+            var patternSet = SelectedPatNumber != shown.ValueOrDefault(1);
+            __p_OPdfJLTAghzN19pFMZZAQY = __p_OPdfJLTAghzN19pFMZZAQY.Update(Spread.Create(new int[Math.Max(Count_In, 0)]), load, SelectedPatNumber, objectIndex, patternSet && !readObject, 0, addObject, removeObject, out ActualPaterns);
             __p_NGLnVkCyYpvN2ucM8iZGGz = __p_NGLnVkCyYpvN2ucM8iZGGz.Update(0, PatLabels?.Count ?? 0, out var lightPatternEntries);
             __p_NaaFs2j0qRvLEPWUlC5yo4 = __p_NaaFs2j0qRvLEPWUlC5yo4.SetEntries(lightPatternEntries).SetEntriesLabel(PatLabels).SetValue(SelectedLightPaternNumber, false, false).GetValue<AdaptiveImpl>(out SelectedLightPaternNumber);
-            __p_TqOoKmsbzcKLEh5WukH7jB = __p_TqOoKmsbzcKLEh5WukH7jB.GetValue(out var lastLightPattern).SetValue(SelectedLightPaternNumber);
-            var lightPatternSet = lastLightPattern != SelectedLightPaternNumber;
-            __p_RkXJsTGj8D5LgiBe3aJCUp = __p_RkXJsTGj8D5LgiBe3aJCUp.Update(Spread.Create(new int[Math.Max(LightCount_In, 0)]), load, SelectedLightPaternNumber, SelectedLightInd, lightPatternSet && !readLight, 0, addLight, removeLight, out ALightdctualPaterns);
+            var lightPatternSet = SelectedLightPaternNumber != shown.ValueOrDefault(3);
+            __p_RkXJsTGj8D5LgiBe3aJCUp = __p_RkXJsTGj8D5LgiBe3aJCUp.Update(Spread.Create(new int[Math.Max(LightCount_In, 0)]), load, SelectedLightPaternNumber, lightIndex, lightPatternSet && !readLight, 0, addLight, removeLight, out ALightdctualPaterns);
             if (!bangSet || readObject) SelectedBang = Selected_bangs.ValueOrDefault(SelectedObjectAU);
             if (!patternSet || readObject) SelectedPatNumber = ActualPaterns.ValueOrDefault(SelectedObjectAU);
             if (!lightBangSet || readLight) SelectedLightBang = LightsSelected_bangs.ValueOrDefault(SelectedLightInd);
             if (!lightPatternSet || readLight) SelectedLightPaternNumber = ALightdctualPaterns.ValueOrDefault(SelectedLightInd);
+            __p_KhqrRyRWsTiORuIPNDaV3e = __p_KhqrRyRWsTiORuIPNDaV3e.SetValue(Spread.Create(SelectedBang, SelectedPatNumber, SelectedLightBang, SelectedLightPaternNumber));
             __p_OfrqWxJ4XwbPcWAAkDnNdR = __p_OfrqWxJ4XwbPcWAAkDnNdR.SetValue(SelectedLightStep, readLight, false).GetValue(out SelectedLightStep);
             __p_VvOFsrOzWSzPzwadjyaHDt = __p_VvOFsrOzWSzPzwadjyaHDt.GetValue(out ShowHelpers);
 
             // The patterns of all objects and lights, read again when a pattern number or the project changes.
-            var objectPatterns = ReadPatterns(ref __loop_AfpW3iVAGmyM5FgSfyZ0XL, Count, ActualPaterns, "Object", InitialObjectPaternName, saveDir, load, Child, __cp_Ipl204CigLHOXot2MRcTQd, removeObject ? SelectedObjectAU : -1, out var objectPatternsChanged, out SelectedPaternPath);
-            var lightPatterns = ReadPatterns(ref __loop_KGVWyqvg7uDNLf2BVIye04, LightCount, ALightdctualPaterns, "Light", InitialLightPaternName, saveDir, load, Child, __cp_RltNideibTPMoM69hXZqcl, removeLight ? SelectedLightInd : -1, out var lightPatternsChanged, out SelectedLightPath);
+            var objectPatterns = ReadPatterns(ref __loop_AfpW3iVAGmyM5FgSfyZ0XL, Count, ActualPaterns, "Object", InitialObjectPaternName, saveDir, load, Child, __cp_Ipl204CigLHOXot2MRcTQd, removeObject ? removedObject : -1, out var objectPatternsChanged, out SelectedPaternPath);
+            var lightPatterns = ReadPatterns(ref __loop_KGVWyqvg7uDNLf2BVIye04, LightCount, ALightdctualPaterns, "Light", InitialLightPaternName, saveDir, load, Child, __cp_RltNideibTPMoM69hXZqcl, removeLight ? removedLight : -1, out var lightPatternsChanged, out SelectedLightPath);
 
             // Texts, fonts and names of the objects.
-            if (load) { ObjNames = ObjNames_In ?? Spread<string>.Empty; LiveGeomIndex = LiveGeomIndex_In ?? Spread<int>.Empty; LiveTextureIndex = LiveTextureIndex_In ?? Spread<int>.Empty; }
             __p_Ix3anZAIYOhNB1A9QJZwqb = __p_Ix3anZAIYOhNB1A9QJZwqb.Update(FontSavedNames ?? Spread<string>.Empty, out var fontIndices, out FontNames);
             __p_LB1K8jlYFUwMerVlJwFmHs = __p_LB1K8jlYFUwMerVlJwFmHs.Update(modifiedText ?? "", out var textChanged, out _);
-            __p_VFcQo4t8PloMZr7UEnvCqu = __p_VFcQo4t8PloMZr7UEnvCqu.Update(DTexts_In ?? Spread<string>.Empty, load, modifiedText ?? "", SelectedObjectAU, textChanged && !load, "", addObject, removeObject, out DTexts);
+            __p_VFcQo4t8PloMZr7UEnvCqu = __p_VFcQo4t8PloMZr7UEnvCqu.Update(DTexts_In ?? Spread<string>.Empty, load, modifiedText ?? "", objectIndex, textChanged && !load, "", addObject, removeObject, out DTexts);
             SelectedTextString = DTexts.ValueOrDefault(SelectedObjectAU) ?? "";
 
             // The edited object: OBJECT CONTROLS shows its step and gives the live values back.
@@ -126,7 +137,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_J1yu02boiAVNbPknvjU680 = __p_J1yu02boiAVNbPknvjU680.Update_(OnOpenInside, LocalStyleRules, readObject, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, DropDownStyleRule2, TextFieldStyle, TextFiedHoverd, objectSteps, objectStepFx, SelectedTep, ProjectName, SelectedObjectAU.ToString(), SelectedPatNumber.ToString(), LiveGeomIndex.ValueOrDefault(SelectedObjectAU), LiveTextureIndex.ValueOrDefault(SelectedObjectAU), FontNames, FontSavedNames, fontIndices.ValueOrDefault(SelectedObjectAU), SelectedTextString, out var objectPanel, out ObjectsParameters, out var objectFx, out var geometry, out var texture, out var fontNumber);
             GeomIndex = geometry;
             TextureNR = texture;
-            if (Count > 0)
+            // Type and texture of every object: the edited one from the panel.
+            if (Count > 0 && !readObject)
             {
                 LiveGeomIndex = SetAt(LiveGeomIndex, geometry, SelectedObjectAU);
                 LiveTextureIndex = SetAt(LiveTextureIndex, texture, SelectedObjectAU);
@@ -134,17 +146,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // A font picked in the panel (another index than the saved one) goes into the font list.
             var fontSet = !readObject && Count > 0 && fontNumber != fontIndices.ValueOrDefault(SelectedObjectAU);
             SelectedFontName = fontSet ? FontNames.ValueOrDefault(fontNumber) ?? "" : FontSavedNames.ValueOrDefault(SelectedObjectAU) ?? "";
-            __p_FQqvu5FpXhFNy3NJWwHcKr = __p_FQqvu5FpXhFNy3NJWwHcKr.Update(FontSavedNames_In ?? Spread<string>.Empty, load, SelectedFontName, SelectedObjectAU, fontSet, "", addObject, removeObject, out FontSavedNames);
+            __p_FQqvu5FpXhFNy3NJWwHcKr = __p_FQqvu5FpXhFNy3NJWwHcKr.Update(FontSavedNames_In ?? Spread<string>.Empty, load, SelectedFontName, objectIndex, fontSet, "", addObject, removeObject, out FontSavedNames);
 
             // The edited light: LIGHTS shows its step and gives the live values back.
             var lightSteps = LightGlobalOutput.ValueOrDefault(SelectedLightInd) ?? DefaultObjectEntry;
             __p_DOYDslhAZD0Nl41BhNS9xz = __p_DOYDslhAZD0Nl41BhNS9xz.Update(OnOpenInside, LocalStyleRules, readLight, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, lightSteps, SelectedLightStep, ProjectName, SelectedLightInd.ToString(), SelectedLightPaternNumber.ToString(), lightPatterns.ValueOrDefault(SelectedLightInd) ?? Spread<SpreadParamsTuple>.Empty, SavedStringSpread, out var lightPanel, out var lightValues, out var lightFx);
 
             // Steps, parameters and patterns of objects and lights.
-            ObjectGlobalOutput = EditItems(ref __p_C8f1dTyhCocMz8pAG3QeOs, ref __p_C2CT4rYwKEFLMPsIx4nq0v, ref __p_KPOhEpJQ0pXOhkCdPgolxw, ObjectGlobalOutput, Count, SelectedObjectAU, ref SelectedTep, load || objectPatternsChanged, addObject, removeObject, addObjectStep, removeObjectStep, ObjectsParameters, objectFx, emptyObjectPattern, objectPatterns, out __cp_Ipl204CigLHOXot2MRcTQd, out FxSpreadGlobalLive, out SpepCount);
+            ObjectGlobalOutput = EditItems(ref __p_C8f1dTyhCocMz8pAG3QeOs, ref __p_C2CT4rYwKEFLMPsIx4nq0v, ref __p_KPOhEpJQ0pXOhkCdPgolxw, ObjectGlobalOutput, Count, SelectedObjectAU, objectIndex, ref SelectedTep, load || objectPatternsChanged, addObject, removeObject, addObjectStep, removeObjectStep, ObjectsParameters, objectFx, emptyObjectPattern, objectPatterns, out __cp_Ipl204CigLHOXot2MRcTQd, out FxSpreadGlobalLive, out SpepCount);
             FxSpreadTuple = FxSpreadGlobalLive.ValueOrDefault(SelectedTep) ?? DefaultObjectEntry;
             var lightStep = SelectedLightStep;
-            LightGlobalOutput = EditItems(ref __p_TjI7JQPOg3zQa73Pb1eTKD, ref __p_Ojn4BuE7HuaNpilPjAUxX7, ref __p_StKXgr3FV8JL9uB5eMYGxs, LightGlobalOutput, LightCount, SelectedLightInd, ref lightStep, load || lightPatternsChanged, addLight, removeLight, addLightStep, removeLightStep, lightValues, lightFx, emptyLightPattern, lightPatterns, out __cp_RltNideibTPMoM69hXZqcl, out LightFXValuesOut, out LighStepCount);
+            LightGlobalOutput = EditItems(ref __p_TjI7JQPOg3zQa73Pb1eTKD, ref __p_Ojn4BuE7HuaNpilPjAUxX7, ref __p_StKXgr3FV8JL9uB5eMYGxs, LightGlobalOutput, LightCount, SelectedLightInd, lightIndex, ref lightStep, load || lightPatternsChanged, addLight, removeLight, addLightStep, removeLightStep, lightValues, lightFx, emptyLightPattern, lightPatterns, out __cp_RltNideibTPMoM69hXZqcl, out LightFXValuesOut, out LighStepCount);
             SelectedLightStep = lightStep;
             SelectedLightsTep = lightStep;
 
@@ -192,16 +204,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// steps, and every item's pattern (its FX tuple per step). Items and steps are added and
         /// removed, and the edited step of the selected item takes the live values and the live FX.
         /// </summary>
-        static Spread<SpreadParamsTuple> EditItems(ref ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB manager, ref ObjectModifierUp_PcwFHsYx3C8MBW2RfleKYD modifier, ref ObjectCreator_DFvxJwl1fm0MTJM6ibegUK creator, Spread<SpreadParamsTuple> items, int count, int selected, ref int step, bool load, bool addItem, bool removeItem, bool addStep, bool removeStep, ParamsTuple live, SpreadParamsTuple liveFx, Spread<SpreadParamsTuple> emptyPattern, Spread<Spread<SpreadParamsTuple>> loadedPatterns, out Spread<Spread<SpreadParamsTuple>> patterns, out Spread<SpreadParamsTuple> pattern, out int stepCount)
+        static Spread<SpreadParamsTuple> EditItems(ref ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB manager, ref ObjectModifierUp_PcwFHsYx3C8MBW2RfleKYD modifier, ref ObjectCreator_DFvxJwl1fm0MTJM6ibegUK creator, Spread<SpreadParamsTuple> items, int count, int selected, int removeIndex, ref int step, bool load, bool addItem, bool removeItem, bool addStep, bool removeStep, ParamsTuple live, SpreadParamsTuple liveFx, Spread<SpreadParamsTuple> emptyPattern, Spread<Spread<SpreadParamsTuple>> loadedPatterns, out Spread<Spread<SpreadParamsTuple>> patterns, out Spread<SpreadParamsTuple> pattern, out int stepCount)
         {
-            // One parameter entry per item; a new item starts with the default entry.
+            // One parameter entry per item (fitted to the count before).
             var list = new List<SpreadParamsTuple>(items ?? Spread<SpreadParamsTuple>.Empty);
-            if (removeItem && selected < list.Count)
-                list.RemoveAt(selected);
-            while (list.Count < count)
-                list.Add(DefaultObjectEntry);
-            if (list.Count > count)
-                list.RemoveRange(count, list.Count - count);
             if (count == 0)
             {
                 creator = creator.Update(emptyPattern, false, 0, false, loadedPatterns, load, false, Spread<SpreadParamsTuple>.Empty, 0, out patterns, out _);
@@ -221,7 +227,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             SpreadOps.SetSlice(fxSteps, liveFx, step, out var editedPattern);
             // Every item's pattern: the ones read again are loaded, a new item starts with the
             // empty one, and the edited one is set.
-            creator = creator.Update(emptyPattern, addItem && !load, selected, removeItem && !load, loadedPatterns, load, !load && !addItem && !removeItem, editedPattern, selected, out patterns, out _);
+            creator = creator.Update(emptyPattern, addItem && !load, removeIndex, removeItem && !load, loadedPatterns, load, !load && !addItem && !removeItem, editedPattern, selected, out patterns, out _);
             pattern = patterns.ValueOrDefault(selected) ?? Spread<SpreadParamsTuple>.Empty;
             return Spread.Create(list.ToArray());
         }
@@ -276,6 +282,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _System_Serialization_.System.Serialization._Operations_.Serialize<Spread<SpreadParamsTuple>>(pattern, context, true, out element);
             }
             return writer.Update(file, element, write);
+        }
+
+        /// <summary>One entry per item: the removed one taken out, new ones added with the default entry.</summary>
+        static Spread<T> Fit<T>(Spread<T> values, int count, int removed, T entry)
+        {
+            var list = new List<T>(values ?? Spread<T>.Empty);
+            if (removed >= 0 && removed < list.Count)
+                list.RemoveAt(removed);
+            while (list.Count < count)
+                list.Add(entry);
+            if (list.Count > count)
+                list.RemoveRange(count, list.Count - count);
+            return Spread.Create(list.ToArray());
         }
 
         static Spread<int> SetAt(Spread<int> values, int value, int index)

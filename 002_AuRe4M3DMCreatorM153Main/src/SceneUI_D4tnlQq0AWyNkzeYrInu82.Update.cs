@@ -27,7 +27,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// list, the OBJECT dropdown picks the entry the parameter panel edits, ADD adds the edited
         /// values, REMOVE takes the picked entry out, SAVE writes the list to
         /// &lt;root&gt;\&lt;Project&gt;\Walls.xml. The importers (J12-J14) and the project lists
-        /// (J3/J4) give their values out as they are. The sky values are the stored ones; SAVE
+        /// (J3/J4) give their values out as they are; the texture creator (J15) runs while the
+        /// CREATOR tab is open and gives the PBR preview material. The sky values are the stored ones; SAVE
         /// also asks for them to be stored (SkySaveBang).
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", Name = "Update")]
@@ -150,9 +151,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_ECsup6SJc1lLVOe0pOcfQX = __p_ECsup6SJc1lLVOe0pOcfQX.Update(OnOpenInside, CellPositions, QuarterSize, ButtonStyle, Txtstyle, vectorStyle, out var importersPanel, out ImportersPaths, out ImportersBAngs, out ModelImporterValues, out _);
             __p_KxlrUuVokUUOqPmWcSSqoh = __p_KxlrUuVokUUOqPmWcSSqoh.Update(OnOpenInside, refresh_In || loadedproject_In, projectpath, CellPositions, QuarterSize, ButtonStyle, TextButtonStyle, TitleStyle, GlobalParameters_In, out var projectPanel, out ProjectCopierParams, out NewProjectFilename, out CopierControls, out StringValues);
             SkyLiveValues = SkyValues_In;
+            // The texture creator (J15) runs while the CREATOR tab is open; its material and its
+            // "Preview on Model" choice go out as the PBR preview.
+            IElementum creatorPanel = ElementumOps.CreateDefault();
+            if (SelectedUINR == 2)
+                __p_LkDjylccivcM54jMU6LAJo = __p_LkDjylccivcM54jMU6LAJo.Update(OnOpenInside, LocalStyleRules, CellPositions, TierSize, QuarterSize, Txtstyle, ButtonStyle, ProjectName, SytemPath, out creatorPanel, out _, out PBRout, out PrevOnModel);
 
             // The panel: the picked tab's contents under the tabs, the title and the actions.
-            var tabContent = SelectedUINR == 1 ? importersPanel : SelectedUINR == 3 ? projectPanel : SelectedUINR == 0 ? wallPanel : ElementumOps.CreateDefault();
+            var tabContent = SelectedUINR == 1 ? importersPanel : SelectedUINR == 2 ? creatorPanel : SelectedUINR == 3 ? projectPanel : SelectedUINR == 0 ? wallPanel : ElementumOps.CreateDefault();
             __p_GCr1mssVjlqLzOEpR7Yhhp = __p_GCr1mssVjlqLzOEpR7Yhhp.SetInput(Spread.Create(tabsWidget, tabContent)).GetElementum(out var tabsGroup);
             var panelElements = new List<IElementum> { tabsGroup, wallsDropdown };
             panelElements.AddRange(__cp_RA5faJcqGs3POzZVMKRxrz);

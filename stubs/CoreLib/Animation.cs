@@ -88,24 +88,6 @@ namespace _CoreLibBasics_.Animation
     public class LFO_F48sA9CC7kzM1Y1LIpWRrD : Lfo
     {
         public LFO_F48sA9CC7kzM1Y1LIpWRrD(global::VL.Lib.Animation.IClock clock) : base(clock) { }
-
-        public new LFO_F48sA9CC7kzM1Y1LIpWRrD Update(float period, bool pause)
-        {
-            Advance(period, pause);
-            return this;
-        }
-
-        public new LFO_F48sA9CC7kzM1Y1LIpWRrD GetValues(out float phase, out bool onNewCycle, out int cycles)
-        {
-            base.GetValues(out phase, out onNewCycle, out cycles);
-            return this;
-        }
-
-        public new LFO_F48sA9CC7kzM1Y1LIpWRrD Reset()
-        {
-            base.Reset();
-            return this;
-        }
     }
 }
 
@@ -403,13 +385,5 @@ namespace _VL_Animation_.Animation
             Step(input, enabled, time, reset, jump, out output, out pending);
             return this;
         }
-    }
-
-    /// <summary>Delay as the older export names it.</summary>
-    public class AnimationDelay<T> : Delay<T>
-    {
-        public AnimationDelay(global::VL.Lib.Animation.IClock clock) : base(clock) { }
-
-        public static new AnimationDelay<T> Create<TAdaptive>(NodeContext nodeContext, global::VL.Lib.Animation.IClock clock) => new AnimationDelay<T>(clock);
     }
 }

@@ -111,6 +111,5 @@ namespace Utils.CoreLibBasics
         public static readonly HostClock Instance = new HostClock();
 
         public double Time => VL.Core.AppHost.Current.FrameTime;
-        public double TimeDifference => VL.Core.AppHost.Current.LastFrameDuration;
     }
 }

@@ -73,20 +73,8 @@ namespace _CoreLibBasics_.Control
     /// <summary>Toggles its output on every call with toggle set; reset clears it.</summary>
     public class FlipFlop_CJjTkCTbntqL2s5d9CL0vC
     {
-        bool FValue;
-
         public static FlipFlop_CJjTkCTbntqL2s5d9CL0vC Create(NodeContext nodeContext) => new FlipFlop_CJjTkCTbntqL2s5d9CL0vC();
         public static FlipFlop_CJjTkCTbntqL2s5d9CL0vC CreateDefault() => new FlipFlop_CJjTkCTbntqL2s5d9CL0vC();
-
-        public FlipFlop_CJjTkCTbntqL2s5d9CL0vC Update(bool toggle, bool reset, out bool value)
-        {
-            if (reset)
-                FValue = false;
-            else if (toggle)
-                FValue = !FValue;
-            value = FValue;
-            return this;
-        }
     }
 
     /// <summary>True on the first call only; a true simulate input makes that call count as the first again.</summary>
@@ -121,19 +109,6 @@ namespace _CoreLibBasics_.Control
         }
     }
 
-    /// <summary>OnOpen as the older export names it.</summary>
-    public class OnOpen : OnOpenControl
-    {
-        public static new OnOpen Create(NodeContext nodeContext) => new OnOpen();
-        public static new OnOpen CreateDefault() => new OnOpen();
-
-        public new OnOpen Update(bool simulate, out bool onOpen)
-        {
-            onOpen = Step(simulate);
-            return this;
-        }
-    }
-
     /// <summary>Keeps a value; takes the new one only on calls with sample set.</summary>
     public class SampleAndHold<T>
     {
@@ -151,29 +126,6 @@ namespace _CoreLibBasics_.Control
         }
 
         public SampleAndHold<T> GetValue(out T value)
-        {
-            value = FValue;
-            return this;
-        }
-    }
-
-    /// <summary>Keeps a value handed over between two points of a frame; takes the new one only when apply is set.</summary>
-    public class ProcessingHandle<T>
-    {
-        T FValue;
-
-        public ProcessingHandle(T initialValue) { FValue = initialValue; }
-
-        public static ProcessingHandle<T> Create(NodeContext nodeContext, T initialValue) => new ProcessingHandle<T>(initialValue);
-
-        public ProcessingHandle<T> SetValue(T value, bool apply)
-        {
-            if (apply)
-                FValue = value;
-            return this;
-        }
-
-        public ProcessingHandle<T> GetValue(out T value)
         {
             value = FValue;
             return this;
@@ -229,12 +181,6 @@ namespace _CoreLibBasics_.Control
         {
             var count = inputs?.Count ?? 0;
             output = count == 0 ? default(T) : inputs[((index % count) + count) % count];
-        }
-
-        /// <summary>Picks the second input when the condition holds, else the first.</summary>
-        public static void Switch_Boolean<T>(bool condition, T input, T input2, out T output)
-        {
-            output = condition ? input2 : input;
         }
 
         /// <summary>The last value sent on the channel, or the default until one arrives; changed when a new one arrived since the last call of this node.</summary>
@@ -299,19 +245,6 @@ namespace _CoreLibBasics_.Control
             return this;
         }
     }
-
-    /// <summary>The Do region as the older export names it.</summary>
-    public class Do
-    {
-        public static Do Create(NodeContext nodeContext) => new Do();
-        public static Do CreateDefault() => new Do();
-
-        public Do Update(ICustomRegion region)
-        {
-            region?.Update();
-            return this;
-        }
-    }
 }
 
 namespace _CoreLibBasics_.Control
@@ -347,12 +280,6 @@ namespace _CoreLibBasics_.Control
                 if (rethrow)
                     throw;
             }
-        }
-
-        public Try_NXr6u6gowSzLvQTfp53h2q Update(CustomRegion region, bool logErrors, bool rethrow, out bool success, out bool errorOccurred, out string errorMessage, out IChannel<Exception> exception)
-        {
-            Run(region, logErrors, rethrow, out success, out errorOccurred, out errorMessage, out exception);
-            return this;
         }
     }
 

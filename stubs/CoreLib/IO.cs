@@ -131,19 +131,6 @@ namespace _CoreLibBasics_.IO.Path
             return this;
         }
     }
-
-    /// <summary>Dir as the older export names it.</summary>
-    public class Dir : Dir_MpDjcJT8vHtN0yoPM6imee
-    {
-        public static new Dir Create(NodeContext nodeContext) => new Dir();
-        public static new Dir CreateDefault() => new Dir();
-
-        public new Dir Update(Path directory, string searchPattern, bool includeSubdirectories, bool includeHidden, bool refresh, out Spread<Path> files)
-        {
-            files = Read(directory, searchPattern, includeSubdirectories, includeHidden, refresh);
-            return this;
-        }
-    }
 }
 
 namespace _VL_CoreLib_IO_.IO

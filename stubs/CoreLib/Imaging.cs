@@ -8,8 +8,6 @@ namespace _VL_Imaging_.Graphics.Imaging.Image
 
         sealed class EmptyImage : global::VL.Lib.Basics.Imaging.IImage
         {
-            public int Width => 0;
-            public int Height => 0;
         }
     }
 }

@@ -293,9 +293,6 @@ namespace _CoreLibBasics_.Color.RGBA
     public static class _Operations_
     {
         public static Color4 CreateDefault() => Color4.White;
-
-        public static void ToHSV(Color4 input, out float hue, out float saturation, out float value, out float alpha)
-            => _CoreLibBasics_.Color.ColorRgba._Operations_.ToHSV(input, out hue, out saturation, out value, out alpha);
     }
 }
 

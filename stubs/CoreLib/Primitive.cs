@@ -192,7 +192,6 @@ namespace _CoreLibBasics_.Primitive.Tuple__2_Items
     public static class _Operations_
     {
         public static Tuple<T1, T2> CreateDefault<T1, T2, TAdaptive>() => Tuple.Create(DefaultValue.Of<T1>(), DefaultValue.Of<T2>());
-        public static void Tuple_Create<T1, T2>(T1 item1, T2 item2, out Tuple<T1, T2> output) => output = Tuple.Create(item1, item2);
 
         public static void Tuple_Split<T1, T2>(Tuple<T1, T2> input, out T1 item1, out T2 item2)
         {
@@ -223,15 +222,6 @@ namespace _CoreLibBasics_.Primitive.Tuple__4_Items
     public static class _Operations_
     {
         public static Tuple<T1, T2, T3, T4> CreateDefault<T1, T2, T3, T4, TAdaptive>() => Tuple.Create(DefaultValue.Of<T1>(), DefaultValue.Of<T2>(), DefaultValue.Of<T3>(), DefaultValue.Of<T4>());
-        public static void Tuple_Create<T1, T2, T3, T4>(T1 item1, T2 item2, T3 item3, T4 item4, out Tuple<T1, T2, T3, T4> output) => output = Tuple.Create(item1, item2, item3, item4);
-
-        public static void Tuple_Split<T1, T2, T3, T4>(Tuple<T1, T2, T3, T4> input, out T1 item1, out T2 item2, out T3 item3, out T4 item4)
-        {
-            item1 = input != null ? input.Item1 : DefaultValue.Of<T1>();
-            item2 = input != null ? input.Item2 : DefaultValue.Of<T2>();
-            item3 = input != null ? input.Item3 : DefaultValue.Of<T3>();
-            item4 = input != null ? input.Item4 : DefaultValue.Of<T4>();
-        }
     }
 }
 
@@ -240,7 +230,6 @@ namespace _CoreLibBasics_.Primitive.Tuple__5_Items
     public static class _Operations_
     {
         public static Tuple<T1, T2, T3, T4, T5> CreateDefault<T1, T2, T3, T4, T5, TAdaptive>() => Tuple.Create(DefaultValue.Of<T1>(), DefaultValue.Of<T2>(), DefaultValue.Of<T3>(), DefaultValue.Of<T4>(), DefaultValue.Of<T5>());
-        public static void Tuple_Create<T1, T2, T3, T4, T5>(T1 item1, T2 item2, T3 item3, T4 item4, T5 item5, out Tuple<T1, T2, T3, T4, T5> output) => output = Tuple.Create(item1, item2, item3, item4, item5);
 
         public static void Tuple_Split<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> input, out T1 item1, out T2 item2, out T3 item3, out T4 item4, out T5 item5)
         {

@@ -4,7 +4,6 @@ namespace VL.Lib.Reactive
     /// <summary>A value that can be read and set; the Try region publishes its last exception through one.</summary>
     public interface IChannel<T>
     {
-        T Value { get; set; }
     }
 
     /// <summary>A plain channel: keeps the value last set.</summary>

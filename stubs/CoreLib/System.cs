@@ -161,7 +161,6 @@ namespace _VL_CoreLib_IO_.IO.Net
     /// <summary>The IP addresses of this machine.</summary>
     public interface IPs_SU385Q2zoCqLj1U3xPCyTo
     {
-        Spread<string> Addresses { get; }
     }
 
     /// <summary>The IPv4 addresses of this machine's network interfaces that are up, read when created.</summary>
@@ -238,8 +237,6 @@ namespace _CoreLibBasics_.IO.Keyboard.KeyboardDevice
 
         sealed class DetachedKeyboard : IKeyboard
         {
-            public bool IsKeyPressed(Keys key) => false;
-            public Keys Modifiers => Keys.None;
         }
     }
 }

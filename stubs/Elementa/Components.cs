@@ -16,8 +16,6 @@ namespace Elementa.Component
     public class Hoverable_C : IComponent
     {
         public bool Hovered { get; set; }
-
-        public Hoverable_C GetHovered(out bool hovered) { hovered = Hovered; return this; }
     }
 }
 
@@ -52,19 +50,6 @@ namespace _VL_Elementa_Component_Selectable_.Elementa.Component
         public static Selectable_C CreateDefault() => new Selectable_C();
 
         public Selectable_C GetSelected(out bool selected) { selected = Selected; return this; }
-    }
-}
-
-namespace _VL_Elementa_Component_Styling_.Elementa.Component.Styling
-{
-    /// <summary>The global design rules node: hands out one local style component.</summary>
-    public class GLobalDesignRules_C
-    {
-        readonly global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp FStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
-
-        public static GLobalDesignRules_C Create(NodeContext nodeContext) => new GLobalDesignRules_C();
-
-        public GLobalDesignRules_C GetLocalStyle(out IComponent localStyle) { FStyle.GetComponent(out localStyle); return this; }
     }
 }
 

@@ -110,6 +110,4 @@ namespace VL.Elementa
     public enum LetterSize { }
 
     public enum FadeLines { }
-
-    public enum FadeIn { }
 }

@@ -17,7 +17,6 @@ namespace Elementa.Layout
         public Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8() { FElementum = new Elementum(this); }
 
         public Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 SetInput(Spread<IElementum_I> input) { FElementum.Children = input ?? Spread<IElementum_I>.Empty; return this; }
-        public Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 GetElementum(out IElementum_I elementum) { elementum = FElementum; return this; }
     }
 }
 
@@ -78,9 +77,6 @@ namespace _VL_Elementa_Widget_Tabs_.Elementa.Layout
 
         public static implicit operator TabsLayout(Tabs_UunuoFHtsAoNTvmJYrzlKU value) => value?.FNode;
         public static implicit operator Tabs_UunuoFHtsAoNTvmJYrzlKU(TabsLayout value) => value == null ? null : value.Twin ?? (value.Twin = new Tabs_UunuoFHtsAoNTvmJYrzlKU(value));
-
-        public Tabs_UunuoFHtsAoNTvmJYrzlKU SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { FNode.SetPositionSize(position, size, anchor); return this; }
-        public Tabs_UunuoFHtsAoNTvmJYrzlKU SetLabels(Spread<string> labels) { FNode.SetLabels(labels); return this; }
     }
 }
 

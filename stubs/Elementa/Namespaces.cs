@@ -21,6 +21,7 @@ namespace _VL_Elementa_Component_Animations_ { internal static class __Namespace
 namespace _VL_Elementa_Component_ComponentSet_.Elementa.Component { internal static class __NamespaceMarker__ { } }
 namespace _VL_Elementa_Component_ScrollFade_.Elementa.Component { internal static class __NamespaceMarker__ { } }
 namespace _VL_Elementa_Component_State_.Elementa.Component.State { internal static class __NamespaceMarker__ { } }
+namespace _VL_Elementa_Component_Styling_.Elementa.Component.Styling { internal static class __NamespaceMarker__ { } }
 namespace _VL_Elementa_Component_Text_.Elementa.Component { internal static class __NamespaceMarker__ { } }
 namespace _VL_Elementa_Component_Write_Only_State_.Elementa.Component.WriteOnlyState { internal static class __NamespaceMarker__ { } }
 namespace _VL_Elementa_Constraint_Pixel_Constraint_.Elementa.Constraint { internal static class __NamespaceMarker__ { } }

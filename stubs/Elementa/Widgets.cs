@@ -120,9 +120,6 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
         public SliderWidget GetWidget(out IElementum_I widget) { widget = FElementum; return this; }
         public SliderWidget GetValue(out float value) { value = FValue.Value; return this; }
     }
-
-    /// <summary>The slider under its older name; named in type positions only.</summary>
-    public class Slider : SliderWidget { }
 }
 
 namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget
@@ -230,9 +227,6 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 {
-    /// <summary>Named in type positions only.</summary>
-    public class Blueprint_1 { }
-
     /// <summary>A dropdown node: keeps the value (an entry) it is given and gives the current one.</summary>
     public class Dropdown_FYxb6jIhFIkQds4Htg9s7p<T>
     {
@@ -311,9 +305,7 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
         public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { FNode.SetPositionSize(position, size, anchor); return this; }
         public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetElementCount(int count) { FNode.SetElementCount(count); return this; }
         public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetLabels(Spread<string> labels) { FNode.SetLabels(labels); return this; }
-        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetOrientation(global::Elementa.Orientation orientation) { FNode.SetOrientation(orientation); return this; }
         public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetValue(int value, bool force, bool silent) { FNode.SetValue(value, force, silent); return this; }
-        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetExternalComponents(Spread<IComponent> components) { FNode.SetExternalComponents(components); return this; }
         public RadioGroup_F4ctQCxH92sMOCxoqvqGJs GetWidget(out IElementum_I widget) { FNode.GetWidget(out widget); return this; }
         public RadioGroup_F4ctQCxH92sMOCxoqvqGJs GetValue(out int value) { FNode.GetValue(out value); return this; }
     }
@@ -354,7 +346,6 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
 
         public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { FNode.SetPositionSize(position, size, anchor); return this; }
         public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetDialogAttributes(bool folder, global::VL.Lib.IO.Path initialDirectory, string filter, bool save) { FNode.SetDialogAttributes(folder, initialDirectory, filter, save); return this; }
-        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetDefault(string text) { FNode.SetDefault(text); return this; }
         public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetValue(global::VL.Lib.IO.Path value, bool force, bool silent) { FNode.SetValue(value, force, silent); return this; }
         public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetExternalComponents(Spread<IComponent> components) { FNode.SetExternalComponents(components); return this; }
         public PathDialog_OOzuo9zQlCtM4QzFUfgTJt GetWidget(out IElementum_I widget) { FNode.GetWidget(out widget); return this; }
@@ -417,14 +408,7 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
 
         public Image_DKr3qkRmju4OOtqvvJ1G6o SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { FNode.SetPositionSize(position, size, anchor); return this; }
         public Image_DKr3qkRmju4OOtqvvJ1G6o SetImage(global::VL.Lib.Basics.Imaging.IImage image, SizeMode sizeMode) { FNode.SetImage(image, sizeMode); return this; }
-        public Image_DKr3qkRmju4OOtqvvJ1G6o SetExternalComponents(Spread<IComponent> components) { FNode.SetExternalComponents(components); return this; }
         public Image_DKr3qkRmju4OOtqvvJ1G6o GetWidget(out IElementum_I widget) { FNode.GetWidget(out widget); return this; }
-    }
-
-    /// <summary>The image element under its older name.</summary>
-    public class ImageWidget : Image
-    {
-        public static new ImageWidget Create(NodeContext nodeContext) => new ImageWidget();
     }
 
     public class Rectangle_DwyY6SJOmNpLASU5zE4kZM

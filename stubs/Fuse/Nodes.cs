@@ -210,12 +210,10 @@ namespace _Fuse_Core_.Fuse.Math
         public static MinComponent_AnVbgbUqj0ZLF12L2l7CoU<T0> Create(NodeContext p0) => new MinComponent_AnVbgbUqj0ZLF12L2l7CoU<T0>();
         public static MinComponent_AnVbgbUqj0ZLF12L2l7CoU<T0> CreateDefault() => new MinComponent_AnVbgbUqj0ZLF12L2l7CoU<T0>();
     }
-    public class OneMinus_QMw7IHFAgP9OkQBC72hmSJ<T0> { }
     public class OneMinus<T0>
     {
         public OneMinus<T0> Update(global::Fuse.ShaderNode<T0> p0, out global::Fuse.ShaderNode<T0> p1) { p1 = Empty.Of<global::Fuse.ShaderNode<T0>>(); return this; }
         public static OneMinus<T0> CreateDefault() => new OneMinus<T0>();
-        public static OneMinus<T0> Create(NodeContext p0) => new OneMinus<T0>();
     }
     public class OneMinusOperator<T0> : OneMinus<T0>
     {
@@ -231,10 +229,8 @@ namespace _Fuse_Core_.Fuse.Math
     }
     public class OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0>
     {
-        public OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0> Update(global::Fuse.ShaderNode<T0> p0, global::Fuse.ShaderNode<T0> p1, out global::Fuse.ShaderNode<T0> p2) { p2 = Empty.Of<global::Fuse.ShaderNode<T0>>(); return this; }
         public static OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0> CreateDefault() => new OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0>();
         public static OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0> Create(NodeContext p0) => new OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0>();
-        public OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0> Update(T0 p0, global::Fuse.ShaderNode<float> p1, out global::Fuse.ShaderNode<T0> p2) { p2 = Empty.Of<global::Fuse.ShaderNode<T0>>(); return this; }
         public OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0> Update(global::Fuse.ShaderNode<T0> p0, global::Fuse.ShaderNode<float> p1, out global::Fuse.ShaderNode<T0> p2) { p2 = Empty.Of<global::Fuse.ShaderNode<T0>>(); return this; }
     }
     public class OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T0>
@@ -298,12 +294,6 @@ namespace _Fuse_Core_.Fuse.Value.Join
         public static JoinXPy Create(NodeContext p0) => new JoinXPy();
         public static JoinXPy CreateDefault() => new JoinXPy();
         public new JoinXPy Update(global::Fuse.ShaderNode<float> p0, global::Fuse.ShaderNode<float> p1, out global::Fuse.ShaderNode<Vector2> p2) { base.Update(p0, p1, out p2); return this; }
-    }
-    public class JoinXyPz
-    {
-        public JoinXyPz Update(global::Fuse.ShaderNode<Vector2> p0, global::Fuse.ShaderNode<float> p1, out global::Fuse.ShaderNode<Vector3> p2) { p2 = Empty.Of<global::Fuse.ShaderNode<Vector3>>(); return this; }
-        public static JoinXyPz CreateDefault() => new JoinXyPz();
-        public static JoinXyPz Create(NodeContext p0) => new JoinXyPz();
     }
     public class xPy_join_PeYE3v3zWVdQIHT8NnUYsj
     {
@@ -454,7 +444,6 @@ namespace _Fuse_Material_.Fuse.Material
     {
         public static TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<T0> CreateDefault() => new TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<T0>();
         public TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<T0> Update(global::Fuse.function.Delegate1In1Out<Vector2, T0> p0, global::Fuse.ShaderNode<float> p1, global::Fuse.ShaderNode<Vector3> p2, global::Fuse.ShaderNode<Vector3> p3, global::Fuse.ShaderNode<Vector3> p4, out global::Fuse.ShaderNode<T0> p5) { p5 = Empty.Of<global::Fuse.ShaderNode<T0>>(); return this; }
-        public TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<T0> Update(global::Fuse.function.Delegate1In1Out<Vector2, T0> p0, global::Fuse.ShaderNode<T0> p1, global::Fuse.ShaderNode<Vector3> p2, global::Fuse.ShaderNode<Vector3> p3, global::Fuse.ShaderNode<Vector3> p4, out global::Fuse.ShaderNode<T0> p5) { p5 = Empty.Of<global::Fuse.ShaderNode<T0>>(); return this; }
         public static TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<T0> Create(NodeContext p0) => new TriPlanar_CNgu5ElzJK9Pso9J6Q6yaR<T0>();
     }
 }

@@ -14,7 +14,7 @@ namespace Fuse
     }
     public class Not : ShaderNode<bool> { }
     public class GpuStruct { }
-    public interface ITextureInputProvider { Texture Texture { get; } }
+    public interface ITextureInputProvider { }
     public class TextureInput : ITextureInputProvider { public TextureInput() { } public TextureInput(Texture texture) { Texture = texture; } public Texture Texture { get; } }
     public class BufferInput<T> : compute.IBufferInput<T> { public BufferInput() { } public BufferInput(Buffer buffer) { Buffer = buffer; } public Buffer Buffer { get; } }
     public enum Reorder3DMode { XYZ, XZY, YXZ, YZX, ZXY, ZYX }

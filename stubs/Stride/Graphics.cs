@@ -9,7 +9,6 @@ namespace Stride.Graphics
     public enum PrimitiveType { Undefined, PointList, LineList, LineStrip, TriangleList, TriangleStrip }
     public enum PresentInterval { Immediate, One, Two, Default = One }
     public enum MultisampleCount { None = 1, X2 = 2, X4 = 4, X8 = 8 }
-    [System.Flags] public enum DepthStencilClearOptions { DepthBuffer = 1, Stencil = 2 }
     public enum FontStyle { Regular, Bold, Italic }
     public enum ImageFileType { Png }
 
@@ -30,12 +29,9 @@ namespace Stride.Graphics
     public class SamplerState : GraphicsResource { }
     public struct BlendStateDescription { }
     public class BlendState : GraphicsResource { }
-    public static class BlendStates { }
     public struct DepthStencilStateDescription { }
     public struct RasterizerStateDescription { }
     public class DepthStencilState : GraphicsResource { }
-    public class GraphicsDevice { }
-    public class SpriteFont { }
 }
 
 namespace Stride.Assets.Textures

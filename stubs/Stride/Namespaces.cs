@@ -3,13 +3,11 @@ namespace Stride.Animations { public static class NamespaceMarker { } }
 namespace Stride.Assets.Models { public static class NamespaceMarker { } }
 namespace Stride.Assets.Sprite { public static class NamespaceMarker { } }
 namespace Stride.Core.Annotations { public static class NamespaceMarker { } }
-namespace Stride.Core.Assets { public static class NamespaceMarker { } }
 namespace Stride.Core.Assets.CompilerCache { public static class NamespaceMarker { } }
 namespace Stride.Core.Collections { public static class NamespaceMarker { } }
 namespace Stride.Core.Diagnostics { public static class NamespaceMarker { } }
 namespace Stride.Core.IO { public static class NamespaceMarker { } }
 namespace Stride.Core.Reflection { public static class NamespaceMarker { } }
-namespace Stride.Core.Serialization { public static class NamespaceMarker { } }
 namespace Stride.Core.Serialization.Contents { public static class NamespaceMarker { } }
 namespace Stride.Games { public static class NamespaceMarker { } }
 namespace Stride.Graphics.Font { public static class NamespaceMarker { } }
@@ -20,7 +18,7 @@ namespace Stride.Particles { public static class NamespaceMarker { } }
 namespace Stride.Profiling { public static class NamespaceMarker { } }
 namespace Stride.Rendering.Background { public static class NamespaceMarker { } }
 namespace Stride.Rendering.Colors { public static class NamespaceMarker { } }
-namespace Stride.Rendering.Effects { public static class NamespaceMarker { } }
+namespace Stride.Rendering.ComputeEffect { public static class NamespaceMarker { } }
 namespace Stride.Rendering.Effects.ComputeEffects { public static class NamespaceMarker { } }
 namespace Stride.Rendering.Fonts.RichText { public static class NamespaceMarker { } }
 namespace Stride.Rendering.Materials.ComputeColors { public static class NamespaceMarker { } }

@@ -4,7 +4,6 @@ namespace Stride.Rendering
     public class Material { }
     public class Mesh { }
     public class Model { }
-    public class Effect { }
     public enum RenderGroup { Group0, Group1, Group2, Group3, Group4, Group5, Group6, Group7, Group8, Group9, Group10, Group11, Group12, Group13, Group14, Group15, Group16, Group17, Group18, Group19, Group20, Group21, Group22, Group23, Group24, Group25, Group26, Group27, Group28, Group29, Group30, Group31 }
     [System.Flags] public enum RenderGroupMask : uint { None = 0, Group0 = 1, Group1 = 2, Group2 = 4, Group3 = 8, Group4 = 16, Group5 = 32, Group6 = 64, Group7 = 128, All = 0xffffffff }
 }
@@ -12,12 +11,6 @@ namespace Stride.Rendering
 namespace Stride.Rendering.Compositing
 {
     public class MSAAResolver { public enum FilterTypes { Default, Box, Triangle, Tent, BSpline, Gaussian } }
-}
-
-namespace Stride.Rendering.ComputeEffect
-{
-    public class ShaderBase { }
-    public class ComputeEffectShader : ShaderBase { }
 }
 
 namespace Stride.Rendering.Images
@@ -69,9 +62,4 @@ namespace Stride.Rendering.Materials
     public class MaterialNormalMapFeature : IMaterialSurfaceFeature { }
     public class MaterialOcclusionMapFeature : IMaterialOcclusionFeature { }
     public class MaterialEmissiveMapFeature : IMaterialEmissiveFeature { }
-}
-
-namespace Stride.Shaders
-{
-    public class Sampler { }
 }

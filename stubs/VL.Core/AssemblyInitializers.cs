@@ -68,8 +68,6 @@ namespace VL.Core.CompilerServices
             FOrdered.Add(initializer);
         }
 
-        public IReadOnlyList<AssemblyInitializer> Initializers => FOrdered;
-
         /// <summary>Configures the host with every collected initializer not yet run for it, in collection order.</summary>
         public IReadOnlyList<AssemblyInitializer> ConfigureAll(AppHost appHost)
         {
@@ -114,11 +112,5 @@ namespace VL.Core.CompilerServices
     {
         None = 0,
         ImplicitConstructor = 1
-    }
-
-    /// <summary>Marks a value the compiler must not capture in a closure.</summary>
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
-    public sealed class DoNotCaptureAttribute : Attribute
-    {
     }
 }

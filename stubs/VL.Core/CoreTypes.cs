@@ -15,10 +15,6 @@ namespace VL.Core
         }
 
         public bool HasValue { get; }
-        public T Value => HasValue ? FValue : throw new InvalidOperationException("The optional value is missing.");
-        public T GetValueOrDefault(T fallback) => HasValue ? FValue : fallback;
-
-        public static implicit operator Optional<T>(T value) => new Optional<T>(value);
 
         public bool Equals(Optional<T> other) => HasValue == other.HasValue && (!HasValue || System.Collections.Generic.EqualityComparer<T>.Default.Equals(FValue, other.FValue));
         public override bool Equals(object obj) => obj is Optional<T> o && Equals(o);
@@ -29,7 +25,6 @@ namespace VL.Core
     /// <summary>The type with one value: "something happened" without data.</summary>
     public struct Unit : IEquatable<Unit>
     {
-        public static readonly Unit Default = default(Unit);
         public bool Equals(Unit other) => true;
         public override bool Equals(object obj) => obj is Unit;
         public override int GetHashCode() => 0;
@@ -68,7 +63,6 @@ namespace VL.Core
     /// <summary>The runtime the app runs in: the app host current on this thread.</summary>
     public static class Runtime
     {
-        public static AppHost AppHost => AppHost.Current;
     }
 
     /// <summary>What a single instance does with its value when the app stops.</summary>
@@ -96,9 +90,6 @@ namespace VL.Core
     /// <summary>Describes an imported enum type to the runtime.</summary>
     public sealed class EnumInfo
     {
-        public EnumInfo(Type enumType) { EnumType = enumType; }
-        public Type EnumType { get; }
-        public string[] Names => Enum.GetNames(EnumType);
     }
 
     /// <summary>
@@ -108,18 +99,6 @@ namespace VL.Core
     {
         /// <summary>The implementation for the factory type, or null when the document chose none.</summary>
         public abstract Type GetImplementationOrNull(Type interfaceType);
-
-        /// <summary>The implementation for the factory type; throws when none was chosen.</summary>
-        public Type GetImplementation(Type interfaceType)
-            => GetImplementationOrNull(interfaceType) ?? throw new InvalidOperationException($"No implementation of {interfaceType.FullName} in {GetType().Name}.");
-
-        /// <summary>The provider instance of a generated provider type (one per type).</summary>
-        public static TProvider Get<TProvider>() where TProvider : AdaptiveImplementationProviderBase, new() => Instance<TProvider>.Value;
-
-        static class Instance<TProvider> where TProvider : AdaptiveImplementationProviderBase, new()
-        {
-            public static readonly TProvider Value = new TProvider();
-        }
     }
 }
 
@@ -128,7 +107,6 @@ namespace VL.Core.Reactive
     /// <summary>A channel between the patch and the outside world carrying values of T.</summary>
     public interface IO<T>
     {
-        T Value { get; set; }
     }
 
     public static class ReactiveUtils

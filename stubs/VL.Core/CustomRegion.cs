@@ -56,12 +56,6 @@ namespace VL.AppServices.CompilerServices.CustomRegion
                 DisposePatch();
         }
 
-        public IReadOnlyList<object> Inputs => FInputValues;
-        public IReadOnlyList<object> IncomingLinks => FIncomingLinkValues;
-        public IReadOnlyList<Type> InputTypes => FInputs.Select(i => i.Type).ToArray();
-        public IReadOnlyList<Type> OutputTypes => FOutputs.Select(o => o.Type).ToArray();
-        public object State => FState;
-
         /// <summary>The outputs of the last run; before any run, those the patch was created with.</summary>
         public Spread<object> OutputValues
         {
@@ -126,9 +120,5 @@ namespace VL.Core.PublicAPI
     /// <summary>What a region node sees of its region: the values going in, a way to run the patch, the values coming out.</summary>
     public interface ICustomRegion
     {
-        IReadOnlyList<object> Inputs { get; }
-        IReadOnlyList<object> IncomingLinks { get; }
-        VL.Lib.Collections.Spread<object> OutputValues { get; }
-        void Update();
     }
 }

@@ -100,8 +100,6 @@ namespace VL.AppServices.CompilerServices.Intrinsics
             FStates = states ?? Spread<object>.Empty;
         }
 
-        public Spread<object> States => FStates;
-
         public Iterator GetIterator(NodeContext context) => new Iterator(this, context);
 
         public void Dispose()

@@ -14,8 +14,6 @@ namespace VL.Core
     /// <summary>A node created at run time: its input and output pins.</summary>
     public interface IVLNode : IVLObject, IDisposable
     {
-        string Name { get; }
-        string Category { get; }
         IReadOnlyList<IVLPin> Inputs { get; }
         IReadOnlyList<IVLPin> Outputs { get; }
         void Update();
@@ -137,16 +135,6 @@ namespace VL.Core
         static readonly Dictionary<string, Func<NodeContext, IVLNode>> FFactories = new Dictionary<string, Func<NodeContext, IVLNode>>();
 
         static string Key(string category, string name) => category + "\n" + name;
-
-        public static void Register(string category, string name, Func<NodeContext, IVLNode> factory)
-        {
-            lock (FFactories)
-                FFactories[Key(category, name)] = factory;
-        }
-
-        /// <summary>Registers a node computing its outputs from its inputs.</summary>
-        public static void Register(string category, string name, Func<IReadOnlyList<object>, object[]> update)
-            => Register(category, name, context => new VLNode(context, name, category, update));
 
         /// <summary>The registered node, or one whose pins only keep what is written to them.</summary>
         public static IVLNode Create(NodeContext context, string name, string category)

@@ -78,7 +78,6 @@ namespace VL.Core
         protected virtual object __ReadProperty__(string key) => null;
         protected virtual IVLObject __With__(IReadOnlyDictionary<string, object> values) => (IVLObject)this;
 
-        public object ReadProperty(string key) => __ReadProperty__(key);
         public IVLObject With(IReadOnlyDictionary<string, object> values) => __With__(values);
     }
 

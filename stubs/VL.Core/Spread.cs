@@ -16,7 +16,6 @@ namespace VL.Lib.Collections
         internal Spread(T[] items) { FItems = items; }
 
         public int Count => FItems.Length;
-        public bool IsEmpty => FItems.Length == 0;
         public T this[int index] => FItems[index];
 
         public IEnumerator<T> GetEnumerator() => ((IEnumerable<T>)FItems).GetEnumerator();
@@ -48,7 +47,6 @@ namespace VL.Core.Utils
     {
         /// <summary>A builder whose Commit gives back the original spread when the same items were added.</summary>
         public static SpreadBuilder<T> GetBuilder<T>(Spread<T> original, int capacity) => new SpreadBuilder<T>(original, capacity);
-        public static SpreadBuilder<T> GetBuilder<T>(Spread<T> original, T _) => new SpreadBuilder<T>(original, 0);
 
         public sealed class SpreadBuilder<T>
         {
@@ -62,9 +60,7 @@ namespace VL.Core.Utils
                 FItems = new List<T>(Math.Max(0, capacity));
             }
 
-            public int Count => FItems.Count;
             public void Add(T item) => FItems.Add(item);
-            public void AddRange(IEnumerable<T> items) => FItems.AddRange(items);
             public void Clear() => FItems.Clear();
 
             public Spread<T> Commit()
@@ -74,8 +70,6 @@ namespace VL.Core.Utils
                     return FOriginal;
                 return FItems.Count == 0 ? Spread<T>.Empty : new Spread<T>(FItems.ToArray());
             }
-
-            public Spread<T> ToSpread() => Commit();
         }
     }
 }

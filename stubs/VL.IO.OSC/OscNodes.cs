@@ -338,10 +338,6 @@ namespace _VL_IO_OSC_.IO.OSC
             return this;
         }
 
-        /// <summary>Sends one message made of an address and values (numbers, strings, bools, lists and vectors are flattened into arguments).</summary>
-        public OSCClient_C Send(string remoteHost, int port, string address, params object[] values)
-            => Update(remoteHost, port, new[] { new OSCMessage_R(address, values.SelectMany(OscPacket.Flatten)) }, false, true);
-
         public void Dispose()
         {
             FUdp?.Close();

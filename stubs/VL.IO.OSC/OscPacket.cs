@@ -76,32 +76,6 @@ namespace _VL_IO_OSC_.IO.OSC
             }
         }
 
-        /// <summary>The arguments a value stands for: lists are taken item by item, vectors and colors field by field.</summary>
-        public static IEnumerable<object> Flatten(object value)
-        {
-            if (value == null || value is string || value is byte[] || value.GetType().IsPrimitive)
-            {
-                yield return value;
-                yield break;
-            }
-            if (value is global::System.Collections.IEnumerable items)
-            {
-                foreach (var item in items)
-                    foreach (var a in Flatten(item))
-                        yield return a;
-                yield break;
-            }
-            var type = value.GetType();
-            if (type.IsValueType)
-            {
-                foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Instance).OrderBy(f => f.MetadataToken))
-                    foreach (var a in Flatten(field.GetValue(value)))
-                        yield return a;
-                yield break;
-            }
-            throw new ArgumentException("OSC cannot carry a " + type.Name);
-        }
-
         // ---- writing ----
 
         public static byte[] Encode(OSCMessage_R message)

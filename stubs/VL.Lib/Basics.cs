@@ -4,7 +4,5 @@ namespace VL.Lib.Basics.Imaging
     /// <summary>An image in memory: its size in pixels.</summary>
     public interface IImage
     {
-        int Width { get; }
-        int Height { get; }
     }
 }

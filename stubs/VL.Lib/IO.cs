@@ -16,7 +16,6 @@ namespace VL.Lib.IO
         public static readonly Path Default = new Path("");
 
         public static implicit operator string(Path path) => path?.FPath;
-        public static explicit operator Path(string path) => new Path(path);
 
         /// <summary>True when the path is empty.</summary>
         public bool IsEmpty => FPath.Length == 0;
@@ -24,57 +23,8 @@ namespace VL.Lib.IO
         /// <summary>The path with the platform's separator, for handing to System.IO.</summary>
         public string ToNativePath() => FPath.Replace('\\', System.IO.Path.DirectorySeparatorChar).Replace('/', System.IO.Path.DirectorySeparatorChar);
 
-        /// <summary>True for a path ending in a separator or naming an existing directory.</summary>
-        public bool IsDirectory => FPath.Length > 0 && (FSeparators.Contains(FPath[FPath.Length - 1]) || System.IO.Directory.Exists(ToNativePath()));
-        public bool IsFile => System.IO.File.Exists(ToNativePath());
-        public bool Exists => IsFile || System.IO.Directory.Exists(ToNativePath());
-
-        /// <summary>True for a path starting at a drive or a root separator.</summary>
-        public bool IsRooted => FPath.Length > 0 && (FSeparators.Contains(FPath[0]) || (FPath.Length > 1 && FPath[1] == ':'));
-
         /// <summary>The part after the last separator ("" for a path ending in a separator).</summary>
         public string Filename => FPath.Substring(FPath.LastIndexOfAny(FSeparators) + 1);
-
-        /// <summary>The file name without its extension.</summary>
-        public string FilenameWithoutExtension
-        {
-            get
-            {
-                var name = Filename;
-                var dot = name.LastIndexOf('.');
-                return dot <= 0 ? name : name.Substring(0, dot);
-            }
-        }
-
-        /// <summary>The extension of the file name with its dot, or "".</summary>
-        public string Extension
-        {
-            get
-            {
-                var name = Filename;
-                var dot = name.LastIndexOf('.');
-                return dot <= 0 ? "" : name.Substring(dot);
-            }
-        }
-
-        /// <summary>The part before the last separator, separator included, as written.</summary>
-        public Path Directory
-        {
-            get
-            {
-                var i = FPath.LastIndexOfAny(FSeparators);
-                return i < 0 ? Default : new Path(FPath.Substring(0, i + 1));
-            }
-        }
-
-        /// <summary>This path followed by a name, with one backslash between them unless one is already there.</summary>
-        public Path Combine(string name)
-        {
-            if (FPath.Length == 0) return new Path(name);
-            if (string.IsNullOrEmpty(name)) return this;
-            var needsSeparator = !FSeparators.Contains(FPath[FPath.Length - 1]) && !FSeparators.Contains(name[0]);
-            return new Path(FPath + (needsSeparator ? "\\" : "") + name);
-        }
 
         public bool Equals(Path other) => other != null && string.Equals(FPath, other.FPath, StringComparison.Ordinal);
         public override bool Equals(object obj) => obj is Path p && Equals(p);
@@ -106,7 +56,6 @@ namespace VL.Lib.IO
     /// <summary>A file the app reads, by its path.</summary>
     public sealed class FileResource
     {
-        public FileResource(Path path) { Path = path ?? VL.Lib.IO.Path.Default; }
         public Path Path { get; }
         public override string ToString() => Path.ToString();
     }
@@ -122,7 +71,5 @@ namespace VL.Lib.IO
     /// <summary>A keyboard: the keys pressed as last seen by the window that owns it.</summary>
     public interface IKeyboard
     {
-        bool IsKeyPressed(System.Windows.Forms.Keys key);
-        System.Windows.Forms.Keys Modifiers { get; }
     }
 }

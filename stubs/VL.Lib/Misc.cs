@@ -6,7 +6,6 @@ namespace VL.Lib.Basics.Resources
     {
         public Bang(bool value) { Value = value; }
         public bool Value { get; }
-        public static implicit operator bool(Bang bang) => bang.Value;
         public override string ToString() => Value ? "Bang" : "";
     }
 

@@ -312,8 +312,6 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 
         public static implicit operator FillPaint(Fill_UsNlhFP5Z8VOaaHSrZXiyC value) => value?.FNode;
         public static implicit operator Fill_UsNlhFP5Z8VOaaHSrZXiyC(FillPaint value) => value == null ? null : value.Twin ?? (value.Twin = new Fill_UsNlhFP5Z8VOaaHSrZXiyC(value));
-
-        public Fill_UsNlhFP5Z8VOaaHSrZXiyC Update(SkiaPaint_R input, Color4 color, SKShader shader, out SkiaPaint_R output) { FNode.Update(input, color, shader, out output); return this; }
     }
 
     /// <summary>Sets stroke colour, width, join, cap and miter on a copy of the paint it is given.</summary>
@@ -404,12 +402,6 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 
         public static implicit operator DropShadow(DropShadow_JPSDFyhw2edQJMfB46nSz2 value) => value?.FNode;
         public static implicit operator DropShadow_JPSDFyhw2edQJMfB46nSz2(DropShadow value) => value == null ? null : value.Twin ?? (value.Twin = new DropShadow_JPSDFyhw2edQJMfB46nSz2(value));
-
-        public DropShadow_JPSDFyhw2edQJMfB46nSz2 Update(SkiaPaint_R input, Vector2 offset, Vector2 sigma, Color4 color, SKDropShadowImageFilterShadowMode mode, out SkiaPaint_R output)
-        {
-            FNode.Update(input, offset, sigma, color, mode, out output);
-            return this;
-        }
     }
 }
 

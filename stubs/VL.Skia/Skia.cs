@@ -28,8 +28,6 @@ namespace VL.Skia
 
         sealed class IdleKeyboard : IKeyboard
         {
-            public bool IsKeyPressed(Keys key) => false;
-            public Keys Modifiers => Keys.None;
         }
     }
 

@@ -207,7 +207,6 @@ namespace _VL_Stride_Engine_.Stride
         readonly global::Stride.Engine.SceneInstance FScene = new global::Stride.Engine.SceneInstance();
         public RootScene_GcBzJdp7uHFN7DqiDqkHlb Update(IEnumerable<global::Stride.Engine.Entity> p0, Spread<global::Stride.Engine.Scene> p1, bool p2, out global::Stride.Engine.SceneInstance p3) { Empty.Fill(FScene.RootScene.Entities, p0); Empty.Fill(FScene.RootScene.Children, p1); p3 = FScene; return this; }
         public static RootScene_GcBzJdp7uHFN7DqiDqkHlb CreateDefault() => new RootScene_GcBzJdp7uHFN7DqiDqkHlb();
-        public static RootScene_GcBzJdp7uHFN7DqiDqkHlb Create(NodeContext p0) => new RootScene_GcBzJdp7uHFN7DqiDqkHlb();
     }
     public class RootScene : RootScene_GcBzJdp7uHFN7DqiDqkHlb
     {
@@ -595,7 +594,6 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Mixer
         public static Blend_AFu86hoz4AgPNxFpUGXY6q Create(NodeContext p0) => new Blend_AFu86hoz4AgPNxFpUGXY6q();
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetInput(global::Stride.Graphics.Texture p0, object p1, global::Stride.Graphics.Texture p2, object p3, global::VL.Stride.Shaders.ShaderFX.BlendOperator p4) { FInput = p0 ?? p2; return this; }
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetFader(global::VL.Stride.Shaders.ShaderFX.SetVar<float> p0) => this;
-        public Blend_AFu86hoz4AgPNxFpUGXY6q SetFader(global::Fuse.ShaderNode<float> p0) => this;
         public Blend_AFu86hoz4AgPNxFpUGXY6q GetOutput(out global::Stride.Graphics.Texture p0) { p0 = FSize.X > 0 && FSize.Y > 0 ? FOutput = Empty.Sized(FOutput, FSize, FInput?.Format ?? global::Stride.Graphics.PixelFormat.R8G8B8A8_UNorm_SRgb) : FInput ?? Empty.Of<global::Stride.Graphics.Texture>(); return this; }
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetOutputSize(Int2 p0) { FSize = p0; return this; }
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetApply(bool p0) => this;

@@ -34,9 +34,7 @@ namespace VL.Stride.TextureFX
 namespace VL.Stride.Rendering
 {
     public enum DrawerRenderStage { Opaque, Transparent }
-    public class GraphicsOutput { }
     public class RenderingContext { }
-    public class RenderSystemVL { }
 }
 
 namespace VL.Stride.Rendering.Lights
@@ -65,7 +63,6 @@ namespace VL.Stride.Rendering.Models
 
 namespace VL.Stride.Graphics
 {
-    public class Buffer { }
     public class ShaderTools { }
 }
 

@@ -9,6 +9,10 @@ using VL.App.WindowsForms;
 using VL.Core.CompilerServices;
 using Xunit;
 
+// The program, the host's window and the font list share process-wide state (environment, Windows Forms, fontconfig):
+// the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AuRe4M3DMCreator.Tests
 {
     // The program's start: the initializer and node lookup that the assembly registers.
@@ -29,24 +33,14 @@ namespace AuRe4M3DMCreator.Tests
         [Fact]
         public void ApplicationRunsFramesThroughTheHostAsProgramMainStartsIt()
         {
-            var home = Path.Combine(Path.GetTempPath(), "au3d-" + Guid.NewGuid().ToString("N"));
-            var oldHome = Environment.GetEnvironmentVariable("HOME");
-            Environment.SetEnvironmentVariable("HOME", home);
-            Environment.SetEnvironmentVariable("VL_HOST_FRAMES", "5");
-            try
+            // TemporaryRoot also clears VL_HOST_FRAMES when it ends.
+            using (new TemporaryRoot())
+            using (var host = new WindowsFormsAppHost(c => PersistedApplication.Create(c), s => ((PersistedApplication)s).Update()))
             {
-                using (var host = new WindowsFormsAppHost(c => PersistedApplication.Create(c), s => ((PersistedApplication)s).Update()))
-                {
-                    host.UseHighPrecisionTimer = true;
-                    host.Run();
-                    Assert.Equal(5, host.Frames);
-                }
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("VL_HOST_FRAMES", null);
-                Environment.SetEnvironmentVariable("HOME", oldHome);
-                if (Directory.Exists(home)) Directory.Delete(home, true);
+                Environment.SetEnvironmentVariable("VL_HOST_FRAMES", "5");
+                host.UseHighPrecisionTimer = true;
+                host.Run();
+                Assert.Equal(5, host.Frames);
             }
         }
     }

@@ -65,17 +65,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             projectManagerState.Manager = projectManagerState.Manager.Update(PaternsCopyOn ? 1 : 0, Modelscopyon ? 1 : 0, MatCopyOn ? 1 : 0, RigidCopyon ? 1 : 0, GloballSavDir, ProjectName, NewProjectFilename, SaveGlobalBroject, GlobalParameters, LoadGlobalProject || ReloadGlobalProject || onopen, CopierControls, out _, out projectmanagertuppleout, out ProjectManagerReaded);
             __region_G476OzqLyItN5siiRRDaLV = projectManagerState;
 
-            __p_H8ZnExFQPT9MogWdHm59wF = __p_H8ZnExFQPT9MogWdHm59wF.Update(projectmanagertuppleout, out ObjNames, out FontStringToSave, out DTexts, out OSCIP, out ISIP, out STIP, out var rsPort, out var isPort, out var stPort, out var rsActive, out var isActive, out var stActive, out _, out _, out ObjectsCount, out LightsCount, out var selectedBangs, out SkySavedValues, out var texturesIndex, out var geometryIndex, out var lightsSelectedBangs);
+            // The objects' values of the project go to the objects panel, which takes them when the
+            // project file was read (a load, a refresh) and on the panels' refresh.
+            __p_H8ZnExFQPT9MogWdHm59wF = __p_H8ZnExFQPT9MogWdHm59wF.Update(projectmanagertuppleout, out var savedObjNames, out var savedFonts, out var savedTexts, out OSCIP, out ISIP, out STIP, out var rsPort, out var isPort, out var stPort, out var rsActive, out var isActive, out var stActive, out _, out _, out var savedCount, out var savedLightCount, out var selectedBangs, out SkySavedValues, out var texturesIndex, out var geometryIndex, out var lightsSelectedBangs);
             int.TryParse(rsPort, out RSPort);
             int.TryParse(isPort, out ISPort);
             int.TryParse(stPort, out STPort);
             bool.TryParse(rsActive, out ActivateRSP);
             bool.TryParse(isActive, out ActivateISP);
             bool.TryParse(stActive, out ActivateSTP);
-            Selected_bangs = ToInts(selectedBangs);
-            LiveTextureIndex = ToInts(texturesIndex);
-            LiveGeomIndex = ToInts(geometryIndex);
-            LightsSelected_bangs = ToInts(lightsSelectedBangs);
 
             // ---- J4-J7: OSC inputs ----
             // Interactive source: camera poses and near planes.
@@ -98,7 +96,19 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             // ---- the panels (RadioGroup NONE|CAMS|SCENE|OBJ) ----
             __p_HAC0chAzafbLNk3q2oSgVu = __p_HAC0chAzafbLNk3q2oSgVu.Update(GlobalUIBounds, UIselector == 1, InternalRefreshdelay, CamsTextures, ProjectName, out ShowCamsHelpers, out _, out CamLiveParams, out _, out CamsLiveOutputs, out SavedCams, out SavedRendering);
             __p_CoQoZp4rCtTPkO2nawaiTu = __p_CoQoZp4rCtTPkO2nawaiTu.Update(GlobalUIBounds, UIselector == 2, GradientColors, ProjectName, SytemPath, projectpath, InternalRefreshdelay, ProjectManagerReaded, SkySavedValues, projectmanagertuppleout, out WallsParameters, out SaveWalls, out SkyLiveValues, out SkySaveBang, out ImportersPaths, out ImportersBangs, out ModelImporterValues, out NewTextureName, out NewProjectFilename, out ProjectCopierParams, out CopierControls, out PBRout, out PrevOnModel, out SavedWalls, out StringValues);
-            __p_DDIhwRTTGmFPyl6hNZdLtY = __p_DDIhwRTTGmFPyl6hNZdLtY.Update(GlobalUIBounds, UIselector == 3, GradientColors, ProjectName, InternalRefreshdelay, projectmanagertuppleout, ObjectsCount, LightsCount, Selected_bangs, LightsSelected_bangs, DTexts, LiveGeomIndex, LiveTextureIndex, FontStringToSave, ObjNames, out ObjectGlobalOutput, out FxSpreadTuple, out FxSpreadGlobalLive, out ActualPaterns, out LightGlobalOutput, out ALightdctualPaterns, out SelectedTep, out SpepCount, out SelectedObject, out SelectedLight, out SelectedLightStep, out SaveObjectPatern, out SaveLightPatern, out ObjectPaternSaved, out LightPaternSaved, out SelectedFontName, out LightShowHelpers);
+            __p_DDIhwRTTGmFPyl6hNZdLtY = __p_DDIhwRTTGmFPyl6hNZdLtY.Update(GlobalUIBounds, UIselector == 3, GradientColors, ProjectName, InternalRefreshdelay || ProjectManagerReaded, projectmanagertuppleout, savedCount, savedLightCount, ToInts(selectedBangs), ToInts(lightsSelectedBangs), savedTexts, ToInts(geometryIndex), ToInts(texturesIndex), savedFonts, savedObjNames, out ObjectGlobalOutput, out FxSpreadTuple, out FxSpreadGlobalLive, out ActualPaterns, out LightGlobalOutput, out ALightdctualPaterns, out SelectedTep, out SpepCount, out SelectedObject, out SelectedLight, out SelectedLightStep, out SaveObjectPatern, out SaveLightPatern, out ObjectPaternSaved, out LightPaternSaved, out SelectedFontName, out LightShowHelpers);
+            // J16/J2: from then on the panel's objects and lights (ADD/REMOVE, type, texture, text,
+            // font, bang) are the live ones: they drive the scene and SAVE writes them.
+            var objectsPanel = __p_DDIhwRTTGmFPyl6hNZdLtY;
+            ObjectsCount = objectsPanel.Count;
+            LightsCount = objectsPanel.LightCount;
+            Selected_bangs = objectsPanel.Selected_bangs;
+            LightsSelected_bangs = objectsPanel.LightsSelected_bangs;
+            DTexts = objectsPanel.DTexts;
+            FontStringToSave = objectsPanel.FontSavedNames;
+            ObjNames = objectsPanel.ObjNames;
+            LiveGeomIndex = objectsPanel.LiveGeomIndex;
+            LiveTextureIndex = objectsPanel.LiveTextureIndex;
             EditModeOFf = UIselector != 3;
             // J3: the "Include to new project" toggles of the project lists.
             PaternsCopyOn = ProjectCopierParams.ValueOrDefault(0);
