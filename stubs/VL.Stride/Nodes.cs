@@ -407,7 +407,12 @@ namespace _VL_Stride_Engine_.Stride.Models
 
 namespace _VL_Stride_Engine_.Stride.Rendering
 {
-    public class AdditionalSceneTexture_C { }
+    public class AdditionalSceneTexture_C : IAdditionalSceneRenderer_I
+    {
+        readonly global::Stride.Graphics.Texture FTexture = new global::Stride.Graphics.Texture();
+        public static AdditionalSceneTexture_C Create(NodeContext p0) => new AdditionalSceneTexture_C();
+        public AdditionalSceneTexture_C Update(global::Stride.Rendering.Images.PostProcessingEffects p0, out IAdditionalSceneRenderer_I p1, out global::Stride.Graphics.Texture p2) { p1 = this; p2 = FTexture; return this; }
+    }
     public class AdditionalSceneWindow_C { }
     public interface IAdditionalSceneRenderer_I { }
     public class PostFX_C
@@ -472,7 +477,11 @@ namespace _VL_Stride_Graphics_.Stride.Textures.Utils
 
 namespace _VL_Stride_Graphics_Windows_.Stride.Textures.Spout
 {
-    public class SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ { }
+    public class SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ
+    {
+        public static SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ Create(NodeContext p0) => new SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ();
+        public SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ Update(global::Stride.Graphics.Texture p0, string p1, out string p2) { p2 = p1 ?? ""; return this; }
+    }
 }
 
 namespace _VL_Stride_Rendering_.Stride.Models

@@ -131,5 +131,27 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(new[] { new Vector3(1, 2, 3), new Vector3(-4, 5.5f, 0) }, app.ISCamPoses);
             Assert.Equal(new[] { 0.1f, 0.2f }, app.ISCamnear);
         }
+
+        // J8: the cameras panel starts with one camera; its shared texture name goes to /AuRe43DSharedTextures on the project's RS
+        // address, port 4496, once the project naming that address was read, and again whenever the list changes. (The panel's
+        // reload may drop the camera: then the last list announced is the empty one.)
+        [Fact]
+        public void TheCamerasSharedTextureNamesAreAnnouncedOnTheSharedTexturesAddress()
+        {
+            byte[] Announced(int cameras) => Padded("/AuRe43DSharedTextures").Concat(Padded("," + new string('s', cameras)))
+                .Concat(Enumerable.Range(0, cameras).SelectMany(i => Padded("DefaultCam" + i))).ToArray();
+            WriteDefaultProject("127.0.0.1", "", "", "0", "0", "0", "False", "False", "False", "", "False");
+            using (var listener = new UdpClient(new IPEndPoint(IPAddress.Loopback, PersistedApplication.Port)))
+            {
+                var app = Run(a => a.CamsTextures.Count == 1);
+                var from = new IPEndPoint(IPAddress.Any, 0);
+                listener.Client.ReceiveTimeout = 2000;
+                var packets = new List<byte[]> { listener.Receive(ref from) };
+                while (listener.Available > 0)
+                    packets.Add(listener.Receive(ref from));
+                Assert.Equal(Announced(1), packets.First());
+                Assert.Equal(Announced(app.CamsTextures.Count), packets.Last());
+            }
+        }
     }
 }

@@ -90,8 +90,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             // J5: each object and light reacts to the bang it selected, with that track's envelope.
             ProcessBangs(Selected_bangs, Aure4RSOBJ, beatBangs, beatImpulses, beatTimes, out ProcessedOBJBangs, out ProcessedOBJAdsr, out ProcessedObjFilterTime);
             ProcessBangs(LightsSelected_bangs, Aure4RSLIGHT, beatBangs, beatImpulses, beatTimes, out ProcessedLIGHTBangs, out ProcessedLightAdsr, out ProcessedLightFilterTime);
-            // J8: the shared texture names go out on the OSC client.
-            __p_STA0sAV0pMSNyBVawLetmr = __p_STA0sAV0pMSNyBVawLetmr.Update(OSCIP, Port, Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R>.Empty, false, false);
 
             // ---- the panels (RadioGroup NONE|CAMS|SCENE|OBJ) ----
             __p_HAC0chAzafbLNk3q2oSgVu = __p_HAC0chAzafbLNk3q2oSgVu.Update(GlobalUIBounds, UIselector == 1, InternalRefreshdelay, CamsTextures, ProjectName, out ShowCamsHelpers, out _, out CamLiveParams, out _, out CamsLiveOutputs, out SavedCams, out SavedRendering);
@@ -247,12 +245,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             var cameraLoop = __loop_BAEkJSfLgAyLWsenGV25dD ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
             var cameraIterator = cameraLoop.GetIterator(context);
             var cameraCount = CamLiveParams?.Item1?.Count ?? 0;
+            var cameraRenderers = new List<StrideScene.Rendering.IAdditionalSceneRenderer_I>();
+            var cameraTextures = new List<Stride.Graphics.Texture>();
+            var sharedNames = new List<string>();
             for (int i = 0; i < cameraCount; i++)
             {
                 if (!cameraIterator.MoveNext<PostEffectsHolder>(out var effects))
                 {
                     cameraIterator.Add(effects = new PostEffectsHolder());
                     effects.PostFX = StrideScene.Rendering.PostFX_C.Create(Child("UvFCvSD2fkOOkZhtDC6hc8"));
+                    effects.AdditionalSceneTexture = StrideScene.Rendering.AdditionalSceneTexture_C.Create(Child("A1xgccPXyDPMNcMYib0gs6"));
+                    effects.SpoutSender = _VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SpoutSender_GyYmjQ1jJAzLvYrhfgN7iZ.Create(Child("CEp4lRz190WOlHhvLGhoG9"));
                     effects.LightShafts = VL.AppServices.CompilationHelper.CreateNodeById(Child("COS8yF1Fx3mMRfvPur56C8"), "LightShafts", "Stride.Rendering.Advanced.Compositing");
                     effects.AmbientOcclusion = VL.AppServices.CompilationHelper.CreateNodeById(Child("TeDLQ9rtGhNPaUiWJnwLdn"), "AmbientOcclusion", "Stride.Rendering.PostFX");
                     effects.LocalReflections = VL.AppServices.CompilationHelper.CreateNodeById(Child("OlUoBbH61IHLwDK9bJBDRL"), "LocalReflections", "Stride.Rendering.PostFX");
@@ -278,16 +281,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
                 effects.FxaaEffect.Update();
                 effects.LightShafts.Update();
                 effects.MsaaResolver.Update();
-                effects.PostFX = effects.PostFX.Update(out _);
+                effects.PostFX = effects.PostFX.Update(out var cameraEffects);
+                // Each camera renders with its post effects into a texture shared under its own name.
+                effects.AdditionalSceneTexture = effects.AdditionalSceneTexture.Update(cameraEffects, out var cameraRenderer, out var cameraTexture);
+                effects.SpoutSender = effects.SpoutSender.Update(cameraTexture, ProjectName + "Cam" + i, out var sharedName);
                 cameraIterator.Update(effects);
+                cameraRenderers.Add(cameraRenderer);
+                cameraTextures.Add(cameraTexture);
+                sharedNames.Add(sharedName);
             }
             __loop_BAEkJSfLgAyLWsenGV25dD = cameraIterator.Commit();
+            __cp_L2Uqa9dy76xO75nLUQMtt1 = cameraRenderers.ToSpread();
+            CamsTextures = __cp_DoSHjOPK4eHMb0yF9HqJXg = cameraTextures.ToSpread();
+            // J8: the shared texture names go out on the OSC client to the project's RS address when they change and
+            // when the project file (which names that address) was read.
+            var sharedNamesChanged = !sharedNames.SequenceEqual(__cp_DvPwhicANV5QDSAtcHn9RM);
+            __cp_DvPwhicANV5QDSAtcHn9RM = sharedNames.ToSpread();
+            __p_STA0sAV0pMSNyBVawLetmr = __p_STA0sAV0pMSNyBVawLetmr.Update(OSCIP, Port, Spread.Create(new Osc.OSCMessage_R(SharedTexturesAddress, __cp_DvPwhicANV5QDSAtcHn9RM)), false, sharedNamesChanged || ProjectManagerReaded);
 
             __p_CQpgs6quoPZPb9UUhRfxtr = __p_CQpgs6quoPZPb9UUhRfxtr.SetEntities(objectEntities.ToSpread()).Update(out var objectsGroup);
             __p_OC5cieeAqENQF2Q97gkHzj = __p_OC5cieeAqENQF2Q97gkHzj.SetEntities(Spread.Create(wallsEntity)).Update(out var wallsGroup);
             __p_TYBbgLv2RGpLMpZejXBazT = __p_TYBbgLv2RGpLMpZejXBazT.SetEntities(Spread.Create(lightsEntity)).Update(out var lightsGroup);
             __p_R10LnuThLBxPg63VM96K5A = __p_R10LnuThLBxPg63VM96K5A.Update(Spread.Create(objectsGroup, wallsGroup, lightsGroup), ChildScenes, true, out var sceneInstance);
-            __p_LlgY2jMnu5WPvWJKhbBSeo = __p_LlgY2jMnu5WPvWJKhbBSeo.Update(sceneInstance, null, true, null, SceneClearColor, true, postFX, true, RenderGroupMask, null, false, "", Spread<StrideScene.Rendering.IAdditionalSceneRenderer_I>.Empty, !IsRenderingPaused, out _);
+            __p_LlgY2jMnu5WPvWJKhbBSeo = __p_LlgY2jMnu5WPvWJKhbBSeo.Update(sceneInstance, null, true, null, SceneClearColor, true, postFX, true, RenderGroupMask, null, false, "", __cp_L2Uqa9dy76xO75nLUQMtt1, !IsRenderingPaused, out _);
 
             // ---- J2: what SAVE writes (the layout AUProjectReader reads back) ----
             GlobalParameters = new GlobalTuple(

@@ -1,0 +1,191 @@
+using System;
+using System.IO;
+using System.Linq;
+using _AuRe4M3DMCreatorM1_5_3_.Main;
+using Stride.Core.Mathematics;
+using VL.Core;
+using VL.Lib.Collections;
+using Xunit;
+using Operations = _AuRe4M3DMCreatorM1_5_3_.Main.Operations._Operations_;
+using StyleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R;
+using LightSpreads = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>;
+using Step = System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>;
+
+namespace AuRe4M3DMCreator.Tests
+{
+    // The project's own classes written for this build, each driven as its caller in the program drives it.
+    public class OwnClassTests : IDisposable
+    {
+        readonly string FDir = Path.Combine(Path.GetTempPath(), "au3d-" + Guid.NewGuid().ToString("N"));
+
+        public OwnClassTests() => Directory.CreateDirectory(FDir);
+        public void Dispose() => Directory.Delete(FDir, true);
+
+        static readonly StyleRule Style = new StyleRule();
+
+        // One light step; on/off flags are whole numbers, as the toggles give them back.
+        static Step StepOf(float x) => Tuple.Create(new Vector3(x, 0, 0), new Vector3(0, x, 0), new Vector3(0, 0, x), new Vector3(1, 0, 1), x / 10, 1 - x / 10, new Vector2(x, 2));
+
+        static LightSpreads Light(params float[] xs)
+        {
+            TupleCons_O54KyjBcVXVNvI8KcQy40z.Create(NodeContext.CurrentRoot).Update(xs.Select(StepOf).ToSpread(), out var light);
+            return light;
+        }
+
+        // TextureSelector: <Stringpath>\<Project>\Material\<Map> is listed per map and each output holds the file at the index.
+        [Fact]
+        public void PbrReaderPicksTheFileAtTheIndexInEveryMapFolder()
+        {
+            foreach (var file in new[] { "Albedo\\a.png", "Albedo\\b.png", "Normal\\a_n.png", "Normal\\b_n.png" })
+            {
+                var path = Path.Combine(FDir, "Show", "Material", file.Replace('\\', Path.DirectorySeparatorChar));
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                File.WriteAllText(path, file);
+            }
+            var reader = pbrDirectoryReader_C.Create(NodeContext.CurrentRoot);
+            reader.Update(true, "Show", FDir, 1, out var color, out var roughness, out var height, out var normal, out var diffuse, out var metal, out var emissive, out var occlusion);
+            Assert.Equal(new[] { "b.png" }, color.Select(p => p.Filename));
+            Assert.Equal(new[] { "b_n.png" }, normal.Select(p => p.Filename));
+            Assert.All(new[] { roughness, height, diffuse, metal, emissive, occlusion }, Assert.Empty);
+            reader.Update(true, "Show", FDir, 0, out color, out _, out _, out normal, out _, out _, out _, out _);
+            Assert.Equal(new[] { "a.png" }, color.Select(p => p.Filename));
+            Assert.Equal(new[] { "a_n.png" }, normal.Select(p => p.Filename));
+        }
+
+        // lightsparamsUI: a spread of step tuples becomes the seven spreads, item n of each step in item n; the same steps keep the tuple.
+        [Fact]
+        public void TupleConsJoinsStepsIntoTheSevenSpreads()
+        {
+            var cons = TupleCons_O54KyjBcVXVNvI8KcQy40z.Create(NodeContext.CurrentRoot);
+            cons.Update(Spread.Create(StepOf(1), StepOf(2)), out var light);
+            Assert.Equal(new[] { new Vector3(1, 0, 0), new Vector3(2, 0, 0) }, light.Item1);
+            Assert.Equal(new[] { new Vector3(0, 0, 1), new Vector3(0, 0, 2) }, light.Item3);
+            Assert.Equal(new[] { 0.1f, 0.2f }, light.Item5);
+            Assert.Equal(new[] { 0.9f, 0.8f }, light.Item6);
+            Assert.Equal(new[] { new Vector2(1, 2), new Vector2(2, 2) }, light.Item7);
+            cons.Update(Spread.Create(StepOf(1), StepOf(2)), out var again);
+            Assert.Same(light, again);
+        }
+
+        // The panels' shared layout is GuiBounds' for UIClientBounds, from the next call on (the first call makes the layout node, as
+        // any panel's first frame does); the palette is Colors' five colours.
+        [Fact]
+        public void UIBoundsLaysOutTheClientSizeAndGradientColorsIsThePalette()
+        {
+            var old = Operations.UIClientBounds;
+            try
+            {
+                Operations.UIBounds(out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
+                Operations.UIClientBounds = new Vector2(1600, 900);
+                Operations.UIBounds(out var tier, out var quarter, out var column, out var vector3, out var txt, out var txt2, out var value, out var rows, out var columns, out var cells);
+                var bounds = GuiBounds_Nwo2VZgd62SMQSbjOb0ASY.Create(NodeContext.CurrentRoot).Update(new Vector2(1600, 900), out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
+                bounds.Update(new Vector2(1600, 900), out var gTier, out var gQuarter, out var gColumn, out var gVector3, out var gTxt, out var gTxt2, out var gValue, out var gRows, out var gColumns, out var gCells);
+                Assert.Equal((new Vector2(400, 36), 800f), (quarter, column));
+                Assert.Equal((gTier, gQuarter, gColumn, gVector3, gTxt, gTxt2, gValue), (tier, quarter, column, vector3, txt, txt2, value));
+                Assert.Equal(gRows, rows);
+                Assert.Equal(gColumns, columns);
+                Assert.Equal(gCells, cells);
+                Assert.Equal(400, cells.Count);
+            }
+            finally
+            {
+                Operations.UIClientBounds = old;
+                Operations.UIBounds(out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
+                Operations.UIBounds(out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
+            }
+
+            var colors = _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.EditUI.Colors_C.Create(NodeContext.CurrentRoot);
+            colors.getcolor1(out var c1).GetColor2(out var c2).GetColor3(out var c3).GEtcolor4(out var c4).getColor5(out var c5);
+            Operations.GradientColors(out var palette);
+            Assert.Equal(new[] { c1, c2, c3, c4, c5 }, palette);
+        }
+
+        // TextureCreatorUI: every track runs its own block of the FX values; the name outputs describe the selected track's effect.
+        [Fact]
+        public void PbrCreatorNamesTheEffectOfTheSelectedTrack()
+        {
+            var fx = new float[21];
+            fx[6] = 0.2f;   // track 2 (ROUGHNESS): PIXELATOR
+            fx[9] = 0.5f;   // track 3 (NORMALS): G-LOW
+            var creator = PBRtextureCreator_Pu0cNGvAvlkNfiCINtfujt.Create(NodeContext.CurrentRoot);
+            string name = null;
+            foreach (var (track, expected) in new[] { (2, "PIXELATOR"), (3, "G-LOW") })
+            {
+                for (int frame = 0; frame < 4; frame++)
+                    creator = creator.Update(new float[168].ToSpread(), Spread.Create(64f), track, fx.ToSpread(), Spread<float>.Empty, VL.Lib.IO.Path.Default, false, 0f, out _, out _, out name, out _);
+                Assert.Equal(expected, name);
+            }
+        }
+
+        // PBRGeneratorBuild: saved generator values give seven maps in TextureSelector's order, Color, Roughness, Height, Normal,
+        // Diffuse (track 0's preview), Metal, Emissive; a track switched off in the saved values gives no map in its slot.
+        [Fact]
+        public void PbrGeneratorGivesTheSavedMapsInTheSelectorsOrder()
+        {
+            var generator = PBRtextureGenerator_GNzzBozvsEpLIDCCXoQ14t.Create(NodeContext.CurrentRoot);
+            var enabled = Spread.Create(1f, 0f, 1f, 1f, 0f, 1f, 1f); // METALNESS and DISPLACEMENT off
+            Spread<Stride.Graphics.Texture> maps = null;
+            for (int frame = 0; frame < 4; frame++)
+                generator = generator.Update(new float[168].ToSpread(), Spread.Create(64f), 0, new float[21].ToSpread(), enabled, VL.Lib.IO.Path.Default, false, 0f, out maps);
+            Assert.Equal(7, maps.Count);
+            Assert.Equal(new[] { true, true, false, true, true, false, true }, maps.Select(m => m != null));
+            Assert.Same(maps[0], maps[4]);
+            Assert.Equal(5, maps.Distinct().Count());
+        }
+
+        // CamerasUI: the rendering parameters of the selected camera out of the managed rendering spreads, reloaded when the camera
+        // changes; an effect the saved entry lacks starts at 0, and LiveOutput puts the full set back into the camera's entry.
+        [Fact]
+        public void RenderingPanelLoadsTheSelectedCamerasParameters()
+        {
+            Spread<Spread<float>> Cam(float b, int effects) => GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd.ParameterCounts
+                .Select((n, e) => Enumerable.Range(0, n).Select(p => e < effects ? b + e * 10 + p : 0f).ToSpread()).ToSpread();
+            var panel = GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd.Create(NodeContext.CurrentRoot);
+            var cells = Enumerable.Range(0, 800).Select(i => new Vector2(i, 0)).ToSpread();
+            var cameras = Spread.Create(Cam(100, 10), Cam(200, 10).Take(3).ToSpread());
+            Spread<Spread<float>> Frame(int camera, out Spread<Spread<Spread<float>>> live)
+            {
+                panel = panel.Update(false, Spread<Color4>.Empty, false, false, false, cells, Vector2.One, Style, Style, Style, Style, cameras, camera, Vector2.One, null, false, out _, out live, out var parameters);
+                return parameters;
+            }
+            Assert.Equal(Cam(200, 3), Frame(1, out var live));
+            Assert.Equal(new[] { Cam(100, 10), Cam(200, 3) }, live);
+            Assert.Equal(Cam(100, 10), Frame(0, out live));
+            Assert.Equal(cameras, live);
+        }
+
+        // LightsUI: the panel's fields load step ReadIndex of the first light in LightFXValuesOut when the step changes or the panel
+        // opens; LightModifs is that light with the step replaced by what the fields hold (here a user's edit of the first vector).
+        [Fact]
+        public void LightPanelEditsTheStepAtTheReadIndex()
+        {
+            var panel = lightsparamsUI_Ispb2zzt4xaM223u82UgdZ.Create(NodeContext.CurrentRoot);
+            LightSpreads Frame(bool open, int step)
+            {
+                panel = panel.Update(open, Spread<StyleRule>.Empty, false, Spread<Vector2>.Empty, Vector2.One, Style, Style, Style, Light(), step, Spread.Create(Light(1, 2), Light(7)), Spread<string>.Empty, out _, out var modifs);
+                return modifs;
+            }
+            Frame(true, 1);
+            AssertLight(Light(1, 2), Frame(false, 1));
+            Frame(false, 1);
+
+            var state = panel.__cache_BhphQnTdVMlMucCAAx1esk.State;
+            ((_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U)state.GetType().GetField("Vector3AElement").GetValue(state)).SetValue(new Vector3(9), true, false);
+            var edited = Frame(false, 1);
+            Assert.Equal(new[] { new Vector3(1, 0, 0), new Vector3(9) }, edited.Item1);
+            AssertLight(Light(1, 2), Tuple.Create(Light(1, 2).Item1, edited.Item2, edited.Item3, edited.Item4, edited.Item5, edited.Item6, edited.Item7));
+            AssertLight(Light(1, 2), Frame(false, 0));
+        }
+
+        static void AssertLight(LightSpreads expected, LightSpreads actual)
+        {
+            Assert.Equal(expected.Item1, actual.Item1);
+            Assert.Equal(expected.Item2, actual.Item2);
+            Assert.Equal(expected.Item3, actual.Item3);
+            Assert.Equal(expected.Item4, actual.Item4);
+            Assert.Equal(expected.Item5, actual.Item5);
+            Assert.Equal(expected.Item6, actual.Item6);
+            Assert.Equal(expected.Item7, actual.Item7);
+        }
+    }
+}
