@@ -289,7 +289,7 @@ namespace _CoreLibBasics_.Control
         public static TryControl Create(NodeContext nodeContext) => new TryControl();
         public static TryControl CreateDefault() => new TryControl();
 
-        public new TryControl Update(CustomRegion region, bool logErrors, bool rethrow, out bool success, out bool errorOccurred, out string errorMessage, out IChannel<Exception> exception)
+        public TryControl Update(CustomRegion region, bool logErrors, bool rethrow, out bool success, out bool errorOccurred, out string errorMessage, out IChannel<Exception> exception)
         {
             Run(region, logErrors, rethrow, out success, out errorOccurred, out errorMessage, out exception);
             return this;

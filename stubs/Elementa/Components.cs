@@ -26,7 +26,7 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component
         public static Hoverable_C Create(NodeContext nodeContext) => new Hoverable_C();
         public static Hoverable_C CreateDefault() => new Hoverable_C();
 
-        public new Hoverable_C GetHovered(out bool hovered) { hovered = Hovered; return this; }
+        public Hoverable_C GetHovered(out bool hovered) { hovered = Hovered; return this; }
     }
 }
 

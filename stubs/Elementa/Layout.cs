@@ -28,7 +28,7 @@ namespace _VL_Elementa_Layout_Group_.Elementa.Layout
         public static Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 CreateDefault() => new Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8();
 
         public new Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 SetInput(Spread<IElementum_I> input) { base.SetInput(input); return this; }
-        public new Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 GetElementum(out IElementum_I elementum) { elementum = FElementum; return this; }
+        public Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 GetElementum(out IElementum_I elementum) { elementum = FElementum; return this; }
         public Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
         public Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 SetAlignmentWithinBounds(bool enabled, RectangleAnchor alignment) => this;
         public Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 SetPadding(Spread<float> padding) => this;

@@ -217,7 +217,7 @@ namespace _Fuse_Core_.Fuse.Math
     }
     public class OneMinusOperator<T0> : OneMinus<T0>
     {
-        public static new OneMinusOperator<T0> Create(NodeContext p0) => new OneMinusOperator<T0>();
+        public static OneMinusOperator<T0> Create(NodeContext p0) => new OneMinusOperator<T0>();
         public static new OneMinusOperator<T0> CreateDefault() => new OneMinusOperator<T0>();
         public new OneMinusOperator<T0> Update(global::Fuse.ShaderNode<T0> p0, out global::Fuse.ShaderNode<T0> p1) { base.Update(p0, out p1); return this; }
     }

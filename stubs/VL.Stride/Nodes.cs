@@ -212,7 +212,7 @@ namespace _VL_Stride_Engine_.Stride
     {
         public new RootScene Update(IEnumerable<global::Stride.Engine.Entity> p0, Spread<global::Stride.Engine.Scene> p1, bool p2, out global::Stride.Engine.SceneInstance p3) { base.Update(p0, p1, p2, out p3); return this; }
         public static new RootScene CreateDefault() => new RootScene();
-        public static new RootScene Create(NodeContext p0) => new RootScene();
+        public static RootScene Create(NodeContext p0) => new RootScene();
     }
     public class SceneTexture_RGBu8fwahWlPxApKEZ7jTp
     {

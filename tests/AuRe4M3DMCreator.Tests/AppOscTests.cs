@@ -30,30 +30,9 @@ namespace AuRe4M3DMCreator.Tests
 
         public void Dispose() => FRoot.Dispose();
 
-        static byte[] Padded(string s)
-        {
-            var bytes = Encoding.ASCII.GetBytes(s);
-            return bytes.Concat(new byte[4 - bytes.Length % 4]).ToArray();
-        }
-
-        static byte[] Message(string address, params object[] args)
-        {
-            var data = new List<byte>(Padded(address));
-            data.AddRange(Padded("," + string.Concat(args.Select(a => a is int ? "i" : "f"))));
-            foreach (var a in args)
-            {
-                var bytes = a is int i ? BitConverter.GetBytes(i) : BitConverter.GetBytes((float)a);
-                if (BitConverter.IsLittleEndian) Array.Reverse(bytes);
-                data.AddRange(bytes);
-            }
-            return data.ToArray();
-        }
-
-        static int FreePort()
-        {
-            using (var udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
-                return ((IPEndPoint)udp.Client.LocalEndPoint).Port;
-        }
+        static byte[] Message(string address, params object[] args) => OscTests.Message(address, args);
+        static byte[] Padded(string s) => OscTests.Padded(s);
+        static int FreePort() => OscTests.FreePort();
 
         // root\Default.xml as SAVE writes it: two objects on bang tracks 2 and 0, one light on track 1, and the eleven input settings
         // (RS/IS/ST IP, RS/IS/ST port, RS/IS/ST active, MIDI path, MIDI active).

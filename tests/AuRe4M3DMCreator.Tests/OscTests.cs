@@ -13,13 +13,13 @@ namespace AuRe4M3DMCreator.Tests
     // J7: OSC beats arriving on loopback become the receiver's eight bangs, impulses and times.
     public class OscTests
     {
-        static byte[] Padded(string s)
+        internal static byte[] Padded(string s)
         {
             var bytes = Encoding.ASCII.GetBytes(s);
             return bytes.Concat(new byte[4 - bytes.Length % 4]).ToArray();
         }
 
-        static byte[] Message(string address, params object[] args)
+        internal static byte[] Message(string address, params object[] args)
         {
             var data = new List<byte>(Padded(address));
             data.AddRange(Padded("," + string.Concat(args.Select(a => a is int ? "i" : "f"))));
@@ -32,13 +32,10 @@ namespace AuRe4M3DMCreator.Tests
             return data.ToArray();
         }
 
-        static int FreePort()
+        internal static int FreePort()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
+            using (var udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+                return ((IPEndPoint)udp.Client.LocalEndPoint).Port;
         }
 
         [Fact]
