@@ -331,7 +331,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     scope = new Vector3DStyleScope2() { StyleRules = null, PositionComponents = null };
                     scope.Position = Vector3D_HaKx7797GaNNLKtPqezx4U.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "CpdcgHZhS6DZeJhi2gBM5B"))
-                        .SetBounds(TogglePosition, ToggleTextOffset, ToggleAnchorB);
+                        .SetBounds(TogglePosition, ToggleOffset, ToggleAnchorB);
                     scope.Style = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "T76iXOvp9gHIMafW0iGu9m"));
                 }
                 var widget = scope.Position.SetOrientation(ToggleOrientation).SetValue(thirdVector, Update_In, false);
