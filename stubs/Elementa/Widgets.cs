@@ -215,13 +215,21 @@ namespace _VL_Elementa_Widget_Vector3D_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
 {
-    /// <summary>A text field; no value of it is read by the code.</summary>
+    /// <summary>A text field: keeps the text it is given and gives the current one.</summary>
     public class TextField_IRGgOZCyNdaN5WikIvn2DO
     {
+        readonly Elementum FElementum;
+        readonly WidgetValue<string> FValue = new WidgetValue<string>("");
+
+        public TextField_IRGgOZCyNdaN5WikIvn2DO() { FElementum = new Elementum(this); }
+
         public static TextField_IRGgOZCyNdaN5WikIvn2DO Create(NodeContext nodeContext) => new TextField_IRGgOZCyNdaN5WikIvn2DO();
         public static TextField_IRGgOZCyNdaN5WikIvn2DO CreateDefault() => new TextField_IRGgOZCyNdaN5WikIvn2DO();
 
         public TextField_IRGgOZCyNdaN5WikIvn2DO SetPositionAndSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
+        public TextField_IRGgOZCyNdaN5WikIvn2DO SetValue(string value, bool force, bool silent) { FValue.Set(value ?? "", force); return this; }
+        public TextField_IRGgOZCyNdaN5WikIvn2DO GetWidget(out IElementum_I widget) { widget = FElementum; return this; }
+        public TextField_IRGgOZCyNdaN5WikIvn2DO GetValue(out string value) { value = FValue.Value; return this; }
     }
 }
 

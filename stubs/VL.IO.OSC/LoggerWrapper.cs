@@ -1,4 +1,4 @@
-// Stand-in for the compiled-VL logger wrapper type: a declaration only, nothing to do.
+// Replacement for the compiled-VL logger wrapper type: the code only names it in an alias, so declaring it is all its work.
 
 namespace _Microsoft_Extensions_Logging_.Microsoft.Extensions.Logging
 {
