@@ -70,15 +70,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 ActivateMidiController = midiActive;
             }
 
-            // INPUTS: the address and port fields (their text stays in the fields above), the ON
-            // toggles of the three sources and the MIDI toggle.
-            __p_QDRL0Zggf3aN0c63qPnTcB = __p_QDRL0Zggf3aN0c63qPnTcB.SetPositionAndSize(RowPositionA, RowSize, default(VL.Lib.Mathematics.RectangleAnchor));
-            __p_KmOUAuC3q1mOcAAESFfbfn = __p_KmOUAuC3q1mOcAAESFfbfn.SetPositionAndSize(RowPositionB, RowSize, default(VL.Lib.Mathematics.RectangleAnchor));
-            __p_AGSOuRlSuekNfqZoMPkp2L = __p_AGSOuRlSuekNfqZoMPkp2L.SetPositionAndSize(RowPositionC, RowSize, default(VL.Lib.Mathematics.RectangleAnchor));
-            __p_CjzQCDiXRrULCqtNpU0TjF = __p_CjzQCDiXRrULCqtNpU0TjF.SetPositionAndSize(ColumnOffsetB, ToggleSize, default(VL.Lib.Mathematics.RectangleAnchor));
-            __p_URMYVdJTtpVNGIBcM26ILO = __p_URMYVdJTtpVNGIBcM26ILO.SetPositionAndSize(ColumnOffsetC, ToggleSize, default(VL.Lib.Mathematics.RectangleAnchor));
-            __p_Ma5mZCJm1VANNbihk8SLzd = __p_Ma5mZCJm1VANNbihk8SLzd.SetPositionAndSize(ColumnOffsetD, ToggleSize, default(VL.Lib.Mathematics.RectangleAnchor));
-            __p_DOwdf4SdxAOPbpUoQfeoRt = __p_DOwdf4SdxAOPbpUoQfeoRt.SetPositionAndSize(HeaderPosition, HeaderSize, default(VL.Lib.Mathematics.RectangleAnchor));
+            // INPUTS: the address and port fields take the stored text on load, as the ON toggles
+            // beside them do, and give back what is typed; the ON toggles of the three sources and
+            // the MIDI toggle.
+            __p_QDRL0Zggf3aN0c63qPnTcB = __p_QDRL0Zggf3aN0c63qPnTcB.SetPositionAndSize(RowPositionA, RowSize, default(VL.Lib.Mathematics.RectangleAnchor)).SetValue(RSIP, load, false).GetWidget(out var rsIpField).GetValue(out RSIP);
+            __p_KmOUAuC3q1mOcAAESFfbfn = __p_KmOUAuC3q1mOcAAESFfbfn.SetPositionAndSize(RowPositionB, RowSize, default(VL.Lib.Mathematics.RectangleAnchor)).SetValue(ISIP, load, false).GetWidget(out var isIpField).GetValue(out ISIP);
+            __p_AGSOuRlSuekNfqZoMPkp2L = __p_AGSOuRlSuekNfqZoMPkp2L.SetPositionAndSize(RowPositionC, RowSize, default(VL.Lib.Mathematics.RectangleAnchor)).SetValue(STIP, load, false).GetWidget(out var stIpField).GetValue(out STIP);
+            __p_CjzQCDiXRrULCqtNpU0TjF = __p_CjzQCDiXRrULCqtNpU0TjF.SetPositionAndSize(ColumnOffsetB, ToggleSize, default(VL.Lib.Mathematics.RectangleAnchor)).SetValue(RSport, load, false).GetWidget(out var rsPortField).GetValue(out RSport);
+            __p_URMYVdJTtpVNGIBcM26ILO = __p_URMYVdJTtpVNGIBcM26ILO.SetPositionAndSize(ColumnOffsetC, ToggleSize, default(VL.Lib.Mathematics.RectangleAnchor)).SetValue(ISPort, load, false).GetWidget(out var isPortField).GetValue(out ISPort);
+            __p_Ma5mZCJm1VANNbihk8SLzd = __p_Ma5mZCJm1VANNbihk8SLzd.SetPositionAndSize(ColumnOffsetD, ToggleSize, default(VL.Lib.Mathematics.RectangleAnchor)).SetValue(STPort, load, false).GetWidget(out var stPortField).GetValue(out STPort);
+            // The new project's name: what is typed is the name CREATE gives the new project.
+            __p_DOwdf4SdxAOPbpUoQfeoRt = __p_DOwdf4SdxAOPbpUoQfeoRt.SetPositionAndSize(HeaderPosition, HeaderSize, default(VL.Lib.Mathematics.RectangleAnchor)).SetValue(NewProjectFilename, false, false).GetWidget(out var newProjectNameField).GetValue(out NewProjectFilename);
             __p_SXzmqtqKIxVO5ktqAXt8U7 = __p_SXzmqtqKIxVO5ktqAXt8U7.SetStyleRules(buttonRules).GetComponent(out var rsStyle);
             __p_NamJuAqeFzkODACPFWE7ir = __p_NamJuAqeFzkODACPFWE7ir.SetPositionSize(__slot_EqExqktUTiPN4vdF4Bc8qv, __slot_RdonmDpYcq5NNx0vXmR56m, default(VL.Lib.Mathematics.RectangleAnchor)).SetExternalComponents(Spread.Create(rsStyle)).SetValue(IsOn(RSActive), load, false).GetOutput(out var rsToggle).GetValue(out bool rsOn);
             __p_QanxG2L5IY3Mo8ZwopPALk = __p_QanxG2L5IY3Mo8ZwopPALk.SetStyleRules(buttonRules).GetComponent(out var isStyle);
@@ -136,7 +138,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_CNBgNSBDA3ANv6Sto5j9ff = __p_CNBgNSBDA3ANv6Sto5j9ff.Update(new VL.Lib.IO.Path(projectFolder + "\\Models"), "*.*", false, false, load, out ModelsFilePath);
             __p_NAHg0TeXYVIOzQ40X0mfL6 = __p_NAHg0TeXYVIOzQ40X0mfL6.Update(new VL.Lib.IO.Path(projectFolder + "\\Material\\HDRI"), "*.*", false, false, load, out HDRIFilePath);
 
-            __p_TyX39Y7VVp6PjOpkfjQM5k = __p_TyX39Y7VVp6PjOpkfjQM5k.SetInput(Spread.Create(UITEXTS, rsToggle, isToggle, stToggle, midiToggle, midiDialog, loadBang, modeWidget, createBang, patternsToggle, modelsToggle, materialsToggle, rigidToggle)).GetElementum(out var layer);
+            __p_TyX39Y7VVp6PjOpkfjQM5k = __p_TyX39Y7VVp6PjOpkfjQM5k.SetInput(Spread.Create(UITEXTS, rsIpField, isIpField, stIpField, rsPortField, isPortField, stPortField, rsToggle, isToggle, stToggle, midiToggle, midiDialog, loadBang, newProjectNameField, modeWidget, createBang, patternsToggle, modelsToggle, materialsToggle, rigidToggle)).GetElementum(out var layer);
             Layerout = layer;
             Layerout_Out = Layerout;
             ProjectCopierParams_Out = Spread.Create(PatCopyOn, ModelCopyOn, MatCopyOn, RigidCopyOn);

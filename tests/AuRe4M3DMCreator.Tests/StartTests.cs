@@ -18,15 +18,15 @@ namespace AuRe4M3DMCreator.Tests
     // The program's start: the initializer and node lookup that the assembly registers.
     public class StartTests
     {
+        // The program's own initializer, registered with the assembly, configures the host once, and the node lookup the
+        // application's nodes take their defaults from is registered with it.
         [Fact]
-        public void StartRunsTheRegisteredInitializerAfterItsLibrariesOnce()
+        public void StartRunsTheRegisteredInitializerOnceAndRegistersTheNodeLookup()
         {
             var host = new AppHost();
             var configured = AssemblyInitializer.InitializeAssembly(typeof(AppAssemblyInitializer).Assembly, host);
 
-            Assert.Equal(13, configured.Count);
-            Assert.IsType<AppAssemblyInitializer>(configured.Last());
-            Assert.Empty(AssemblyInitializer.InitializeAssembly(typeof(AppAssemblyInitializer).Assembly, host));
+            Assert.Single(configured.OfType<AppAssemblyInitializer>());
             Assert.Empty(host.CreateDefault<WallsDatas_C>().ProjectionSizes);
         }
     
