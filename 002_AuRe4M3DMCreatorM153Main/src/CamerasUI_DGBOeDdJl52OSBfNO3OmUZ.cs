@@ -404,7 +404,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var cameraParametersDelay = __p_QBWYXieIxq7N3QUbbAhE6f;
             cameraParametersDelay = cameraParametersDelay.GetValue(out var lastCameraParameters);
             var cameraManager = __p_AgqbybI4HT3LEoTln3dn7D;
-            cameraManager = cameraManager.Update(camerasJustLoaded, loadedCams, saveCamera, lastCameraParameters, removeCam, selectedCam, selectedCam, out var cameraCountNew, out var managedCams, out var selectedCameraParameters);
+            // The manager keeps its cameras (the default one on a new project) while no cameras file was read.
+            cameraManager = cameraManager.Update(camerasJustLoaded && camerasFileExists, loadedCams, saveCamera, lastCameraParameters, removeCam, selectedCam, selectedCam, out var cameraCountNew, out var managedCams, out var selectedCameraParameters);
 
             //camera dropdown
             var cameraIndexRange = __p_EbC5nShPaFRMxBrA6aMZGt;
@@ -565,6 +566,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // on a store press.
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(storeUp, camerasVisible, out var writeCameras);
             _CoreLibBasics_.IO._Operations_.ToPath(camerasFile, out var camerasWritePath);
+            // SAVE creates the project folder first, as the project's savers do: the writers need it.
+            _CoreLibBasics_.IO._Operations_.ToPath(projectFolder, out var projectFolderPath);
+            _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(projectFolderPath, storeUp, out _, out _);
             var writeCamerasDo = __p_Ui5ON52Q7NwPfgzEAaSUWw;
             var writeRegion = __customRegion_Ui5ON52Q7NwPfgzEAaSUWw ?? new PatchRegion();
             writeRegion.newPatchSymbol = 51165655;

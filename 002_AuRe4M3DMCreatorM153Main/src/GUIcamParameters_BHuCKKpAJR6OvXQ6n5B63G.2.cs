@@ -519,21 +519,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			var lowerResult = lowerOutputs.Item2;
 			global::_VL_Collections_.Collections.Spread._Operations_.SetSlice<float>(savedLower, lowerResult, ReadIndex_In, out var updatedLower);
 
-			// The far value is read here but is not part of the far cache key.
+			// The far value is read here and is part of the far cache key, as in the other fields.
 			global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(savedFar, 0f, ReadIndex_In, out var farValue);
 			var farHoverable = HoverableFar;
 			farHoverable = farHoverable.GetHovered(out var farHovered);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(farHovered, wasOpen5, out var farRefresh);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(farRefresh, flag5, out farRefresh);
-			// This cache is keyed only on the hoverable. A new far value or ReadIndex_In reaches
-			// the widget only when hover, open 5 or flag 5 forces a rebuild. Until then the
-			// previously cached value is output and written back.
+			// This cache is keyed on the far value and the hoverable, so another camera's far
+			// value reaches the widget.
 			var farCache = HoverableCache6;
 			if (farCache is null)
 			{
-				farCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>((global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
+				farCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>((global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
 			}
-			var farInputs = global::System.ValueTuple.Create<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>(farHoverable);
+			var farInputs = (farValue, farHoverable);
 			var farOutputs = farCache.Outputs;
 			if (farRefresh || farCache.InputsChanged(farInputs))
 			{
@@ -1027,7 +1026,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(lowerHoverable, HoverableLower)
 					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector2, float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>>.Default.Equals(lowerCache, HoverableCache5)
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(farHoverable, HoverableFar)
-					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>>.Default.Equals(farCache, HoverableCache6)
+					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float)>>.Default.Equals(farCache, HoverableCache6)
 					&& global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>.Default.Equals(nearHoverable, HoverableNear)
 					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Stride.Core.Mathematics.Vector2, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C), (global::_VL_Elementa_Widget_Vector2D_.Elementa.Widget.Vector2D_Spectral_C, global::Stride.Core.Mathematics.Vector2)>>.Default.Equals(nearCache, HoverableCache7)
 					&& global::System.Collections.Generic.EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Stride.Core.Mathematics.Vector2>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>.Default.Equals(labelsCache, HoverableCache8)

@@ -10,6 +10,7 @@ using IComponent = _VL_Elementa_Core_.Elementa.Component.IComponent_I;
 using IElementum = _VL_Elementa_Core_.Elementa.Core.IElementum_I;
 using ValueWidget = _VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg;
 using TextWidget = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4;
+using ToggleWidget = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr;
 using LocalStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp;
 using SpreadOps = _VL_Collections_.Collections.Spread._Operations_;
 using RenderingSpread = VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>;
@@ -19,12 +20,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     public sealed partial class GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd : VL.Core.PatchedObject<GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd>, System.IDisposable
     {
         /// <summary>
-        /// Per-frame update of the rendering panel: one value field and one label per rendering
-        /// parameter (51, in the ten effect groups of ParameterCounts), the title, all in one group.
-        /// The value fields show the parameters of camera ReadIndex_In from SavedInputs_In and are
-        /// set again when that camera changes, when the panel opens and one frame after a refresh
-        /// request. RenderingParameters_Out is what the fields hold, one float spread per effect;
-        /// LiveOutput_Out is SavedInputs_In with that camera's entry replaced by them.
+        /// Per-frame update of the rendering panel: one on/off toggle per effect (EffectNames), one
+        /// value field and one label per rendering parameter (51, in the ten effect groups of
+        /// ParameterCounts), the title, all in one group. Each effect's stored list is its on/off
+        /// flag (0 or 1) followed by its parameters: the toggle shows the flag and the fields the
+        /// parameters of camera ReadIndex_In from SavedInputs_In, set again when that camera
+        /// changes, when the panel opens and one frame after a refresh request.
+        /// RenderingParameters_Out is what the toggles and fields hold, one float spread per effect
+        /// in the stored order; LiveOutput_Out is SavedInputs_In with that camera's entry replaced
+        /// by them.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", Name = "Update")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -43,7 +47,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var valueIterator = (LoopLifetimeA ?? new LifetimeManager(null)).GetIterator(context);
             var labelIterator = (LoopLifetimeB ?? new LifetimeManager(null)).GetIterator(context);
             var valuesBuilder = Builders.GetBuilder(FloatSlot, 51);
-            var elementsBuilder = Builders.GetBuilder(GroupInputs, 103);
+            var flagsBuilder = Builders.GetBuilder(ComputedFloatsA, 10);
+            var elementsBuilder = Builders.GetBuilder(GroupInputs, 113);
             LifetimeManager valueLifetime;
             LifetimeManager labelLifetime;
             try
@@ -52,11 +57,32 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 {
                     // An effect the saved entry lacks starts at InitialValue, like a missing parameter.
                     var savedEffect = effect < savedParameters.Count ? savedParameters[effect] : Spread<float>.Empty;
+
+                    // The effect's toggle shows its on/off flag, the first item of its stored list.
+                    // The label loop keeps each effect's toggle ahead of the effect's labels.
+                    if (!labelIterator.MoveNext(out ToggleStyleState toggleState))
+                        labelIterator.Add(toggleState = new ToggleStyleState { ToggleComponent = ToggleWidget.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "S8BZQNJNq4LPxkM6heD2ZS")), ToggleLocalStyle = LocalStyle.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VR8vh3OGAPQQcmwJxWrzCo")) });
+                    SpreadOps.GetSlice(CellsPositions_In, DefaultPosition, EffectSlotOffsets[effect], out Vector2 togglePosition);
+                    var toggleRules = Builders.GetBuilder(toggleState.ToggleStyleRules, 2);
+                    toggleRules.Add(ButonStyle_In);
+                    toggleRules.Add(StyleSlotE);
+                    toggleState.ToggleStyleRules = toggleRules.Commit();
+                    toggleState.ToggleLocalStyle = toggleState.ToggleLocalStyle.SetStyleRules(toggleState.ToggleStyleRules).GetComponent(out IComponent toggleStyle);
+                    var toggleComponents = Builders.GetBuilder(toggleState.ToggleComponents, 1);
+                    toggleComponents.Add(toggleStyle);
+                    toggleState.ToggleComponents = toggleComponents.Commit();
+                    bool savedFlag = (savedEffect.Count > 0 ? savedEffect[0] : InitialValue) != 0f;
+                    toggleState.ToggleComponent = toggleState.ToggleComponent.SetPositionSize(togglePosition, QuarterSize_In, SsaoAnchor).SetDisplayText(EffectNames[effect]).SetValue(savedFlag, setValues, false).SetExternalComponents(toggleState.ToggleComponents);
+                    toggleState.ToggleComponent = toggleState.ToggleComponent.GetOutput(out IElementum toggleElement).GetValue(out bool flag);
+                    flagsBuilder.Add(flag ? 1f : 0f);
+                    elementsBuilder.Add(toggleElement);
+
                     for (int p = 0; p < ParameterCounts[effect]; p++)
                     {
                         int index = ParameterStartIndices[effect] + p;
-                        // A parameter the saved entry lacks starts at InitialValue.
-                        float savedValue = p < savedEffect.Count ? savedEffect[p] : InitialValue;
+                        // A parameter the saved entry lacks starts at InitialValue; the parameters
+                        // follow the flag.
+                        float savedValue = p + 1 < savedEffect.Count ? savedEffect[p + 1] : InitialValue;
 
                         // A parameter seen last frame keeps its field; a new one gets its own.
                         if (!valueIterator.MoveNext(out ValueStyleState valueState))
@@ -113,12 +139,15 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var groupLayoutA = GroupLayoutA.SetInput(groupInputs).GetElementum(out IElementum panelElement);
 
             var values = valuesBuilder.Commit();
-            // One spread per effect, cut from the 51 values at the effect's start index.
+            var flags = flagsBuilder.Commit();
+            // One spread per effect: its flag, then its parameters cut from the 51 values at the
+            // effect's start index.
             var parametersBuilder = Builders.GetBuilder(ComputedFloatGridA, 10);
             for (int effect = 0; effect < ParameterCounts.Count; effect++)
             {
                 SpreadOps.GetSpread(values, ParameterStartIndices[effect], ParameterCounts[effect], out Spread<float> effectValues);
-                parametersBuilder.Add(effectValues);
+                SpreadOps.Insert(effectValues, 0, flags[effect], out Spread<float> effectList);
+                parametersBuilder.Add(effectList);
             }
             var renderingParameters = parametersBuilder.Commit();
             SpreadOps.SetSlice(SavedInputs_In, renderingParameters, ReadIndex_In, out RenderingSpread3 liveRendering);
@@ -132,6 +161,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             target.LoopLifetimeA = valueLifetime;
             target.LoopLifetimeB = labelLifetime;
             target.FloatSlot = values;
+            target.ComputedFloatsA = flags;
             target.ComputedFloatGridA = renderingParameters;
             target.GroupInputs = groupInputs;
             target.GroupLayoutA = groupLayoutA;

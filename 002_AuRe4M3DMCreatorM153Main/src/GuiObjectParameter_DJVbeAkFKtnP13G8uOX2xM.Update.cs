@@ -59,7 +59,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The models of the project (<projects>\<project>\Models) for the model dropdown.
             __p_MKy0A0UJDPgMHtDn41JCmg = __p_MKy0A0UJDPgMHtDn41JCmg.Update(opened || projectChanged || loadedproject_In, (string)__slot_Cb5t0hvsqG8MRtM33zuf8p ?? "", ProjectName_In ?? "", out var modelCount, out _, out var modelNames);
             __p_VjZFR8gp1vaMfCiQswBkml = __p_VjZFR8gp1vaMfCiQswBkml.Update(0, modelCount, out var modelEntries);
-            __p_RrLfVDNKBq3OvWF8I1tTdE = __p_RrLfVDNKBq3OvWF8I1tTdE.SetEntries(modelEntries).SetEntriesLabels(modelNames).SetValue((int)saved.Item7.Y, read, false).GetValue<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(out var model);
+            __p_RrLfVDNKBq3OvWF8I1tTdE = __p_RrLfVDNKBq3OvWF8I1tTdE.SetEntries(modelEntries).SetEntriesLabels(modelNames).SetValue((int)saved.Item6, read, false).GetValue<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(out var model);
             // The radio group picks the kind of the entry (first item of the Vector2).
             __p_M8z8XN1diNXL0FComNLWLN = __p_M8z8XN1diNXL0FComNLWLN.SetValue((int)saved.Item7.X, read, false).GetValue(out var kind);
             __p_M8z8XN1diNXL0FComNLWLN.GetWidget(out var kindWidget);
@@ -87,7 +87,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             helpers.Switch = helpers.Switch.GetValue(out Helpers_Out).GetOutput(out var helpersWidget);
             helpers2.Switch = helpers2.Switch.GetValue(out Helpers2_Out).GetOutput(out var helpers2Widget);
 
-            LiveValues_Out = new ParamsTuple(poseValue, sizeValue, rotationValue, materialValue, firstValue, secondValue, new Vector2(kind, model));
+            // For a MODEL entry (kind 3) the secondary size carries the model file's index, where
+            // GeometrySelector reads it; the Vector2's second item stays the texture value.
+            LiveValues_Out = new ParamsTuple(poseValue, sizeValue, rotationValue, materialValue, firstValue, kind == 3 ? model : secondValue, new Vector2(kind, saved.Item7.Y));
 
             // All widgets in one group, the panel's output.
             __p_I4JFWDaZ2tOLN3BtRvL5Q2 = __p_I4JFWDaZ2tOLN3BtRvL5Q2.SetInput(Spread.Create<IElementum>(kindWidget, __p_RrLfVDNKBq3OvWF8I1tTdE, poseWidget, sizeWidget, rotationWidget, materialWidget, firstWidget, secondWidget, thirdWidget, fourthWidget, helpersWidget, helpers2Widget)).GetElementum(out Output_Out);

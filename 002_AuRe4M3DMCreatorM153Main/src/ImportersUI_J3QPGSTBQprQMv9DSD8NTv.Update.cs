@@ -19,15 +19,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// <summary>
         /// Per-frame update of the importers panel. MATERIAL IMPORTER (J13): eight path dialogs,
         /// one a map in the order the texture importer takes them (albedo, metallic, roughness,
-        /// normal, height, AO, emissive, preview) and the IMPORT bang. HDRI IMPORTER (J12): a path
+        /// normal, height, AO, emissive, preview), the name field and the IMPORT bang. HDRI IMPORTER (J12): a path
         /// dialog (the Nebula default) and its bang. Models (J14): the model path dialog, its bang,
         /// and scale, pivot and name. ImportersPaths_Out holds the ten paths (eight maps, the HDRI,
-        /// the model), ImportersBangs_Out the three bangs (material, HDRI, model).
+        /// the model), ImportersBangs_Out the three bangs (material, HDRI, model), NewTextureName_Out the
+        /// material's name.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", Name = "Update")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Component)]
-        public ImportersUI_J3QPGSTBQprQMv9DSD8NTv Update(bool OnOpenInside_In, Spread<Vector2> CellPositions_In, Vector2 QuarterSize_In, StyleRule ButtonStyle_In, StyleRule TXTstyle_In, StyleRule VectorStyle_In, out IElementum Output_Out, out Spread<string> ImportersPaths_Out, out Spread<bool> ImportersBangs_Out, out System.Tuple<float, Vector3, string> ModelImporterValues_Out, out bool PreviewOn_Out)
+        public ImportersUI_J3QPGSTBQprQMv9DSD8NTv Update(bool OnOpenInside_In, Spread<Vector2> CellPositions_In, Vector2 QuarterSize_In, StyleRule ButtonStyle_In, StyleRule TXTstyle_In, StyleRule VectorStyle_In, out IElementum Output_Out, out Spread<string> ImportersPaths_Out, out Spread<bool> ImportersBangs_Out, out System.Tuple<float, Vector3, string> ModelImporterValues_Out, out string NewTextureName_Out, out bool PreviewOn_Out)
         {
             var context = __GetContext__();
             bool immutable = context.IsImmutable;
@@ -81,18 +82,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Models: the path, the name, the preview toggle and the import bang; scale and pivot
             // go out with the name as ModelImporterValues.
             __cache_JJRzfolXbMWNqy3HuuWKY6 = PathCell(__cache_JJRzfolXbMWNqy3HuuWKY6, __p_BgUwoGS3kQrN1bmdrWl5zN, () => new PathDialogStyleContext2 { PathDialog = PathDialogWidget.Create(Sub("S6ZcepfaVapOy8pgj9HWFJ")), LocalStyle = LocalStyle.Create(Sub("RQsynaRFdKDMDmnukMfcRN")) }, s => s.PathDialog, s => s.LocalStyle, 11, InitialDirectoryPath10, ref ModelPath, out var modelDialog);
-            __p_Gj95hmqZaUxPScCKcQYalD = __p_Gj95hmqZaUxPScCKcQYalD.SetPositionAndSize(Cell(12), QuarterSize_In, default(VL.Lib.Mathematics.RectangleAnchor));
-            __p_HXYOPLL1551O7tzFiHV7PF = __p_HXYOPLL1551O7tzFiHV7PF.SetPositionAndSize(Cell(13), QuarterSize_In, default(VL.Lib.Mathematics.RectangleAnchor));
+            // The texture name starts as the importer's placeholder ("New Name": the albedo file's
+            // name); the model's name as NewModelName.
+            __p_Gj95hmqZaUxPScCKcQYalD = __p_Gj95hmqZaUxPScCKcQYalD.SetPositionAndSize(Cell(12), QuarterSize_In, default(VL.Lib.Mathematics.RectangleAnchor)).SetValue("New Name", false, false).GetWidget(out var textureNameField).GetValue(out string newTextureName);
+            __p_HXYOPLL1551O7tzFiHV7PF = __p_HXYOPLL1551O7tzFiHV7PF.SetPositionAndSize(Cell(13), QuarterSize_In, default(VL.Lib.Mathematics.RectangleAnchor)).SetValue(NewModelName, false, false).GetWidget(out var modelNameField).GetValue(out NewModelName);
             __p_KtCX0AqKKiSM3b0S9HHaUP = __p_KtCX0AqKKiSM3b0S9HHaUP.SetStyleRules(rules).GetComponent(out var previewStyle);
             __p_RsRwgQBG83gNK7pIXh2btX = __p_RsRwgQBG83gNK7pIXh2btX.SetPositionSize(Cell(14), QuarterSize_In, default(VL.Lib.Mathematics.RectangleAnchor)).SetExternalComponents(Spread.Create(previewStyle)).SetValue(PreviewOn, false, false).GetOutput(out var previewToggle).GetValue(out PreviewOn);
             __cache_R3XbiRDBJdONNOpVjyHRjL = BangCell(__cache_R3XbiRDBJdONNOpVjyHRjL, __p_T5gPwFyP0tJPJ70OrURaTv, () => new BangStyleContext2 { Bang = BangWidget.Create(Sub("FbL2iLe7MURNHrdcMfdliz")), LocalStyle = LocalStyle.Create(Sub("TnkgxgB4j2SPWu3QZmmKC9")) }, s => s.Bang, 15, out var modelBang, out bool modelImport);
             ModelImporterValues = System.Tuple.Create(Import_Scale, Pivot_Position, NewModelName);
 
-            __p_DELJpg2IKBBOEIMUTTRN5d = __p_DELJpg2IKBBOEIMUTTRN5d.SetInput(Spread.Create(fixedtext, FixedText2, albedoDialog, metallicDialog, roughnessDialog, normalDialog, heightDialog, aoDialog, emissiveDialog, previewDialog, importBang, hdriDialog, hdriBang, modelDialog, previewToggle, modelBang)).GetElementum(out var output);
+            __p_DELJpg2IKBBOEIMUTTRN5d = __p_DELJpg2IKBBOEIMUTTRN5d.SetInput(Spread.Create(fixedtext, FixedText2, albedoDialog, metallicDialog, roughnessDialog, normalDialog, heightDialog, aoDialog, emissiveDialog, previewDialog, importBang, hdriDialog, hdriBang, modelDialog, textureNameField, modelNameField, previewToggle, modelBang)).GetElementum(out var output);
             Output_Out = output;
             ImportersPaths_Out = Spread.Create(__slot_LmAlgRV3nLGQFkjuXW7U6O, __slot_KUHIVQf2hZzNhLGuNzcYje, __slot_KX8fFVaDP7hLZ5ClCawaI0, __slot_Lw24jJL0bRNNsj6SrgeZt5, __slot_ET6bvmIOeFIP4kgmRuQWQF, __slot_J8ZrIG9t1aDOu65NXOJI1a, Emissive, __slot_C3d8b2J9qMQLz2HEmjWYqT, hdriPath, ModelPath);
             ImportersBangs_Out = Spread.Create(TextureImportBang, hdriImport, modelImport);
             ModelImporterValues_Out = ModelImporterValues;
+            NewTextureName_Out = newTextureName;
             PreviewOn_Out = PreviewOn;
             return this;
         }

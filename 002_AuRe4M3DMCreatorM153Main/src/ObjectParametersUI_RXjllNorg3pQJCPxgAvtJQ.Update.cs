@@ -65,7 +65,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_BwNhgRWeyPOOMuhhZLpeWT = __p_BwNhgRWeyPOOMuhhZLpeWT.Update(ReadIndex_In, out var stepChanged, out _);
             __p_LW2DtXEgOpHPa32PClnLeP = __p_LW2DtXEgOpHPa32PClnLeP.Update(ProjectName_In ?? "", out var projectChanged, out _);
             var read = opened || stepChanged || refresh_In;
-            var list = opened || projectChanged || refresh_In;
+            // The texture creator's SAVE sends on "ReloadTextures" once its maps are written.
+            _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(Child("S0LqOMJwP5nM4QpBVxZ1Wj"), ReloadTexturesCommand, ReloadTexturesDefault, true, out var reloadTextures, out var reloadArrived);
+            var list = opened || projectChanged || refresh_In || (reloadTextures && reloadArrived);
             var saved = StepOf(SavedInputs_In, ReadIndex_In);
             _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(false, out var projectsPath);
 

@@ -110,9 +110,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __if_UsfyieO5QmCM3PjfdQgjrs = readerState;
 
             // The walls list; the entry picked in the OBJECT dropdown is the one the parameter panel
-            // edits, and what it held last frame is what ADD adds.
+            // edits, and what it held last frame is what ADD adds. It keeps its walls (the default
+            // ones on a new project) while no walls file was read.
             __p_ABhzDoBpGp1Na4CbRokWyb = __p_ABhzDoBpGp1Na4CbRokWyb.GetValue(out ParamsTuple editedWall);
-            __p_VdfgaaAQcM2OB0AM9bALBe = __p_VdfgaaAQcM2OB0AM9bALBe.Update(ReadWalls, SavedWalls, add, editedWall, remove, SelectedObject, SelectedObject, out OBJCount, out WallsParameters, out var pickedWall);
+            __p_VdfgaaAQcM2OB0AM9bALBe = __p_VdfgaaAQcM2OB0AM9bALBe.Update(ReadWalls && wallsFileExists, SavedWalls, add, editedWall, remove, SelectedObject, SelectedObject, out OBJCount, out WallsParameters, out var pickedWall);
             var labels = new string[OBJCount];
             var entries = new int[OBJCount];
             for (int i = 0; i < OBJCount; i++)
@@ -129,6 +130,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // SAVE writes the walls list to Walls.xml (the conditional save region).
             // SAVE of the WALLS + SKY tab stores the walls and asks for the sky values to be stored.
             SaveWalls = save;
+            // SAVE creates the project folder first, as the project's savers do: the writer needs it.
+            _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(new VL.Lib.IO.Path(SytemPath + UIDesign.GlobalUI.GlobalSystemFolder_R.RootFolderName + "\\" + ProjectName), save, out _, out _);
             SkySaveBang = save;
             __slot_NkzC0u83ULEMmns8OWC1RT = save;
             var saveRegion = __customRegion_IS2qF89PCAlQcoNVGMMLFk ?? new PatchRegion();
@@ -148,7 +151,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __customRegion_IS2qF89PCAlQcoNVGMMLFk = saveRegion;
 
             // The sub-panels: importers and project lists.
-            __p_ECsup6SJc1lLVOe0pOcfQX = __p_ECsup6SJc1lLVOe0pOcfQX.Update(OnOpenInside, CellPositions, QuarterSize, ButtonStyle, Txtstyle, vectorStyle, out var importersPanel, out ImportersPaths, out ImportersBAngs, out ModelImporterValues, out _);
+            __p_ECsup6SJc1lLVOe0pOcfQX = __p_ECsup6SJc1lLVOe0pOcfQX.Update(OnOpenInside, CellPositions, QuarterSize, ButtonStyle, Txtstyle, vectorStyle, out var importersPanel, out ImportersPaths, out ImportersBAngs, out ModelImporterValues, out NewTextureName, out _);
             __p_KxlrUuVokUUOqPmWcSSqoh = __p_KxlrUuVokUUOqPmWcSSqoh.Update(OnOpenInside, refresh_In || loadedproject_In, projectpath, CellPositions, QuarterSize, ButtonStyle, TextButtonStyle, TitleStyle, GlobalParameters_In, out var projectPanel, out ProjectCopierParams, out NewProjectFilename, out CopierControls, out StringValues);
             SkyLiveValues = SkyValues_In;
             // The texture creator (J15) runs while the CREATOR tab is open; its material and its

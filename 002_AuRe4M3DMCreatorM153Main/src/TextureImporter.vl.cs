@@ -186,12 +186,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 NewTextureName_In, 
                 out var newTextureNameHasChanged, 
                 out _);
-            // The Albedo folder is rescanned only on open, on a project or texture name change, or
-            // while ForceUpdate is set. Otherwise fileCount, and with it the prefix, stays at the
-            // last scan.
+            // The Albedo folder is rescanned on open, on a project or texture name change, while
+            // ForceUpdate is set and before each copy, so each import takes the next prefix.
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(projectNameHasChanged, Onopen_In, out var refresh);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(refresh, newTextureNameHasChanged, out refresh);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(refresh, forceUpdate, out refresh);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(refresh, Copy_In, out refresh);
             
             // Target folders are built as Stringpath_In + BasePath + ProjectName_In + "\Material\"
             // + map name. For example, "D:" and project "P" give

@@ -188,26 +188,29 @@ namespace _VL_CoreLib_Experimental_.Primitive
 {
     public static class _Operations_
     {
-        static readonly Dictionary<global::System.Reflection.MethodInfo, object> FResults = new Dictionary<global::System.Reflection.MethodInfo, object>();
+        static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<AppHost, Dictionary<global::System.Reflection.MethodInfo, object>> FHostResults =
+            new global::System.Runtime.CompilerServices.ConditionalWeakTable<AppHost, Dictionary<global::System.Reflection.MethodInfo, object>>();
 
         /// <summary>
-        /// Runs the body and keeps its result, one per call site (the body's method); later calls run it again only when
-        /// update is set and otherwise give back the kept result. The first call always runs it.
+        /// Runs the body and keeps its result, one per call site (the body's method) in each running application (its
+        /// host); later calls run it again only when update is set and otherwise give back the kept result. The first call
+        /// always runs it.
         /// </summary>
         public static void SingleInstance<T>(bool update, Func<T> body, SingleInstanceBehaviorOnStop onStop, out T result)
         {
             var key = body.Method;
-            lock (FResults)
+            var results = FHostResults.GetOrCreateValue(AppHost.Current);
+            lock (results)
             {
-                if (!update && FResults.TryGetValue(key, out var kept) && kept is T typed)
+                if (!update && results.TryGetValue(key, out var kept) && kept is T typed)
                 {
                     result = typed;
                     return;
                 }
             }
             result = body();
-            lock (FResults)
-                FResults[key] = result;
+            lock (results)
+                results[key] = result;
         }
     }
 }

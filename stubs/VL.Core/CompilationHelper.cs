@@ -43,7 +43,7 @@ namespace VL.AppServices
         public static T Deserialize<T>(string serialized, bool hasRelativeReferences, string documentId, string persistentId)
             => (T)DeserializeValue(typeof(T), serialized ?? "");
 
-        /// <summary>The property form: a root element whose Item children are the items of a spread (or the one value).</summary>
+        /// <summary>The property form: a root element whose Item children are the items of a spread (or the one value); an item with Item children of its own is a nested spread.</summary>
         static object DeserializeProperty(Type type, System.Xml.Linq.XElement element)
         {
             var items = element.Elements().ToArray();
@@ -52,7 +52,7 @@ namespace VL.AppServices
                 var itemType = type.GetGenericArguments()[0];
                 var array = Array.CreateInstance(itemType, items.Length);
                 for (int i = 0; i < items.Length; i++)
-                    array.SetValue(DeserializeValue(itemType, items[i].Value), i);
+                    array.SetValue(items[i].HasElements ? DeserializeProperty(itemType, items[i]) : DeserializeValue(itemType, items[i].Value), i);
                 return CreateSpread(itemType, array);
             }
             return DeserializeValue(type, items.Length > 0 ? items[0].Value : element.Value);

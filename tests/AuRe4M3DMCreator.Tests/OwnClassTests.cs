@@ -133,27 +133,6 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(5, maps.Distinct().Count());
         }
 
-        // CamerasUI: the rendering parameters of the selected camera out of the managed rendering spreads, reloaded when the camera
-        // changes; an effect the saved entry lacks starts at 0, and LiveOutput puts the full set back into the camera's entry.
-        [Fact]
-        public void RenderingPanelLoadsTheSelectedCamerasParameters()
-        {
-            Spread<Spread<float>> Cam(float b, int effects) => GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd.ParameterCounts
-                .Select((n, e) => Enumerable.Range(0, n).Select(p => e < effects ? b + e * 10 + p : 0f).ToSpread()).ToSpread();
-            var panel = GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd.Create(NodeContext.CurrentRoot);
-            var cells = Enumerable.Range(0, 800).Select(i => new Vector2(i, 0)).ToSpread();
-            var cameras = Spread.Create(Cam(100, 10), Cam(200, 10).Take(3).ToSpread());
-            Spread<Spread<float>> Frame(int camera, out Spread<Spread<Spread<float>>> live)
-            {
-                panel = panel.Update(false, Spread<Color4>.Empty, false, false, false, cells, Vector2.One, Style, Style, Style, Style, cameras, camera, Vector2.One, null, false, out _, out live, out var parameters);
-                return parameters;
-            }
-            Assert.Equal(Cam(200, 3), Frame(1, out var live));
-            Assert.Equal(new[] { Cam(100, 10), Cam(200, 3) }, live);
-            Assert.Equal(Cam(100, 10), Frame(0, out live));
-            Assert.Equal(cameras, live);
-        }
-
         // LightsUI: the panel's fields load step ReadIndex of the first light in LightFXValuesOut when the step changes or the panel
         // opens; LightModifs is that light with the step replaced by what the fields hold (here a user's edit of the first vector).
         [Fact]

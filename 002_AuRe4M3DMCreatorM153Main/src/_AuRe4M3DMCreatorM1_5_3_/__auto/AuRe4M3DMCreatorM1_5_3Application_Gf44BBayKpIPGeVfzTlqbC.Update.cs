@@ -22,6 +22,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
         TextureImporterState __region_BtT1wb3DDOpAgyQbPRlPLQ;
         HdriImporterState __region_Hh2ZhKzrFHmOZngsMsyRKI;
         CounterWrapState __region_TfRp0vVuxEIOEQn9Pf7YP3;
+        // J14: the model importer's copier; after any import the lists are told on ReloadTextures.
+        _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv __modelCopier;
+        _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto __reloadTexturesSend;
 
         /// <summary>
         /// One frame of the application: the menu bar, the project file, the OSC inputs, the three
@@ -114,7 +117,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             MatCopyOn = ProjectCopierParams.ValueOrDefault(2);
             RigidCopyon = ProjectCopierParams.ValueOrDefault(3);
 
-            // ---- J13/J12: the material and HDRI importers (Textureimporter and HDRIImporter regions) ----
+            // ---- J13/J12/J14: the material, HDRI and model importers (Textureimporter and HDRIImporter regions) ----
             var textureImporterState = __region_BtT1wb3DDOpAgyQbPRlPLQ;
             if (textureImporterState == null)
             {
@@ -129,9 +132,25 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
                 hdriImporterState = new HdriImporterState();
                 hdriImporterState.Importer = AppMain.HDRIImporter_NoNR3qPKtQZP5pUr21ZjfM.Create(Child("Hh2ZhKzrFHmOZngsMsyRKI"));
             }
-            HDRIPath = ImporterPath(8);
-            hdriImporterState.Importer = hdriImporterState.Importer.Update(ProjectName, SytemPath, HDRIPath, ImporterPath(9), ImportersBangs.ValueOrDefault(1), out _);
+            // The picked HDRI is its own preview (the HDRI list's previews are the HDRIs themselves).
+            var hdriSource = ImporterPath(8);
+            var hdriImport = ImportersBangs.ValueOrDefault(1);
+            hdriImporterState.Importer = hdriImporterState.Importer.Update(ProjectName, SytemPath, hdriSource, hdriSource, hdriImport, out _);
             __region_Hh2ZhKzrFHmOZngsMsyRKI = hdriImporterState;
+            // The project's HDRI list, read again after an import, on a refresh and for a new
+            // project; the entry of the picked HDRI is the sky.
+            AppMain.GetHDRI._Operations_.GetHDRIPAth(onopen || hdriImport || ReloadGlobalProject || LoadGlobalProject, GloballSavDir, ProjectName, out _, out var hdriNames, out var hdris);
+            _CoreLibBasics_.IO.Path._Operations_.Filename_Split(hdriSource, out _, out var hdriName, out _);
+            for (int i = 0; i < hdriNames.Count; i++)
+                if (hdriNames[i] == hdriName)
+                    HDRIPath = hdris.ValueOrDefault(i);
+
+            // J14: IMPORT copies the picked model into <root>\<Project>\Models.
+            var modelImport = ImportersBangs.ValueOrDefault(2);
+            _CoreLibBasics_.IO.Path._Operations_.Filename_Split(ImporterPath(9), out _, out var modelName, out var modelExtension);
+            __modelCopier = (__modelCopier ?? _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv.Create(Child("ModelCopier"))).Update(ImporterPath(9), new VL.Lib.IO.Path(GloballSavDir + "\\" + ProjectName + "\\Models\\" + modelName + "." + modelExtension), modelImport, out _, out _, out _);
+            var imported = ImportersBangs.ValueOrDefault(0) || hdriImport || modelImport;
+            __reloadTexturesSend = (__reloadTexturesSend ?? _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Child("ReloadTextures"))).Update(ReloadTexturesName, imported, imported);
 
             // ---- the counter: the pattern step the objects play, one step further on each bang ----
             var counterState = __region_TfRp0vVuxEIOEQn9Pf7YP3;
@@ -211,7 +230,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             // ---- J11/J14/J16/J20/J21: the scene ----
             __p_BqKsDGGLG2VMorN9Q9NBXI = __p_BqKsDGGLG2VMorN9Q9NBXI.Update(FontStringToSave, out var fontIndices, out _);
             // The models of the project.
-            __p_KLjfNvR9Rg4P9iVTQGDcPq = __p_KLjfNvR9Rg4P9iVTQGDcPq.Update(new VL.Lib.IO.Path(GloballSavDir + "\\" + ProjectName + "\\Models"), "*.*", false, false, ReloadGlobalProject || LoadGlobalProject, out ModelFiles);
+            __p_KLjfNvR9Rg4P9iVTQGDcPq = __p_KLjfNvR9Rg4P9iVTQGDcPq.Update(new VL.Lib.IO.Path(GloballSavDir + "\\" + ProjectName + "\\Models"), "*.*", false, false, ReloadGlobalProject || LoadGlobalProject || modelImport, out ModelFiles);
             // Walls and rigid geometry.
             __p_ApUu1x7lkMgPnmWplrfY1z = __p_ApUu1x7lkMgPnmWplrfY1z.Update(SytemPath, WallsParameters, ProjectName, DelayedRefresh, ProjectManagerReaded, ModelFiles, out var wallsEntity);
             // One ExtendedGeometrySelector per object.
