@@ -86,6 +86,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_Fed0pfiB9DlNjSxlgNsDnx = __p_Fed0pfiB9DlNjSxlgNsDnx.Update(0, FontNames_In?.Count ?? 0, out var fontEntries);
             __p_VLZLiif4iohNbjAw8j9OOC = __p_VLZLiif4iohNbjAw8j9OOC.SetEntries(fontEntries).SetEntriesLabels(FontNames_In).SetValue(SavedFontNumber_In, read, false).GetValue<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(out FontNumber_Out);
 
+            // The text of a 3D text object: the object's text is handed in, the typed one is read by ObjectsUI.
+            __p_QsUWRW2hBirPNcCZYOQRTq = __p_QsUWRW2hBirPNcCZYOQRTq.SetValue(textstring_In ?? "", read, false).GetWidget(out var textWidget);
+
             // Pose, Size, Rotation, Material XYR, Radius1, Radius2 and SOLID|GLASS.
             var pose = __region_R1BJev0C8UwLX1hoTcAgrn ?? (__region_R1BJev0C8UwLX1hoTcAgrn = new Vector3DStyleScope { Vector3DWidget = Vector3DNode.Create(Child("R1BJev0C8UwLX1hoTcAgrn")) });
             var size = __region_JkRgZlp7A5lLdNOZQwIpK2 ?? (__region_JkRgZlp7A5lLdNOZQwIpK2 = new Vector3DStyleScopeTwo { Vector3DWidget = Vector3DNode.Create(Child("JkRgZlp7A5lLdNOZQwIpK2")) });
@@ -152,7 +155,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             chainGroup.SetInput(Spread.Create(chainLayers)).GetElementum(out var chainElement);
 
             // The panel's output: its widgets and the FX chain in one group.
-            __p_GxXF905th7YN9Gk554XHtu = __p_GxXF905th7YN9Gk554XHtu.SetInput(Spread.Create<IElementum>(__p_VXytecN5xxZQQmpmbntsFG, __p_T2SDyN10HIwNOp8s7At4tc, __p_ReC4WEIw5zKN881uIUiwxd, __p_VLZLiif4iohNbjAw8j9OOC, poseWidget, sizeWidget, rotationWidget, materialWidget, radius1Widget, radius2Widget, solidGlassWidget, chainElement)).GetElementum(out Output_Out);
+            __p_GxXF905th7YN9Gk554XHtu = __p_GxXF905th7YN9Gk554XHtu.SetInput(Spread.Create<IElementum>(__p_VXytecN5xxZQQmpmbntsFG, __p_T2SDyN10HIwNOp8s7At4tc, __p_ReC4WEIw5zKN881uIUiwxd, __p_VLZLiif4iohNbjAw8j9OOC, textWidget, poseWidget, sizeWidget, rotationWidget, materialWidget, radius1Widget, radius2Widget, solidGlassWidget, chainElement)).GetElementum(out Output_Out);
             return this;
         }
 

@@ -10,6 +10,13 @@ using GlobalTuple = System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Sp
 using SpreadOps = _VL_Collections_.Collections.Spread._Operations_;
 using ImmutableLifetimeManager = VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager;
 using AdaptiveImpl = _AuRe4M3DMCreatorM1_5_3_.Main.__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU;
+using IElementum_I = _VL_Elementa_Core_.Elementa.Core.IElementum_I;
+using StyleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R;
+using LocalStyleNode = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp;
+using BangNode = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G;
+using RadioGroupNode = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup;
+using PanelNode = _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C;
+using IntegerUpDownNode = _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m;
 
 namespace _AuRe4M3DMCreatorM1_5_3_.Main
 {
@@ -21,6 +28,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         XmlWriterState __region_O6NVajzgmxCMDJitfpCw22;
         PaterncopierStateA __region_DtrooKuL0l2NMU0TledxWT;
         PaterncopierStateB __region_BmROIQ9Ec2OQZGJMelG39S;
+        // The panel's buttons and fields: SAVE|ADD|REMOVE and +|- of objects and lights (one bang
+        // per label), the RS bang of the edited object and light, the edited object's step, and
+        // "Copy to patern" with its pattern number for objects and lights.
+        BangStyleSnapshot[] __region_H4Ds6K0UIBRLyJQF4b2wpz;
+        BangStyleState2[] __region_CE2f3Ujp1PsQD14HiR0jSy;
+        BangPanelState[] __region_CuPfDhc9MNBPcGVkgE3KJs;
+        BangLayerState[] __region_EjJs17ZmUwQOwWeTaD4rhe;
+        RadioGroupState __region_UDT3saJ62epPCapZpnpPO2;
+        RadioGroupPanelState __region_FxTixbrxz7iO3lZfXqUEer;
+        IntegerUpDownState __region_SxQkflrCUA6MpkZpCByV2V;
+        IntegerUpDownSnapshot __region_J4zBooimydJQEJPAtK213O;
+        BangStyleState __region_CGs8CrZ3hHTMeVkgWiy0SH;
+        IntegerUpDownState2 __region_DP47TmfM92pNYZm3K5xUQ3;
+        BangRegionState __region_MzEeKLVU4GiLTdyttDvsYq;
 
         /// <summary>
         /// One frame of the OBJECTS &amp; LIGHTS panel. The project gives the counts, the RS bangs,
@@ -52,6 +73,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(false, out var projectsPath);
             var saveDir = (string)projectsPath ?? "";
             if (load) { ObjNames = ObjNames_In ?? Spread<string>.Empty; LiveGeomIndex = LiveGeomIndex_In ?? Spread<int>.Empty; LiveTextureIndex = LiveTextureIndex_In ?? Spread<int>.Empty; }
+
+            // The panel's bangs: SAVE|ADD|REMOVE and +|- of objects and lights, and "Copy to patern".
+            var buttonRules = Spread.Create(ButtonStyle, Txtstyle);
+            var objectButtons = __region_H4Ds6K0UIBRLyJQF4b2wpz ?? (__region_H4Ds6K0UIBRLyJQF4b2wpz = Array.ConvertAll(new int[ActionButtonLabels.Count], _ => new BangStyleSnapshot { Bang = BangNode.Create(Child("H4Ds6K0UIBRLyJQF4b2wpz")), LocalStyle = LocalStyleNode.Create(Child("JrB80Amixh8N21U5r56s6z")) }));
+            var lightButtons = __region_CE2f3Ujp1PsQD14HiR0jSy ?? (__region_CE2f3Ujp1PsQD14HiR0jSy = Array.ConvertAll(new int[ButtonOptions.Count], _ => new BangStyleState2 { Bang = BangNode.Create(Child("CE2f3Ujp1PsQD14HiR0jSy")), LocalStyle = LocalStyleNode.Create(Child("D7O5Fpcqf0fOBD6jfedxQQ")) }));
+            var objectSteppers = __region_CuPfDhc9MNBPcGVkgE3KJs ?? (__region_CuPfDhc9MNBPcGVkgE3KJs = Array.ConvertAll(new int[StepperLabels.Count], _ => new BangPanelState { BangElement = BangNode.Create(Child("CuPfDhc9MNBPcGVkgE3KJs")), LocalStyleElement = LocalStyleNode.Create(Child("PZiB1QkuWWSNDP3lYc8CZN")) }));
+            var lightSteppers = __region_EjJs17ZmUwQOwWeTaD4rhe ?? (__region_EjJs17ZmUwQOwWeTaD4rhe = Array.ConvertAll(new int[LightStepperLabels.Count], _ => new BangLayerState { BangElement = BangNode.Create(Child("EjJs17ZmUwQOwWeTaD4rhe")), LocalStyleElement = LocalStyleNode.Create(Child("MX0RC7gZbxpQDpuCcZ7r1E")) }));
+            var objectCopy = __region_CGs8CrZ3hHTMeVkgWiy0SH ?? (__region_CGs8CrZ3hHTMeVkgWiy0SH = new BangStyleState { BangElement = BangNode.Create(Child("CGs8CrZ3hHTMeVkgWiy0SH")), LocalStyleElement = LocalStyleNode.Create(Child("BArqaH79pFEPgiFO0Z8nMd")) });
+            var lightCopy = __region_MzEeKLVU4GiLTdyttDvsYq ?? (__region_MzEeKLVU4GiLTdyttDvsYq = new BangRegionState { BangElement = BangNode.Create(Child("MzEeKLVU4GiLTdyttDvsYq")), LocalStyleElement = LocalStyleNode.Create(Child("PXYLMn7u2GUNwfkICCCIlh")) });
+            var widgets = new List<IElementum_I>();
+            var bangs = new bool[ActionButtonLabels.Count];
+            for (int i = 0; i < bangs.Length; i++)
+                bangs[i] = Bang(ref objectButtons[i].Bang, ref objectButtons[i].LocalStyle, buttonRules, new Vector2(ObjectButtonsPosition.X + i * ObjectLabelSize.X, ObjectButtonsPosition.Y), ObjectLabelSize, ActionButtonLabels[i], widgets);
+            SaveAddOBjSprad = Spread.Create(bangs);
+            bangs = new bool[ButtonOptions.Count];
+            for (int i = 0; i < bangs.Length; i++)
+                bangs[i] = Bang(ref lightButtons[i].Bang, ref lightButtons[i].LocalStyle, buttonRules, new Vector2(LightButtonsPosition.X + i * LightLabelSize.X, LightButtonsPosition.Y), LightLabelSize, ButtonOptions[i], widgets);
+            SaveAddRemoveLightSpread = Spread.Create(bangs);
+            bangs = new bool[StepperLabels.Count];
+            for (int i = 0; i < bangs.Length; i++)
+                bangs[i] = Bang(ref objectSteppers[i].BangElement, ref objectSteppers[i].LocalStyleElement, buttonRules, new Vector2(ObjectAddButtonPosition.X + i * ObjectAddButtonSize.X, ObjectAddButtonPosition.Y), ObjectAddButtonSize, StepperLabels[i], widgets);
+            AddRemoveOBJbangs = Spread.Create(bangs);
+            bangs = new bool[LightStepperLabels.Count];
+            for (int i = 0; i < bangs.Length; i++)
+                bangs[i] = Bang(ref lightSteppers[i].BangElement, ref lightSteppers[i].LocalStyleElement, buttonRules, new Vector2(LightAddButtonPosition.X + i * LightAddButtonSize.X, LightAddButtonPosition.Y), LightAddButtonSize, LightStepperLabels[i], widgets);
+            AddRemoveLIGHTBangs = Spread.Create(bangs);
+            CopyPatern = Bang(ref objectCopy.BangElement, ref objectCopy.LocalStyleElement, buttonRules, RemoveButtonPosition, RemoveButtonSize, ObjectCopyToPaternLabel, widgets);
+            CopyLightPatern = Bang(ref lightCopy.BangElement, ref lightCopy.LocalStyleElement, buttonRules, RemoveButtonPosition, RemoveButtonSize, LightCopyToPaternLabel, widgets);
 
             // The bangs of the panel (SAVE|ADD|REMOVE and +|-) are given out once.
             var saveObject = SaveAddOBjSprad.ValueOrDefault(0);
@@ -92,10 +141,30 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var readLight = load || SelectedLightChanged || removeLight;
             var objectIndex = removeObject ? removedObject : SelectedObjectAU;
             var lightIndex = removeLight ? removedLight : SelectedLightInd;
+            ObjNames = Fit(ObjNames, Count, removeObject ? removedObject : -1, NewObjectNames.ValueOrDefault(0));
             LiveGeomIndex = Fit(LiveGeomIndex, Count, removeObject ? removedObject : -1, 0);
             LiveTextureIndex = Fit(LiveTextureIndex, Count, removeObject ? removedObject : -1, 0);
             ObjectGlobalOutput = Fit(ObjectGlobalOutput, Count, removeObject ? removedObject : -1, DefaultObjectEntry);
             LightGlobalOutput = Fit(LightGlobalOutput, LightCount, removeLight ? removedLight : -1, DefaultObjectEntry);
+
+            // The RS bang (one of the eight bang tracks) of the edited object and light, the edited
+            // object's step, and the pattern numbers "Copy to patern" copies to.
+            var objectBang = __region_UDT3saJ62epPCapZpnpPO2 ?? (__region_UDT3saJ62epPCapZpnpPO2 = new RadioGroupState { RadioGroup = RadioGroupNode.Create(Child("UDT3saJ62epPCapZpnpPO2")), LocalStyle = LocalStyleNode.Create(Child("IB2s5QL7OxZQZWUTIjd3E9")), Panel = PanelNode.Create(Child("LHC5ZnhqeA3L7h1dQbNFof"), "Panel") });
+            objectBang.LocalStyle = objectBang.LocalStyle.SetStyleRules(buttonRules).GetComponent(out var objectBangStyle);
+            objectBang.RadioGroup = objectBang.RadioGroup.SetPositionSize(ObjectNameInputPosition, ObjectBangFieldSize, ObjectBangFieldAnchor).SetElementCount(BangTrackLabels.Count).SetLabels(BangTrackLabels).SetExternalComponents(Spread.Create(objectBangStyle)).SetValue(SelectedBang, false, false).GetValue(out SelectedBang).GetWidget(out var objectBangWidget);
+            objectBang.Panel = objectBang.Panel.SetInput(objectBangWidget);
+            var lightBang = __region_FxTixbrxz7iO3lZfXqUEer ?? (__region_FxTixbrxz7iO3lZfXqUEer = new RadioGroupPanelState { RadioGroupElement = RadioGroupNode.Create(Child("FxTixbrxz7iO3lZfXqUEer")), LocalStyleElement = LocalStyleNode.Create(Child("KfxJfkQns6CNDgPtm54PmR")), PanelElement = PanelNode.Create(Child("Lwk7ibZ0jVSLVk28GGeNRU"), "Panel") });
+            lightBang.LocalStyleElement = lightBang.LocalStyleElement.SetStyleRules(buttonRules).GetComponent(out var lightBangStyle);
+            lightBang.RadioGroupElement = lightBang.RadioGroupElement.SetPositionSize(LightNameInputPosition, LightAdsrFieldSize, LightAdsrFieldAnchor).SetElementCount(BangTrackLabels.Count).SetLabels(BangTrackLabels).SetExternalComponents(Spread.Create(lightBangStyle)).SetValue(SelectedLightBang, false, false).GetValue(out SelectedLightBang).GetWidget(out var lightBangWidget);
+            lightBang.PanelElement = lightBang.PanelElement.SetInput(lightBangWidget);
+            var objectStep = __region_SxQkflrCUA6MpkZpCByV2V ?? (__region_SxQkflrCUA6MpkZpCByV2V = new IntegerUpDownState { IntegerUpDown = IntegerUpDownNode.Create(Child("SxQkflrCUA6MpkZpCByV2V")), LocalStyle = LocalStyleNode.Create(Child("TRoFwIFVNUYLMyJGbKTWuX")) });
+            SelectedTep = UpDown(ref objectStep.IntegerUpDown, ref objectStep.LocalStyle, buttonRules, ObjectTypeInputPosition, ObjectLabelSize, SelectedTep, readObject, widgets);
+            var objectCopyTarget = __region_J4zBooimydJQEJPAtK213O ?? (__region_J4zBooimydJQEJPAtK213O = new IntegerUpDownSnapshot { IntegerUpDown = IntegerUpDownNode.Create(Child("J4zBooimydJQEJPAtK213O")), LocalStyle = LocalStyleNode.Create(Child("OhxcNTqQZ5YL73EUwNGh4G")) });
+            SelectedPaternTocopyOn = UpDown(ref objectCopyTarget.IntegerUpDown, ref objectCopyTarget.LocalStyle, buttonRules, ObjectTextPosition, ObjectLabelSize, SelectedPaternTocopyOn, false, widgets);
+            var lightCopyTarget = __region_DP47TmfM92pNYZm3K5xUQ3 ?? (__region_DP47TmfM92pNYZm3K5xUQ3 = new IntegerUpDownState2 { IntegerUpDownElement = IntegerUpDownNode.Create(Child("DP47TmfM92pNYZm3K5xUQ3")), LocalStyleElement = LocalStyleNode.Create(Child("Px8ZBYCM7P4Li8I8idOyzE")) });
+            LightPattocopyOn = UpDown(ref lightCopyTarget.IntegerUpDownElement, ref lightCopyTarget.LocalStyleElement, buttonRules, ObjectTextPosition, LightLabelSize, LightPattocopyOn, false, widgets);
+            widgets.Add(objectBangWidget);
+            widgets.Add(lightBangWidget);
 
             // RS bang and pattern number of each object and light: a value set in the panel since the
             // last frame goes into the list of the selected one; otherwise the panel shows what the
@@ -135,6 +204,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var objectSteps = ObjectGlobalOutput.ValueOrDefault(SelectedObjectAU) ?? DefaultObjectEntry;
             var objectStepFx = objectPatterns.ValueOrDefault(SelectedObjectAU).ValueOrDefault(SelectedTep) ?? DefaultObjectEntry;
             __p_J1yu02boiAVNbPknvjU680 = __p_J1yu02boiAVNbPknvjU680.Update_(OnOpenInside, LocalStyleRules, readObject, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, DropDownStyleRule2, TextFieldStyle, TextFiedHoverd, objectSteps, objectStepFx, SelectedTep, ProjectName, SelectedObjectAU.ToString(), SelectedPatNumber.ToString(), LiveGeomIndex.ValueOrDefault(SelectedObjectAU), LiveTextureIndex.ValueOrDefault(SelectedObjectAU), FontNames, FontSavedNames, fontIndices.ValueOrDefault(SelectedObjectAU), SelectedTextString, out var objectPanel, out ObjectsParameters, out var objectFx, out var geometry, out var texture, out var fontNumber);
+            // The text typed in OBJECT CONTROLS goes to the edited object's text (Manager3Dtext).
+            __p_J1yu02boiAVNbPknvjU680.__p_QsUWRW2hBirPNcCZYOQRTq.GetValue(out modifiedText);
             GeomIndex = geometry;
             TextureNR = texture;
             // Type and texture of every object: the edited one from the panel.
@@ -173,11 +244,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // "Copy to patern" copies the edited pattern file to another pattern number.
             var objectCopier = __region_DtrooKuL0l2NMU0TledxWT ?? (__region_DtrooKuL0l2NMU0TledxWT = new PaterncopierStateA { PaterncopierElement = paterncopier_QpLzkyqN8HsL9voqLYiRux.Create(Child("DtrooKuL0l2NMU0TledxWT")) });
             var lightCopier = __region_BmROIQ9Ec2OQZGJMelG39S ?? (__region_BmROIQ9Ec2OQZGJMelG39S = new PaterncopierStateB { PaterncopierElement = paterncopier_QpLzkyqN8HsL9voqLYiRux.Create(Child("BmROIQ9Ec2OQZGJMelG39S")) });
-            objectCopier.PaterncopierElement = objectCopier.PaterncopierElement.Update(SelectedPaternPath, copyObject, SelectedObjectAU, SelectedPaternTocopyOn, "Object" + SelectedObjectAU);
-            lightCopier.PaterncopierElement = lightCopier.PaterncopierElement.Update(SelectedLightPath, copyLight, SelectedLightInd, LightPattocopyOn, "Light" + SelectedLightInd);
+            objectCopier.PaterncopierElement = objectCopier.PaterncopierElement.Update(SelectedPaternPath, copyObject, SelectedObjectAU, SelectedPaternTocopyOn, "Object");
+            lightCopier.PaterncopierElement = lightCopier.PaterncopierElement.Update(SelectedLightPath, copyLight, SelectedLightInd, LightPattocopyOn, "Light");
 
-            // The panel: the objects and lights parts.
-            __p_AAgnwXggM7qMwHAf0dx1Lt = __p_AAgnwXggM7qMwHAf0dx1Lt.SetInput(Spread.Create(objectPanel, lightPanel));
+            // The panel: the objects and lights parts, the labels and the panel's own buttons and fields.
+            __p_L31wx2sMY13OiBuqOE4MH9.GetElementum(out var objectLabels);
+            __p_RzpnGtKy6o6PYJFpsKSPsW.GetElementum(out var lightLabels);
+            widgets.InsertRange(0, new[] { objectPanel, lightPanel, objectLabels, lightLabels });
+            __p_AAgnwXggM7qMwHAf0dx1Lt = __p_AAgnwXggM7qMwHAf0dx1Lt.SetInput(Spread.Create(widgets.ToArray()));
 
             ObjectGlobalOutput_Out = ObjectGlobalOutput;
             FxSpreadTuple_Out = FxSpreadTuple;
@@ -282,6 +356,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 _System_Serialization_.System.Serialization._Operations_.Serialize<Spread<SpreadParamsTuple>>(pattern, context, true, out element);
             }
             return writer.Update(file, element, write);
+        }
+
+        /// <summary>The eight bang tracks an object or light can react to (RS bang).</summary>
+        static readonly Spread<string> BangTrackLabels = Spread.Create("0", "1", "2", "3", "4", "5", "6", "7");
+
+        /// <summary>One bang of the panel, styled and put into the panel's widgets; true on the frame it is pressed.</summary>
+        static bool Bang(ref BangNode bang, ref LocalStyleNode style, Spread<StyleRule> rules, Vector2 position, Vector2 size, string label, List<IElementum_I> widgets)
+        {
+            style = style.SetStyleRules(rules).GetComponent(out var component);
+            bang = bang.SetPositionSize(position, size, default(VL.Lib.Mathematics.RectangleAnchor)).SetDisplayText(label).SetExternalComponents(Spread.Create(component)).GetOutput(out var element).GetValue(out var value);
+            widgets.Add(element);
+            return value;
+        }
+
+        /// <summary>One integer field of the panel: it shows the value when asked (or when the value handed in changes) and gives the one it holds.</summary>
+        static int UpDown(ref IntegerUpDownNode upDown, ref LocalStyleNode style, Spread<StyleRule> rules, Vector2 position, Vector2 size, int value, bool read, List<IElementum_I> widgets)
+        {
+            style = style.SetStyleRules(rules).GetComponent(out var component);
+            upDown = upDown.SetPositionSize(position, size, default(VL.Lib.Mathematics.RectangleAnchor)).SetExternalComponents(Spread.Create(component)).SetValue(value, read, false).GetValue(out var result).GetWidget(out var element);
+            widgets.Add(element);
+            return result;
         }
 
         /// <summary>One entry per item: the removed one taken out, new ones added with the default entry.</summary>

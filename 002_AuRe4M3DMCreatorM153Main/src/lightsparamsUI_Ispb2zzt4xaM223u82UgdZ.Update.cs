@@ -170,10 +170,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var panelInputSpread = panelInputs.Commit();
             var panel = __p_PbVDRrEewsrP8aE63rzaVb.SetInput(panelInputSpread).GetElementum(out IElementum panelElement);
 
-            // The picked light with step ReadIndex_In (wrapped into its steps) replaced by the
-            // fields' values: one single-value tuple per step, joined back into the seven spreads
-            // by the tuple node.
-            int stepCount = Math.Max(Math.Max(Math.Max(firstVectors?.Count ?? 0, secondVectors?.Count ?? 0), Math.Max(thirdVectors?.Count ?? 0, flags?.Count ?? 0)), Math.Max(Math.Max(firstValues?.Count ?? 0, secondValues?.Count ?? 0), planes?.Count ?? 0));
+            // The picked light with step ReadIndex_In replaced by the fields' values (a light with
+            // fewer steps, a new one too, gets steps up to it): one single-value tuple per step,
+            // joined back into the seven spreads by the tuple node.
+            int stepCount = Math.Max(Math.Max(Math.Max(Math.Max(firstVectors?.Count ?? 0, secondVectors?.Count ?? 0), Math.Max(thirdVectors?.Count ?? 0, flags?.Count ?? 0)), Math.Max(Math.Max(firstValues?.Count ?? 0, secondValues?.Count ?? 0), planes?.Count ?? 0)), ReadIndex_In + 1);
             int editedStep = stepCount == 0 ? 0 : ((ReadIndex_In % stepCount) + stepCount) % stepCount;
             var stepsBuilder = Builders.GetBuilder(default(Spread<Tuple<Vector3, Vector3, Vector3, Vector3, float, float, Vector2>>), stepCount);
             for (int step = 0; step < stepCount; step++)

@@ -12,7 +12,7 @@ namespace Stride.Graphics
     public enum FontStyle { Regular, Bold, Italic }
     public enum ImageFileType { Png }
 
-    public class GraphicsResource { }
+    public class GraphicsResource { public string Name { get; set; } = ""; }
     public class Texture : GraphicsResource
     {
         public Texture() { }

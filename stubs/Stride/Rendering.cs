@@ -17,11 +17,27 @@ namespace Stride.Rendering.Images
 {
     public interface IPostProcessingEffects { }
     public interface IScreenSpaceAntiAliasingEffect { }
-    public class PostProcessingEffects : IPostProcessingEffects { }
+    /// <summary>The effects a post-effects node was set to.</summary>
+    public class PostProcessingEffects : IPostProcessingEffects
+    {
+        public AmbientOcclusion AmbientOcclusion { get; set; }
+        public LocalReflections LocalReflections { get; set; }
+        public DepthOfField DepthOfField { get; set; }
+        public Fog Fog { get; set; }
+        public Outline Outline { get; set; }
+        public BrightFilter BrightFilter { get; set; }
+        public Bloom Bloom { get; set; }
+        public LightStreak LightStreak { get; set; }
+        public LensFlare LensFlare { get; set; }
+        public IScreenSpaceAntiAliasingEffect Antialiasing { get; set; }
+    }
     public class AmbientOcclusion { public enum TemporaryBufferSize { SizeFull, Size0750, Size0500, Size0375, Size0250, Size0612 } }
     public class Bloom { }
     public class BrightFilter { }
     public class DepthOfField { }
+    public class LocalReflections { public enum ResolutionMode { Full, Half } }
+    public class Fog { }
+    public class Outline { }
     public class LensFlare { }
     public class LightStreak { }
     public class ColorTransform { }
@@ -31,11 +47,6 @@ namespace Stride.Rendering.Images
     public class ToneMapHejl2Operator { }
     public class ToneMapU2FilmicOperator { }
     public class FXAAEffect : IScreenSpaceAntiAliasingEffect { public enum DitherType { None, Low, Medium, High } }
-}
-
-namespace Stride.Rendering.Images.LocalReflections
-{
-    public enum ResolutionMode { Full, Half }
 }
 
 namespace Stride.Rendering.Lights

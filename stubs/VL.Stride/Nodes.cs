@@ -224,7 +224,10 @@ namespace _VL_Stride_Engine_.Stride
     {
         public static SceneWindow_Hcvhp04ldd6NeZxLwOrv9k Create(NodeContext p0, RectangleF p1, bool p2, bool p3, bool p4, global::Stride.Graphics.PixelFormat p5, global::Stride.Graphics.PixelFormat p6) => new SceneWindow_Hcvhp04ldd6NeZxLwOrv9k();
         public static SceneWindow_Hcvhp04ldd6NeZxLwOrv9k CreateDefault() => new SceneWindow_Hcvhp04ldd6NeZxLwOrv9k();
-        public SceneWindow_Hcvhp04ldd6NeZxLwOrv9k Update(global::Stride.Engine.SceneInstance p0, global::Stride.Engine.Entity p1, bool p2, object p3, Color4 p4, bool p5, object p6, bool p7, global::Stride.Rendering.RenderGroupMask p8, object p9, bool p10, string p11, Spread<Rendering.IAdditionalSceneRenderer_I> p12, bool p13, out object p14) { p14 = Empty.Of<object>(); return this; }
+        /// <summary>The scene and the camera it was last given to show.</summary>
+        public global::Stride.Engine.SceneInstance Scene { get; private set; }
+        public global::Stride.Engine.Entity Camera { get; private set; }
+        public SceneWindow_Hcvhp04ldd6NeZxLwOrv9k Update(global::Stride.Engine.SceneInstance p0, global::Stride.Engine.Entity p1, bool p2, object p3, Color4 p4, bool p5, object p6, bool p7, global::Stride.Rendering.RenderGroupMask p8, object p9, bool p10, string p11, Spread<Rendering.IAdditionalSceneRenderer_I> p12, bool p13, out object p14) { Scene = p0; Camera = p1; p14 = Empty.Of<object>(); return this; }
     }
 }
 
@@ -245,7 +248,14 @@ namespace _VL_Stride_Engine_.Stride.Cameras
         public static Camera_QRfqT4IsxfkM7U2j8L63NZ CreateDefault() => new Camera_QRfqT4IsxfkM7U2j8L63NZ();
         public static Camera_QRfqT4IsxfkM7U2j8L63NZ Create(NodeContext p0, string p1, IEnumerable<global::Stride.Engine.EntityComponent> p2) { var n = new Camera_QRfqT4IsxfkM7U2j8L63NZ(); n.FEntity.Name = p1 ?? ""; Empty.Fill(n.FEntity.Components, p2); return n; }
     }
-    public class LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA { }
+    public class LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA
+    {
+        readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
+        readonly global::Stride.Engine.CameraComponent FCamera = new global::Stride.Engine.CameraComponent();
+        public static LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA Create(NodeContext p0) { var n = new LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA(); n.FEntity.Components.Add(n.FCamera); return n; }
+        /// <summary>Position, the rectangle it looks at (size, rotation, position), near, far, resolution: the camera entity stands at the position and keeps its clip planes.</summary>
+        public LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA Update(Vector3 p0, Vector3 p1, Vector3 p2, Vector3 p3, float p4, float p5, Vector2 p6, out global::Stride.Engine.Entity p7) { FEntity.Transform = Matrix.Translation(p0); FCamera.NearClipPlane = p4; FCamera.FarClipPlane = p5; p7 = FEntity; return this; }
+    }
     public class OrbitCamera { }
 }
 
@@ -274,8 +284,14 @@ namespace _VL_Stride_Engine_.Stride.Lights
     }
     public class SkyboxLight_C
     {
+        readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
         public static SkyboxLight_C CreateDefault() => new SkyboxLight_C();
         public static SkyboxLight_C Create(NodeContext p0) => new SkyboxLight_C();
+        /// <summary>The sky texture and values it was last given, and the light entity it gives.</summary>
+        public global::Stride.Graphics.Texture Texture { get; private set; }
+        public Spread<float> Values { get; private set; }
+        public global::Stride.Engine.Entity Entity => FEntity;
+        public SkyboxLight_C Update(global::Stride.Graphics.Texture p0, Spread<float> p1, out global::Stride.Engine.Entity p2) { Texture = p0; Values = p1; p2 = FEntity; return this; }
     }
     public class SpotLight_C
     {
@@ -409,24 +425,31 @@ namespace _VL_Stride_Engine_.Stride.Rendering
 {
     public class AdditionalSceneTexture_C : IAdditionalSceneRenderer_I
     {
-        readonly global::Stride.Graphics.Texture FTexture = new global::Stride.Graphics.Texture();
+        global::Stride.Graphics.Texture FTexture;
         public static AdditionalSceneTexture_C Create(NodeContext p0) => new AdditionalSceneTexture_C();
-        public AdditionalSceneTexture_C Update(global::Stride.Rendering.Images.PostProcessingEffects p0, out IAdditionalSceneRenderer_I p1, out global::Stride.Graphics.Texture p2) { p1 = this; p2 = FTexture; return this; }
+        /// <summary>The camera and post effects it was last given to render with.</summary>
+        public global::Stride.Engine.Entity Camera { get; private set; }
+        public global::Stride.Rendering.Images.PostProcessingEffects PostEffects { get; private set; }
+        public AdditionalSceneTexture_C Update(global::Stride.Engine.Entity p0, Int2 p1, global::Stride.Rendering.Images.PostProcessingEffects p2, out IAdditionalSceneRenderer_I p3, out global::Stride.Graphics.Texture p4) { Camera = p0; PostEffects = p2; p3 = this; p4 = FTexture = Empty.Sized(FTexture, p1, global::Stride.Graphics.PixelFormat.R8G8B8A8_UNorm_SRgb); return this; }
     }
     public class AdditionalSceneWindow_C { }
     public interface IAdditionalSceneRenderer_I { }
     public class PostFX_C
     {
+        readonly global::Stride.Rendering.Images.PostProcessingEffects FEffects = new global::Stride.Rendering.Images.PostProcessingEffects();
         public static PostFX_C Create(NodeContext p0) => new PostFX_C();
-        public PostFX_C SetAmbientOcclusion(global::Stride.Rendering.Images.AmbientOcclusion p0) => this;
-        public PostFX_C SetDepthOfField(global::Stride.Rendering.Images.DepthOfField p0) => this;
-        public PostFX_C SetBrightFilter(global::Stride.Rendering.Images.BrightFilter p0) => this;
-        public PostFX_C SetBloom(global::Stride.Rendering.Images.Bloom p0) => this;
-        public PostFX_C SetLightStreak(global::Stride.Rendering.Images.LightStreak p0) => this;
-        public PostFX_C SetLensFlare(global::Stride.Rendering.Images.LensFlare p0) => this;
+        public PostFX_C SetAmbientOcclusion(global::Stride.Rendering.Images.AmbientOcclusion p0) { FEffects.AmbientOcclusion = p0; return this; }
+        public PostFX_C SetLocalReflections(global::Stride.Rendering.Images.LocalReflections p0) { FEffects.LocalReflections = p0; return this; }
+        public PostFX_C SetDepthOfField(global::Stride.Rendering.Images.DepthOfField p0) { FEffects.DepthOfField = p0; return this; }
+        public PostFX_C SetFog(global::Stride.Rendering.Images.Fog p0) { FEffects.Fog = p0; return this; }
+        public PostFX_C SetOutline(global::Stride.Rendering.Images.Outline p0) { FEffects.Outline = p0; return this; }
+        public PostFX_C SetBrightFilter(global::Stride.Rendering.Images.BrightFilter p0) { FEffects.BrightFilter = p0; return this; }
+        public PostFX_C SetBloom(global::Stride.Rendering.Images.Bloom p0) { FEffects.Bloom = p0; return this; }
+        public PostFX_C SetLightStreak(global::Stride.Rendering.Images.LightStreak p0) { FEffects.LightStreak = p0; return this; }
+        public PostFX_C SetLensFlare(global::Stride.Rendering.Images.LensFlare p0) { FEffects.LensFlare = p0; return this; }
         public PostFX_C SetColorTransforms(Spread<global::Stride.Rendering.Images.ColorTransform> p0, bool p1) => this;
-        public PostFX_C SetAntialiasing(global::Stride.Rendering.Images.IScreenSpaceAntiAliasingEffect p0) => this;
-        public PostFX_C Update(out global::Stride.Rendering.Images.PostProcessingEffects p0) { p0 = Empty.Of<global::Stride.Rendering.Images.PostProcessingEffects>(); return this; }
+        public PostFX_C SetAntialiasing(global::Stride.Rendering.Images.IScreenSpaceAntiAliasingEffect p0) { FEffects.Antialiasing = p0; return this; }
+        public PostFX_C Update(out global::Stride.Rendering.Images.PostProcessingEffects p0) { p0 = FEffects; return this; }
     }
     public class RenderEntity_HYRtmvUkSb6PheJUi3kp3r
     {
@@ -463,7 +486,15 @@ namespace _VL_Stride_Graphics_.Stride.Textures
     public class TextureReader_Async_C
     {
         public static TextureReader_Async_C Create(NodeContext p0) => new TextureReader_Async_C();
-        public TextureReader_Async_C Update(global::VL.Lib.IO.Path p0, bool p1, global::Stride.Graphics.Texture p2, out global::Stride.Graphics.Texture p3) { p3 = p2 ?? Empty.Of<global::Stride.Graphics.Texture>(); return this; }
+        global::Stride.Graphics.Texture FTexture;
+        /// <summary>A texture named after the file it reads while that file exists; else the given texture.</summary>
+        public TextureReader_Async_C Update(global::VL.Lib.IO.Path p0, bool p1, global::Stride.Graphics.Texture p2, out global::Stride.Graphics.Texture p3)
+        {
+            var file = (string)p0 ?? "";
+            if (file != "" && System.IO.File.Exists(file)) { if (FTexture?.Name != file) FTexture = new global::Stride.Graphics.Texture { Name = file }; p3 = FTexture; }
+            else p3 = p2 ?? Empty.Of<global::Stride.Graphics.Texture>();
+            return this;
+        }
     }
 }
 

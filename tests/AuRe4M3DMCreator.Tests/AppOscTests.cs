@@ -4,12 +4,14 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using _AuRe4M3DMCreatorM1_5_3_.Main;
 using PersistedApplication = _AuRe4M3DMCreatorM1_5_3_.__auto.AuRe4M3DMCreatorM1_5_3Application_Gf44BBayKpIPGeVfzTlqbC;
 using Stride.Core.Mathematics;
 using VL.App.WindowsForms;
+using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
@@ -20,8 +22,9 @@ namespace AuRe4M3DMCreator.Tests
     [CollectionDefinition("Application root", DisableParallelization = true)]
     public class ApplicationRootCollection { }
 
-    // J5, J6: the OSC inputs only the application itself wires, sent over loopback to the application run as Program.Main runs it,
-    // with a Default.xml project in a temporary root folder naming the sources' addresses, ports and switches.
+    // J5, J6, J8: the OSC inputs and outputs only the application itself wires, sent over loopback to the application run as
+    // Program.Main runs it, with a Default.xml project in a temporary root folder naming the sources' addresses, ports and
+    // switches; J10, J12: what the application hands the scene from the cameras' rendering settings and the sky.
     [Collection("Application root")]
     public class AppOscTests : IDisposable
     {
@@ -34,22 +37,37 @@ namespace AuRe4M3DMCreator.Tests
         static byte[] Padded(string s) => OscTests.Padded(s);
         static int FreePort() => OscTests.FreePort();
 
-        // root\Default.xml as SAVE writes it: two objects on bang tracks 2 and 0, one light on track 1, and the eleven input settings
-        // (RS/IS/ST IP, RS/IS/ST port, RS/IS/ST active, MIDI path, MIDI active).
-        void WriteDefaultProject(params string[] settings)
+        // root\Default.xml as SAVE writes it: two objects on bang tracks 2 and 0, one light on track 1, the sky values and the
+        // eleven input settings (RS/IS/ST IP, RS/IS/ST port, RS/IS/ST active, MIDI path, MIDI active).
+        static void WriteProject(string root, Spread<float> sky, params string[] settings)
         {
             var project = Tuple.Create(
                 Spread.Create(Spread.Create(Spread.Create(2f, 1f), Spread.Create(2f, 0f)),
-                              Spread.Create(Spread<float>.Empty, Spread.Create(0f, 0f), Spread.Create(0f, 0f), Spread.Create(1f))),
+                              Spread.Create(sky, Spread.Create(0f, 0f), Spread.Create(0f, 0f), Spread.Create(1f))),
                 Spread.Create(Spread<string>.Empty, settings.ToSpread(), Spread<string>.Empty, Spread.Create("Cube0", "Cube1")));
             var manager = ProjectManager_OR7ezLql4bHLKiDRCIxqgQ.Create(NodeContext.CurrentRoot);
             for (int frame = 0; frame < 3; frame++)
-                manager = manager.Update(0, 0, 0, 0, FTemp + "\\AuRea4\\3D", "Default", "", frame == 1, project, false, Spread.Create(0, 0), out _, out _, out _);
-            Assert.True(File.Exists(Path.Combine(FTemp, "AuRea4", "3D", "Default.xml")));
+                manager = manager.Update(0, 0, 0, 0, root, "Default", "", frame == 1, project, false, Spread.Create(0, 0), out _, out _, out _);
+            Assert.True(File.Exists(Path.Combine(root, "Default.xml")));
         }
 
-        // 60 frames through the host; after the first frame on which the application is ready, the packets go to their loopback ports.
-        static PersistedApplication Run(Func<PersistedApplication, bool> ready, params (int Port, byte[] Data)[] packets)
+        void WriteDefaultProject(params string[] settings) => WriteProject(Path.Combine(FTemp, "AuRea4", "3D"), Spread<float>.Empty, settings);
+
+        // Two cameras in root\Default\Cameras.xml, as the CAMERAS panel's SAVE writes them.
+        static readonly Vector3[] CameraPoses = { new Vector3(1, 2, 3), new Vector3(4, 5, 6) };
+        static readonly float[] CameraNears = { 0.1f, 0.5f };
+        static void WriteCameras(string root)
+        {
+            Directory.CreateDirectory(Path.Combine(root, "Default"));
+            var cameras = Tuple.Create(CameraPoses.ToSpread(), Spread.Create(new Vector3(1, 1, 1), new Vector3(2, 2, 2)),
+                Spread.Create(new Vector3(0, 90, 0), new Vector3(0, 0, 45)), Spread.Create(new Vector3(0, 0, -1), new Vector3(0, 0, 1)),
+                CameraNears.ToSpread(), Spread.Create(100f, 250f), Spread.Create(new Vector2(1920, 1080), new Vector2(800, 600)));
+            CameraSaver_VhHYOpPdZnPMBDYP7DiDe1.CreateDefault().Update(root, "Default", "Cameras", true, cameras, false, out _, out _);
+        }
+
+        // The host runs 60 frames; after the first frame on which the application is ready, the packets go to their loopback
+        // ports; every frame after an update is shown to frame.
+        static PersistedApplication Run(Func<PersistedApplication, bool> ready, Action<PersistedApplication> frame, params (int Port, byte[] Data)[] packets)
         {
             PersistedApplication app = null;
             var sent = false;
@@ -58,6 +76,7 @@ namespace AuRe4M3DMCreator.Tests
             using (var host = new WindowsFormsAppHost(c => app = PersistedApplication.Create(c), s =>
             {
                 ((PersistedApplication)s).Update();
+                frame?.Invoke(app);
                 if (!sent && ready(app))
                 {
                     foreach (var packet in packets)
@@ -74,62 +93,163 @@ namespace AuRe4M3DMCreator.Tests
             return app;
         }
 
-        // J5: with RS on, /AuRe4RSOBJ and /AuRe4RSLIGHT on the RS port fire each object and light whose selected track they hit;
-        // each one's envelope and time are its track's from the story-telling beats. With RS off the bangs go nowhere.
+        // The steps the pattern counter made (its wraps over the step range, and the step it stands on).
+        static int CounterSteps(PersistedApplication app)
+        {
+            var region = typeof(PersistedApplication).GetField("__region_TfRp0vVuxEIOEQn9Pf7YP3", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
+            var counter = (_CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT)region.GetType().GetField("Wrap").GetValue(region);
+            counter.GetValue(out var step, out _, out var wraps);
+            return wraps * Math.Max(1, app.SpepCount) + step;
+        }
+
+        // J5: with RS on, one /AuRe4RSOBJ and one /AuRe4RSLIGHT on the RS port fire, for one frame, each object and light whose
+        // selected track they hit, and step the pattern counter once; each one's envelope and time are its track's from the
+        // story-telling beats. With RS off the bangs go nowhere.
         [Fact]
-        public void ReactiveSourceBangsFireTheObjectsAndLightsOnTheirSelectedTracks()
+        public void OneReactiveSourceBangFiresTheObjectsAndLightsOnTheirSelectedTracksForOneFrame()
         {
             int rsPort = FreePort(), stPort = FreePort();
             WriteDefaultProject("127.0.0.1", "", "127.0.0.1", rsPort.ToString(), "0", stPort.ToString(), "True", "False", "True", "", "False");
+            var objectFrames = new List<bool[]>();
+            var lightFrames = new List<bool[]>();
             var app = Run(a => a.ActivateRSP && a.RSPort == rsPort && a.ActivateSTP && a.STPort == stPort,
+                a => { objectFrames.Add(a.ProcessedOBJBangs.ToArray()); lightFrames.Add(a.ProcessedLIGHTBangs.ToArray()); },
                 (rsPort, Message("/AuRe4RSOBJ", 0, 0, 1)), (rsPort, Message("/AuRe4RSLIGHT", 0, 1)),
                 (stPort, Message("/A4TCADSR2", 0.5f)), (stPort, Message("/A4TCTime2", 0.25f)));
             Assert.Equal(new[] { 2, 0 }, app.Selected_bangs);
             Assert.Equal(new[] { 1 }, app.LightsSelected_bangs);
             Assert.Equal(new[] { 0, 0, 1 }, app.Aure4RSOBJ);
-            Assert.Equal(new[] { true, false }, app.ProcessedOBJBangs);
+            Assert.Single(objectFrames, f => f.Contains(true));
+            Assert.Single(objectFrames, f => f.SequenceEqual(new[] { true, false }));
+            Assert.Single(lightFrames, f => f.SequenceEqual(new[] { true }));
+            Assert.Equal(1, CounterSteps(app));
             Assert.Equal(new[] { 0.5f, 0f }, app.ProcessedOBJAdsr);
             Assert.Equal(new[] { 0.25f, 0f }, app.ProcessedObjFilterTime);
-            Assert.Equal(new[] { true }, app.ProcessedLIGHTBangs);
 
             rsPort = FreePort();
             WriteDefaultProject("127.0.0.1", "", "", rsPort.ToString(), "0", "0", "False", "False", "False", "", "False");
-            app = Run(a => !a.ActivateRSP && a.RSPort == rsPort, (rsPort, Message("/AuRe4RSOBJ", 1, 1, 1)), (rsPort, Message("/AuRe4RSLIGHT", 1, 1)));
-            Assert.Equal(new[] { false, false }, app.ProcessedOBJBangs);
-            Assert.Equal(new[] { false }, app.ProcessedLIGHTBangs);
+            objectFrames.Clear();
+            lightFrames.Clear();
+            app = Run(a => !a.ActivateRSP && a.RSPort == rsPort, a => { objectFrames.Add(a.ProcessedOBJBangs.ToArray()); lightFrames.Add(a.ProcessedLIGHTBangs.ToArray()); },
+                (rsPort, Message("/AuRe4RSOBJ", 1, 1, 1)), (rsPort, Message("/AuRe4RSLIGHT", 1, 1)));
+            Assert.DoesNotContain(objectFrames.Concat(lightFrames), f => f.Contains(true));
+            Assert.Equal(0, CounterSteps(app));
         }
 
-        // J6: with IS on, /AuRe4ISCamPose (three floats a camera) and /AuRe4ISCamnear on the IS port become the camera poses and near planes.
+        // J6: with the two cameras of Cameras.xml and IS on, /AuRe4ISCamPose (three floats a camera) and /AuRe4ISCamnear sent over
+        // loopback to the IS port place the cameras the window and the cameras' renderers get; with IS off they keep the panel's
+        // poses and near planes.
         [Fact]
-        public void InteractiveSourceMessagesBecomeTheCameraPosesAndNearPlanes()
+        public void InteractiveSourceMessagesMoveTheCamerasTheWindowAndRenderersGet()
         {
-            var isPort = FreePort();
-            WriteDefaultProject("", "LocalHost", "", "0", isPort.ToString(), "0", "False", "True", "False", "", "False");
-            var app = Run(a => a.ActivateISP && a.ISPort == isPort,
-                (isPort, Message("/AuRe4ISCamPose", 1f, 2f, 3f, -4f, 5.5f, 0f)), (isPort, Message("/AuRe4ISCamnear", 0.1f, 0.2f)));
-            Assert.Equal(new[] { new Vector3(1, 2, 3), new Vector3(-4, 5.5f, 0) }, app.ISCamPoses);
-            Assert.Equal(new[] { 0.1f, 0.2f }, app.ISCamnear);
+            foreach (var isOn in new[] { true, false })
+            {
+                var isPort = FreePort();
+                using (var udp = new UdpClient())
+                using (var app = new App(root =>
+                {
+                    WriteCameras(root);
+                    WriteProject(root, Spread<float>.Empty, "", "LocalHost", "", "0", isPort.ToString(), "0", "False", isOn.ToString(), "False", "", "False");
+                }).Frames(20))
+                {
+                    Assert.Equal(isPort, app.Program.ISPort);
+                    foreach (var packet in new[] { Message("/AuRe4ISCamPose", 7f, 8f, 9f, -4f, 5.5f, 0f), Message("/AuRe4ISCamnear", 0.01f, 0.02f) })
+                        udp.Send(packet, packet.Length, "127.0.0.1", isPort);
+                    for (int frame = 0; frame < 100 && (frame < 10 || isOn && app.Program.ISCamnear.Count < 2); frame++)
+                    {
+                        Thread.Sleep(5);
+                        app.Frames();
+                    }
+                    var cameras = app.Program.__cp_L2Uqa9dy76xO75nLUQMtt1.Cast<_VL_Stride_Engine_.Stride.Rendering.AdditionalSceneTexture_C>().Select(r => r.Camera).ToArray();
+                    Assert.Equal((isOn ? new[] { new Vector3(7, 8, 9), new Vector3(-4, 5.5f, 0) } : CameraPoses).Select(p => Matrix.Translation(p)), cameras.Select(c => c.Transform));
+                    Assert.Equal(isOn ? new[] { 0.01f, 0.02f } : CameraNears, cameras.Select(c => c.Components.OfType<Stride.Engine.CameraComponent>().Single().NearClipPlane));
+                    Assert.Same(cameras[0], app.Program.__p_LlgY2jMnu5WPvWJKhbBSeo.Camera);
+                }
+            }
         }
 
-        // J8: the cameras panel starts with one camera; its shared texture name goes to /AuRe43DSharedTextures on the project's RS
-        // address, port 4496, once the project naming that address was read, and again whenever the list changes. (The panel's
-        // reload may drop the camera: then the last list announced is the empty one.)
+        // J8: each camera's texture is shared under <Project>Cam<i>; the names go to /AuRe43DSharedTextures on the project's RS
+        // address, port 4496, once the project naming that address was read and whenever the list changes.
         [Fact]
         public void TheCamerasSharedTextureNamesAreAnnouncedOnTheSharedTexturesAddress()
         {
             byte[] Announced(int cameras) => Padded("/AuRe43DSharedTextures").Concat(Padded("," + new string('s', cameras)))
                 .Concat(Enumerable.Range(0, cameras).SelectMany(i => Padded("DefaultCam" + i))).ToArray();
-            WriteDefaultProject("127.0.0.1", "", "", "0", "0", "0", "False", "False", "False", "", "False");
             using (var listener = new UdpClient(new IPEndPoint(IPAddress.Loopback, PersistedApplication.Port)))
+            using (var app = new App(root =>
             {
-                var app = Run(a => a.CamsTextures.Count == 1);
+                WriteCameras(root);
+                WriteProject(root, Spread<float>.Empty, "127.0.0.1", "", "", "0", "0", "0", "False", "False", "False", "", "False");
+            }).Frames(20))
+            {
                 var from = new IPEndPoint(IPAddress.Any, 0);
                 listener.Client.ReceiveTimeout = 2000;
                 var packets = new List<byte[]> { listener.Receive(ref from) };
                 while (listener.Available > 0)
                     packets.Add(listener.Receive(ref from));
-                Assert.Equal(Announced(1), packets.First());
-                Assert.Equal(Announced(app.CamsTextures.Count), packets.Last());
+                Assert.Equal(Announced(2), packets.Last());
+            }
+        }
+
+        // Camera i's effect node as the application's camera loop keeps it.
+        static IVLNode EffectNode(PersistedApplication app, int camera, string effect)
+        {
+            var holders = (IEnumerable<object>)typeof(ImmutableLifetimeManager).GetField("FStates", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.__loop_BAEkJSfLgAyLWsenGV25dD);
+            var holder = holders.ElementAt(camera);
+            return (IVLNode)holder.GetType().GetField(effect).GetValue(holder);
+        }
+
+        // J8/J10: the rendering settings of camera 1 in Rendering.xml (AO on, intensity 0.9) reach camera 1's AO node and, through
+        // its post effects, camera 1's renderer; camera 0's node keeps camera 0's.
+        [Fact]
+        public void EachCamerasRenderingSettingsReachItsOwnEffectNodes()
+        {
+            Spread<Spread<float>> Settings(float on, float intensity) => Spread.Create(Spread.Create(on, 16f, 0.5f, intensity, 0.01f, 1f, 2f, 1.8f, 3f))
+                .Concat(Enumerable.Repeat(Spread.Create(0f), 9)).ToSpread();
+            using (var app = new App(root =>
+            {
+                WriteCameras(root);
+                RenderingDataSaver_NhHe8pOq5xaPujjhffWbLq.CreateDefault().Update(root, "Default", "Rendering", true, Spread.Create(Settings(0f, 0.2f), Settings(1f, 0.9f)), false, out _, out _);
+            }).Frames(20))
+            {
+                var ao1 = EffectNode(app.Program, 1, "AmbientOcclusion");
+                var ao0 = EffectNode(app.Program, 0, "AmbientOcclusion");
+                Assert.Equal(0.9f, ao1.Inputs[2].BoxedValue);
+                Assert.Equal(true, ao1.Inputs[9].BoxedValue);
+                Assert.NotEqual(0.9f, ao0.Inputs[2].BoxedValue);
+                Assert.NotEqual(true, ao0.Inputs[9].BoxedValue);
+                var renderers = app.Program.__cp_L2Uqa9dy76xO75nLUQMtt1.Cast<_VL_Stride_Engine_.Stride.Rendering.AdditionalSceneTexture_C>().ToArray();
+                Assert.Same(ao1.Outputs[0].BoxedValue, renderers[1].PostEffects.AmbientOcclusion);
+                Assert.Same(ao0.Outputs[0].BoxedValue, renderers[0].PostEffects.AmbientOcclusion);
+            }
+        }
+
+        // J12: the project's HDRI chosen as sky (HDRIPath) reaches the skybox in the scene as its texture, with the project's sky values.
+        [Fact]
+        public void TheChosenHdriLightsTheSceneAsSkyboxWithTheSkyValues()
+        {
+            var oldHdri = ImportersUI_J3QPGSTBQprQMv9DSD8NTv.HdriPath;
+            try
+            {
+                using (var app = new App(root =>
+                {
+                    WriteProject(root, Spread.Create(0.5f, 2f, 3f), Enumerable.Repeat("", 11).ToArray());
+                    var sky = Path.Combine(root, "Default", "Material", "HDRI", "sky.hdr");
+                    Directory.CreateDirectory(Path.GetDirectoryName(sky));
+                    File.WriteAllText(sky, "");
+                    ImportersUI_J3QPGSTBQprQMv9DSD8NTv.HdriPath = new VL.Lib.IO.Path(sky);
+                }).Frames(10))
+                {
+                    var skybox = app.Program.__p_Mo6QmelQwpJN6cXEKdc7hG;
+                    Assert.EndsWith("sky.hdr", skybox.Texture.Name);
+                    Assert.Equal((string)app.Program.HDRIPath, skybox.Texture.Name);
+                    Assert.Equal(new[] { 0.5f, 2f, 3f }, skybox.Values);
+                    Assert.Contains(skybox.Entity, app.Program.__p_LlgY2jMnu5WPvWJKhbBSeo.Scene.RootScene.Entities);
+                }
+            }
+            finally
+            {
+                ImportersUI_J3QPGSTBQprQMv9DSD8NTv.HdriPath = oldHdri;
             }
         }
     }

@@ -25,8 +25,6 @@ namespace AuRe4M3DMCreator.Tests
         {
             var app = new App(root =>
             {
-                // The panels' projects folder is read once a process: read it again for this root.
-                _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.GlobalUI.GlobalSystemFolder._Operations_.GetProjectPaths(true, out _);
                 foreach (var source in sources)
                 {
                     Directory.CreateDirectory(Source(root, ""));

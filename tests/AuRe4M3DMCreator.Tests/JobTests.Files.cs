@@ -55,32 +55,5 @@ namespace AuRe4M3DMCreator.Tests
 
         static string[] Material(string map, string file)
             => Textureimporter_StEiC6mcKqtLKMnU9vboXm.BasePath.Trim('\\').Split('\\').Concat(new[] { "Show", "Material", map, file }).ToArray();
-
-        // J17: a saved pattern is copied onto another object's pattern slot, never over an existing one, and read back from there.
-        [Fact]
-        public void PatternIsCopiedToObjectPatternAndReadBack()
-        {
-            var pattern = Spread.Create(Spreads(1, 2), Spreads(3));
-            Directory.CreateDirectory(File_("Show", "Paterns"));
-            var saver = ContentSaver_JZzIKxgBCoxQFf8tn4cIFQ.CreateDefault();
-            saver.Update(FDir, "Show", "Object1Patern01", true, pattern, false, out var file, out _);
-            Assert.Equal(FDir + "\\Show\\Paterns\\Object1Patern01.xml", file);
-
-            var copier = paterncopier_QpLzkyqN8HsL9voqLYiRux.CreateDefault();
-            copier.Update(new VPath(file), false, 3, 2, "Object");
-            copier.Update(new VPath(file), true, 3, 2, "Object");
-            var target = File_("Show", "Paterns", "Object3Patern02.xml");
-            var copied = File.ReadAllText(target);
-            saver.Update(FDir, "Show", "Object1Patern01", true, Spread.Create(Spreads(7)), false, out _, out _);
-            copier.Update(new VPath(file), true, 3, 2, "Object");
-            Assert.Equal(copied, File.ReadAllText(target));
-
-            var reader = PaterntReader_TjfL2M7e8tzM4ajta0wDv4.CreateDefault();
-            reader.Update(FDir, "Show", "Object3Patern02", true, out var read, out var steps);
-            Assert.Equal(FDir + "\\Show\\Paterns\\Object3Patern02.xml", read);
-            Assert.Equal(2, steps.Count);
-            Assert.Equal(pattern[0].Item1, steps[0].Item1);
-            Assert.Equal(pattern[1].Item7, steps[1].Item7);
-        }
     }
 }

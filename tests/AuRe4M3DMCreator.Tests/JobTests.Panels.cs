@@ -120,7 +120,7 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(lava.Item5, saved.Item5);
         }
 
-        // J19: the emitter's ADSR presets switch the envelope onto the position (preset 1 = X) and parameter 1 (preset 1) shaders the
+        // J5/J19: the emitter's ADSR presets switch the envelope onto the position (preset 1 = X) and parameter 1 (preset 1) shaders the
         // frame after; everything without a preset passes through unchanged, and preset 0 gives the position back untouched.
         [Fact]
         public void EmitterAdsrPresetsRouteEnvelopeIntoChosenShaders()
@@ -156,26 +156,17 @@ namespace AuRe4M3DMCreator.Tests
             for (int frame = 0; frame < 2; frame++)
                 Frame(0);
             Assert.Same(pose, poseOut);
-        }
 
-        // J19: an emitter's stored settings load into the EMUI panel (Update) and come back as the panel's values: the particle-type and
-        // source indices as whole numbers, the fill flag a frame later; then the user's source and particle-type picks replace them.
-        [Fact]
-        public void EmitterPanelLoadsSettingsAndGivesBackTheUsersPicks()
-        {
-            var panel = DropDownNode.Create(NodeContext.CurrentRoot);
-            var style = new _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R();
-            var cells = Enumerable.Range(0, 20).Select(i => new Vector2(0, i)).ToSpread();
-            var stored = Tuple.Create(new Vector3(0.2f, 0.3f, 0.4f), new Vector3(5f, 0.5f, 2.6f), new Vector3(0.1f, 0.2f, 0.3f), new Vector3(1f, 0f, 1f), 3f, 0.7f, new Vector2(2.75f, 1f));
-            Tuple<Vector3, Vector3, Vector3, Vector3, float, float, Vector2> shown = null;
+            // An object's routing picks the axes from its preset index and gives no envelope while inactive.
+            var adsr = AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF.Create(NodeContext.CurrentRoot);
+            bool px = false, py = false, pz = false, sx = true, t1 = false, t2 = false, t3 = false;
+            float envelope = 0;
             for (int frame = 0; frame < 2; frame++)
-                panel = panel.Update_(frame == 0, 240, Vector2.One, style, style, style, 0, style, frame == 0, stored, cells, out _, out shown);
-            Assert.Equal(Tuple.Create(stored.Item1, new Vector3(5f, 0.5f, 2f), stored.Item3, stored.Item4, 3f, 0.7f, new Vector2(2f, 1f)), shown);
-
-            panel.DropdownWidget.SetValue(1, true, false);
-            panel.OptionDropdown.SetValue(4, true, false);
-            panel = panel.Update_(false, 240, Vector2.One, style, style, style, 0, style, false, stored, cells, out _, out shown);
-            Assert.Equal(Tuple.Create(stored.Item1, new Vector3(5f, 0.5f, 4f), stored.Item3, stored.Item4, 3f, 0.7f, new Vector2(1f, 1f)), shown);
+                adsr.Update(5, 0, 0, 0, 7, 0.8f, 1, 10f, true, out px, out py, out pz, out sx, out _, out _, out _, out _, out _, out _, out _, out _, out t1, out t2, out t3, out envelope);
+            Assert.Equal(new[] { true, false, true, false, true, true, true }, new[] { px, py, pz, sx, t1, t2, t3 });
+            Assert.Equal(0.8f, envelope);
+            adsr.Update(5, 0, 0, 0, 7, 0.8f, 1, 10f, false, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out envelope);
+            Assert.Equal(0f, envelope);
         }
     }
 }

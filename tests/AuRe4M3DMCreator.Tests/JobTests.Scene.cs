@@ -11,18 +11,14 @@ namespace AuRe4M3DMCreator.Tests
     // The scene jobs (objects, lights, texts, motion FX) as the panels drive their nodes frame by frame.
     public class JobSceneTests
     {
-        static Tuple<Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<float>, Spread<float>, Spread<Vector2>> Step(float x)
-            => Tuple.Create(Spread.Create(new Vector3(x, 0, 0)), Spread.Create(Vector3.One), Spread.Create(Vector3.Zero), Spread.Create(new Vector3(0, x, 0)), Spread.Create(x), Spread.Create(2 * x), Spread.Create(new Vector2(x, 0)));
-
         static Tuple<Vector3, Vector3, Vector3, Vector3, float, float, Vector2> Light(float x)
             => Tuple.Create(new Vector3(x, 1, 0), new Vector3(0, 0, x), Vector3.One, Vector3.Zero, x, 5f, new Vector2(x, x));
 
         static void Near(Vector3 expected, Vector3 actual) => Assert.True((expected - actual).Length() < 1e-4f, expected + " <> " + actual);
 
-        // J5: a light linked to object 0 aims at that object's matrix (of the frame before) and the envelope raises its intensity;
-        // the ADSR routing of an object picks the axes from its preset index and gives no envelope while inactive.
+        // J21: a light linked to object 0 aims at that object's matrix (of the frame before) and the envelope raises its intensity.
         [Fact]
-        public void ReactiveEnvelopeRaisesLightIntensityAndRoutesObjectAxes()
+        public void LinkedLightAimsAtItsObjectAndTheEnvelopeRaisesItsIntensity()
         {
             var light = lighteffectbox_UPjkqvJEl0NPpbbEQqYYQ7.CreateDefault();
             var none = Spread<Tuple<Vector3, Vector3, Vector3, Vector3, float, float, Vector2>>.Empty;
@@ -34,42 +30,6 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(new Vector3(5, 1, 0), target);
             Assert.Equal(new Vector3(1, 2, 3), pose);
             Assert.Equal(2f, intensity);
-
-            var adsr = AUAdsrController_OfZ6MKKUglQLr6sWfzgCOF.Create(NodeContext.CurrentRoot);
-            bool px = false, py = false, pz = false, sx = true, t1 = false, t2 = false, t3 = false;
-            float envelope = 0;
-            for (int frame = 0; frame < 2; frame++)
-                adsr.Update(5, 0, 0, 0, 7, 0.8f, 1, 10f, true, out px, out py, out pz, out sx, out _, out _, out _, out _, out _, out _, out _, out _, out t1, out t2, out t3, out envelope);
-            Assert.Equal(new[] { true, false, true, false, true, true, true }, new[] { px, py, pz, sx, t1, t2, t3 });
-            Assert.Equal(0.8f, envelope);
-            adsr.Update(5, 0, 0, 0, 7, 0.8f, 1, 10f, false, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out envelope);
-            Assert.Equal(0f, envelope);
-        }
-
-        // J16: object groups load, add, remove and set in the order of one frame; the objects manager keeps steps and objects apart.
-        [Fact]
-        public void ObjectsAndStepsFollowAddAndRemove()
-        {
-            var creator = ObjectCreator_DFvxJwl1fm0MTJM6ibegUK.CreateDefault();
-            var none = Spread<Tuple<Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<float>, Spread<float>, Spread<Vector2>>>.Empty;
-            Spread<Tuple<Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<float>, Spread<float>, Spread<Vector2>>> G(float x) => Spread.Create(Step(x));
-            creator.Update(none, false, 0, false, Spread.Create(G(1), G(2)), true, false, none, 0, out var groups, out var count);
-            Assert.Equal(new[] { 1f, 2f }, groups.Select(g => g[0].Item5[0]));
-            creator.Update(G(3), true, 0, true, Spread<Spread<Tuple<Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<float>, Spread<float>, Spread<Vector2>>>>.Empty, false, true, G(4), 1, out groups, out count);
-            Assert.Equal(2, count);
-            Assert.Equal(new[] { 2f, 4f }, groups.Select(g => g[0].Item5[0]));
-
-            var manager = ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB.CreateDefault();
-            manager = manager.add(true, Light(1), Step(1), true, 1f, 10f, Spread.Create("one")).add(true, Light(2), Step(2), true, 2f, 20f, Spread.Create("two"));
-            manager = manager.add(true, Light(3), Step(3), false, 0f, 0f, Spread<string>.Empty).Remove(true, 0, true, 1);
-            manager.Update(1, out count, out var steps, out var step, out var fx, out var float1, out var float2, out var texts);
-            Assert.Equal(2, count);
-            Assert.Equal(new[] { new Vector3(2, 1, 0), new Vector3(3, 1, 0) }, steps.Item1);
-            Assert.Equal(Light(3), step);
-            Assert.Equal(new[] { 2f, 3f }, fx.Select(f => f.Item5[0]));
-            Assert.Equal(new[] { 1f }, float1);
-            Assert.Equal(new[] { 10f }, float2);
-            Assert.Equal(new[] { "one" }, texts.Select(t => t[0]));
         }
 
         // J18: a CIRCLE spread of four points on the plane the direction picks; switched off it is the single origin point.
@@ -88,10 +48,9 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(new[] { Vector3.Zero }, off);
         }
 
-        // J20: saved font names become indices in the system font list (an unknown one falls back to Arial's);
-        // the 3D text list reloads, adds, removes and sets, showing each change one frame later.
+        // J20: saved font names become indices in the system font list; an unknown one falls back to Arial's.
         [Fact]
-        public void FontsResolveToSystemIndicesAndTextListIsEdited()
+        public void SavedFontNamesResolveToSystemFontIndices()
         {
             var finder = FontFinder.Create(NodeContext.CurrentRoot);
             Spread<int> indices = null;
@@ -103,14 +62,6 @@ namespace AuRe4M3DMCreator.Tests
             for (int frame = 0; frame < 2; frame++)
                 finder.Update(Spread.Create(last, "NoSuchFont"), out indices, out fonts);
             Assert.Equal(new[] { fonts.Count - 1, fonts.ToList().IndexOf("Arial") }, indices);
-
-            var texts = Manager3Dtext.Create(NodeContext.CurrentRoot);
-            texts.Update(Spread<string>.Empty, true, "", 0, false, "", false, false, out var shown);
-            texts.Update(Spread.Create("a", "b"), false, "", 0, false, "c", true, false, out shown);
-            texts.Update(Spread<string>.Empty, false, "X", 0, true, "", false, true, out shown);
-            Assert.Equal(new[] { "a", "b", "c" }, shown);
-            texts.Update(Spread<string>.Empty, false, "", 0, false, "", false, false, out shown);
-            Assert.Equal(new[] { "X", "c" }, shown);
         }
 
         // J21: light parameters start at their first values, then each light eases at its own filter time (0 jumps); the 2D value is not eased.

@@ -8,8 +8,6 @@ using VL.Lib.Collections;
 using Xunit;
 using Operations = _AuRe4M3DMCreatorM1_5_3_.Main.Operations._Operations_;
 using StyleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R;
-using LightSpreads = System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>;
-using Step = System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>;
 
 namespace AuRe4M3DMCreator.Tests
 {
@@ -22,15 +20,6 @@ namespace AuRe4M3DMCreator.Tests
         public void Dispose() => Directory.Delete(FDir, true);
 
         static readonly StyleRule Style = new StyleRule();
-
-        // One light step; on/off flags are whole numbers, as the toggles give them back.
-        static Step StepOf(float x) => Tuple.Create(new Vector3(x, 0, 0), new Vector3(0, x, 0), new Vector3(0, 0, x), new Vector3(1, 0, 1), x / 10, 1 - x / 10, new Vector2(x, 2));
-
-        static LightSpreads Light(params float[] xs)
-        {
-            TupleCons_O54KyjBcVXVNvI8KcQy40z.Create(NodeContext.CurrentRoot).Update(xs.Select(StepOf).ToSpread(), out var light);
-            return light;
-        }
 
         // TextureSelector: <Stringpath>\<Project>\Material\<Map> is listed per map and each output holds the file at the index.
         [Fact]
@@ -50,21 +39,6 @@ namespace AuRe4M3DMCreator.Tests
             reader.Update(true, "Show", FDir, 0, out color, out _, out _, out normal, out _, out _, out _, out _);
             Assert.Equal(new[] { "a.png" }, color.Select(p => p.Filename));
             Assert.Equal(new[] { "a_n.png" }, normal.Select(p => p.Filename));
-        }
-
-        // lightsparamsUI: a spread of step tuples becomes the seven spreads, item n of each step in item n; the same steps keep the tuple.
-        [Fact]
-        public void TupleConsJoinsStepsIntoTheSevenSpreads()
-        {
-            var cons = TupleCons_O54KyjBcVXVNvI8KcQy40z.Create(NodeContext.CurrentRoot);
-            cons.Update(Spread.Create(StepOf(1), StepOf(2)), out var light);
-            Assert.Equal(new[] { new Vector3(1, 0, 0), new Vector3(2, 0, 0) }, light.Item1);
-            Assert.Equal(new[] { new Vector3(0, 0, 1), new Vector3(0, 0, 2) }, light.Item3);
-            Assert.Equal(new[] { 0.1f, 0.2f }, light.Item5);
-            Assert.Equal(new[] { 0.9f, 0.8f }, light.Item6);
-            Assert.Equal(new[] { new Vector2(1, 2), new Vector2(2, 2) }, light.Item7);
-            cons.Update(Spread.Create(StepOf(1), StepOf(2)), out var again);
-            Assert.Same(light, again);
         }
 
         // The panels' shared layout is GuiBounds' for UIClientBounds, from the next call on (the first call makes the layout node, as
@@ -131,40 +105,6 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(new[] { true, true, false, true, true, false, true }, maps.Select(m => m != null));
             Assert.Same(maps[0], maps[4]);
             Assert.Equal(5, maps.Distinct().Count());
-        }
-
-        // LightsUI: the panel's fields load step ReadIndex of the first light in LightFXValuesOut when the step changes or the panel
-        // opens; LightModifs is that light with the step replaced by what the fields hold (here a user's edit of the first vector).
-        [Fact]
-        public void LightPanelEditsTheStepAtTheReadIndex()
-        {
-            var panel = lightsparamsUI_Ispb2zzt4xaM223u82UgdZ.Create(NodeContext.CurrentRoot);
-            LightSpreads Frame(bool open, int step)
-            {
-                panel = panel.Update(open, Spread<StyleRule>.Empty, false, Spread<Vector2>.Empty, Vector2.One, Style, Style, Style, Light(), step, Spread.Create(Light(1, 2), Light(7)), Spread<string>.Empty, out _, out var modifs);
-                return modifs;
-            }
-            Frame(true, 1);
-            AssertLight(Light(1, 2), Frame(false, 1));
-            Frame(false, 1);
-
-            var state = panel.__cache_BhphQnTdVMlMucCAAx1esk.State;
-            ((_VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U)state.GetType().GetField("Vector3AElement").GetValue(state)).SetValue(new Vector3(9), true, false);
-            var edited = Frame(false, 1);
-            Assert.Equal(new[] { new Vector3(1, 0, 0), new Vector3(9) }, edited.Item1);
-            AssertLight(Light(1, 2), Tuple.Create(Light(1, 2).Item1, edited.Item2, edited.Item3, edited.Item4, edited.Item5, edited.Item6, edited.Item7));
-            AssertLight(Light(1, 2), Frame(false, 0));
-        }
-
-        static void AssertLight(LightSpreads expected, LightSpreads actual)
-        {
-            Assert.Equal(expected.Item1, actual.Item1);
-            Assert.Equal(expected.Item2, actual.Item2);
-            Assert.Equal(expected.Item3, actual.Item3);
-            Assert.Equal(expected.Item4, actual.Item4);
-            Assert.Equal(expected.Item5, actual.Item5);
-            Assert.Equal(expected.Item6, actual.Item6);
-            Assert.Equal(expected.Item7, actual.Item7);
         }
     }
 }

@@ -90,9 +90,32 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             // Story-telling source: the 8 beat tracks (bang, ADSR, time).
             STActivator = ActivateSTP;
             __p_G88lnqDEH2KQI3YdbJgHN2 = __p_G88lnqDEH2KQI3YdbJgHN2.Update(STIP, STPort, STActivator, out var beatBangs, out var beatImpulses, out var beatTimes);
-            // J5: each object and light reacts to the bang it selected, with that track's envelope.
-            ProcessBangs(Selected_bangs, Aure4RSOBJ, beatBangs, beatImpulses, beatTimes, out ProcessedOBJBangs, out ProcessedOBJAdsr, out ProcessedObjFilterTime);
-            ProcessBangs(LightsSelected_bangs, Aure4RSLIGHT, beatBangs, beatImpulses, beatTimes, out ProcessedLIGHTBangs, out ProcessedLightAdsr, out ProcessedLightFilterTime);
+            // J5: each object and light reacts to the bang it selected, with that track's envelope;
+            // the receivers hold their last values, so each one's own edge detector makes a bang one frame long.
+            ProcessBangs(Selected_bangs, Aure4RSOBJ, beatBangs, beatImpulses, beatTimes, out var heldOBJBangs, out ProcessedOBJAdsr, out ProcessedObjFilterTime);
+            ProcessBangs(LightsSelected_bangs, Aure4RSLIGHT, beatBangs, beatImpulses, beatTimes, out var heldLIGHTBangs, out ProcessedLightAdsr, out ProcessedLightFilterTime);
+            var objectEdgeIterator = (__loop_CHrb7AxSJSCPZhLuzJRFzH ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>))).GetIterator(context);
+            var objectBangs = new bool[heldOBJBangs.Count];
+            for (int i = 0; i < objectBangs.Length; i++)
+            {
+                if (!objectEdgeIterator.MoveNext<TogEdgeHolder>(out var holder))
+                    objectEdgeIterator.Add(holder = new TogEdgeHolder { TogEdge = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Child("AkEqzyMHwrZOBw8DLSvZtt")) });
+                holder.TogEdge = holder.TogEdge.Update(heldOBJBangs[i], out objectBangs[i], out _);
+                objectEdgeIterator.Update(holder);
+            }
+            __loop_CHrb7AxSJSCPZhLuzJRFzH = objectEdgeIterator.Commit();
+            ProcessedOBJBangs = __cp_EzTpqeiTZAhNjMpYug5SQq = Spread.Create(objectBangs);
+            var lightEdgeIterator = (__loop_S0994dRwWWqLFUj0ydc540 ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>))).GetIterator(context);
+            var lightBangs = new bool[heldLIGHTBangs.Count];
+            for (int i = 0; i < lightBangs.Length; i++)
+            {
+                if (!lightEdgeIterator.MoveNext<AltTogEdgeHolder>(out var holder))
+                    lightEdgeIterator.Add(holder = new AltTogEdgeHolder { AltTogEdge = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Child("H7vWh2EkzgZPC63Bsq4uQO")) });
+                holder.AltTogEdge = holder.AltTogEdge.Update(heldLIGHTBangs[i], out lightBangs[i], out _);
+                lightEdgeIterator.Update(holder);
+            }
+            __loop_S0994dRwWWqLFUj0ydc540 = lightEdgeIterator.Commit();
+            ProcessedLIGHTBangs = __cp_Iz7liT3iUUaPeiw7hMywfw = Spread.Create(lightBangs);
 
             // ---- the panels (RadioGroup NONE|CAMS|SCENE|OBJ) ----
             __p_HAC0chAzafbLNk3q2oSgVu = __p_HAC0chAzafbLNk3q2oSgVu.Update(GlobalUIBounds, UIselector == 1, InternalRefreshdelay, CamsTextures, ProjectName, out ShowCamsHelpers, out _, out CamLiveParams, out _, out CamsLiveOutputs, out SavedCams, out SavedRendering);
@@ -218,10 +241,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             LGTEditStepSelector = lightIndices.Select(i => i == SelectedLight ? SelectedLightStep : step).ToSpread();
             var objectSteps = EditModeOFf ? ObjStepSelector : OBJEditStepSelector;
             OBJParamsLive = objectIndices.Select(i => StepOf(IntOBJParams.ValueOrDefault(i), objectSteps[i])).ToSpread();
-            OBJModifierLive = objectIndices.Select(i => IntOBJModifier[i].Count > 0 ? IntOBJModifier[i][Wrap(objectSteps[i], IntOBJModifier[i].Count)] : FxSpreadTuple).ToSpread();
+            // An object or light without a saved pattern plays its own pattern as the panel holds it.
+            var panelObjectFx = objectsPanel.__cp_Ipl204CigLHOXot2MRcTQd;
+            var panelLightFx = objectsPanel.__cp_RltNideibTPMoM69hXZqcl;
+            OBJModifierLive = objectIndices.Select(i => IntOBJModifier[i].Count > 0 ? IntOBJModifier[i][Wrap(objectSteps[i], IntOBJModifier[i].Count)] : FxAt(panelObjectFx.ValueOrDefault(i), objectSteps[i])).ToSpread();
             var lightSteps = EditModeOFf ? LGTStepSelector : LGTEditStepSelector;
             LIGHTParameterLive = lightIndices.Select(i => StepOf(IntLGTParams.ValueOrDefault(i), lightSteps[i])).ToSpread();
-            LightModifierLive = lightIndices.Select(i => IntLGTModifier[i].Count > 0 ? IntLGTModifier[i][Wrap(lightSteps[i], IntLGTModifier[i].Count)] : FxSpreadTuple).ToSpread();
+            LightModifierLive = lightIndices.Select(i => IntLGTModifier[i].Count > 0 ? IntLGTModifier[i][Wrap(lightSteps[i], IntLGTModifier[i].Count)] : FxAt(panelLightFx.ValueOrDefault(i), lightSteps[i])).ToSpread();
             // The global channels: the live parameters of the selected object and the PBR preview material.
             ObjectParameters = OBJParamsLive.ValueOrDefault(SelectedObject) ?? ObjectParameters;
             __p_Bdj0SjcliZAOVLYYWC4tp3 = __p_Bdj0SjcliZAOVLYYWC4tp3.Update(ObjectParameterLiveName, ObjectParameters, true);
@@ -259,11 +285,32 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             __p_EmoRcBqyrdhPLzBbjivYk3 = __p_EmoRcBqyrdhPLzBbjivYk3.Update(LIGHTParameterLive, ProcessedLightFilterTime, ProcessedLightAdsr, out var lightInput);
             __p_KgIPzRCgOP1PfYqwjv4Dc3 = __p_KgIPzRCgOP1PfYqwjv4Dc3.Update(lightInput, LightShowHelpers, ProcessedLightFilterTime, ProcessedLightAdsr, objectMatrices.ToSpread(), LightModifierLive, OBJParamsLive, out var lightsEntity);
 
-            // ---- J8/J22: post effects per camera, the scene and its window ----
+            // ---- J6/J9: one camera per entry of the cameras panel; while IS is on, the poses and near
+            // planes it sent take over the panel's ----
+            var cameraHolderIterator = (__loop_Jboi53vNShXNwMMBAlZYRF ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>))).GetIterator(context);
+            var cameraCount = CamLiveParams?.Item1?.Count ?? 0;
+            var cameras = new List<Stride.Engine.Entity>();
+            var resolutions = new List<Int2>();
+            for (int i = 0; i < cameraCount; i++)
+            {
+                if (!cameraHolderIterator.MoveNext<CameraHolder>(out var holder))
+                    cameraHolderIterator.Add(holder = new CameraHolder { Camera = StrideScene.Cameras.LookAtRectCamera_OQuCfnT0FHYP5p3pPGpodA.Create(Child("B8Pyi9m9tA9PS52mne7ip5")) });
+                var pose = ActivateISP && i < ISCamPoses.Count ? ISCamPoses[i] : CamLiveParams.Item1[i];
+                var near = ActivateISP && i < ISCamnear.Count ? ISCamnear[i] : CamLiveParams.Item5.ValueOrDefault(i);
+                var resolution = CamLiveParams.Item7.ValueOrDefault(i);
+                holder.Camera = holder.Camera.Update(pose, CamLiveParams.Item2.ValueOrDefault(i), CamLiveParams.Item3.ValueOrDefault(i), CamLiveParams.Item4.ValueOrDefault(i), near, CamLiveParams.Item6.ValueOrDefault(i), resolution, out var camera);
+                cameraHolderIterator.Update(holder);
+                cameras.Add(camera);
+                resolutions.Add(new Int2((int)resolution.X, (int)resolution.Y));
+            }
+            __loop_Jboi53vNShXNwMMBAlZYRF = cameraHolderIterator.Commit();
+            __cp_RZm3BMnTJZEQYJpEFqkmx5 = cameras.ToSpread();
+            __cp_UyP2zUWVVpKQX59FqSEH8X = resolutions.ToSpread();
+
+            // ---- J8/J10/J22: post effects per camera, the scene and its window ----
             __p_BvQXnw7ilsyQQXUjGNw9Bw = __p_BvQXnw7ilsyQQXUjGNw9Bw.Update(true, false, true, out var postFX);
             var cameraLoop = __loop_BAEkJSfLgAyLWsenGV25dD ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
             var cameraIterator = cameraLoop.GetIterator(context);
-            var cameraCount = CamLiveParams?.Item1?.Count ?? 0;
             var cameraRenderers = new List<StrideScene.Rendering.IAdditionalSceneRenderer_I>();
             var cameraTextures = new List<Stride.Graphics.Texture>();
             var sharedNames = new List<string>();
@@ -288,21 +335,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
                     effects.FxaaEffect = VL.AppServices.CompilationHelper.CreateNodeById(Child("La614yfTUJ4OQVKItGZlN6"), "FXAAEffect", "Stride.Rendering.PostFX");
                     effects.MsaaResolver = VL.AppServices.CompilationHelper.CreateNodeById(Child("QsFfnKzzdA2Na8JMOivaeI"), "MSAAResolver", "Stride.Rendering.Advanced.Compositing");
                 }
-                effects.AmbientOcclusion.Update();
-                effects.LocalReflections.Update();
-                effects.DepthOfField.Update();
-                effects.Fog.Update();
-                effects.Outline.Update();
-                effects.BrightFilter.Update();
-                effects.Bloom.Update();
-                effects.LightStreak.Update();
-                effects.LensFlare.Update();
-                effects.FxaaEffect.Update();
+                // The camera's rendering settings (CAMERAS panel, one list per effect: on/off, then the
+                // effect's values in the panel's order) go to its effect nodes, their effects to its PostFX.
+                var settings = CamsLiveOutputs.ValueOrDefault(i) ?? Spread<Spread<float>>.Empty;
+                float S(int effect, int value) => (settings.ValueOrDefault(effect) ?? Spread<float>.Empty).ValueOrDefault(value + 1);
+                bool On(int effect) => (settings.ValueOrDefault(effect) ?? Spread<float>.Empty).ValueOrDefault(0) != 0f;
+                effects.PostFX = effects.PostFX
+                    .SetAmbientOcclusion(Effect<Stride.Rendering.Images.AmbientOcclusion>(effects.AmbientOcclusion, (0, (int)S(0, 0)), (1, S(0, 1)), (2, S(0, 2)), (3, S(0, 3)), (4, S(0, 4)), (5, (int)S(0, 5)), (6, S(0, 6)), (7, S(0, 7)), (9, On(0))))
+                    .SetLocalReflections(Effect<Stride.Rendering.Images.LocalReflections>(effects.LocalReflections, (0, S(1, 0)), (1, S(1, 1)), (2, S(1, 2)), (3, S(1, 3)), (4, S(1, 4)), (5, S(1, 5)), (6, On(1))))
+                    .SetDepthOfField(Effect<Stride.Rendering.Images.DepthOfField>(effects.DepthOfField, (0, S(2, 0)), (1, new Vector4(S(2, 1), S(2, 2), S(2, 3), S(2, 4))), (2, S(2, 5)), (4, S(2, 6) != 0f), (5, On(2))))
+                    .SetFog(Effect<Stride.Rendering.Images.Fog>(effects.Fog, (0, S(3, 0)), (1, S(3, 1)), (2, S(3, 2)), (3, S(3, 3)), (4, S(3, 4) != 0f), (5, On(3))))
+                    .SetOutline(Effect<Stride.Rendering.Images.Outline>(effects.Outline, (0, S(4, 0)), (1, S(4, 1)), (2, S(4, 2)), (3, On(4))))
+                    .SetBrightFilter(Effect<Stride.Rendering.Images.BrightFilter>(effects.BrightFilter, (0, S(5, 0)), (1, S(5, 1)), (2, new Color4(S(5, 2), S(5, 3), S(5, 4), 1f)), (3, On(5))))
+                    .SetBloom(Effect<Stride.Rendering.Images.Bloom>(effects.Bloom, (0, S(6, 0)), (1, S(6, 1)), (2, S(6, 2)), (3, new Vector2(S(6, 3), S(6, 4))), (4, S(6, 5)), (6, On(6))))
+                    .SetLightStreak(Effect<Stride.Rendering.Images.LightStreak>(effects.LightStreak, (1, (int)S(7, 0)), (0, S(7, 1)), (2, S(7, 2)), (3, S(7, 3)), (4, S(7, 4)), (5, S(7, 5) != 0f), (6, On(7))))
+                    .SetLensFlare(Effect<Stride.Rendering.Images.LensFlare>(effects.LensFlare, (0, S(8, 0)), (1, S(8, 1)), (2, S(8, 2)), (3, On(8))))
+                    .SetAntialiasing(Effect<Stride.Rendering.Images.FXAAEffect>(effects.FxaaEffect, (1, (int)S(9, 0)), (2, S(9, 1) != 0f), (3, On(9))));
                 effects.LightShafts.Update();
                 effects.MsaaResolver.Update();
                 effects.PostFX = effects.PostFX.Update(out var cameraEffects);
-                // Each camera renders with its post effects into a texture shared under its own name.
-                effects.AdditionalSceneTexture = effects.AdditionalSceneTexture.Update(cameraEffects, out var cameraRenderer, out var cameraTexture);
+                // Each camera renders through its own camera with its post effects into a texture of its
+                // resolution, shared under its own name.
+                effects.AdditionalSceneTexture = effects.AdditionalSceneTexture.Update(cameras[i], resolutions[i], cameraEffects, out var cameraRenderer, out var cameraTexture);
                 effects.SpoutSender = effects.SpoutSender.Update(cameraTexture, ProjectName + "Cam" + i, out var sharedName);
                 cameraIterator.Update(effects);
                 cameraRenderers.Add(cameraRenderer);
@@ -321,8 +375,24 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             __p_CQpgs6quoPZPb9UUhRfxtr = __p_CQpgs6quoPZPb9UUhRfxtr.SetEntities(objectEntities.ToSpread()).Update(out var objectsGroup);
             __p_OC5cieeAqENQF2Q97gkHzj = __p_OC5cieeAqENQF2Q97gkHzj.SetEntities(Spread.Create(wallsEntity)).Update(out var wallsGroup);
             __p_TYBbgLv2RGpLMpZejXBazT = __p_TYBbgLv2RGpLMpZejXBazT.SetEntities(Spread.Create(lightsEntity)).Update(out var lightsGroup);
-            __p_R10LnuThLBxPg63VM96K5A = __p_R10LnuThLBxPg63VM96K5A.Update(Spread.Create(objectsGroup, wallsGroup, lightsGroup), ChildScenes, true, out var sceneInstance);
-            __p_LlgY2jMnu5WPvWJKhbBSeo = __p_LlgY2jMnu5WPvWJKhbBSeo.Update(sceneInstance, null, true, null, SceneClearColor, true, postFX, true, RenderGroupMask, null, false, "", __cp_L2Uqa9dy76xO75nLUQMtt1, !IsRenderingPaused, out _);
+            // ---- J12: the sky: the HDRI file chosen as sky, read as a texture, lights the scene with the sky values ----
+            var skyIterator = (__loop_MOhFRM5XUHtOFAuShsJe3Y ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>))).GetIterator(context);
+            var skyTextures = new List<Stride.Graphics.Texture>();
+            foreach (var skyFile in Spread.Create(HDRIPath))
+            {
+                if (!skyIterator.MoveNext<TextureReaderHolder>(out var holder))
+                    skyIterator.Add(holder = new TextureReaderHolder { TextureReader = _VL_Stride_Graphics_.Stride.Textures.TextureReader_Async_C.Create(Child("OlQGU0YC6KJLIb6HtqV5WJ")) });
+                holder.TextureReader = holder.TextureReader.Update(skyFile, true, null, out var skyTexture);
+                skyIterator.Update(holder);
+                skyTextures.Add(skyTexture);
+            }
+            __loop_MOhFRM5XUHtOFAuShsJe3Y = skyIterator.Commit();
+            __cp_ChfUGB9PXl6Mqh9pmNkbSg = skyTextures.ToSpread();
+            __p_Mo6QmelQwpJN6cXEKdc7hG = __p_Mo6QmelQwpJN6cXEKdc7hG.Update(__cp_ChfUGB9PXl6Mqh9pmNkbSg.ValueOrDefault(0), SkyLiveValues, out var skyEntity);
+
+            __p_R10LnuThLBxPg63VM96K5A = __p_R10LnuThLBxPg63VM96K5A.Update(Spread.Create(objectsGroup, wallsGroup, lightsGroup, skyEntity), ChildScenes, true, out var sceneInstance);
+            // The window shows the scene through the first camera.
+            __p_LlgY2jMnu5WPvWJKhbBSeo = __p_LlgY2jMnu5WPvWJKhbBSeo.Update(sceneInstance, __cp_RZm3BMnTJZEQYJpEFqkmx5.ValueOrDefault(0), true, null, SceneClearColor, true, postFX, true, RenderGroupMask, null, false, "", __cp_L2Uqa9dy76xO75nLUQMtt1, !IsRenderingPaused, out _);
 
             // ---- J2: what SAVE writes (the layout AUProjectReader reads back) ----
             GlobalParameters = new GlobalTuple(
@@ -346,6 +416,20 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
                 : new ParamsTuple(At(steps.Item1), At(steps.Item2), At(steps.Item3), At(steps.Item4), At(steps.Item5), At(steps.Item6), At(steps.Item7));
         }
 
+        /// <summary>Writes a camera's settings to the inputs of one of its effect nodes (pin, value) and gives the node's effect.</summary>
+        static T Effect<T>(VL.Core.IVLNode node, params (int Pin, object Value)[] inputs)
+        {
+            foreach (var input in inputs)
+            {
+                var value = input.Value;
+                VL.AppServices.CompilationHelper.WritePin(node.Inputs[input.Pin], ref value);
+            }
+            node.Update();
+            VL.AppServices.CompilationHelper.ReadPin<T>(node.Outputs[0], out var effect);
+            return effect;
+        }
+
+        /// <summary>The held bang state of each object (light): its selected track is non-zero in the RS receiver or the beats.</summary>
         static void ProcessBangs(Spread<int> selected, Spread<int> oscBangs, Spread<int> beatBangs, Spread<float> beatImpulses, Spread<float> beatTimes, out Spread<bool> bangs, out Spread<float> adsr, out Spread<float> filterTime)
         {
             var count = selected?.Count ?? 0;
@@ -363,6 +447,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             adsr = Spread.Create(a);
             filterTime = Spread.Create(t);
         }
+
+        /// <summary>The FX of one step of a pattern (wrapped into its steps); a pattern without steps has none.</summary>
+        static WallsTuple FxAt(Spread<WallsTuple> pattern, int step)
+            => pattern != null && pattern.Count > 0 ? pattern[Wrap(step, pattern.Count)] : _AuRe4M3DMCreatorM1_5_3_.Main.ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE.DefaultObjectEntry;
 
         static Spread<int> ToInts(Spread<float> values)
         {

@@ -1,0 +1,285 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using _AuRe4M3DMCreatorM1_5_3_.Main;
+using Stride.Core.Mathematics;
+using Bang = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G;
+using UpDown = _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m;
+using Vector3D = _VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U;
+using Xunit;
+
+namespace AuRe4M3DMCreator.Tests
+{
+    // J16-J21 from the program's start: the OBJ panel chosen in the menu bar, its widgets edited as a user would; what the
+    // application hands the scene (the objects' and lights' entities, the fields it passes on) and the files under the root.
+    [Collection("Application root")]
+    public class ObjectsPanelTests
+    {
+        // The panel's widgets, kept in its regions: SAVE|ADD|REMOVE and +|- of objects and lights, COPY and its pattern number.
+        const string ObjectButtons = "__region_H4Ds6K0UIBRLyJQF4b2wpz", LightButtons = "__region_CE2f3Ujp1PsQD14HiR0jSy";
+        const string ObjectSteps = "__region_CuPfDhc9MNBPcGVkgE3KJs", LightSteps = "__region_EjJs17ZmUwQOwWeTaD4rhe";
+        const string ObjectCopy = "__region_CGs8CrZ3hHTMeVkgWiy0SH", ObjectCopyTarget = "__region_J4zBooimydJQEJPAtK213O";
+        const int Save = 0, Add = 1, Remove = 2, Plus = 0;
+
+        static object Field(object owner, string name) => owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+
+        static T Widget<T>(object owner, string region, int index = -1)
+        {
+            var state = Field(owner, region);
+            if (index >= 0)
+                state = ((Array)state).GetValue(index);
+            return (T)state.GetType().GetFields().Single(f => f.FieldType == typeof(T)).GetValue(state);
+        }
+
+        static void Press(App app, string region, int index = -1)
+        {
+            Widget<Bang>(app.Program.__p_DDIhwRTTGmFPyl6hNZdLtY, region, index).SetValue(true, true, false);
+            app.Frames(3);
+        }
+
+        static ObjectsUI_M8cFzwak5jsM9OTJ4fQNhE Open(App app)
+        {
+            app.Choose(App.Objects).Frames(10);
+            return app.Program.__p_DDIhwRTTGmFPyl6hNZdLtY;
+        }
+
+        static void Pick(App app, int obj)
+        {
+            app.Program.__p_DDIhwRTTGmFPyl6hNZdLtY.__p_MjzVMD0EvNtNlT6GP1uo9j.SetValue(obj, true, false);
+            app.Frames(3);
+        }
+
+        // The instances of object i in the scene: the world matrices of its entity in the objects' group.
+        static Matrix[] Instances(App app, int i)
+        {
+            app.Program.__p_CQpgs6quoPZPb9UUhRfxtr.Update(out var group);
+            return group.Children[2 * i].Components.OfType<Stride.Engine.InstancingComponent>().Single().WorldMatrices;
+        }
+
+        // A list in the saved project: Item1 or Item2, then the indices of the nested lists.
+        static string[] Saved(App app, string item, params int[] path)
+        {
+            var list = XDocument.Load(app.File("Default.xml")).Root.Element(item);
+            foreach (var index in path)
+                list = list.Elements("Item").ElementAt(index);
+            return list.Elements("Item").Select(e => e.Value).ToArray();
+        }
+
+        // J16: ADD twice gives two objects; the second, picked, gets a step whose pose and size reach its instances and whose
+        // type and texture reach the scene; REMOVE takes the picked first one out; SAVE writes what is left.
+        [Fact]
+        public void ObjectsAreAddedGivenStepsEditedRemovedAndSaved()
+        {
+            using (var app = new App())
+            {
+                var panel = Open(app);
+                Press(app, ObjectButtons, Add);
+                Press(app, ObjectButtons, Add);
+                Assert.Equal(2, app.Program.ObjectsCount);
+                Pick(app, 1);
+                Press(app, ObjectSteps, Plus);
+                Assert.Equal(1, panel.SpepCount);
+                var controls = panel.__p_J1yu02boiAVNbPknvjU680;
+                Widget<Vector3D>(controls, "__region_R1BJev0C8UwLX1hoTcAgrn").SetValue(new Vector3(1, 2, 3), true, false);
+                Widget<Vector3D>(controls, "__region_JkRgZlp7A5lLdNOZQwIpK2").SetValue(new Vector3(2, 2, 2), true, false);
+                controls.__p_VXytecN5xxZQQmpmbntsFG.SetValue(2, true, false);
+                controls.__p_T2SDyN10HIwNOp8s7At4tc.SetValue(1, true, false);
+                app.Frames(5);
+                var instance = Instances(app, 1).Single();
+                Assert.Equal(new Vector3(1, 2, 3), new Vector3(instance.M41, instance.M42, instance.M43));
+                Assert.Equal(2f, instance.M11, 3);
+                Assert.Equal(new[] { 0, 2 }, app.Program.LiveGeomIndex);
+                Assert.Equal(new[] { 0, 1 }, app.Program.LiveTextureIndex);
+
+                Pick(app, 0);
+                Press(app, ObjectButtons, Remove);
+                Assert.Equal(1, app.Program.ObjectsCount);
+                Assert.Equal(new Vector3(1, 2, 3), Instances(app, 0).Single().TranslationVector());
+                app.Save();
+                Assert.Equal(new[] { "1", "0" }, Saved(app, "Item1", 0, 0));
+                Assert.Equal(new[] { "1" }, Saved(app, "Item1", 1, 1));
+                Assert.Equal(new[] { "2" }, Saved(app, "Item1", 1, 2));
+                Assert.Equal(new[] { "newObject" }, Saved(app, "Item2", 3));
+            }
+        }
+
+        // J17: the panel's SAVE writes the edited object's pattern, which the application reads back; a pattern number with no
+        // file reads empty; COPY writes the pattern under the object's name with the chosen number (never over an existing one),
+        // and choosing that number reads it.
+        [Fact]
+        public void ObjectPatternsAreSavedReadBackAndCopied()
+        {
+            using (var app = new App())
+            {
+                var panel = Open(app);
+                Press(app, ObjectButtons, Add);
+                Press(app, ObjectSteps, Plus);
+                Press(app, ObjectSteps, Plus);
+                Press(app, ObjectButtons, Save);
+                var saved = app.File("Default\\Paterns\\Object0Patern00.xml");
+                Assert.True(File.Exists(saved));
+                Assert.Equal(2, app.Program.IntOBJModifier[0].Count);
+
+                panel.__p_C5m0IcfXqUWODCWRy8T0Hv.SetValue(1, true, false);
+                app.Frames(3);
+                Assert.Equal(new[] { 1 }, app.Program.ActualPaterns);
+                Assert.Empty(app.Program.IntOBJModifier[0]);
+
+                panel.__p_C5m0IcfXqUWODCWRy8T0Hv.SetValue(0, true, false);
+                app.Frames(3);
+                Widget<UpDown>(panel, ObjectCopyTarget).SetValue(2, true, false);
+                Press(app, ObjectCopy);
+                Assert.Equal(File.ReadAllText(saved), File.ReadAllText(app.File("Default\\Paterns\\Object0Patern02.xml")));
+                panel.__p_C5m0IcfXqUWODCWRy8T0Hv.SetValue(2, true, false);
+                app.Frames(3);
+                Assert.Equal(2, app.Program.IntOBJModifier[0].Count);
+
+                // A copy never replaces a pattern that is there: pattern 0 saved again with three steps is not copied over 2.
+                var copied = File.ReadAllText(app.File("Default\\Paterns\\Object0Patern02.xml"));
+                panel.__p_C5m0IcfXqUWODCWRy8T0Hv.SetValue(0, true, false);
+                app.Frames(3);
+                Press(app, ObjectSteps, Plus);
+                Press(app, ObjectButtons, Save);
+                Press(app, ObjectCopy);
+                Assert.NotEqual(copied, File.ReadAllText(saved));
+                Assert.Equal(copied, File.ReadAllText(app.File("Default\\Paterns\\Object0Patern02.xml")));
+            }
+        }
+
+        // A widget kept in a cache of a panel (the state the cache holds for it).
+        static T Cached<T>(object owner, string cache)
+        {
+            var state = Field(owner, cache).GetType().GetProperty("State").GetValue(Field(owner, cache));
+            return (T)state.GetType().GetFields().First(f => f.FieldType == typeof(T)).GetValue(state);
+        }
+
+        // The ExtendedGeometrySelector the application runs for object i.
+        static ExtendedGeometrySelector_H4W9uIMT7NOOW4XjE7yksF Selector(App app, int i)
+        {
+            var holders = (System.Collections.Generic.IReadOnlyList<object>)Field(Field(app.Program, "__loop_S2cT9rQ36f4M63FjmRudnE"), "FStates");
+            return (ExtendedGeometrySelector_H4W9uIMT7NOOW4XjE7yksF)Field(holders[i], "GeometrySelector");
+        }
+
+        // J18: an object's FX chain edit (the spread type) is the FX the application hands that object's instances, and stays
+        // that object's after another object is picked and edited.
+        [Fact]
+        public void FxChainEditsStayWithTheirObject()
+        {
+            using (var app = new App())
+            {
+                var panel = Open(app);
+                Press(app, ObjectButtons, Add);
+                Press(app, ObjectButtons, Add);
+                Press(app, ObjectSteps, Plus);
+                var fx = panel.__p_J1yu02boiAVNbPknvjU680.__p_JfB6x5yrs0WQKGMfRpUH60;
+                fx.ItemDropdown.SetValue(2, true, false);
+                app.Frames(4);
+                Assert.Equal(2f, app.Program.OBJModifierLive[0].Item7[0].X);
+                Pick(app, 1);
+                Press(app, ObjectSteps, Plus);
+                fx.ItemDropdown.SetValue(5, true, false);
+                app.Frames(4);
+                Assert.Equal(5f, app.Program.OBJModifierLive[1].Item7[0].X);
+                Assert.Equal(2f, app.Program.OBJModifierLive[0].Item7[0].X);
+            }
+        }
+
+        // J19: an EMITER object with a step (shown) switches its particle system on, with the EMUI panel's source pick in its FX;
+        // an FXOBJ object switches its SDF object on with the FX object panel's values, and the emitter keeps its own.
+        [Fact]
+        public void EmitterAndFxObjectsTakeTheirPanelsValues()
+        {
+            using (var app = new App())
+            {
+                var panel = Open(app);
+                Press(app, ObjectButtons, Add);
+                Press(app, ObjectButtons, Add);
+                Press(app, ObjectSteps, Plus);
+                var controls = panel.__p_J1yu02boiAVNbPknvjU680;
+                controls.__p_VXytecN5xxZQQmpmbntsFG.SetValue(8, true, false);
+                Widget<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup>(controls, "__region_F7TIVss8U3EO1wbrx61MoS").SetValue(1, true, false);
+                app.Frames(3);
+                controls.__p_BB7A3Ga8kIPM3iXef6p9zw.DropdownWidget.SetValue(1, true, false);
+                app.Frames(4);
+                Assert.Equal(1f, app.Program.OBJModifierLive[0].Item7[0].X);
+                Assert.NotNull(Field(Field(Selector(app, 0).EmitterPin, "ActiveRegion"), "Emitter"));
+                Assert.Null(Field(Selector(app, 1).EmitterPin, "ActiveRegion"));
+
+                Pick(app, 1);
+                Press(app, ObjectSteps, Plus);
+                controls.__p_VXytecN5xxZQQmpmbntsFG.SetValue(9, true, false);
+                Widget<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup>(controls, "__region_F7TIVss8U3EO1wbrx61MoS").SetValue(1, true, false);
+                app.Frames(3);
+                controls.__p_M3DrCKAlwgvQJYvgy80bIi.IntDropdown.SetValue(3, true, false);
+                app.Frames(4);
+                Assert.Equal(3f, app.Program.OBJModifierLive[1].Item7[0].X);
+                Assert.NotNull(Field(Selector(app, 1).AusdfCreatorPin, "SubNodeState"));
+                Assert.Equal(1f, app.Program.OBJModifierLive[0].Item7[0].X);
+            }
+        }
+
+        // J20: a 3DTEXT object with a step takes the typed text and the chosen font; SAVE keeps both.
+        [Fact]
+        public void TextObjectShowsTheTypedTextWithTheChosenFont()
+        {
+            using (var app = new App())
+            {
+                var panel = Open(app);
+                Press(app, ObjectButtons, Add);
+                Press(app, ObjectSteps, Plus);
+                var controls = panel.__p_J1yu02boiAVNbPknvjU680;
+                controls.__p_VXytecN5xxZQQmpmbntsFG.SetValue(7, true, false);
+                controls.__p_QsUWRW2hBirPNcCZYOQRTq.SetValue("Hello", true, false);
+                var font = panel.FontNames.Count - 1;
+                controls.__p_VLZLiif4iohNbjAw8j9OOC.SetValue(font, true, false);
+                app.Frames(6);
+                Assert.Equal("Hello", Selector(app, 0).VersionSlot);
+                Assert.Equal(font, Selector(app, 0).FontIndex);
+                app.Save();
+                Assert.Equal(new[] { "Hello" }, Saved(app, "Item2", 0));
+                Assert.Equal(new[] { panel.FontNames[font] }, Saved(app, "Item2", 2));
+            }
+        }
+
+        // J21: an added light with a step takes the LIGHTS panel's position, colour, intensity, type and ON, its FX from the
+        // light FX panel and its RS bang from the panel; the panel's SAVE writes its pattern.
+        [Fact]
+        public void LightsAreAddedEditedAndSaved()
+        {
+            using (var app = new App())
+            {
+                var panel = Open(app);
+                Press(app, LightButtons, Add);
+                Press(app, LightSteps, Plus);
+                Assert.Equal(1, app.Program.LightsCount);
+                var lights = panel.__p_DOYDslhAZD0Nl41BhNS9xz;
+                // The LIGHTS rows read their fields while the pointer is over them.
+                lights.__p_AJjdcDPhvbANsb18qvNBea.Hovered = lights.__p_P1TYxc7CeamN6hvFe221yT.Hovered = lights.__p_OPxn3xH1y4AL8jwXegZIoR.Hovered = true;
+                Cached<Vector3D>(lights, "__cache_NCx1tW7HH8oLmeOVLA3JhR").SetValue(new Vector3(1, 2, 3), true, false);
+                Cached<Vector3D>(lights, "__cache_CS4vpWCwjtyLHxv3WkX7zo").SetValue(new Vector3(1, 0.5f, 0), true, false);
+                Cached<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>(lights, "__cache_MlsRu8nzsujLqDpNNpjuk5").SetValue(4f, true, false);
+                lights.__p_BhNYxJhNkD9Maa8DfGF0CB.SetValue(2, true, false);
+                lights.__p_R7kKqYQKOswLPGpyif7i1k.SetValue(true, true, false);
+                Cached<Vector3D>(lights.__p_CVbEeskl6NeN5rcBwA6sma, "__cache_BhphQnTdVMlMucCAAx1esk").SetValue(new Vector3(7, 8, 9), true, false);
+                Widget<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup>(panel, "__region_FxTixbrxz7iO3lZfXqUEer").SetValue(3, true, false);
+                app.Frames(5);
+                var light = app.Program.LIGHTParameterLive.Single();
+                Assert.Equal(new Vector3(1, 2, 3), light.Item1);
+                Assert.Equal(new Vector3(1, 0.5f, 0), light.Item3);
+                Assert.Equal(4f, light.Item5);
+                Assert.Equal(new Vector2(2, 1), light.Item7);
+                Assert.Equal(new Vector3(7, 8, 9), app.Program.LightModifierLive.Single().Item1[0]);
+                Assert.Equal(new[] { 3 }, app.Program.LightsSelected_bangs);
+                Press(app, LightButtons, Save);
+                Assert.True(File.Exists(app.File("Default\\Paterns\\Light0Patern00.xml")));
+            }
+        }
+    }
+
+    static class MatrixExtensions
+    {
+        public static Vector3 TranslationVector(this Matrix m) => new Vector3(m.M41, m.M42, m.M43);
+    }
+}
