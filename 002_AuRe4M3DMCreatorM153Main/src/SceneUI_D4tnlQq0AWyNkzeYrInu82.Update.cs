@@ -156,9 +156,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             SkyLiveValues = SkyValues_In;
             // The texture creator (J15) runs while the CREATOR tab is open; its material and its
             // "Preview on Model" choice go out as the PBR preview.
+            // Its SAVE sends on "ReloadTextures" once the maps are written: it reads its folders again.
             IElementum creatorPanel = ElementumOps.CreateDefault();
+            _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(Sub("ReloadTextures"), ReloadTexturesCommand, IsReloadPending, true, out var reloadTextures, out var reloadArrived);
             if (SelectedUINR == 2)
-                __p_LkDjylccivcM54jMU6LAJo = __p_LkDjylccivcM54jMU6LAJo.Update(OnOpenInside, LocalStyleRules, CellPositions, TierSize, QuarterSize, Txtstyle, ButtonStyle, ProjectName, SytemPath, out creatorPanel, out _, out PBRout, out PrevOnModel);
+                __p_LkDjylccivcM54jMU6LAJo = __p_LkDjylccivcM54jMU6LAJo.Update(OnOpenInside || (reloadTextures && reloadArrived), LocalStyleRules, CellPositions, TierSize, QuarterSize, Txtstyle, ButtonStyle, ProjectName, SytemPath, out creatorPanel, out _, out PBRout, out PrevOnModel);
 
             // The panel: the picked tab's contents under the tabs, the title and the actions.
             var tabContent = SelectedUINR == 1 ? importersPanel : SelectedUINR == 2 ? creatorPanel : SelectedUINR == 3 ? projectPanel : SelectedUINR == 0 ? wallPanel : ElementumOps.CreateDefault();

@@ -262,6 +262,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                         writerState.TextureWriter = _VL_Stride_Rendering_.Stride.Textures.TextureWriter_JxlPbXDCEoNPBOO4zIeoGa.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PH48RSqv8s4Q4UWNoN0hKJ"));
                     }
                     var textureWriter = writerState.TextureWriter;
+                    // The map's folder is made first when it is missing, as the other savers make theirs.
+                    if (writeTexture)
+                    {
+                        _CoreLibBasics_.IO.Path._Operations_.Filename_Split(path, out var mapFolder, out _, out _);
+                        _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(new VL.Lib.IO.Path(mapFolder), true, out _, out _);
+                    }
                     // Every writer gets the same gate, so either all paired maps are written in
                     // this call or none are.
                     textureWriter = textureWriter.Update(texture, path, ImageFormat, writeTexture);
@@ -314,6 +320,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // xmlPath.
                 _System_Serialization_.System.Serialization._Operations_.Serialize<Tuple<Spread<float>, Spread<float>, Spread<float>, Spread<float>, VL.Lib.IO.Path>>(materialTuple, serializationContext, true, out var element);
                 var xmlWriter = xmlWriterState.XmlWriter;
+                _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(new VL.Lib.IO.Path(albedoFolder), true, out _, out _);
                 // The Overwrite field is always true here, so the XML writer is asked to
                 // overwrite. Protection against replacing an existing file comes only from
                 // blockWriting, one call earlier.

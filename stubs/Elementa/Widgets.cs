@@ -130,8 +130,19 @@ namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Integer_.Elementa.Widget
 {
-    /// <summary>Named in type positions only.</summary>
-    public class Integer_EjIkE1xeryFNpPRLLpOA6T { }
+    public class Integer_EjIkE1xeryFNpPRLLpOA6T
+    {
+        readonly Elementum FElementum;
+        readonly WidgetValue<int> FValue = new WidgetValue<int>(0);
+
+        public Integer_EjIkE1xeryFNpPRLLpOA6T() { FElementum = new Elementum(this); }
+
+        public static Integer_EjIkE1xeryFNpPRLLpOA6T Create(NodeContext nodeContext) => new Integer_EjIkE1xeryFNpPRLLpOA6T();
+
+        public Integer_EjIkE1xeryFNpPRLLpOA6T SetValue(int value, bool force, bool silent) { FValue.Set(value, force); return this; }
+        public Integer_EjIkE1xeryFNpPRLLpOA6T GetWidget(out IElementum_I widget) { widget = FElementum; return this; }
+        public Integer_EjIkE1xeryFNpPRLLpOA6T GetValue(out int value) { value = FValue.Value; return this; }
+    }
 }
 
 namespace _VL_Elementa_Widget_Color_.Elementa.Widget

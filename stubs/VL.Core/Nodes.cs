@@ -136,6 +136,13 @@ namespace VL.Core
 
         static string Key(string category, string name) => category + "\n" + name;
 
+        /// <summary>Registers the factory of the node of that name in that category.</summary>
+        public static void Register(string category, string name, Func<NodeContext, IVLNode> factory)
+        {
+            lock (FFactories)
+                FFactories[Key(category, name)] = factory;
+        }
+
         /// <summary>The registered node, or one whose pins only keep what is written to them.</summary>
         public static IVLNode Create(NodeContext context, string name, string category)
         {

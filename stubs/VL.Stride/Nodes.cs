@@ -485,14 +485,22 @@ namespace _VL_Stride_Graphics_.Stride.Textures
 {
     public class TextureReader_Async_C
     {
-        public static TextureReader_Async_C Create(NodeContext p0) => new TextureReader_Async_C();
         global::Stride.Graphics.Texture FTexture;
-        /// <summary>A texture named after the file it reads while that file exists; else the given texture.</summary>
+        public static TextureReader_Async_C Create(NodeContext p0) => new TextureReader_Async_C();
+        /// <summary>A texture named after the file it reads while that file exists, of the image's size where it is one; else the given texture.</summary>
         public TextureReader_Async_C Update(global::VL.Lib.IO.Path p0, bool p1, global::Stride.Graphics.Texture p2, out global::Stride.Graphics.Texture p3)
         {
             var file = (string)p0 ?? "";
-            if (file != "" && System.IO.File.Exists(file)) { if (FTexture?.Name != file) FTexture = new global::Stride.Graphics.Texture { Name = file }; p3 = FTexture; }
-            else p3 = p2 ?? Empty.Of<global::Stride.Graphics.Texture>();
+            if (file == "" || !System.IO.File.Exists(p0.ToNativePath()))
+                p3 = p2 ?? Empty.Of<global::Stride.Graphics.Texture>();
+            else
+                using (var codec = global::SkiaSharp.SKCodec.Create(p0.ToNativePath()))
+                {
+                    var size = codec == null ? default(Int2) : new Int2(codec.Info.Width, codec.Info.Height);
+                    if (FTexture?.Name != file || FTexture.Width != size.X || FTexture.Height != size.Y)
+                        FTexture = new global::Stride.Graphics.Texture(size.X, size.Y, global::Stride.Graphics.PixelFormat.R8G8B8A8_UNorm_SRgb) { Name = file };
+                    p3 = FTexture;
+                }
             return this;
         }
     }
@@ -545,10 +553,32 @@ namespace _VL_Stride_Rendering_.Stride.Textures
         public TextureToImage_V5rkdEbku2xLhp2yiawFb9 Update(global::Stride.Graphics.Texture p0, int p1, Int2 p2, global::Stride.Graphics.PixelFormat p3, out global::VL.Lib.Basics.Imaging.IImage p4, out object p5, out object p6, out object p7) { p4 = new EmptyImage(p2.X > 0 && p2.Y > 0 ? p2 : new Int2(p0?.Width ?? 0, p0?.Height ?? 0)); p5 = Empty.Of<object>(); p6 = Empty.Of<object>(); p7 = Empty.Of<object>(); return this; }
         public static TextureToImage_V5rkdEbku2xLhp2yiawFb9 CreateDefault() => new TextureToImage_V5rkdEbku2xLhp2yiawFb9();
     }
+    /// <summary>Nothing is rendered, so with write set it writes a blank (single-colour) image of the texture's size to the path,
+    /// in the image file type given; the folder must exist already (the savers create it themselves).</summary>
     public class TextureWriter_JxlPbXDCEoNPBOO4zIeoGa
     {
         public static TextureWriter_JxlPbXDCEoNPBOO4zIeoGa Create(NodeContext p0) => new TextureWriter_JxlPbXDCEoNPBOO4zIeoGa();
-        public TextureWriter_JxlPbXDCEoNPBOO4zIeoGa Update(object p0, object p1, object p2, bool p3) => this;
+        public TextureWriter_JxlPbXDCEoNPBOO4zIeoGa Update(global::Stride.Graphics.Texture texture, global::VL.Lib.IO.Path path, object fileType, bool write)
+        {
+            if (!write || texture == null || texture.Width <= 0 || texture.Height <= 0 || path == null)
+                return this;
+            if (!Enum.TryParse(fileType?.ToString(), true, out global::SkiaSharp.SKEncodedImageFormat format))
+                format = global::SkiaSharp.SKEncodedImageFormat.Png;
+            try
+            {
+                using (var bitmap = new global::SkiaSharp.SKBitmap(texture.Width, texture.Height))
+                using (var stream = System.IO.File.Create(path.ToNativePath()))
+                {
+                    bitmap.Erase(global::SkiaSharp.SKColors.Black);
+                    bitmap.Encode(stream, format, 100);
+                }
+            }
+            catch (Exception e)
+            {
+                System.Diagnostics.Trace.TraceWarning($"TextureWriter: cannot write '{path}': {e.Message}");
+            }
+            return this;
+        }
     }
 }
 

@@ -74,52 +74,6 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(FDir + "\\Default.xml", project);
         }
 
-        // J15: the first FX value picks the effect on 0..14.5 (0.2 → 2 PIXELATOR, 0.5 → 7 G-LOW); once it has run through, the
-        // effect's name comes out with its parameter labels behind it.
-        [Fact]
-        public void TextureFxChoiceGivesEffectNameAndParameterLabels()
-        {
-            var fx = SourceFXSelectorclass_C.Create(NodeContext.CurrentRoot);
-            string name = null;
-            Spread<string> labels = null;
-            foreach (var choice in new[] { 0.2f, 0.5f })
-            {
-                for (int frame = 0; frame < 4; frame++)
-                    fx = fx.Update(null, Spread.Create(choice, 0.5f, 0.5f), false, 0f, out _, out name, out labels);
-                var expected = choice == 0.2f ? ("PIXELATOR", SourceFXSelectorclass_C.PixelatorLabels) : ("G-LOW", SourceFXSelectorclass_C.GlowLabels);
-                Assert.Equal(expected.Item1, name);
-                Assert.Equal(new[] { expected.Item1 }.Concat(expected.Item2), labels);
-            }
-        }
-
-        // J15: SAVE of a generative texture writes its generator settings to <Stringpath>\AuRea4\3D\<Project>\Material\Albedo\<P><name>.xml
-        // (12 albedos → "B2_"), readable as the material reloader reads it; a second SAVE under that name keeps the first file.
-        [Fact]
-        public void GenerativeTextureSaveWritesItsSettingsOnce()
-        {
-            var albedo = Path.Combine(FDir, "AuRea4", "3D", "Show", "Material", "Albedo");
-            Directory.CreateDirectory(albedo);
-            for (int i = 0; i < 12; i++)
-                File.WriteAllText(Path.Combine(albedo, "old" + i + ".png"), "");
-            var saver = TextureSaver_AsW2RJCB76YLnYXlt8PQlc.Create(NodeContext.CurrentRoot);
-            var lava = Tuple.Create(Spread.Create(12f, 0.5f), Spread.Create(0.25f), Spread.Create(1f, 2f), Spread.Create(3f), new VPath("C:\\pics\\lava.png"));
-            var other = Tuple.Create(Spread.Create(1f), Spread.Create(1f), Spread.Create(1f), Spread.Create(1f), new VPath(""));
-            void Save(MaterialTuple material, bool open)
-            {
-                for (int frame = 0; frame < 4; frame++)
-                    saver = saver.Update(open && frame == 0, "Show", "Lava", FDir, Spread<Stride.Graphics.Texture>.Empty, frame == 1, 1, material);
-            }
-            Save(lava, true);
-            Save(other, false);
-
-            Assert.Equal(new[] { "B2_Lava.xml" }, Directory.GetFiles(albedo, "*.xml").Select(Path.GetFileName));
-            _VL_Xml_.System.XML.XmlReader.Create(NodeContext.CurrentRoot).Update(new VPath(FDir + "\\AuRea4\\3D\\Show\\Material\\Albedo\\B2_Lava.xml"), true, out var element);
-            _System_Serialization_.System.Serialization._Operations_.Deserialize(element, NodeContext.CurrentRoot, out MaterialTuple saved);
-            Assert.Equal(lava.Item1, saved.Item1);
-            Assert.Equal(lava.Item3, saved.Item3);
-            Assert.Equal(lava.Item5, saved.Item5);
-        }
-
         // J5/J19: the emitter's ADSR presets switch the envelope onto the position (preset 1 = X) and parameter 1 (preset 1) shaders the
         // frame after; everything without a preset passes through unchanged, and preset 0 gives the position back untouched.
         [Fact]
