@@ -542,6 +542,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             //camera parameters panel
             var parametersPanel = __p_PEF0yqa8RhCM067kFSDAop;
             parametersPanel = parametersPanel.Update(internalRefreshDelay, onOpenInside, cellPositions, quarterSize, vectorStyleRule, buttonStyle, textButtonStyle, managedCams, selectedCam, out var parametersElement, out var cameraParameters, out var liveCams);
+            // The live set (the manager's cameras with the selected one's entry taken from the fields) goes back into the
+            // manager through its load input, so an edit stays with its camera when another one is picked.
+            cameraManager = cameraManager.Update(true, liveCams, false, lastCameraParameters, false, selectedCam, selectedCam, out _, out _, out _);
             // Parameters for the selected camera go back to the manager on the next frame as
             // lastCameraParameters.
             cameraParametersDelay = cameraParametersDelay.SetValue(selectedCameraParameters);

@@ -29,8 +29,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// One frame of the "OBJECT CONTROLS" panel: the saved values of the edited step (ReadIndex)
         /// are handed to the widgets when the step changes, on refresh and when the panel opens; the
         /// widgets give the live values back. Type (CUBE…FXOBJ), texture (the project's Albedo
-        /// materials) and font come out as indices, the model (the project's Models) and SOLID|GLASS
-        /// as the Vector2 of the tuple. The FX tuple of the step is split into its eight slots
+        /// materials) and font come out as indices, the model (the project's Models) and the shown
+        /// flag (1) as the Vector2 of the tuple. The FX tuple of the step is split into its eight slots
         /// (FxDecons), each slot edited by one panel of the reactive motion FX chain (the EMITER
         /// chain for emitters, the FXOBJ chain for FX objects, the FXUI chain otherwise) and joined
         /// again (TupleCons).
@@ -103,8 +103,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             material.Vector3DWidget = material.Vector3DWidget.SetValue(saved.Item4, read, false).GetValue(out var materialValue).GetWidget(out var materialWidget);
             radius1.ValueWidget = radius1.ValueWidget.SetValue(saved.Item5, read, false).GetValue(out var radius1Value).GetWidget(out var radius1Widget);
             radius2.ValueWidget = radius2.ValueWidget.SetValue(saved.Item6, read, false).GetValue(out var radius2Value).GetWidget(out var radius2Widget);
-            solidGlass.RadioGroupWidget = solidGlass.RadioGroupWidget.SetValue((int)saved.Item7.Y, read, false).GetValue(out var glass).GetWidget(out var solidGlassWidget);
-            LiveValues_Out = new ParamsTuple(poseValue, sizeValue, rotationValue, materialValue, radius1Value, radius2Value, new Vector2(model, glass));
+            // SOLID|GLASS has no reader (the texture selector's ISGlass input is unused); the geometry selector shows a step whose Y is 1.
+            solidGlass.RadioGroupWidget = solidGlass.RadioGroupWidget.GetWidget(out var solidGlassWidget);
+            LiveValues_Out = new ParamsTuple(poseValue, sizeValue, rotationValue, materialValue, radius1Value, radius2Value, new Vector2(model, 1f));
 
             // The reactive motion FX chain: each slot of the step's FX tuple goes to its panel.
             var number = EditObjectNR_In ?? "";

@@ -146,6 +146,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             LiveTextureIndex = Fit(LiveTextureIndex, Count, removeObject ? removedObject : -1, 0);
             ObjectGlobalOutput = Fit(ObjectGlobalOutput, Count, removeObject ? removedObject : -1, DefaultObjectEntry);
             LightGlobalOutput = Fit(LightGlobalOutput, LightCount, removeLight ? removedLight : -1, DefaultObjectEntry);
+            // The name field shows the selected object's name; a typed name goes into its entry of the names SAVE writes.
+            __p_NHVX0JnJB4uPoElrLnKeup = __p_NHVX0JnJB4uPoElrLnKeup.SetValue(ObjNames.ValueOrDefault(SelectedObjectAU) ?? "", readObject, false).GetValue(out var typedName).GetWidget(out var nameWidget);
+            if (Count > 0 && !readObject && typedName != ObjNames.ValueOrDefault(SelectedObjectAU))
+                ObjNames = SetAt(ObjNames, typedName, SelectedObjectAU);
+            widgets.Add(nameWidget);
 
             // The RS bang (one of the eight bang tracks) of the edited object and light, the edited
             // object's step, and the pattern numbers "Copy to patern" copies to.
@@ -392,11 +397,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             return Spread.Create(list.ToArray());
         }
 
-        static Spread<int> SetAt(Spread<int> values, int value, int index)
+        static Spread<T> SetAt<T>(Spread<T> values, T value, int index)
         {
-            var list = new List<int>(values ?? Spread<int>.Empty);
+            var list = new List<T>(values ?? Spread<T>.Empty);
             while (list.Count <= index)
-                list.Add(0);
+                list.Add(default(T));
             list[index] = value;
             return Spread.Create(list.ToArray());
         }

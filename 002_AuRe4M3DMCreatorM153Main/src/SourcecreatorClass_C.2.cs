@@ -256,6 +256,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
       bool emitterActive = CollectionExtensions.ValueOrDefault(activeFlags, 12);
       bool sdfActive = CollectionExtensions.ValueOrDefault(activeFlags, 13);
       bool imageActive = CollectionExtensions.ValueOrDefault(activeFlags, 14);
+      // The picture source loads (the image cache's force and ImageSource's Active) while it is the
+      // selected source, as in SourceSelector.
+      __slot_CiT4RMxS0VfNHRBBlliSew = imageActive;
       VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> checkerboardColor1Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.BlackColor, baseColor1);
       VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4> checkerboardColor2Var = VL.AppServices.CompilationHelper.SetAndReturn<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(this.WhiteColor, baseColor2);
       Stride.Graphics.Texture checkerboardTexture;
@@ -1478,9 +1481,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
           imageState = new SourcecreatorClass_C.ImageSourceSlot();
         }
-        // Unlike the other slots, the image cache is not forced by a counter. It rebuilds only
-        // when the path changes or when this field is true, so parameter changes alone do not
-        // update a loaded image.
+        // The image cache is forced by this field, which is true while the image source is selected.
         bool imageForceUpdate = __slot_CiT4RMxS0VfNHRBBlliSew;
         bool imageIsPure = false;
         VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.IO.Path>, System.ValueTuple<Stride.Graphics.Texture, Stride.Core.Mathematics.Int2>> imageCache = imageState.Cache;

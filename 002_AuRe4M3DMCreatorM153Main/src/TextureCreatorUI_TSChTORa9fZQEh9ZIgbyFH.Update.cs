@@ -14,6 +14,8 @@ using SliderNode = _VL_Elementa_Widget_Slider_.Elementa.Widget.SliderWidget;
 using IntegerNode = _VL_Elementa_Widget_Integer_.Elementa.Widget.Integer_EjIkE1xeryFNpPRLLpOA6T;
 using ToggleNode = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr;
 using GroupNode = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8;
+using Slider2DNode = _VL_Elementa_Widget_Slider2D_.Elementa.Widget.Slider2D_DUyJCpQFPyzNDsSVAFZ2g3;
+using ColorNode = _VL_Elementa_Widget_Color_.Elementa.Widget.ColorHSV_BYHocKIGtvbOlZaD4RYO18;
 using LoopManager = VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager;
 using Texture = Stride.Graphics.Texture;
 using Material = Stride.Rendering.Material;
@@ -36,6 +38,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         GroupSpectralHolder __region_Tz8S1yQlD7VMazMvWZIBcx;
         GroupLayoutState __region_A1DMGNo729iOkqVd5R37jI;
         PreviewMaterialHolder __region_DVSUZ39elvKNXkF50gKvlS;
+        Slider2DStyleScope __region_HfXS2yC1WBBL6OFQG6iYYk;
+        SliderStyleScopeA __region_FRLuZ5pi9wONngXXgFLg5j;
+        SliderStyleScopeB __region_EmT8oF3BTZgNLkqol8ckEV;
+        SliderStyleScopeC __region_HJGH21fwBvWNwONIHtbZFK;
+        GroupLayoutScope __region_KwIfehL9aA4MmsTO04bUvW;
+        ColorHsvStyleScopeA __region_HgRMBJqX0WjMOQd2ZVr7KN;
+        ColorHsvStyleScopeB __region_MVnZclDtLBuOD6tGxMwdIC;
 
         /// <summary>
         /// One frame of the texture creator: the track (ALBEDO…EMISSIVE) and its source type
@@ -96,6 +105,62 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             sourceSliders.LoopLifetime = sourceIterator.Commit();
             sourceSliders.ElementList = sourceElements.ToSpread();
             sourceSliders.LayoutGroup = sourceSliders.LayoutGroup.SetInput(sourceSliders.ElementList).GetElementum(out var sourceGroup);
+
+            // The same values on the Transform widgets: position on the 2D slider (values 3-4), scale X,
+            // scale Y and rotation on sliders A-C (1, 2, 5), the ten parameters on the bank of slider D
+            // (14-23), and COLOR 1 / COLOR 2 (HSVA, 6-9 and 10-13). Each widget takes the value when it
+            // changes elsewhere, so a value edited on one reaches the other on the next frame.
+            IElementum Slider(ref SliderNode widget, int at)
+            {
+                widget = widget.SetValue(sourceValues[at], readTrack, false).GetValue(out var value).GetWidget(out var element);
+                sourceValues[at] = value;
+                return element;
+            }
+            IElementum Colour(ref ColorNode widget, int at)
+            {
+                _CoreLibBasics_.Color.ColorRgba._Operations_.FromHSV(sourceValues[at], sourceValues[at + 1], sourceValues[at + 2], sourceValues[at + 3], out var given);
+                widget = widget.SetValue(given, readTrack, false).GetValue(out var colour).GetWidget(out var element);
+                // Only an edited colour is written back, so a colour without hue keeps the hue it was given.
+                if (!colour.Equals(given))
+                {
+                    _CoreLibBasics_.Color.ColorRgba._Operations_.ToHSV(colour, out var hue, out var saturation, out var brightness, out var alpha);
+                    sourceValues[at] = hue;
+                    sourceValues[at + 1] = saturation;
+                    sourceValues[at + 2] = brightness;
+                    sourceValues[at + 3] = alpha;
+                }
+                return element;
+            }
+            var position = __region_HfXS2yC1WBBL6OFQG6iYYk ?? (__region_HfXS2yC1WBBL6OFQG6iYYk = new Slider2DStyleScope { Slider2DWidget = Slider2DNode.Create(Child("HfXS2yC1WBBL6OFQG6iYYk")) });
+            position.Slider2DWidget = position.Slider2DWidget.SetValue(new Vector2(sourceValues[sourceIndex + 3], sourceValues[sourceIndex + 4]), readTrack, false).GetValue(out var positionValue).GetWidget(out var positionWidget);
+            sourceValues[sourceIndex + 3] = positionValue.X;
+            sourceValues[sourceIndex + 4] = positionValue.Y;
+            var scaleX = __region_FRLuZ5pi9wONngXXgFLg5j ?? (__region_FRLuZ5pi9wONngXXgFLg5j = new SliderStyleScopeA { SliderWidget = SliderNode.Create(Child("FRLuZ5pi9wONngXXgFLg5j")) });
+            var scaleY = __region_EmT8oF3BTZgNLkqol8ckEV ?? (__region_EmT8oF3BTZgNLkqol8ckEV = new SliderStyleScopeB { SliderWidget = SliderNode.Create(Child("EmT8oF3BTZgNLkqol8ckEV")) });
+            var rotation = __region_HJGH21fwBvWNwONIHtbZFK ?? (__region_HJGH21fwBvWNwONIHtbZFK = new SliderStyleScopeC { SliderWidget = SliderNode.Create(Child("HJGH21fwBvWNwONIHtbZFK")) });
+            var scaleXWidget = Slider(ref scaleX.SliderWidget, sourceIndex + 1);
+            var scaleYWidget = Slider(ref scaleY.SliderWidget, sourceIndex + 2);
+            var rotationWidget = Slider(ref rotation.SliderWidget, sourceIndex + 5);
+            var parameters = __region_KwIfehL9aA4MmsTO04bUvW ?? (__region_KwIfehL9aA4MmsTO04bUvW = new GroupLayoutScope { Group = GroupNode.Create(Child("KwIfehL9aA4MmsTO04bUvW")) });
+            var parameterIterator = (parameters.LoopLifetime ?? new LoopManager(default(Spread<object>))).GetIterator(context);
+            var parameterElements = new List<IElementum>();
+            var parameterValues = new List<float>();
+            for (var slot = 0; slot < Vector2SpreadB.Count; slot++)
+            {
+                if (!parameterIterator.MoveNext<SliderStyleScopeD>(out var slider))
+                    parameterIterator.Add(slider = new SliderStyleScopeD { SliderWidget = SliderNode.Create(Child("ShSG7GN86rFO6NFdXyIv9W")) });
+                parameterElements.Add(Slider(ref slider.SliderWidget, sourceIndex + 14 + slot));
+                parameterValues.Add(sourceValues[sourceIndex + 14 + slot]);
+                parameterIterator.Update(slider);
+            }
+            parameters.LoopLifetime = parameterIterator.Commit();
+            parameters.Elements = parameterElements.ToSpread();
+            parameters.Values = parameterValues.ToSpread();
+            parameters.Group = parameters.Group.SetInput(parameters.Elements).GetElementum(out var parameterGroup);
+            var colour1 = __region_HgRMBJqX0WjMOQd2ZVr7KN ?? (__region_HgRMBJqX0WjMOQd2ZVr7KN = new ColorHsvStyleScopeA { ColorWidget = ColorNode.Create(Child("HgRMBJqX0WjMOQd2ZVr7KN")) });
+            var colour2 = __region_MVnZclDtLBuOD6tGxMwdIC ?? (__region_MVnZclDtLBuOD6tGxMwdIC = new ColorHsvStyleScopeB { ColorWidget = ColorNode.Create(Child("MVnZclDtLBuOD6tGxMwdIC")) });
+            var colour1Widget = Colour(ref colour1.ColorWidget, sourceIndex + 6);
+            var colour2Widget = Colour(ref colour2.ColorWidget, sourceIndex + 10);
             SliderMaterialValues = sourceSliders.ValueSpread = Spread.Create(sourceValues.ToArray());
 
             // FX: the track's block of the FX chain (the effect, then its parameters), one slider each.
@@ -160,7 +225,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_Jqvi1yilVtVLqZx1kq0jtq = __p_Jqvi1yilVtVLqZx1kq0jtq.Update(ReloadTexturesChannelName, reload, reload);
 
             // The panel.
-            __p_DzzpzQzHoarQCfDj6bxGt0 = __p_DzzpzQzHoarQCfDj6bxGt0.SetInput(Spread.Create<IElementum>(trackWidget, sourceWidget, sourceGroup, fxGroup, widthWidget, heightWidget, mapOnWidget, pictureWidget, nameWidget, kindWidget, previewWidget, saveWidget)).GetElementum(out Output_Out);
+            __p_DzzpzQzHoarQCfDj6bxGt0 = __p_DzzpzQzHoarQCfDj6bxGt0.SetInput(Spread.Create<IElementum>(trackWidget, sourceWidget, sourceGroup, positionWidget, scaleXWidget, scaleYWidget, rotationWidget, parameterGroup, colour1Widget, colour2Widget, fxGroup, widthWidget, heightWidget, mapOnWidget, pictureWidget, nameWidget, kindWidget, previewWidget, saveWidget)).GetElementum(out Output_Out);
             TextureSpreadout_Out = TextureSpreadout;
             PBRout_Out = PBRout;
             PrevOnModel_Out = PrevOnModel;

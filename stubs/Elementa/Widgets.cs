@@ -124,8 +124,19 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget
 {
-    /// <summary>Named in type positions only.</summary>
-    public class Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 { }
+    public class Slider2D_DUyJCpQFPyzNDsSVAFZ2g3
+    {
+        readonly Elementum FElementum;
+        readonly WidgetValue<Vector2> FValue = new WidgetValue<Vector2>(default(Vector2));
+
+        public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3() { FElementum = new Elementum(this); }
+
+        public static Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 Create(NodeContext nodeContext) => new Slider2D_DUyJCpQFPyzNDsSVAFZ2g3();
+
+        public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 SetValue(Vector2 value, bool force, bool silent) { FValue.Set(value, force); return this; }
+        public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 GetWidget(out IElementum_I widget) { widget = FElementum; return this; }
+        public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 GetValue(out Vector2 value) { value = FValue.Value; return this; }
+    }
 }
 
 namespace _VL_Elementa_Widget_Integer_.Elementa.Widget
@@ -147,8 +158,19 @@ namespace _VL_Elementa_Widget_Integer_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Color_.Elementa.Widget
 {
-    /// <summary>Named in type positions only.</summary>
-    public class ColorHSV_BYHocKIGtvbOlZaD4RYO18 { }
+    public class ColorHSV_BYHocKIGtvbOlZaD4RYO18
+    {
+        readonly Elementum FElementum;
+        readonly WidgetValue<Color4> FValue = new WidgetValue<Color4>(default(Color4));
+
+        public ColorHSV_BYHocKIGtvbOlZaD4RYO18() { FElementum = new Elementum(this); }
+
+        public static ColorHSV_BYHocKIGtvbOlZaD4RYO18 Create(NodeContext nodeContext) => new ColorHSV_BYHocKIGtvbOlZaD4RYO18();
+
+        public ColorHSV_BYHocKIGtvbOlZaD4RYO18 SetValue(Color4 value, bool force, bool silent) { FValue.Set(value, force); return this; }
+        public ColorHSV_BYHocKIGtvbOlZaD4RYO18 GetWidget(out IElementum_I widget) { widget = FElementum; return this; }
+        public ColorHSV_BYHocKIGtvbOlZaD4RYO18 GetValue(out Color4 value) { value = FValue.Value; return this; }
+    }
 }
 
 namespace _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget

@@ -84,9 +84,9 @@ namespace AuRe4M3DMCreator.Tests
             });
         }
 
-        // J9: the default camera and one ADD; camera 1 edited (position, target, near, FAR, resolution) and SAVEd into the new
-        // project folder; camera 0 picked shows its own FAR, which a second SAVE keeps; REFRESH and a new start bring both back;
-        // REMOVE takes camera 1 out.
+        // J9: the default camera and one ADD; camera 1 edited (position, target, near, FAR, resolution) and, before any SAVE,
+        // camera 0 picked (its FAR its own, camera 1's edits in the scene's camera 1) and camera 1 again (its edits still there);
+        // SAVE writes both into the new project folder; REFRESH and a new start bring both back; REMOVE takes camera 1 out.
         [Fact]
         public void CamerasAreAddedEditedSavedReloadedAndRemoved()
         {
@@ -108,6 +108,15 @@ namespace AuRe4M3DMCreator.Tests
                 app.Frames(2);
                 foreach (var hoverable in new[] { fields.HoverableCenter, fields.HoverablePin4, fields.HoverableLower, fields.HoverableFar, fields.HoverableNear })
                     hoverable.Hovered = false;
+
+                PickCamera(app, 0);
+                Assert.Equal(new[] { first.Item6[0], 300f }, app.Program.CamLiveParams.Item6);
+                var scene = app.Program.__cp_L2Uqa9dy76xO75nLUQMtt1.Cast<_VL_Stride_Engine_.Stride.Rendering.AdditionalSceneTexture_C>().Select(r => r.Camera).ToArray();
+                var lens = scene[1].Components.OfType<Stride.Engine.CameraComponent>().Single();
+                Assert.Equal((Matrix.Translation(1, 2, 3), 0.25f, 300f), (scene[1].Transform, lens.NearClipPlane, lens.FarClipPlane));
+                Assert.Equal(first.Item6[0], scene[0].Components.OfType<Stride.Engine.CameraComponent>().Single().FarClipPlane);
+
+                PickCamera(app, 1);
                 Press(app, 0);
                 var saved = Read<T7S>(app.File("Default\\Cameras.xml"));
                 Assert.Equal(new[] { first.Item1[0], new Vector3(1, 2, 3) }, saved.Item1);
@@ -115,11 +124,6 @@ namespace AuRe4M3DMCreator.Tests
                 Assert.Equal(new[] { first.Item5[0], 0.25f }, saved.Item5);
                 Assert.Equal(new[] { first.Item6[0], 300f }, saved.Item6);
                 Assert.Equal(new[] { first.Item7[0], new Vector2(1280, 720) }, saved.Item7);
-
-                PickCamera(app, 0);
-                Assert.Equal(saved.Item6, app.Program.CamLiveParams.Item6);
-                Press(app, 0);
-                Assert.Equal(saved.Item6, Read<T7S>(app.File("Default\\Cameras.xml")).Item6);
 
                 app.Refresh();
                 Assert.Equal(saved.Item6, app.Program.CamLiveParams.Item6);

@@ -1,13 +1,17 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Xml.Linq;
 using _AuRe4M3DMCreatorM1_5_3_.Main;
 using Stride.Core.Mathematics;
 using Bang = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G;
 using UpDown = _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m;
 using Vector3D = _VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U;
+using VL.Core;
+using VL.Lib.Collections;
 using Xunit;
 
 namespace AuRe4M3DMCreator.Tests
@@ -51,12 +55,14 @@ namespace AuRe4M3DMCreator.Tests
             app.Frames(3);
         }
 
-        // The instances of object i in the scene: the world matrices of its entity in the objects' group.
-        static Matrix[] Instances(App app, int i)
+        // The entity of object i in the objects' group of the scene, and its instances (the entity's world matrices).
+        static Stride.Engine.Entity Entity(App app, int i)
         {
             app.Program.__p_CQpgs6quoPZPb9UUhRfxtr.Update(out var group);
-            return group.Children[2 * i].Components.OfType<Stride.Engine.InstancingComponent>().Single().WorldMatrices;
+            return group.Children[2 * i];
         }
+
+        static Matrix[] Instances(App app, int i) => Entity(app, i).Components.OfType<Stride.Engine.InstancingComponent>().Single().WorldMatrices;
 
         // A list in the saved project: Item1 or Item2, then the indices of the nested lists.
         static string[] Saved(App app, string item, params int[] path)
@@ -67,8 +73,9 @@ namespace AuRe4M3DMCreator.Tests
             return list.Elements("Item").Select(e => e.Value).ToArray();
         }
 
-        // J16: ADD twice gives two objects; the second, picked, gets a step whose pose and size reach its instances and whose
-        // type and texture reach the scene; REMOVE takes the picked first one out; SAVE writes what is left.
+        // J16: ADD twice gives two objects; the second, picked, gets a step whose pose and size reach its instances, whose
+        // type and texture reach the scene, which is shown (SOLID, as it starts) and takes the name typed for it; REMOVE takes
+        // the picked first one out; SAVE writes what is left.
         [Fact]
         public void ObjectsAreAddedGivenStepsEditedRemovedAndSaved()
         {
@@ -90,6 +97,9 @@ namespace AuRe4M3DMCreator.Tests
                 var instance = Instances(app, 1).Single();
                 Assert.Equal(new Vector3(1, 2, 3), new Vector3(instance.M41, instance.M42, instance.M43));
                 Assert.Equal(2f, instance.M11, 3);
+                Assert.True(Entity(app, 1).Enabled);
+                panel.__p_NHVX0JnJB4uPoElrLnKeup.SetValue("Ball", true, false);
+                app.Frames(3);
                 Assert.Equal(new[] { 0, 2 }, app.Program.LiveGeomIndex);
                 Assert.Equal(new[] { 0, 1 }, app.Program.LiveTextureIndex);
 
@@ -101,17 +111,44 @@ namespace AuRe4M3DMCreator.Tests
                 Assert.Equal(new[] { "1", "0" }, Saved(app, "Item1", 0, 0));
                 Assert.Equal(new[] { "1" }, Saved(app, "Item1", 1, 1));
                 Assert.Equal(new[] { "2" }, Saved(app, "Item1", 1, 2));
-                Assert.Equal(new[] { "newObject" }, Saved(app, "Item2", 3));
+                Assert.Equal(new[] { "Ball" }, Saved(app, "Item2", 3));
             }
+        }
+
+        // root\Default.xml with no objects and the reactive source (RS) on at a loopback port.
+        static void RsProject(string root, int port)
+        {
+            var project = Tuple.Create(
+                Spread.Create(Spread.Create(Spread.Create(0f, 0f), Spread<float>.Empty), Spread.Create(Spread<float>.Empty, Spread<float>.Empty, Spread<float>.Empty, Spread<float>.Empty)),
+                Spread.Create(Spread<string>.Empty, Spread.Create("127.0.0.1", "", "", port.ToString(), "0", "0", "True", "False", "False", "", "False"), Spread<string>.Empty, Spread<string>.Empty));
+            var manager = ProjectManager_OR7ezLql4bHLKiDRCIxqgQ.Create(NodeContext.CurrentRoot);
+            for (int frame = 0; frame < 3; frame++)
+                manager = manager.Update(0, 0, 0, 0, root, "Default", "", frame == 1, project, false, Spread.Create(0, 0), out _, out _, out _);
+        }
+
+        // /AuRe4RSOBJ with bang track 0 on (1) or off (0) sent to the RS port, and the frames until the application holds it.
+        static void RsBang(App app, UdpClient udp, int port, int on)
+        {
+            var packet = OscTests.Message("/AuRe4RSOBJ", on);
+            udp.Send(packet, packet.Length, "127.0.0.1", port);
+            for (int i = 0; i < 200 && app.Program.Aure4RSOBJ.FirstOrDefault() != on; i++)
+            {
+                Thread.Sleep(5);
+                app.Frames(1);
+            }
+            app.Frames(2);
         }
 
         // J17: the panel's SAVE writes the edited object's pattern, which the application reads back; a pattern number with no
         // file reads empty; COPY writes the pattern under the object's name with the chosen number (never over an existing one),
-        // and choosing that number reads it.
+        // and choosing that number reads it. Each RS bang moves an object one step on through all its steps, however many the
+        // picked object has.
         [Fact]
         public void ObjectPatternsAreSavedReadBackAndCopied()
         {
-            using (var app = new App())
+            var port = OscTests.FreePort();
+            using (var udp = new UdpClient())
+            using (var app = new App(root => RsProject(root, port)))
             {
                 var panel = Open(app);
                 Press(app, ObjectButtons, Add);
@@ -145,6 +182,29 @@ namespace AuRe4M3DMCreator.Tests
                 Press(app, ObjectCopy);
                 Assert.NotEqual(copied, File.ReadAllText(saved));
                 Assert.Equal(copied, File.ReadAllText(app.File("Default\\Paterns\\Object0Patern02.xml")));
+
+                // Object 0's three steps at x = 0, 1, 2; a second object, picked, has one step; with the panel closed each bang
+                // hands object 0's geometry selector its next step.
+                var controls = panel.__p_J1yu02boiAVNbPknvjU680;
+                for (int step = 0; step < 3; step++)
+                {
+                    Widget<UpDown>(panel, "__region_SxQkflrCUA6MpkZpCByV2V").SetValue(step, true, false);
+                    app.Frames(3);
+                    Widget<Vector3D>(controls, "__region_R1BJev0C8UwLX1hoTcAgrn").SetValue(new Vector3(step, 0, 0), true, false);
+                    app.Frames(3);
+                }
+                Press(app, ObjectButtons, Add);
+                Pick(app, 1);
+                Press(app, ObjectSteps, Plus);
+                app.Choose(App.None);
+                Assert.True(app.Program.ActivateRSP);
+                Assert.Equal(0f, app.Program.OBJParamsLive[0].Item1.X);
+                foreach (var expected in new[] { 1f, 2f, 0f })
+                {
+                    RsBang(app, udp, port, 1);
+                    Assert.Equal(expected, app.Program.OBJParamsLive[0].Item1.X);
+                    RsBang(app, udp, port, 0);
+                }
             }
         }
 
@@ -199,7 +259,6 @@ namespace AuRe4M3DMCreator.Tests
                 Press(app, ObjectSteps, Plus);
                 var controls = panel.__p_J1yu02boiAVNbPknvjU680;
                 controls.__p_VXytecN5xxZQQmpmbntsFG.SetValue(8, true, false);
-                Widget<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup>(controls, "__region_F7TIVss8U3EO1wbrx61MoS").SetValue(1, true, false);
                 app.Frames(3);
                 controls.__p_BB7A3Ga8kIPM3iXef6p9zw.DropdownWidget.SetValue(1, true, false);
                 app.Frames(4);
@@ -210,7 +269,6 @@ namespace AuRe4M3DMCreator.Tests
                 Pick(app, 1);
                 Press(app, ObjectSteps, Plus);
                 controls.__p_VXytecN5xxZQQmpmbntsFG.SetValue(9, true, false);
-                Widget<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup>(controls, "__region_F7TIVss8U3EO1wbrx61MoS").SetValue(1, true, false);
                 app.Frames(3);
                 controls.__p_M3DrCKAlwgvQJYvgy80bIi.IntDropdown.SetValue(3, true, false);
                 app.Frames(4);

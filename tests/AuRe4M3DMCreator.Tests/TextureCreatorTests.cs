@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using SkiaSharp;
+using Stride.Core.Mathematics;
+using _AuRe4M3DMCreatorM1_5_3_.Main;
 using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Lib.Collections;
 using Xunit;
@@ -26,8 +28,9 @@ namespace AuRe4M3DMCreator.Tests
                 yield return (T)Field(state, widget);
         }
 
-        // Albedo = Noise with its first parameter 0.5, roughness = Picture with a PNG picked, 64 × 32, roughness' effect 0.2 (PIXELATOR), "Lava",
-        // PBR SAVE: the maps as blank 64 × 32 PNGs under Material\<Map>\A0_Lava.png (folders made), in the objects panel's texture
+        // Albedo = Noise with its first parameter 0.5 (15-slider bank), its second 0.3 (parameter bank), position (0.25, 0.75), rotation 0.4,
+        // COLOR 1 green (reaches the generator's albedo source), roughness = Picture with a PNG picked, 64 × 32, roughness' effect 0.2 (PIXELATOR), "Lava",
+        // PBR SAVE: the maps as blank 64 × 32 PNGs (roughness: the picture's 4 × 4) under Material\<Map>\A0_Lava.png (folders made), in the objects panel's texture
         // list without REFRESH, and a preview material; "Moss" → A1_Moss, Lava's files untouched; SAVE pressed again before the
         // folders are read again → refused (the saver's own check); METALNESS off, GENERATIVE SAVE → A2_Moss.xml holding the source
         // values, size, FX values, map switches and picture.
@@ -57,6 +60,10 @@ namespace AuRe4M3DMCreator.Tests
                 app.Frames(1);
                 source.SetValue(6, true, false);                    // Noise
                 Loop<Slider>(creator, "__region_Tz8S1yQlD7VMazMvWZIBcx", "LoopLifetime", "SliderControl").ElementAt(5).SetValue(0.5f, true, false);
+                Widget<_VL_Elementa_Widget_Color_.Elementa.Widget.ColorHSV_BYHocKIGtvbOlZaD4RYO18>(creator, "__region_HgRMBJqX0WjMOQd2ZVr7KN", "ColorWidget").SetValue(new Color4(0f, 1f, 0f, 1f), true, false);   // COLOR 1 green
+                Widget<_VL_Elementa_Widget_Slider2D_.Elementa.Widget.Slider2D_DUyJCpQFPyzNDsSVAFZ2g3>(creator, "__region_HfXS2yC1WBBL6OFQG6iYYk", "Slider2DWidget").SetValue(new Vector2(0.25f, 0.75f), true, false);
+                Widget<Slider>(creator, "__region_HJGH21fwBvWNwONIHtbZFK", "SliderWidget").SetValue(0.4f, true, false);               // rotation
+                Loop<Slider>(creator, "__region_KwIfehL9aA4MmsTO04bUvW", "LoopLifetime", "SliderWidget").ElementAt(1).SetValue(0.3f, true, false);
                 app.Frames(1);
                 track.SetValue(2, true, false);
                 app.Frames(1);
@@ -75,14 +82,15 @@ namespace AuRe4M3DMCreator.Tests
 
                 var project = app.Program.ProjectName;
                 string Map(string map, string file) => app.File(project + "\\Material\\" + map + "\\" + file);
-                // Roughness (the Picture source) is left out: it gives no texture, ImageSource is never switched on (see the report).
-                var maps = new[] { "Albedo", "Metallic", "Normal", "Height", "AO", "Emissive", "Preview" };
+                var maps = new[] { "Albedo", "Metallic", "Roughness", "Normal", "Height", "AO", "Emissive", "Preview" };
                 foreach (var map in maps)
                 {
                     Assert.True(File.Exists(Map(map, "A0_Lava.png")), map);
                     using (var image = SKBitmap.Decode(Map(map, "A0_Lava.png")))
-                        Assert.Equal((64, 32), (image.Width, image.Height));
+                        Assert.Equal(map == "Roughness" ? (4, 4) : (64, 32), (image.Width, image.Height));   // the picture keeps its own size
                 }
+                var albedoSource = ((PBRtextureCreator_Pu0cNGvAvlkNfiCINtfujt)Field(Field(creator, "__region_GtzODvEgFU6NCkLTiFSATS"), "Creator")).Sources[0];
+                Assert.Equal((0f, 1f, 0f, 1f), (albedoSource.SourceColor1.R, albedoSource.SourceColor1.G, albedoSource.SourceColor1.B, albedoSource.SourceColor1.A));
                 var textures = app.Program.__p_DDIhwRTTGmFPyl6hNZdLtY.__p_J1yu02boiAVNbPknvjU680.__p_GhQwEtEalxEMO3YzKC71oS;
                 Assert.Equal(new[] { "A0_Lava" }, textures.__cp_EEDN5CEhF3jMxTcHC5uw22);
                 Assert.NotNull(app.Program.PBRout);
@@ -108,6 +116,8 @@ namespace AuRe4M3DMCreator.Tests
                 _VL_Xml_.System.XML.XmlReader.Create(VL.Core.NodeContext.CurrentRoot).Update(new VL.Lib.IO.Path(Map("Albedo", "A2_Moss.xml")), true, out var element);
                 _System_Serialization_.System.Serialization._Operations_.Deserialize(element, VL.Core.NodeContext.CurrentRoot, out MaterialTuple saved);
                 Assert.Equal((6f, 0.5f, 14f), (saved.Item1[0], saved.Item1[14], saved.Item1[2 * 24]));
+                Assert.Equal(new[] { 0.25f, 0.75f, 0.4f, 1f / 3, 1f, 1f, 1f }, saved.Item1.Skip(3).Take(7));   // position, rotation, COLOR 1 (HSVA)
+                Assert.Equal(0.3f, saved.Item1[15]);
                 Assert.Equal(new[] { 64f, 32f }, saved.Item2);
                 Assert.Equal(0.2f, saved.Item3[2 * 24]);
                 Assert.Equal(new[] { 1f, 0f, 1f, 1f, 1f, 1f, 1f }, saved.Item4);

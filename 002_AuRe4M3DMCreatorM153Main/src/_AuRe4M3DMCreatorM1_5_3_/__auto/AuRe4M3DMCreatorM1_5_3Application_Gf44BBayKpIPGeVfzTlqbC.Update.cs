@@ -175,7 +175,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             var imported = ImportersBangs.ValueOrDefault(0) || hdriImport || modelImport;
             __reloadTexturesSend = (__reloadTexturesSend ?? _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Child("ReloadTextures"))).Update(ReloadTexturesName, imported, imported);
 
-            // ---- the counter: the pattern step the objects play, one step further on each bang ----
+            // ---- the counter: the pattern step the lights play, one step further on each bang ----
             var counterState = __region_TfRp0vVuxEIOEQn9Pf7YP3;
             if (counterState == null)
             {
@@ -234,8 +234,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             IntOBJParams = ObjectGlobalOutput;
             IntLGTParams = LightGlobalOutput;
             __p_SeNoEGCCJLlNWx72qWMhqV = __p_SeNoEGCCJLlNWx72qWMhqV.Update(0, ObjectsCount, out var objectIndices);
-            ObjStepSelector = objectIndices.Select(i => step).ToSpread();
-            OBJEditStepSelector = objectIndices.Select(i => i == SelectedObject ? SelectedTep : step).ToSpread();
+            // Each object has its own counter: one step further on its own bang, wrapped at its own step count.
+            var counterIterator = (__loop_TfVP4ZLE9mtQXtRYgQxzie ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>))).GetIterator(context);
+            var objectCounters = new int[objectIndices.Count];
+            for (int i = 0; i < objectCounters.Length; i++)
+            {
+                if (!counterIterator.MoveNext<CounterWrapHolder>(out var holder))
+                    counterIterator.Add(holder = new CounterWrapHolder { CounterWrap = _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT.Create(Child("HGyabHsmOTFPGOPdEGBqIs")) });
+                holder.CounterWrap = holder.CounterWrap.Update(1, 0, 0, Math.Max(1, Math.Max(IntOBJParams.ValueOrDefault(i)?.Item1?.Count ?? 0, IntOBJModifier[i].Count)));
+                if (ProcessedOBJBangs.ValueOrDefault(i))
+                    holder.CounterWrap = holder.CounterWrap.Up();
+                holder.CounterWrap = holder.CounterWrap.GetValue(out objectCounters[i], out _, out _);
+                counterIterator.Update(holder);
+            }
+            __loop_TfVP4ZLE9mtQXtRYgQxzie = counterIterator.Commit();
+            ObjStepSelector = Spread.Create(objectCounters);
+            OBJEditStepSelector = objectIndices.Select(i => i == SelectedObject ? SelectedTep : ObjStepSelector[i]).ToSpread();
             __p_T3Cj0ohYTVSNn7rfGj2pkD = __p_T3Cj0ohYTVSNn7rfGj2pkD.Update(0, LightsCount, out var lightIndices);
             LGTStepSelector = lightIndices.Select(i => step).ToSpread();
             LGTEditStepSelector = lightIndices.Select(i => i == SelectedLight ? SelectedLightStep : step).ToSpread();
