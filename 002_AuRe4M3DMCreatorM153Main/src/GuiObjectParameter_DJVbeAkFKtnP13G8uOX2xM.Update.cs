@@ -56,8 +56,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var read = opened || indexChanged || loadedproject_In || SetValue_In;
             var saved = SavedValues_In ?? new ParamsTuple(default(Vector3), default(Vector3), default(Vector3), default(Vector3), 0f, 0f, default(Vector2));
 
-            // The models of the project (<projects>\<project>\Models) for the model dropdown.
-            __p_MKy0A0UJDPgMHtDn41JCmg = __p_MKy0A0UJDPgMHtDn41JCmg.Update(opened || projectChanged || loadedproject_In, (string)__slot_Cb5t0hvsqG8MRtM33zuf8p ?? "", ProjectName_In ?? "", out var modelCount, out _, out var modelNames);
+            // The models of the project (<projects>\<project>\Models) for the model dropdown; read
+            // again too when the application sends on the scene panel's "ReloadTextures" after an import.
+            _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(Child("ReloadTextures"), SceneUI_D4tnlQq0AWyNkzeYrInu82.ReloadTexturesCommand, SceneUI_D4tnlQq0AWyNkzeYrInu82.IsReloadPending, true, out var reloadTextures, out var reloadArrived);
+            __p_MKy0A0UJDPgMHtDn41JCmg = __p_MKy0A0UJDPgMHtDn41JCmg.Update(opened || projectChanged || loadedproject_In || (reloadTextures && reloadArrived), (string)__slot_Cb5t0hvsqG8MRtM33zuf8p ?? "", ProjectName_In ?? "", out var modelCount, out _, out var modelNames);
             __p_VjZFR8gp1vaMfCiQswBkml = __p_VjZFR8gp1vaMfCiQswBkml.Update(0, modelCount, out var modelEntries);
             __p_RrLfVDNKBq3OvWF8I1tTdE = __p_RrLfVDNKBq3OvWF8I1tTdE.SetEntries(modelEntries).SetEntriesLabels(modelNames).SetValue((int)saved.Item6, read, false).GetValue<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(out var model);
             // The radio group picks the kind of the entry (first item of the Vector2).

@@ -299,7 +299,8 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 
         public Dropdown_Spectral_C<T> SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) => this;
         public Dropdown_Spectral_C<T> SetEntries(Spread<T> entries) => this;
-        public Dropdown_Spectral_C<T> SetEntriesLabels(Spread<string> labels) => this;
+        public Spread<string> EntriesLabels { get; private set; }
+        public Dropdown_Spectral_C<T> SetEntriesLabels(Spread<string> labels) { EntriesLabels = labels; return this; }
         public Dropdown_Spectral_C<T> SetEntriesHeight(float height) => this;
         public Dropdown_Spectral_C<T> SetEnableInteraction(bool enabled) => this;
         public Dropdown_Spectral_C<T> SetValue(T value, bool force, bool silent) { FValue.Set(value, force); return this; }

@@ -97,7 +97,7 @@ namespace AuRe4M3DMCreator.Tests
                     Pick(app, importers.__cache_RIRwnhlGelbLNwhWiVRl3Z, albedo);
                     Pick(app, importers.__cache_OsBTFJJUTahQQnhm2EhTMV, normal);
                     if (name != "")
-                        importers.__p_Gj95hmqZaUxPScCKcQYalD.SetValue(name, true, false);
+                        importers.__p_HXYOPLL1551O7tzFiHV7PF.SetValue(name, true, false);
                     app.Frames(2);
                     Press(app, importers.__cache_QfZEZz3NQAmLGUqAjvmB5A);
                 }
@@ -111,8 +111,9 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J14: IMPORT copies the picked model into <root>\<Project>\Models and the models handed to the scene are read again;
-        // a MODEL wall with model 1 of two carries index 1 in its secondary size, where the geometry selector reads it.
+        // J14: IMPORT copies the picked model into <root>\<Project>\Models and the models handed to the scene and the walls
+        // panel's model dropdown are read again without REFRESH; a MODEL wall with model 1 of two carries index 1 in its
+        // secondary size, where the geometry selector reads it.
         [Fact]
         public void ImportedModelIsListedAndAModelWallCarriesItsIndex()
         {
@@ -127,10 +128,11 @@ namespace AuRe4M3DMCreator.Tests
                 }
                 Assert.Equal(new[] { "cube.obj", "tree.obj" }, Files(app, "Default\\Models"));
                 Assert.Equal(new[] { "cube.obj", "tree.obj" }, app.Program.ModelFiles.Select(p => p.Filename));
-
                 var scene = Scene(app);
-                In<RadioGroup>(scene.__cache_BziTIdomT5EOzHH3Y1SFA8.State).SetValue(0, true, false);
                 var walls = scene.__p_VmO7uu0VDmqQAV9C0fJySe;
+                Assert.Equal(new[] { "cube", "tree" }, walls.__p_RrLfVDNKBq3OvWF8I1tTdE.EntriesLabels);
+
+                In<RadioGroup>(scene.__cache_BziTIdomT5EOzHH3Y1SFA8.State).SetValue(0, true, false);
                 walls.__p_M8z8XN1diNXL0FComNLWLN.SetValue(3, true, false);
                 walls.__p_RrLfVDNKBq3OvWF8I1tTdE.SetValue(1, true, false);
                 app.Frames(2);
