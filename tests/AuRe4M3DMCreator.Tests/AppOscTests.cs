@@ -93,18 +93,9 @@ namespace AuRe4M3DMCreator.Tests
             return app;
         }
 
-        // The steps the pattern counter made (its wraps over the step range, and the step it stands on).
-        static int CounterSteps(PersistedApplication app)
-        {
-            var region = typeof(PersistedApplication).GetField("__region_TfRp0vVuxEIOEQn9Pf7YP3", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
-            var counter = (_CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT)region.GetType().GetField("Wrap").GetValue(region);
-            counter.GetValue(out var step, out _, out var wraps);
-            return wraps * Math.Max(1, app.SpepCount) + step;
-        }
-
         // J5: with RS on, one /AuRe4RSOBJ and one /AuRe4RSLIGHT on the RS port fire, for one frame, each object and light whose
-        // selected track they hit, and step the pattern counter once; each one's envelope and time are its track's from the
-        // story-telling beats. With RS off the bangs go nowhere.
+        // selected track they hit (so each object's pattern counter steps once: J17's test); each one's envelope and time are its
+        // track's from the story-telling beats. With RS off the bangs go nowhere.
         [Fact]
         public void OneReactiveSourceBangFiresTheObjectsAndLightsOnTheirSelectedTracksForOneFrame()
         {
@@ -122,7 +113,6 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Single(objectFrames, f => f.Contains(true));
             Assert.Single(objectFrames, f => f.SequenceEqual(new[] { true, false }));
             Assert.Single(lightFrames, f => f.SequenceEqual(new[] { true }));
-            Assert.Equal(1, CounterSteps(app));
             Assert.Equal(new[] { 0.5f, 0f }, app.ProcessedOBJAdsr);
             Assert.Equal(new[] { 0.25f, 0f }, app.ProcessedObjFilterTime);
 
@@ -133,7 +123,6 @@ namespace AuRe4M3DMCreator.Tests
             app = Run(a => !a.ActivateRSP && a.RSPort == rsPort, a => { objectFrames.Add(a.ProcessedOBJBangs.ToArray()); lightFrames.Add(a.ProcessedLIGHTBangs.ToArray()); },
                 (rsPort, Message("/AuRe4RSOBJ", 1, 1, 1)), (rsPort, Message("/AuRe4RSLIGHT", 1, 1)));
             Assert.DoesNotContain(objectFrames.Concat(lightFrames), f => f.Contains(true));
-            Assert.Equal(0, CounterSteps(app));
         }
 
         // J6: with the two cameras of Cameras.xml and IS on, /AuRe4ISCamPose (three floats a camera) and /AuRe4ISCamnear sent over

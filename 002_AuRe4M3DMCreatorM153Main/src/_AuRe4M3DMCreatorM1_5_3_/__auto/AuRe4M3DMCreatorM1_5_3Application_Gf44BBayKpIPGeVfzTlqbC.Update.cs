@@ -182,8 +182,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
                 counterState = new CounterWrapState();
                 counterState.Wrap = _CoreLibBasics_.Animation.FrameBased.CounterWrap_NQShHNCKkBNN1Rg1qdHOVT.Create(Child("TfRp0vVuxEIOEQn9Pf7YP3"));
             }
-            counterState.Wrap = counterState.Wrap.Update(1, 0, 0, Math.Max(1, SpepCount));
-            if (ProcessedOBJBangs.Contains(true))
+            // It wraps at the longest light's steps (its own, or its saved pattern's, as last read) and steps on a light's bang.
+            var lightStepCount = Enumerable.Range(0, LightsCount).Select(i => Math.Max(LightGlobalOutput.ValueOrDefault(i)?.Item1?.Count ?? 0, IntLGTModifier.ValueOrDefault(i)?.Count ?? 0)).DefaultIfEmpty(0).Max();
+            counterState.Wrap = counterState.Wrap.Update(1, 0, 0, Math.Max(1, lightStepCount));
+            if (ProcessedLIGHTBangs.Contains(true))
                 counterState.Wrap = counterState.Wrap.Up();
             counterState.Wrap = counterState.Wrap.GetValue(out var step, out _, out _);
             __region_TfRp0vVuxEIOEQn9Pf7YP3 = counterState;
