@@ -705,6 +705,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             renderingManager = renderingManager.Update(saveRendering, lastSelectedCam, removeCam, renderingLoadedLastFrame, loadedRendering, out _, out var managedRendering);
             var renderingPanel = __p_USEACVLZ4bXN71sTTNVgbq;
             renderingPanel = renderingPanel.Update(internalRefreshDelay, gradientColors, onOpenInside, editOn, saveCamBang, cellPositions, quarterSize, vectorStyleRule, buttonStyle, textButtonStyle, titleStyle, managedRendering, selectedCam, viewportSize, mousePose, removeCam, out var renderingPanelElement, out var liveRendering, out var renderingParameters);
+            // The live set goes back into the manager through its load input, as the cameras' does, so a rendering edit stays
+            // with its camera when another one is picked.
+            renderingManager = renderingManager.Update(false, lastSelectedCam, false, true, liveRendering, out _, out _);
 
             //write rendering parameters
             var writeRenderingDo = __p_PRubA2zw9YQPNJOODIUHm1;

@@ -144,7 +144,8 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J10: the rendering list follows the cameras; camera 1's AO toggled off and its first parameter set, SAVE writes
+        // J10: the rendering list follows the cameras; camera 1's AO toggled off and its first parameter set, camera 0 picked (its
+        // own values shown, camera 1's edit handed to camera 1's effects) and camera 1 again (the edit still there), SAVE writes
         // [0, value, …] for it and leaves camera 0's default entry as it was; a new start shows the same in the toggle and field.
         [Fact]
         public void RenderingSettingsAreToggledSetSavedAndReloadedPerCamera()
@@ -159,12 +160,22 @@ namespace AuRe4M3DMCreator.Tests
 
                 PickCamera(app, 1);
                 var panel = Cams(app).__p_USEACVLZ4bXN71sTTNVgbq;
-                var aoToggle = Widgets<Toggle>(panel.GroupInputs).First();
-                aoToggle.GetValue(out var on);
-                Assert.True(on);
-                aoToggle.SetValue(false, true, false);
+                // What the AO toggle and its first field show.
+                (bool, float) Shown()
+                {
+                    Widgets<Toggle>(panel.GroupInputs).First().GetValue(out var on);
+                    Widgets<ValueField>(panel.GroupInputs).First().GetValue(out var value);
+                    return (on, value);
+                }
+                Assert.Equal((true, defaults[0][1]), Shown());
+                Widgets<Toggle>(panel.GroupInputs).First().SetValue(false, true, false);
                 Widgets<ValueField>(panel.GroupInputs).First().SetValue(7.5f, true, false);
                 app.Frames(2);
+                PickCamera(app, 0);
+                Assert.Equal((true, defaults[0][1]), Shown());
+                Assert.Equal(new[] { 0f, 7.5f }, app.Program.CamsLiveOutputs[1][0].Take(2));
+                PickCamera(app, 1);
+                Assert.Equal((false, 7.5f), Shown());
                 Press(app, 0);
                 var saved = Read<Rendering>(app.File("Default\\Rendering.xml"));
                 Assert.Equal(new[] { 0f, 7.5f }.Concat(defaults[0].Skip(2)), saved[1][0]);
@@ -175,9 +186,7 @@ namespace AuRe4M3DMCreator.Tests
                 Assert.Equal(saved, app.Program.CamsLiveOutputs);
                 PickCamera(app, 1);
                 panel = Cams(app).__p_USEACVLZ4bXN71sTTNVgbq;
-                Widgets<Toggle>(panel.GroupInputs).First().GetValue(out on);
-                Widgets<ValueField>(panel.GroupInputs).First().GetValue(out var value);
-                Assert.Equal((false, 7.5f), (on, value));
+                Assert.Equal((false, 7.5f), Shown());
             }
             finally
             {
