@@ -1,9 +1,11 @@
 using System;
 using System.IO;
+using System.Reflection;
 using _AuRe4M3DMCreatorM1_5_3_.Main;
 using PersistedApplication = _AuRe4M3DMCreatorM1_5_3_.__auto.AuRe4M3DMCreatorM1_5_3Application_Gf44BBayKpIPGeVfzTlqbC;
 using VL.Core;
 using VL.Core.CompilerServices;
+using VL.Lib.Collections;
 
 namespace AuRe4M3DMCreator.Tests
 {
@@ -33,6 +35,12 @@ namespace AuRe4M3DMCreator.Tests
             }
             Frames(2);
         }
+
+        /// <summary>A field, public or not, of a panel or of a state it keeps: the panels keep their widgets in private states.</summary>
+        public static object Field(object owner, string name) => owner.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+        /// <summary>The states a loop of a panel or of the application keeps, one an item.</summary>
+        public static Spread<object> States(object loop) => (Spread<object>)Field(loop, "FStates");
 
         public MiniGUI_AxUFa3lAkykOdVeMwDeJH8 MenuBar => Program.__p_GDn9pnuzMgtOKBxmZdkPsm.MiniGuiControl;
 

@@ -183,8 +183,7 @@ namespace AuRe4M3DMCreator.Tests
         // Camera i's effect node as the application's camera loop keeps it.
         static IVLNode EffectNode(PersistedApplication app, int camera, string effect)
         {
-            var holders = (IEnumerable<object>)typeof(ImmutableLifetimeManager).GetField("FStates", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.__loop_BAEkJSfLgAyLWsenGV25dD);
-            var holder = holders.ElementAt(camera);
+            var holder = App.States(app.__loop_BAEkJSfLgAyLWsenGV25dD)[camera];
             return (IVLNode)holder.GetType().GetField(effect).GetValue(holder);
         }
 

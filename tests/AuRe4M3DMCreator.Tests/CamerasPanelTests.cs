@@ -8,6 +8,7 @@ using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
+using static AuRe4M3DMCreator.Tests.App;
 using IElementum = _VL_Elementa_Core_.Elementa.Core.IElementum_I;
 using Hoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C;
 using LifetimeManager = VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager;
@@ -28,11 +29,9 @@ namespace AuRe4M3DMCreator.Tests
         static CamerasUI_DGBOeDdJl52OSBfNO3OmUZ Cams(App app) => app.Program.__p_HAC0chAzafbLNk3q2oSgVu;
         static SceneUI_D4tnlQq0AWyNkzeYrInu82 Scene(App app) => app.Program.__p_CoQoZp4rCtTPkO2nawaiTu;
 
-        static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         // The widget behind an element of a panel, and the per-iteration states of a panel's loop.
         static T Widget<T>(IElementum element) => (T)Field(element, "Owner");
         static IEnumerable<T> Widgets<T>(IEnumerable<IElementum> elements) => elements.Select(e => Field(e, "Owner")).OfType<T>();
-        static IEnumerable<object> States(LifetimeManager loop) => (Spread<object>)Field(loop, "FStates");
 
         // CAMERAS' SAVE | ADD | REMOVE, pressed with the pointer over the button.
         static void Press(App app, int action)

@@ -136,7 +136,7 @@ namespace AuRe4M3DMCreator.Tests
                 walls.__p_M8z8XN1diNXL0FComNLWLN.SetValue(3, true, false);
                 walls.__p_RrLfVDNKBq3OvWF8I1tTdE.SetValue(1, true, false);
                 app.Frames(2);
-                var actions = (VL.Lib.Collections.Spread<object>)typeof(ImmutableLifetimeManager).GetField("FStates", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(scene.__loop_SJuH3sp1o52Nvb39Bd2SeW);
+                var actions = App.States(scene.__loop_SJuH3sp1o52Nvb39Bd2SeW);
                 In<Bang>(actions[1]).SetValue(true, true, false);
                 app.Frames(3);
 

@@ -13,6 +13,7 @@ using Vector3D = _VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797
 using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
+using static AuRe4M3DMCreator.Tests.App;
 
 namespace AuRe4M3DMCreator.Tests
 {
@@ -26,8 +27,6 @@ namespace AuRe4M3DMCreator.Tests
         const string ObjectSteps = "__region_CuPfDhc9MNBPcGVkgE3KJs", LightSteps = "__region_EjJs17ZmUwQOwWeTaD4rhe";
         const string ObjectCopy = "__region_CGs8CrZ3hHTMeVkgWiy0SH", ObjectCopyTarget = "__region_J4zBooimydJQEJPAtK213O";
         const int Save = 0, Add = 1, Remove = 2, Plus = 0;
-
-        static object Field(object owner, string name) => owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
 
         static T Widget<T>(object owner, string region, int index = -1)
         {

@@ -8,6 +8,7 @@ using _AuRe4M3DMCreatorM1_5_3_.Main;
 using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Lib.Collections;
 using Xunit;
+using static AuRe4M3DMCreator.Tests.App;
 using Dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<int>;
 using Slider = _VL_Elementa_Widget_Slider_.Elementa.Widget.SliderWidget;
 using MaterialTuple = System.Tuple<VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.IO.Path>;
@@ -19,7 +20,6 @@ namespace AuRe4M3DMCreator.Tests
     public class TextureCreatorTests
     {
         // The panel's widgets sit in its regions (private states), the slider banks in their loops.
-        static object Field(object owner, string name) => owner.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         static T Widget<T>(object owner, string region, string widget) => (T)Field(Field(owner, region), widget);
         static IEnumerable<T> Loop<T>(object owner, string region, string loop, string widget)
         {
