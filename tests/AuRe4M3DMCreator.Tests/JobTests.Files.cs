@@ -9,7 +9,7 @@ using VPath = VL.Lib.IO.Path;
 
 namespace AuRe4M3DMCreator.Tests
 {
-    // The jobs that read and write the project folder, each driven as its panel drives it, in a fresh temporary root.
+    // The material import's prefix rule past ten materials (J13's test covers the first ones), driven as the importer's caller drives it.
     public class JobFileTests : IDisposable
     {
         readonly string FDir = Path.Combine(Path.GetTempPath(), "au3d-" + Guid.NewGuid().ToString("N"));
@@ -26,10 +26,6 @@ namespace AuRe4M3DMCreator.Tests
             File.WriteAllText(file, string.Join("/", parts));
             return file;
         }
-
-        static Tuple<Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<Vector3>, Spread<float>, Spread<float>, Spread<Vector2>> Spreads(params float[] xs)
-            => Tuple.Create(xs.Select(x => new Vector3(x, 0, 0)).ToSpread(), xs.Select(x => new Vector3(1, x, 1)).ToSpread(), xs.Select(x => new Vector3(0, 0, x)).ToSpread(),
-                xs.Select(x => new Vector3(x, x, 0)).ToSpread(), xs.ToSpread(), xs.Select(x => x + 10).ToSpread(), xs.Select(x => new Vector2(x, 1)).ToSpread());
 
         // J13: the prefix comes from the files already in Albedo and crosses to the next letter at ten (10 gives B0_);
         // "New Name" takes the albedo's name; a map whose source is missing reports false.

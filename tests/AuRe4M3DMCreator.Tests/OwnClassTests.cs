@@ -6,20 +6,16 @@ using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Lib.Collections;
 using Xunit;
-using Operations = _AuRe4M3DMCreatorM1_5_3_.Main.Operations._Operations_;
-using StyleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R;
 
 namespace AuRe4M3DMCreator.Tests
 {
-    // The project's own classes written for this build, each driven as its caller in the program drives it.
+    // Rules of the project's own classes written for this build that the job tests cannot single out, each driven as its caller drives it.
     public class OwnClassTests : IDisposable
     {
         readonly string FDir = Path.Combine(Path.GetTempPath(), "au3d-" + Guid.NewGuid().ToString("N"));
 
         public OwnClassTests() => Directory.CreateDirectory(FDir);
         public void Dispose() => Directory.Delete(FDir, true);
-
-        static readonly StyleRule Style = new StyleRule();
 
         // TextureSelector: <Stringpath>\<Project>\Material\<Map> is listed per map and each output holds the file at the index.
         [Fact]
