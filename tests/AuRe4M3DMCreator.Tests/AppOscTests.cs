@@ -187,28 +187,16 @@ namespace AuRe4M3DMCreator.Tests
             return (IVLNode)holder.GetType().GetField(effect).GetValue(holder);
         }
 
-        // J8/J10: the rendering settings of camera 1 in Rendering.xml (AO on, intensity 0.9) reach camera 1's AO node and, through
-        // its post effects, camera 1's renderer; camera 0's node keeps camera 0's.
+        // J8: each camera renders with its own effect nodes' post effects (J10's test shows each node gets its camera's settings).
         [Fact]
-        public void EachCamerasRenderingSettingsReachItsOwnEffectNodes()
+        public void EachCameraRendersWithItsOwnEffectNodes()
         {
-            Spread<Spread<float>> Settings(float on, float intensity) => Spread.Create(Spread.Create(on, 16f, 0.5f, intensity, 0.01f, 1f, 2f, 1.8f, 3f))
-                .Concat(Enumerable.Repeat(Spread.Create(0f), 9)).ToSpread();
-            using (var app = new App(root =>
+            using (var app = new App(WriteCameras).Frames(20))
             {
-                WriteCameras(root);
-                RenderingDataSaver_NhHe8pOq5xaPujjhffWbLq.CreateDefault().Update(root, "Default", "Rendering", true, Spread.Create(Settings(0f, 0.2f), Settings(1f, 0.9f)), false, out _, out _);
-            }).Frames(20))
-            {
-                var ao1 = EffectNode(app.Program, 1, "AmbientOcclusion");
-                var ao0 = EffectNode(app.Program, 0, "AmbientOcclusion");
-                Assert.Equal(0.9f, ao1.Inputs[2].BoxedValue);
-                Assert.Equal(true, ao1.Inputs[9].BoxedValue);
-                Assert.NotEqual(0.9f, ao0.Inputs[2].BoxedValue);
-                Assert.NotEqual(true, ao0.Inputs[9].BoxedValue);
                 var renderers = app.Program.__cp_L2Uqa9dy76xO75nLUQMtt1.Cast<_VL_Stride_Engine_.Stride.Rendering.AdditionalSceneTexture_C>().ToArray();
-                Assert.Same(ao1.Outputs[0].BoxedValue, renderers[1].PostEffects.AmbientOcclusion);
-                Assert.Same(ao0.Outputs[0].BoxedValue, renderers[0].PostEffects.AmbientOcclusion);
+                Assert.Equal(2, renderers.Length);
+                for (int camera = 0; camera < 2; camera++)
+                    Assert.Same(EffectNode(app.Program, camera, "AmbientOcclusion").Outputs[0].BoxedValue, renderers[camera].PostEffects.AmbientOcclusion);
             }
         }
 

@@ -144,7 +144,7 @@ namespace AuRe4M3DMCreator.Tests
         }
 
         // J10: the rendering list follows the cameras; camera 1's AO toggled off and its first parameter set, camera 0 picked (its
-        // own values shown, camera 1's edit handed to camera 1's effects) and camera 1 again (the edit still there), SAVE writes
+        // own values shown, camera 1's edit handed to camera 1's effect node, camera 0's node keeping its own) and camera 1 again (the edit still there), SAVE writes
         // [0, value, …] for it and leaves camera 0's default entry as it was; a new start shows the same in the toggle and field.
         [Fact]
         public void RenderingSettingsAreToggledSetSavedAndReloadedPerCamera()
@@ -173,6 +173,10 @@ namespace AuRe4M3DMCreator.Tests
                 PickCamera(app, 0);
                 Assert.Equal((true, defaults[0][1]), Shown());
                 Assert.Equal(new[] { 0f, 7.5f }, app.Program.CamsLiveOutputs[1][0].Take(2));
+                // Camera 1's AO effect node gets the edit (off, its first value), camera 0's keeps its own.
+                var ao = Enumerable.Range(0, 2).Select(c => (VL.Core.IVLNode)Field(States(app.Program.__loop_BAEkJSfLgAyLWsenGV25dD)[c], "AmbientOcclusion")).ToArray();
+                Assert.Equal((false, 7), ((bool)ao[1].Inputs[9].BoxedValue, (int)ao[1].Inputs[0].BoxedValue));
+                Assert.Equal((true, (int)defaults[0][1]), ((bool)ao[0].Inputs[9].BoxedValue, (int)ao[0].Inputs[0].BoxedValue));
                 PickCamera(app, 1);
                 Assert.Equal((false, 7.5f), Shown());
                 Press(app, 0);

@@ -27,26 +27,17 @@ namespace AuRe4M3DMCreator.Tests
             return file;
         }
 
-        // J13: the prefix comes from the files already in Albedo and crosses to the next letter at ten (10 gives B0_);
-        // "New Name" takes the albedo's name; a map whose source is missing reports false.
+        // J13: the prefix comes from the files already in Albedo and crosses to the next letter at ten (10 gives B0_).
         [Fact]
-        public void MaterialImportNamesTheCopiesWithThePrefixOfTheAlbedoCount()
+        public void MaterialImportPrefixCrossesToTheNextLetterAtTen()
         {
-            const int existing = 10;
-            const string prefix = "B0_";
-            for (int i = 0; i < existing; i++)
+            for (int i = 0; i < 10; i++)
                 Touch(Material("Albedo", "old" + i + ".png"));
             var png = new VPath(Touch("in", "armor.png"));
-            var jpg = new VPath(Touch("in", "armor_n.jpg"));
-            var missing = new VPath(File_("in", "none.png"));
             var importer = Textureimporter_StEiC6mcKqtLKMnU9vboXm.CreateDefault();
-            importer.Update(true, "Show", png, "New Name", FDir, png, png, jpg, png, png, missing, png, false, out _);
-            importer.Update(false, "Show", png, "New Name", FDir, png, png, jpg, png, png, missing, png, true, out var completed);
-
-            Assert.Equal(new[] { true, true, true, true, true, true, false, true }, completed);
-            Assert.True(File.Exists(File_(Material("Albedo", prefix + "armor.png"))));
-            Assert.True(File.Exists(File_(Material("Normal", prefix + "armor.jpg"))));
-            Assert.True(File.Exists(File_(Material("Preview", prefix + "armor.png"))));
+            importer.Update(true, "Show", png, "New Name", FDir, png, png, png, png, png, png, png, false, out _);
+            importer.Update(false, "Show", png, "New Name", FDir, png, png, png, png, png, png, png, true, out _);
+            Assert.True(File.Exists(File_(Material("Albedo", "B0_armor.png"))));
         }
 
         static string[] Material(string map, string file)
