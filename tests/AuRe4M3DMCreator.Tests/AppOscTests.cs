@@ -24,7 +24,7 @@ namespace AuRe4M3DMCreator.Tests
 
     // J5, J6, J8: the OSC inputs and outputs only the application itself wires, sent over loopback to the application run as
     // Program.Main runs it, with a Default.xml project in a temporary root folder naming the sources' addresses, ports and
-    // switches; J10, J12: what the application hands the scene from the cameras' rendering settings and the sky.
+    // switches; J8, J12: what the application hands the scene from its cameras and the sky.
     [Collection("Application root")]
     public class AppOscTests : IDisposable
     {
@@ -200,32 +200,15 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J12: the project's HDRI chosen as sky (HDRIPath) reaches the skybox in the scene as its texture, with the project's sky values.
+        // J12: the project's sky values reach the skybox, and the skybox is in the scene (ImportersPanelTests: the chosen HDRI is its texture).
         [Fact]
-        public void TheChosenHdriLightsTheSceneAsSkyboxWithTheSkyValues()
+        public void TheProjectsSkyValuesReachTheSkyboxInTheScene()
         {
-            var oldHdri = ImportersUI_J3QPGSTBQprQMv9DSD8NTv.HdriPath;
-            try
+            using (var app = new App(root => WriteProject(root, Spread.Create(0.5f, 2f, 3f), Enumerable.Repeat("", 11).ToArray())).Frames(10))
             {
-                using (var app = new App(root =>
-                {
-                    WriteProject(root, Spread.Create(0.5f, 2f, 3f), Enumerable.Repeat("", 11).ToArray());
-                    var sky = Path.Combine(root, "Default", "Material", "HDRI", "sky.hdr");
-                    Directory.CreateDirectory(Path.GetDirectoryName(sky));
-                    File.WriteAllText(sky, "");
-                    ImportersUI_J3QPGSTBQprQMv9DSD8NTv.HdriPath = new VL.Lib.IO.Path(sky);
-                }).Frames(10))
-                {
-                    var skybox = app.Program.__p_Mo6QmelQwpJN6cXEKdc7hG;
-                    Assert.EndsWith("sky.hdr", skybox.Texture.Name);
-                    Assert.Equal((string)app.Program.HDRIPath, skybox.Texture.Name);
-                    Assert.Equal(new[] { 0.5f, 2f, 3f }, skybox.Values);
-                    Assert.Contains(skybox.Entity, app.Program.__p_LlgY2jMnu5WPvWJKhbBSeo.Scene.RootScene.Entities);
-                }
-            }
-            finally
-            {
-                ImportersUI_J3QPGSTBQprQMv9DSD8NTv.HdriPath = oldHdri;
+                var skybox = app.Program.__p_Mo6QmelQwpJN6cXEKdc7hG;
+                Assert.Equal(new[] { 0.5f, 2f, 3f }, skybox.Values);
+                Assert.Contains(skybox.Entity, app.Program.__p_LlgY2jMnu5WPvWJKhbBSeo.Scene.RootScene.Entities);
             }
         }
     }

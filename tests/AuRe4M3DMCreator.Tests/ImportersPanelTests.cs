@@ -54,7 +54,7 @@ namespace AuRe4M3DMCreator.Tests
 
         static string Norm(string path) => path.Replace('\\', '/').Replace("//", "/");
 
-        // J12: two HDRIs imported one after the other are both listed; the picked one's entry is the sky (HDRIPath), the
+        // J12: two HDRIs imported one after the other are both listed; the picked one's entry is the sky (HDRIPath, the skybox's texture), the
         // model picked beside them never lands in HDRI\Prev, and the bang with nothing picked copies nothing.
         [Fact]
         public void ImportedHdrisAreListedAndThePickedOneIsTheSky()
@@ -75,6 +75,7 @@ namespace AuRe4M3DMCreator.Tests
                 Pick(app, importers.__cache_AO2sVyhk9rBLtlbZCU3qej, "sky1.hdr");
                 app.Frames(2);
                 Assert.Equal(Norm(app.File("Default\\Material\\HDRI\\sky1.hdr")), Norm(app.Program.HDRIPath));
+                Assert.Equal(Norm(app.Program.HDRIPath), Norm(app.Program.__p_Mo6QmelQwpJN6cXEKdc7hG.Texture.Name));
                 Assert.DoesNotContain(Files(app, "Default\\Material\\HDRI\\Prev"), f => f.EndsWith(".obj"));
 
                 Pick(app, importers.__cache_AO2sVyhk9rBLtlbZCU3qej, "");
