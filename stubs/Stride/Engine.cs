@@ -19,6 +19,7 @@ namespace Stride.Engine
     public class SceneInstance { public Scene RootScene { get; } = new Scene(); }
     public class InstancingComponent : EntityComponent { public Matrix[] WorldMatrices { get; set; } = new Matrix[0]; }
     public class LightShaftComponent : EntityComponent { }
+    public class LightComponent : EntityComponent { public Color4 Color { get; set; } public float Intensity { get; set; } }
     public class CameraComponent : EntityComponent { public float NearClipPlane { get; set; } public float FarClipPlane { get; set; } }
     public class LightShaftBoundingVolumeComponent : EntityComponent { }
     public enum ModelTransformUsage { Ignore, PreMultiply, PostMultiply }

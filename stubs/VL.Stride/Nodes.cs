@@ -154,7 +154,9 @@ namespace _VL_Stride_Assets_Windows_.Stride.Assets
 {
     public class FileModel_Q662A7DGcNSMVAXgG6NNYJ
     {
-        public FileModel_Q662A7DGcNSMVAXgG6NNYJ Update(global::VL.Lib.IO.Path p0, float p1, Vector3 p2, bool p3, bool p4, out global::Stride.Rendering.Model p5, out bool p6, out bool p7) { p5 = Empty.Of<global::Stride.Rendering.Model>(); p6 = false; p7 = false; return this; }
+        /// <summary>The model file it was last given.</summary>
+        public global::VL.Lib.IO.Path Path { get; private set; }
+        public FileModel_Q662A7DGcNSMVAXgG6NNYJ Update(global::VL.Lib.IO.Path p0, float p1, Vector3 p2, bool p3, bool p4, out global::Stride.Rendering.Model p5, out bool p6, out bool p7) { Path = p0; p5 = Empty.Of<global::Stride.Rendering.Model>(); p6 = false; p7 = false; return this; }
         public static FileModel_Q662A7DGcNSMVAXgG6NNYJ Create(NodeContext p0) => new FileModel_Q662A7DGcNSMVAXgG6NNYJ();
         public static FileModel_Q662A7DGcNSMVAXgG6NNYJ CreateDefault() => new FileModel_Q662A7DGcNSMVAXgG6NNYJ();
     }
@@ -264,9 +266,10 @@ namespace _VL_Stride_Engine_.Stride.Lights
     public class DirectionalLight_C
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
-        public DirectionalLight_C SetupLight(Vector3 p0, Vector3 p1, object p2, float p3) => this;
+        readonly global::Stride.Engine.LightComponent FLight = new global::Stride.Engine.LightComponent();
+        public DirectionalLight_C SetupLight(Vector3 p0, Vector3 p1, Color4 p2, float p3) { FEntity.Transform = Matrix.Translation(p0); FLight.Color = p2; FLight.Intensity = p3; return this; }
         public DirectionalLight_C SetShadow(global::Stride.Rendering.Lights.LightDirectionalShadowMap p0, bool p1) => this;
-        public DirectionalLight_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
+        public DirectionalLight_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); FEntity.Components.Add(FLight); return this; }
         public DirectionalLight_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public DirectionalLight_C Update(bool p0, out global::Stride.Engine.Entity p1) { p1 = FEntity; return this; }
         public static DirectionalLight_C CreateDefault() => new DirectionalLight_C();
@@ -276,9 +279,10 @@ namespace _VL_Stride_Engine_.Stride.Lights
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
         public static PointLight_C Create(NodeContext p0) => new PointLight_C();
-        public PointLight_C SetupLight(Vector3 p0, object p1, float p2, object p3) => this;
+        readonly global::Stride.Engine.LightComponent FLight = new global::Stride.Engine.LightComponent();
+        public PointLight_C SetupLight(Vector3 p0, Color4 p1, float p2, object p3) { FEntity.Transform = Matrix.Translation(p0); FLight.Color = p1; FLight.Intensity = p2; return this; }
         public PointLight_C SetShadow(global::Stride.Rendering.Lights.LightPointShadowMap p0, bool p1) => this;
-        public PointLight_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
+        public PointLight_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); FEntity.Components.Add(FLight); return this; }
         public PointLight_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public PointLight_C Update(bool p0, out global::Stride.Engine.Entity p1) { p1 = FEntity; return this; }
     }
@@ -297,9 +301,10 @@ namespace _VL_Stride_Engine_.Stride.Lights
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
         public static SpotLight_C Create(NodeContext p0) => new SpotLight_C();
-        public SpotLight_C SetupLight(Vector3 p0, Vector3 p1, object p2, float p3, object p4, object p5, object p6) => this;
+        readonly global::Stride.Engine.LightComponent FLight = new global::Stride.Engine.LightComponent();
+        public SpotLight_C SetupLight(Vector3 p0, Vector3 p1, Color4 p2, float p3, object p4, object p5, object p6) { FEntity.Transform = Matrix.Translation(p0); FLight.Color = p2; FLight.Intensity = p3; return this; }
         public SpotLight_C SetShadow(global::Stride.Rendering.Lights.LightStandardShadowMap p0, bool p1) => this;
-        public SpotLight_C SetComponent(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
+        public SpotLight_C SetComponent(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); FEntity.Components.Add(FLight); return this; }
         public SpotLight_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public SpotLight_C Update(bool p0, out global::Stride.Engine.Entity p1) { p1 = FEntity; return this; }
     }

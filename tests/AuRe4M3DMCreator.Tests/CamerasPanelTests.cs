@@ -227,9 +227,12 @@ namespace AuRe4M3DMCreator.Tests
                 Assert.Equal(new[] { 2f, 1f }, saved.Item7.Skip(1).Select(v => v.X));
 
                 app = Restart(app, App.Scene, "Default\\Walls.xml");
-                Assert.Equal(saved.Item1, app.Program.WallsParameters.Item1);
-                Assert.Equal(saved.Item2, app.Program.WallsParameters.Item2);
-                Assert.Equal(saved.Item7, app.Program.WallsParameters.Item7);
+                // The scene's walls: boxes, cylinders, spheres and models, each kind a group.
+                app.Program.__p_OC5cieeAqENQF2Q97gkHzj.Update(out var walls);
+                var kinds = walls.Children.Single().Children;
+                Assert.Equal(saved.Item1[0], kinds[(int)saved.Item7[0].X].Children.Single().Transform.TranslationVector());
+                Assert.Equal(new Vector3(-3, 0, 2), kinds[1].Children.Single().Transform.TranslationVector());
+                Assert.Equal(new Vector3(4, 0, 1), kinds[2].Children.Single().Transform.TranslationVector());
             }
             finally
             {

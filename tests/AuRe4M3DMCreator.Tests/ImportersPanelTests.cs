@@ -8,6 +8,7 @@ using VPath = VL.Lib.IO.Path;
 using PathDialog = _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog;
 using Bang = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G;
 using RadioGroup = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup;
+using FileModel = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ;
 
 namespace AuRe4M3DMCreator.Tests
 {
@@ -113,10 +114,9 @@ namespace AuRe4M3DMCreator.Tests
         }
 
         // J14: IMPORT copies the picked model into <root>\<Project>\Models and the models handed to the scene and the walls
-        // panel's model dropdown are read again without REFRESH; a MODEL wall with model 1 of two carries index 1 in its
-        // secondary size, where the geometry selector reads it.
+        // panel's model dropdown are read again without REFRESH; a MODEL wall with model 1 of two loads model 1 in the scene.
         [Fact]
-        public void ImportedModelIsListedAndAModelWallCarriesItsIndex()
+        public void ImportedModelIsListedAndAModelWallLoadsIt()
         {
             using (var app = OpenImporters("cube.obj", "tree.obj"))
             {
@@ -141,9 +141,9 @@ namespace AuRe4M3DMCreator.Tests
                 In<Bang>(actions[1]).SetValue(true, true, false);
                 app.Frames(3);
 
-                var wall = app.Program.WallsParameters;
-                Assert.Equal(3f, wall.Item7.Last().X);
-                Assert.Equal(1f, wall.Item6.Last());
+                // The scene's walls keep one model loader per MODEL wall.
+                var wall = App.States(app.Program.__p_ApUu1x7lkMgPnmWplrfY1z.__loop_OZDC5lQkeeNO2KCrSxLfNJ).Single();
+                Assert.Equal(app.File("Default\\Models\\tree.obj"), ((FileModel)App.Field(wall, "ModelLoader")).Path.ToString());
             }
         }
     }

@@ -300,8 +300,8 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J21: an added light with a step takes the LIGHTS panel's position, colour, intensity, type and ON, its FX from the
-        // light FX panel and its RS bang from the panel; the panel's SAVE writes its pattern.
+        // J21: the LIGHTS panel's position, colour, intensity, type and ON of an added light with a step reach the light the
+        // scene gets; its FX come from the light FX panel and its RS bang from the panel; the panel's SAVE writes its pattern.
         [Fact]
         public void LightsAreAddedEditedAndSaved()
         {
@@ -321,12 +321,16 @@ namespace AuRe4M3DMCreator.Tests
                 lights.__p_R7kKqYQKOswLPGpyif7i1k.SetValue(true, true, false);
                 Cached<Vector3D>(lights.__p_CVbEeskl6NeN5rcBwA6sma, "__cache_BhphQnTdVMlMucCAAx1esk").SetValue(new Vector3(7, 8, 9), true, false);
                 Widget<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup>(panel, "__region_FxTixbrxz7iO3lZfXqUEer").SetValue(3, true, false);
-                app.Frames(5);
-                var light = app.Program.LIGHTParameterLive.Single();
-                Assert.Equal(new Vector3(1, 2, 3), light.Item1);
-                Assert.Equal(new Vector3(1, 0.5f, 0), light.Item3);
-                Assert.Equal(4f, light.Item5);
-                Assert.Equal(new Vector2(2, 1), light.Item7);
+                app.Frames(120);
+                // The scene's lights group holds the lights' root: directional, point and spot groups; a light's group holds
+                // the light first. Type 2 is a spot light; its values come damped.
+                app.Program.__p_TYBbgLv2RGpLMpZejXBazT.Update(out var lightsGroup);
+                var light = lightsGroup.Children.Single().Children[2].Children.Single().Children[0];
+                var component = light.Components.OfType<Stride.Engine.LightComponent>().Single();
+                Assert.Equal(new Vector3(1, 2, 3), light.Transform.TranslationVector());
+                Assert.Equal(new Vector3(1, 0.5f, 0), new Vector3(component.Color.R, component.Color.G, component.Color.B));
+                Assert.Equal(4f, component.Intensity);
+                Assert.True(light.Enabled);
                 Assert.Equal(new Vector3(7, 8, 9), app.Program.LightModifierLive.Single().Item1[0]);
                 Assert.Equal(new[] { 3 }, app.Program.LightsSelected_bangs);
                 Press(app, LightButtons, Save);
