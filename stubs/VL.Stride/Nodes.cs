@@ -655,7 +655,9 @@ namespace _VL_Stride_Text3d_.VL.Stride.Text3d
 {
     public class Text3d2
     {
-        public Text3d2 Update(string p0, global::VL.Lib.Text.FontList p1, int p2, global::SharpDX.DirectWrite.TextAlignment p3, global::SharpDX.DirectWrite.ParagraphAlignment p4, float p5, Matrix p6, global::Stride.Rendering.Material p7, bool p8, Spread<global::Stride.Engine.EntityComponent> p9, Spread<global::Stride.Engine.Entity> p10, string p11, bool p12, ref global::Stride.Engine.Entity p13) { if (p13 == null) p13 = new global::Stride.Engine.Entity(p11); return this; }
+        public string Text { get; private set; }
+        public global::VL.Lib.Text.FontList Font { get; private set; }
+        public Text3d2 Update(string p0, global::VL.Lib.Text.FontList p1, int p2, global::SharpDX.DirectWrite.TextAlignment p3, global::SharpDX.DirectWrite.ParagraphAlignment p4, float p5, Matrix p6, global::Stride.Rendering.Material p7, bool p8, Spread<global::Stride.Engine.EntityComponent> p9, Spread<global::Stride.Engine.Entity> p10, string p11, bool p12, ref global::Stride.Engine.Entity p13) { if (p13 == null) p13 = new global::Stride.Engine.Entity(p11); p13.Enabled = p12; Text = p0; Font = p1; return this; }
         public static Text3d2 Create(NodeContext p0) => new Text3d2();
         public static Text3d2 CreateDefault() => new Text3d2();
     }

@@ -221,32 +221,44 @@ namespace AuRe4M3DMCreator.Tests
             return (ExtendedGeometrySelector_H4W9uIMT7NOOW4XjE7yksF)Field(holders[i], "GeometrySelector");
         }
 
-        // J18: an object's FX chain edit (the spread type) is the FX the application hands that object's instances, and stays
-        // that object's after another object is picked and edited.
+        // The first FX slot of the OBJECT CONTROLS panel: its spread type, ON and count (X, Y, Z) as a user sets them; the ON
+        // and count widgets read their values while the pointer is over them.
+        static void Fx(App app, int type, Vector3 count)
+        {
+            var fx = app.Program.__p_DDIhwRTTGmFPyl6hNZdLtY.__p_J1yu02boiAVNbPknvjU680.__p_JfB6x5yrs0WQKGMfRpUH60;
+            fx.HoverableC.Hovered = fx.HoverableD.Hovered = true;
+            app.Frames(2);
+            fx.ItemDropdown.SetValue(type, true, false);
+            Cached<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>(fx, "BoolHoverCache").SetValue(true, true, false);
+            Cached<Vector3D>(fx, "MixedHoverCache").SetValue(count, true, false);
+            app.Frames(4);
+        }
+
+        // J18: an object's FX chain edit (a GRID spread switched on with 2x3x1) gives that object's entity in the scene 6
+        // instances while the other keeps its one; another object picked and given a LINEAR spread of 2 gets 2, and the first
+        // keeps its 6.
         [Fact]
         public void FxChainEditsStayWithTheirObject()
         {
             using (var app = new App())
             {
-                var panel = Open(app);
+                Open(app);
                 Press(app, ObjectButtons, Add);
                 Press(app, ObjectButtons, Add);
                 Press(app, ObjectSteps, Plus);
-                var fx = panel.__p_J1yu02boiAVNbPknvjU680.__p_JfB6x5yrs0WQKGMfRpUH60;
-                fx.ItemDropdown.SetValue(2, true, false);
-                app.Frames(4);
-                Assert.Equal(2f, app.Program.OBJModifierLive[0].Item7[0].X);
+                Fx(app, 4, new Vector3(2, 3, 1));
+                Assert.Equal(6, Instances(app, 0).Length);
+                Assert.Single(Instances(app, 1));
                 Pick(app, 1);
                 Press(app, ObjectSteps, Plus);
-                fx.ItemDropdown.SetValue(5, true, false);
-                app.Frames(4);
-                Assert.Equal(5f, app.Program.OBJModifierLive[1].Item7[0].X);
-                Assert.Equal(2f, app.Program.OBJModifierLive[0].Item7[0].X);
+                Fx(app, 1, new Vector3(2, 3, 1));
+                Assert.Equal(2, Instances(app, 1).Length);
+                Assert.Equal(6, Instances(app, 0).Length);
             }
         }
 
         // J19: an EMITER object with a step (shown) switches its particle system on, with the EMUI panel's source pick in its FX;
-        // an FXOBJ object switches its SDF object on with the FX object panel's values, and the emitter keeps its own.
+        // an FXOBJ object switches its SDF object on, whose noise takes the frequency and amplitude set in the FX object panel.
         [Fact]
         public void EmitterAndFxObjectsTakeTheirPanelsValues()
         {
@@ -269,15 +281,20 @@ namespace AuRe4M3DMCreator.Tests
                 Press(app, ObjectSteps, Plus);
                 controls.__p_VXytecN5xxZQQmpmbntsFG.SetValue(9, true, false);
                 app.Frames(3);
-                controls.__p_M3DrCKAlwgvQJYvgy80bIi.IntDropdown.SetValue(3, true, false);
+                // The FX object chain's noise slot (8th): its first vector is the frequency, its second the amplitude.
+                var noise = controls.__p_UOWrrRjpYkpNcpfedgFhWH;
+                noise.BodyHoverable.Hovered = noise.FooterHoverable.Hovered = true;
+                app.Frames(2);
+                Cached<Vector3D>(noise, "BodyHoverCache").SetValue(new Vector3(4, 5, 6), true, false);
+                Cached<Vector3D>(noise, "FooterHoverCache").SetValue(new Vector3(0.5f, 0.25f, 2), true, false);
                 app.Frames(4);
-                Assert.Equal(3f, app.Program.OBJModifierLive[1].Item7[0].X);
-                Assert.NotNull(Field(Selector(app, 1).AusdfCreatorPin, "SubNodeState"));
-                Assert.Equal(1f, app.Program.OBJModifierLive[0].Item7[0].X);
+                var sdf = (AudioSdfObject)Field(Field(Selector(app, 1).AusdfCreatorPin, "SubNodeState"), "SdfObject");
+                Assert.Equal(new Vector3(4, 5, 6), sdf.FrequencyInput.Value);
+                Assert.Equal(new Vector3(0.5f, 0.25f, 2), sdf.AmplitudeInput.Value);
             }
         }
 
-        // J20: a 3DTEXT object with a step takes the typed text and the chosen font; SAVE keeps both.
+        // J20: a 3DTEXT object with a step is shown, its Text3d node taking the typed text and the chosen font; SAVE keeps both.
         [Fact]
         public void TextObjectShowsTheTypedTextWithTheChosenFont()
         {
@@ -292,8 +309,10 @@ namespace AuRe4M3DMCreator.Tests
                 var font = panel.FontNames.Count - 1;
                 controls.__p_VLZLiif4iohNbjAw8j9OOC.SetValue(font, true, false);
                 app.Frames(6);
-                Assert.Equal("Hello", Selector(app, 0).VersionSlot);
-                Assert.Equal(font, Selector(app, 0).FontIndex);
+                var text = Selector(app, 0).Text3dPin;
+                Assert.Equal("Hello", text.Text);
+                Assert.Equal(panel.FontNames[font], text.Font.Value);
+                Assert.True(Entity(app, 0).Enabled);
                 app.Save();
                 Assert.Equal(new[] { "Hello" }, Saved(app, "Item2", 0));
                 Assert.Equal(new[] { panel.FontNames[font] }, Saved(app, "Item2", 2));
