@@ -8,7 +8,8 @@ using _AuRe4M3DMCreatorM1_5_3_.Main;
 
 /// <summary>
 /// Directory reader for one PBR material: one directoryreader per map folder of
-/// Stringpath_In\ProjectName_In\Material\ (the folders TextureSaver and Textureimporter fill).
+/// Stringpath_In\AuRea4\3D\ProjectName_In\Material\ (the folders TextureSaver and Textureimporter fill under the
+/// documents folder they are given, as the geometry selectors give theirs).
 /// Each output holds at most the one file at Index_In of its folder, so the eight outputs
 /// describe the same texture set when every folder holds the same number of files.
 /// </summary>
@@ -77,14 +78,14 @@ public sealed class pbrDirectoryReader_C : PatchedObject<pbrDirectoryReader_C>, 
 
     /// <summary>
     /// The folders are listed again when refresh_In changes (directoryreader keys its cache on
-    /// the folder and the flag). "D:\Work", project "Car" and index 2 give the third file of
-    /// "D:\Work\Car\Material\Albedo" on PathsColor_Out, and so on for the other maps.
+    /// the folder and the flag). "D:\Docs", project "Car" and index 2 give the third file of
+    /// "D:\Docs\AuRea4\3D\Car\Material\Albedo" on PathsColor_Out, and so on for the other maps.
     /// </summary>
     [Element(DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", Name = "Update")]
     [ShowCategory(true)]
     public pbrDirectoryReader_C Update(bool refresh_In, string ProjectName_In, string Stringpath_In, int Index_In, out Spread<VL.Lib.IO.Path> PathsColor_Out, out Spread<VL.Lib.IO.Path> PathsRoughness_Out, out Spread<VL.Lib.IO.Path> PathsHeight_Out, out Spread<VL.Lib.IO.Path> PathNormal_Out, out Spread<VL.Lib.IO.Path> PathsDiffuse_Out, out Spread<VL.Lib.IO.Path> PathsMetal_Out, out Spread<VL.Lib.IO.Path> PathsEmissive_Out, out Spread<VL.Lib.IO.Path> PathsOcclusion_Out)
     {
-        _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("\\", ProjectName_In, out var projectFolder);
+        _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Textureimporter_StEiC6mcKqtLKMnU9vboXm.BasePath, ProjectName_In, out var projectFolder);
         _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(projectFolder, "\\Material\\", out var materialFolder);
         _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(Stringpath_In, materialFolder, out var materialPath);
         var paths = new Spread<VL.Lib.IO.Path>[Readers.Length];

@@ -260,7 +260,7 @@ namespace _Fuse_Core_.Fuse.Texture
     public class Sample_PZ2g7PdnVasMFyNGmtPPfs<T0, T1>
     {
         public static Sample_PZ2g7PdnVasMFyNGmtPPfs<T0, T1> CreateDefault() => new Sample_PZ2g7PdnVasMFyNGmtPPfs<T0, T1>();
-        public Sample_PZ2g7PdnVasMFyNGmtPPfs<T0, T1> Update(global::Fuse.ITextureInputProvider p0, global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState> p1, global::Fuse.ShaderNode<T1> p2, out global::Fuse.ShaderNode<T0> p3) { p3 = Empty.Of<global::Fuse.ShaderNode<T0>>(); return this; }
+        public Sample_PZ2g7PdnVasMFyNGmtPPfs<T0, T1> Update(global::Fuse.ITextureInputProvider p0, global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState> p1, global::Fuse.ShaderNode<T1> p2, out global::Fuse.ShaderNode<T0> p3) { p3 = new global::Fuse.ShaderNode<T0> { Texture = p0 }; return this; }
         public static Sample_PZ2g7PdnVasMFyNGmtPPfs<T0, T1> Create(NodeContext p0) => new Sample_PZ2g7PdnVasMFyNGmtPPfs<T0, T1>();
     }
     public class TextureIn_Fuse_C
@@ -430,7 +430,9 @@ namespace _Fuse_Material_.Fuse.Material
     }
     public class PBRMaterial_Fuse_C
     {
-        public PBRMaterial_Fuse_C Update(global::Fuse.ShaderNode<Vector4> p0, global::Fuse.ShaderNode<float> p1, global::Fuse.ShaderNode<float> p2, out global::Stride.Rendering.Material p3, out Material_Fuse_C p4, out bool p5) { p3 = Empty.Of<global::Stride.Rendering.Material>(); p4 = Empty.Of<Material_Fuse_C>(); p5 = false; return this; }
+        readonly global::Stride.Rendering.Material FMaterial = new global::Stride.Rendering.Material();
+        /// <summary>The material keeps the texture its colour is sampled from.</summary>
+        public PBRMaterial_Fuse_C Update(global::Fuse.ShaderNode<Vector4> p0, global::Fuse.ShaderNode<float> p1, global::Fuse.ShaderNode<float> p2, out global::Stride.Rendering.Material p3, out Material_Fuse_C p4, out bool p5) { FMaterial.Texture = (p0?.Texture as global::Fuse.TextureInput)?.Texture; p3 = FMaterial; p4 = Empty.Of<Material_Fuse_C>(); p5 = false; return this; }
         public PBRMaterial_Fuse_C SetCullMode(global::Stride.Graphics.CullMode p0) => this;
         public static PBRMaterial_Fuse_C Create(NodeContext p0) => new PBRMaterial_Fuse_C();
         public static PBRMaterial_Fuse_C CreateDefault() => new PBRMaterial_Fuse_C();

@@ -4,7 +4,8 @@ using VL.Core;
 
 namespace Fuse
 {
-    public abstract class AbstractShaderNode { }
+    /// <summary>A shader node; a texture sample keeps the texture input it samples.</summary>
+    public abstract class AbstractShaderNode { public ITextureInputProvider Texture { get; set; } }
     /// <summary>A shader node of value type T: holds the value it was last set to.</summary>
     public class ShaderNode<T> : AbstractShaderNode, IMonadicValue<T>
     {

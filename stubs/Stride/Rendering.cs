@@ -1,7 +1,8 @@
 // Stand-in for the 3D engine's renderer (Stride.Rendering.*, Stride.Shaders): materials, models, post effects, lights and shadows as plain settings holders; nothing is drawn.
 namespace Stride.Rendering
 {
-    public class Material { }
+    /// <summary>A material: the colour texture it is built from.</summary>
+    public class Material { public Stride.Graphics.Texture Texture { get; set; } }
     public class Mesh { }
     public class Model { }
     public enum RenderGroup { Group0, Group1, Group2, Group3, Group4, Group5, Group6, Group7, Group8, Group9, Group10, Group11, Group12, Group13, Group14, Group15, Group16, Group17, Group18, Group19, Group20, Group21, Group22, Group23, Group24, Group25, Group26, Group27, Group28, Group29, Group30, Group31 }

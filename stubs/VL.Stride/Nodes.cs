@@ -405,7 +405,8 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
         public Sphere_C SetupModel(float p0, int p1) => this;
-        public Sphere_C SetMaterial(global::Stride.Rendering.Material p0) => this;
+        public global::Stride.Rendering.Material Material { get; private set; }
+        public Sphere_C SetMaterial(global::Stride.Rendering.Material p0) { Material = p0; return this; }
         public Sphere_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
         public Sphere_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public Sphere_C Update(out global::Stride.Engine.Entity p0) { p0 = FEntity; return this; }
@@ -631,7 +632,7 @@ namespace _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX
 {
     public class SetDiffusePerInstance_OEXlHvhUpPxPuAnRRqDEWL
     {
-        public SetDiffusePerInstance_OEXlHvhUpPxPuAnRRqDEWL Update(global::Stride.Rendering.Material p0, global::Stride.Graphics.Buffer p1, bool p2, out global::Stride.Rendering.Material p3) { p3 = Empty.Of<global::Stride.Rendering.Material>(); return this; }
+        public SetDiffusePerInstance_OEXlHvhUpPxPuAnRRqDEWL Update(global::Stride.Rendering.Material p0, global::Stride.Graphics.Buffer p1, bool p2, out global::Stride.Rendering.Material p3) { p3 = p0; return this; }
         public static SetDiffusePerInstance_OEXlHvhUpPxPuAnRRqDEWL Create(NodeContext p0) => new SetDiffusePerInstance_OEXlHvhUpPxPuAnRRqDEWL();
         public static SetDiffusePerInstance_OEXlHvhUpPxPuAnRRqDEWL CreateDefault() => new SetDiffusePerInstance_OEXlHvhUpPxPuAnRRqDEWL();
     }

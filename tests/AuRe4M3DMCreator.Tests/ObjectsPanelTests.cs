@@ -73,12 +73,21 @@ namespace AuRe4M3DMCreator.Tests
         }
 
         // J16: ADD twice gives two objects; the second, picked, gets a step whose pose and size reach its instances, whose
-        // type and texture reach the scene, which is shown (SOLID, as it starts) and takes the name typed for it; REMOVE takes
-        // the picked first one out; SAVE writes what is left.
+        // type (a sphere) is the entity the scene shows and whose material is built from the texture set of the picked
+        // number (the second file of each map folder), which is shown (SOLID, as it starts) and takes the name typed for it;
+        // REMOVE takes the picked first one out; SAVE writes what is left.
         [Fact]
         public void ObjectsAreAddedGivenStepsEditedRemovedAndSaved()
         {
-            using (var app = new App())
+            using (var app = new App(root =>
+            {
+                foreach (var map in pbrDirectoryReader_C.MapFolders)
+                {
+                    Directory.CreateDirectory(Path.Combine(root, "Default", "Material", map));
+                    File.WriteAllText(Path.Combine(root, "Default", "Material", map, "M0.png"), "");
+                    File.WriteAllText(Path.Combine(root, "Default", "Material", map, "M1.png"), "");
+                }
+            }))
             {
                 var panel = Open(app);
                 Press(app, ObjectButtons, Add);
@@ -96,11 +105,15 @@ namespace AuRe4M3DMCreator.Tests
                 var instance = Instances(app, 1).Single();
                 Assert.Equal(new Vector3(1, 2, 3), new Vector3(instance.M41, instance.M42, instance.M43));
                 Assert.Equal(2f, instance.M11, 3);
-                Assert.True(Entity(app, 1).Enabled);
+                var selector = Selector(app, 1);
+                selector.SpherePin.Update(out var sphere);
+                selector.BoxPin.Update(out var box);
+                Assert.Same(sphere, Entity(app, 1));
+                Assert.True(sphere.Enabled);
+                Assert.False(box.Enabled);
+                Assert.EndsWith("M1.png", selector.SpherePin.Material.Texture.Name);
                 panel.__p_NHVX0JnJB4uPoElrLnKeup.SetValue("Ball", true, false);
                 app.Frames(3);
-                Assert.Equal(new[] { 0, 2 }, app.Program.LiveGeomIndex);
-                Assert.Equal(new[] { 0, 1 }, app.Program.LiveTextureIndex);
 
                 Pick(app, 0);
                 Press(app, ObjectButtons, Remove);

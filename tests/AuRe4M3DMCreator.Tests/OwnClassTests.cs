@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using _AuRe4M3DMCreatorM1_5_3_.Main;
 using Stride.Core.Mathematics;
@@ -10,33 +8,8 @@ using Xunit;
 namespace AuRe4M3DMCreator.Tests
 {
     // Rules of the project's own classes written for this build that the job tests cannot single out, each driven as its caller drives it.
-    public class OwnClassTests : IDisposable
+    public class OwnClassTests
     {
-        readonly string FDir = Path.Combine(Path.GetTempPath(), "au3d-" + Guid.NewGuid().ToString("N"));
-
-        public OwnClassTests() => Directory.CreateDirectory(FDir);
-        public void Dispose() => Directory.Delete(FDir, true);
-
-        // TextureSelector: <Stringpath>\<Project>\Material\<Map> is listed per map and each output holds the file at the index.
-        [Fact]
-        public void PbrReaderPicksTheFileAtTheIndexInEveryMapFolder()
-        {
-            foreach (var file in new[] { "Albedo\\a.png", "Albedo\\b.png", "Normal\\a_n.png", "Normal\\b_n.png" })
-            {
-                var path = Path.Combine(FDir, "Show", "Material", file.Replace('\\', Path.DirectorySeparatorChar));
-                Directory.CreateDirectory(Path.GetDirectoryName(path));
-                File.WriteAllText(path, file);
-            }
-            var reader = pbrDirectoryReader_C.Create(NodeContext.CurrentRoot);
-            reader.Update(true, "Show", FDir, 1, out var color, out var roughness, out var height, out var normal, out var diffuse, out var metal, out var emissive, out var occlusion);
-            Assert.Equal(new[] { "b.png" }, color.Select(p => p.Filename));
-            Assert.Equal(new[] { "b_n.png" }, normal.Select(p => p.Filename));
-            Assert.All(new[] { roughness, height, diffuse, metal, emissive, occlusion }, Assert.Empty);
-            reader.Update(true, "Show", FDir, 0, out color, out _, out _, out normal, out _, out _, out _, out _);
-            Assert.Equal(new[] { "a.png" }, color.Select(p => p.Filename));
-            Assert.Equal(new[] { "a_n.png" }, normal.Select(p => p.Filename));
-        }
-
         // PBRGeneratorBuild: saved generator values give seven maps in TextureSelector's order, Color, Roughness, Height, Normal,
         // Diffuse (track 0's preview), Metal, Emissive; a track switched off in the saved values gives no map in its slot.
         [Fact]
