@@ -316,7 +316,8 @@ namespace _VL_Stride_Engine_.Stride.Models
     public class Box_C
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
-        public Box_C SetMaterial(global::Stride.Rendering.Material p0) => this;
+        public global::Stride.Rendering.Material Material { get; private set; }
+        public Box_C SetMaterial(global::Stride.Rendering.Material p0) { Material = p0; return this; }
         public Box_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
         public Box_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public Box_C Update(out global::Stride.Engine.Entity p0) { p0 = FEntity; return this; }
@@ -334,7 +335,8 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
         public Capsule_C SetupModel(float p0, float p1, int p2) => this;
-        public Capsule_C SetMaterial(global::Stride.Rendering.Material p0) => this;
+        public global::Stride.Rendering.Material Material { get; private set; }
+        public Capsule_C SetMaterial(global::Stride.Rendering.Material p0) { Material = p0; return this; }
         public Capsule_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
         public Capsule_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public Capsule_C Update(out global::Stride.Engine.Entity p0) { p0 = FEntity; return this; }
@@ -345,7 +347,8 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
         public Cone_C SetupModel(float p0, float p1, float p2, float p3, bool p4, bool p5, Int2 p6, global::VL.Stride.Rendering.Models.AnchorMode p7, global::VL.Stride.Rendering.Models.SlopeUVMode p8) => this;
-        public Cone_C SetMaterial(global::Stride.Rendering.Material p0) => this;
+        public global::Stride.Rendering.Material Material { get; private set; }
+        public Cone_C SetMaterial(global::Stride.Rendering.Material p0) { Material = p0; return this; }
         public Cone_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
         public Cone_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public Cone_C Update(out global::Stride.Engine.Entity p0) { p0 = FEntity; return this; }
@@ -356,7 +359,8 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
         public Cylinder_C SetupModel(float p0, float p1, float p2, float p3, float p4, bool p5, bool p6, Int2 p7, global::VL.Stride.Rendering.Models.AnchorMode p8) => this;
-        public Cylinder_C SetMaterial(global::Stride.Rendering.Material p0) => this;
+        public global::Stride.Rendering.Material Material { get; private set; }
+        public Cylinder_C SetMaterial(global::Stride.Rendering.Material p0) { Material = p0; return this; }
         public Cylinder_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
         public Cylinder_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public Cylinder_C Update(out global::Stride.Engine.Entity p0) { p0 = FEntity; return this; }
@@ -378,7 +382,8 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
         public MeshEntity_C SetMesh(global::Stride.Rendering.Mesh p0, bool p1) => this;
-        public MeshEntity_C SetMaterial(global::Stride.Rendering.Material p0) => this;
+        public global::Stride.Rendering.Material Material { get; private set; }
+        public MeshEntity_C SetMaterial(global::Stride.Rendering.Material p0) { Material = p0; return this; }
         public MeshEntity_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public MeshEntity_C Update(out global::Stride.Engine.Entity p0) { p0 = FEntity; return this; }
         public static MeshEntity_C CreateDefault() => new MeshEntity_C();
@@ -390,7 +395,8 @@ namespace _VL_Stride_Engine_.Stride.Models
         public static ModelEntity_C Create(NodeContext p0) => new ModelEntity_C();
         public ModelEntity_C SetTransformation(Matrix p0) { FEntity.Transform = p0; return this; }
         public ModelEntity_C SetModel(global::Stride.Rendering.Model p0) => this;
-        public ModelEntity_C SetMaterial(global::Stride.Rendering.Material p0) => this;
+        public global::Stride.Rendering.Material Material { get; private set; }
+        public ModelEntity_C SetMaterial(global::Stride.Rendering.Material p0) { Material = p0; return this; }
         public ModelEntity_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
         public ModelEntity_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public ModelEntity_C Update(out global::Stride.Engine.Entity p0) { p0 = FEntity; return this; }
@@ -418,7 +424,8 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         readonly global::Stride.Engine.Entity FEntity = new global::Stride.Engine.Entity();
         public Torus_C SetupModel(float p0, float p1, int p2) => this;
-        public Torus_C SetMaterial(global::Stride.Rendering.Material p0) => this;
+        public global::Stride.Rendering.Material Material { get; private set; }
+        public Torus_C SetMaterial(global::Stride.Rendering.Material p0) { Material = p0; return this; }
         public Torus_C SetComponents(Spread<global::Stride.Engine.EntityComponent> p0) { Empty.Fill(FEntity.Components, p0); return this; }
         public Torus_C SetEnabled(bool p0) { FEntity.Enabled = p0; return this; }
         public Torus_C Update(out global::Stride.Engine.Entity p0) { p0 = FEntity; return this; }
