@@ -229,10 +229,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_DOYDslhAZD0Nl41BhNS9xz = __p_DOYDslhAZD0Nl41BhNS9xz.Update(OnOpenInside, LocalStyleRules, readLight, CellPositions, QuarterSize, vectorStyle, ButtonStyle, Txtstyle, lightSteps, SelectedLightStep, ProjectName, SelectedLightInd.ToString(), SelectedLightPaternNumber.ToString(), lightPatterns.ValueOrDefault(SelectedLightInd) ?? Spread<SpreadParamsTuple>.Empty, SavedStringSpread, out var lightPanel, out var lightValues, out var lightFx);
 
             // Steps, parameters and patterns of objects and lights.
-            ObjectGlobalOutput = EditItems(ref __p_C8f1dTyhCocMz8pAG3QeOs, ref __p_C2CT4rYwKEFLMPsIx4nq0v, ref __p_KPOhEpJQ0pXOhkCdPgolxw, ObjectGlobalOutput, Count, SelectedObjectAU, objectIndex, ref SelectedTep, load || objectPatternsChanged, addObject, removeObject, addObjectStep, removeObjectStep, ObjectsParameters, objectFx, emptyObjectPattern, objectPatterns, out __cp_Ipl204CigLHOXot2MRcTQd, out FxSpreadGlobalLive, out SpepCount);
+            ObjectGlobalOutput = EditItems(ref __p_C8f1dTyhCocMz8pAG3QeOs, ref __p_C2CT4rYwKEFLMPsIx4nq0v, ref __p_KPOhEpJQ0pXOhkCdPgolxw, ObjectGlobalOutput, Count, SelectedObjectAU, objectIndex, ref SelectedTep, ref ObjectFxShown, readObject, load || objectPatternsChanged, addObject, removeObject, addObjectStep, removeObjectStep, ObjectsParameters, objectFx, emptyObjectPattern, objectPatterns, out __cp_Ipl204CigLHOXot2MRcTQd, out FxSpreadGlobalLive, out SpepCount);
             FxSpreadTuple = FxSpreadGlobalLive.ValueOrDefault(SelectedTep) ?? DefaultObjectEntry;
             var lightStep = SelectedLightStep;
-            LightGlobalOutput = EditItems(ref __p_TjI7JQPOg3zQa73Pb1eTKD, ref __p_Ojn4BuE7HuaNpilPjAUxX7, ref __p_StKXgr3FV8JL9uB5eMYGxs, LightGlobalOutput, LightCount, SelectedLightInd, lightIndex, ref lightStep, load || lightPatternsChanged, addLight, removeLight, addLightStep, removeLightStep, lightValues, lightFx, emptyLightPattern, lightPatterns, out __cp_RltNideibTPMoM69hXZqcl, out LightFXValuesOut, out LighStepCount);
+            LightGlobalOutput = EditItems(ref __p_TjI7JQPOg3zQa73Pb1eTKD, ref __p_Ojn4BuE7HuaNpilPjAUxX7, ref __p_StKXgr3FV8JL9uB5eMYGxs, LightGlobalOutput, LightCount, SelectedLightInd, lightIndex, ref lightStep, ref LightFxShown, readLight, load || lightPatternsChanged, addLight, removeLight, addLightStep, removeLightStep, lightValues, lightFx, emptyLightPattern, lightPatterns, out __cp_RltNideibTPMoM69hXZqcl, out LightFXValuesOut, out LighStepCount);
             SelectedLightStep = lightStep;
             SelectedLightsTep = lightStep;
 
@@ -283,7 +283,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// steps, and every item's pattern (its FX tuple per step). Items and steps are added and
         /// removed, and the edited step of the selected item takes the live values and the live FX.
         /// </summary>
-        static Spread<SpreadParamsTuple> EditItems(ref ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB manager, ref ObjectModifierUp_PcwFHsYx3C8MBW2RfleKYD modifier, ref ObjectCreator_DFvxJwl1fm0MTJM6ibegUK creator, Spread<SpreadParamsTuple> items, int count, int selected, int removeIndex, ref int step, bool load, bool addItem, bool removeItem, bool addStep, bool removeStep, ParamsTuple live, SpreadParamsTuple liveFx, Spread<SpreadParamsTuple> emptyPattern, Spread<Spread<SpreadParamsTuple>> loadedPatterns, out Spread<Spread<SpreadParamsTuple>> patterns, out Spread<SpreadParamsTuple> pattern, out int stepCount)
+        static Spread<SpreadParamsTuple> EditItems(ref ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB manager, ref ObjectModifierUp_PcwFHsYx3C8MBW2RfleKYD modifier, ref ObjectCreator_DFvxJwl1fm0MTJM6ibegUK creator, Spread<SpreadParamsTuple> items, int count, int selected, int removeIndex, ref int step, ref FxShownState shown, bool read, bool load, bool addItem, bool removeItem, bool addStep, bool removeStep, ParamsTuple live, SpreadParamsTuple liveFx, Spread<SpreadParamsTuple> emptyPattern, Spread<Spread<SpreadParamsTuple>> loadedPatterns, out Spread<Spread<SpreadParamsTuple>> patterns, out Spread<SpreadParamsTuple> pattern, out int stepCount)
         {
             // One parameter entry per item (fitted to the count before).
             var list = new List<SpreadParamsTuple>(items ?? Spread<SpreadParamsTuple>.Empty);
@@ -303,12 +303,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             step = Math.Max(0, Math.Min(step, stepCount - 1));
             modifier = modifier.Update(steps, live, step, out var edited);
             list[selected] = edited;
-            SpreadOps.SetSlice(fxSteps, liveFx, step, out var editedPattern);
+            // After a pick or another step the FX panels show the edited step some frames later (their values come one call
+            // or frame late): until their live FX is the step's own, they give no edit.
+            var savedFx = fxSteps.ValueOrDefault(step);
+            if (read || step != shown.Step)
+                shown = new FxShownState { Step = step };
+            shown.Shown |= SameFx(liveFx, savedFx);
+            SpreadOps.SetSlice(fxSteps, shown.Shown ? liveFx : savedFx, step, out var editedPattern);
             // Every item's pattern: the ones read again are loaded, a new item starts with the
             // empty one, and the edited one is set.
             creator = creator.Update(emptyPattern, addItem && !load, removeIndex, removeItem && !load, loadedPatterns, load, !load && !addItem && !removeItem, editedPattern, selected, out patterns, out _);
             pattern = patterns.ValueOrDefault(selected) ?? Spread<SpreadParamsTuple>.Empty;
             return Spread.Create(list.ToArray());
+        }
+
+        struct FxShownState { public int Step; public bool Shown; }
+        FxShownState ObjectFxShown, LightFxShown;
+
+        static bool SameFx(SpreadParamsTuple a, SpreadParamsTuple b)
+        {
+            bool Same<T>(Spread<T> x, Spread<T> y) => System.Linq.Enumerable.SequenceEqual(x ?? Spread<T>.Empty, y ?? Spread<T>.Empty);
+            return a != null && b != null && Same(a.Item1, b.Item1) && Same(a.Item2, b.Item2) && Same(a.Item3, b.Item3) && Same(a.Item4, b.Item4) && Same(a.Item5, b.Item5) && Same(a.Item6, b.Item6) && Same(a.Item7, b.Item7);
         }
 
         /// <summary>
