@@ -270,6 +270,25 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
+        // J18: after the objects' pattern SAVE, the picked object's FX edits still reach the scene (a LINEAR of 5 over the saved
+        // GRID of 6 gives 5 instances without another SAVE); with the panel closed, its saved pattern plays again (6).
+        [Fact]
+        public void FxEditsReachTheSceneAfterAPatternSaveAndTheSavedPatternPlaysWhenClosed()
+        {
+            using (var app = new App())
+            {
+                Open(app);
+                Press(app, ObjectButtons, Add);
+                Press(app, ObjectSteps, Plus);
+                Fx(app, 4, new Vector3(2, 3, 1));
+                Press(app, ObjectButtons, Save);
+                Fx(app, 1, new Vector3(5, 1, 1));
+                Assert.Equal(5, Instances(app, 0).Length);
+                app.Choose(App.None);
+                Assert.Equal(6, Instances(app, 0).Length);
+            }
+        }
+
         // J19: an EMITER object with a step (shown) switches its particle system on, with the EMUI panel's source pick in its FX;
         // an FXOBJ object switches its SDF object on, whose noise takes the frequency and amplitude set in the FX object panel.
         [Fact]

@@ -257,13 +257,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             LGTEditStepSelector = lightIndices.Select(i => i == SelectedLight ? SelectedLightStep : step).ToSpread();
             var objectSteps = EditModeOFf ? ObjStepSelector : OBJEditStepSelector;
             OBJParamsLive = objectIndices.Select(i => StepOf(IntOBJParams.ValueOrDefault(i), objectSteps[i])).ToSpread();
-            // An object or light without a saved pattern plays its own pattern as the panel holds it.
+            // While the panel edits, the selected object and light play their pattern as the panel holds it (as their parameters do);
+            // the others, and all with the panel closed, play their saved pattern, or the panel's while none is saved.
             var panelObjectFx = objectsPanel.__cp_Ipl204CigLHOXot2MRcTQd;
             var panelLightFx = objectsPanel.__cp_RltNideibTPMoM69hXZqcl;
-            OBJModifierLive = objectIndices.Select(i => IntOBJModifier[i].Count > 0 ? IntOBJModifier[i][Wrap(objectSteps[i], IntOBJModifier[i].Count)] : FxAt(panelObjectFx.ValueOrDefault(i), objectSteps[i])).ToSpread();
+            OBJModifierLive = objectIndices.Select(i => IntOBJModifier[i].Count > 0 && (EditModeOFf || i != SelectedObject) ? IntOBJModifier[i][Wrap(objectSteps[i], IntOBJModifier[i].Count)] : FxAt(panelObjectFx.ValueOrDefault(i), objectSteps[i])).ToSpread();
             var lightSteps = EditModeOFf ? LGTStepSelector : LGTEditStepSelector;
             LIGHTParameterLive = lightIndices.Select(i => StepOf(IntLGTParams.ValueOrDefault(i), lightSteps[i])).ToSpread();
-            LightModifierLive = lightIndices.Select(i => IntLGTModifier[i].Count > 0 ? IntLGTModifier[i][Wrap(lightSteps[i], IntLGTModifier[i].Count)] : FxAt(panelLightFx.ValueOrDefault(i), lightSteps[i])).ToSpread();
+            LightModifierLive = lightIndices.Select(i => IntLGTModifier[i].Count > 0 && (EditModeOFf || i != SelectedLight) ? IntLGTModifier[i][Wrap(lightSteps[i], IntLGTModifier[i].Count)] : FxAt(panelLightFx.ValueOrDefault(i), lightSteps[i])).ToSpread();
             // The global channels: the live parameters of the selected object and the PBR preview material.
             ObjectParameters = OBJParamsLive.ValueOrDefault(SelectedObject) ?? ObjectParameters;
             __p_Bdj0SjcliZAOVLYYWC4tp3 = __p_Bdj0SjcliZAOVLYYWC4tp3.Update(ObjectParameterLiveName, ObjectParameters, true);
