@@ -352,7 +352,8 @@ namespace AuRe4M3DMCreator.Tests
         }
 
         // J21: the LIGHTS panel's position, colour, intensity, type and ON of an added light with a step reach the light the
-        // scene gets; its FX come from the light FX panel and its RS bang from the panel; the panel's SAVE writes its pattern.
+        // scene gets; its FX come from the light FX panel and its RS bang from the panel; a second light picked and given a
+        // step and other FX leaves the first its own FX when it is picked again; the panel's SAVE writes its pattern.
         [Fact]
         public void LightsAreAddedEditedAndSaved()
         {
@@ -360,8 +361,9 @@ namespace AuRe4M3DMCreator.Tests
             {
                 var panel = Open(app);
                 Press(app, LightButtons, Add);
+                Press(app, LightButtons, Add);
                 Press(app, LightSteps, Plus);
-                Assert.Equal(1, app.Program.LightsCount);
+                Assert.Equal(2, app.Program.LightsCount);
                 var lights = panel.__p_DOYDslhAZD0Nl41BhNS9xz;
                 // The LIGHTS rows read their fields while the pointer is over them.
                 lights.__p_AJjdcDPhvbANsb18qvNBea.Hovered = lights.__p_P1TYxc7CeamN6hvFe221yT.Hovered = lights.__p_OPxn3xH1y4AL8jwXegZIoR.Hovered = true;
@@ -370,9 +372,20 @@ namespace AuRe4M3DMCreator.Tests
                 Cached<_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg>(lights, "__cache_MlsRu8nzsujLqDpNNpjuk5").SetValue(4f, true, false);
                 lights.__p_BhNYxJhNkD9Maa8DfGF0CB.SetValue(2, true, false);
                 lights.__p_R7kKqYQKOswLPGpyif7i1k.SetValue(true, true, false);
-                Cached<Vector3D>(lights.__p_CVbEeskl6NeN5rcBwA6sma, "__cache_BhphQnTdVMlMucCAAx1esk").SetValue(new Vector3(7, 8, 9), true, false);
+                var fx = Cached<Vector3D>(lights.__p_CVbEeskl6NeN5rcBwA6sma, "__cache_BhphQnTdVMlMucCAAx1esk");
+                fx.SetValue(new Vector3(7, 8, 9), true, false);
                 Widget<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup>(panel, "__region_FxTixbrxz7iO3lZfXqUEer").SetValue(3, true, false);
                 app.Frames(120);
+                // Light 1 picked, given a step and FX (3,2,1); then light 0 picked again.
+                panel.__p_H0FFwoWzFMEL1vS3gWpNX5.SetValue(1, true, false);
+                app.Frames(5);
+                Press(app, LightSteps, Plus);
+                fx.SetValue(new Vector3(3, 2, 1), true, false);
+                app.Frames(5);
+                panel.__p_H0FFwoWzFMEL1vS3gWpNX5.SetValue(0, true, false);
+                app.Frames(10);
+                Assert.Equal(new Vector3(7, 8, 9), app.Program.LightModifierLive[0].Item1[0]);
+                Assert.Equal(new Vector3(3, 2, 1), app.Program.LightModifierLive[1].Item1[0]);
                 // The scene's lights group holds the lights' root: directional, point and spot groups; a light's group holds
                 // the light first. Type 2 is a spot light; its values come damped.
                 app.Program.__p_TYBbgLv2RGpLMpZejXBazT.Update(out var lightsGroup);
@@ -382,10 +395,11 @@ namespace AuRe4M3DMCreator.Tests
                 Assert.Equal(new Vector3(1, 0.5f, 0), new Vector3(component.Color.R, component.Color.G, component.Color.B));
                 Assert.Equal(4f, component.Intensity);
                 Assert.True(light.Enabled);
-                Assert.Equal(new Vector3(7, 8, 9), app.Program.LightModifierLive.Single().Item1[0]);
-                Assert.Equal(new[] { 3 }, app.Program.LightsSelected_bangs);
+                Assert.Equal(new[] { 3, 0 }, app.Program.LightsSelected_bangs);
                 Press(app, LightButtons, Save);
-                Assert.True(File.Exists(app.File("Default\\Paterns\\Light0Patern00.xml")));
+                // The saved pattern's step 0: its first FX vector (Item1) holds light 0's own FX.
+                var saved = XDocument.Load(app.File("Default\\Paterns\\Light0Patern00.xml")).Root.Element("Item").Element("Item1").Element("Item");
+                Assert.Equal(new[] { "7", "8", "9" }, saved.Attributes().Select(a => a.Value));
             }
         }
     }
