@@ -234,39 +234,50 @@ namespace AuRe4M3DMCreator.Tests
             return (ExtendedGeometrySelector_H4W9uIMT7NOOW4XjE7yksF)Field(holders[i], "GeometrySelector");
         }
 
-        // The first FX slot of the OBJECT CONTROLS panel: its spread type, ON and count (X, Y, Z) as a user sets them; the ON
-        // and count widgets read their values while the pointer is over them.
-        static void Fx(App app, int type, Vector3 count)
+        // The first or second FX slot of the OBJECT CONTROLS panel: its spread type (FxUiPanel.LayoutModes), ON, ToPose with
+        // a size of 2 (the spread moves the instances) and count (X, Y, Z) as a user sets them; the widgets read their values
+        // while the pointer is over them.
+        static void Fx(App app, int slot, int type, Vector3 count)
         {
-            var fx = app.Program.__p_DDIhwRTTGmFPyl6hNZdLtY.__p_J1yu02boiAVNbPknvjU680.__p_JfB6x5yrs0WQKGMfRpUH60;
-            fx.HoverableC.Hovered = fx.HoverableD.Hovered = true;
+            var controls = app.Program.__p_DDIhwRTTGmFPyl6hNZdLtY.__p_J1yu02boiAVNbPknvjU680;
+            var fx = slot == 0 ? controls.__p_JfB6x5yrs0WQKGMfRpUH60 : controls.__p_Nq5KvfESKvvMDTSepnq844;
+            fx.HoverableB.Hovered = fx.HoverableC.Hovered = fx.HoverableD.Hovered = fx.HoverableF.Hovered = true;
             app.Frames(2);
             fx.ItemDropdown.SetValue(type, true, false);
             Cached<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>(fx, "BoolHoverCache").SetValue(true, true, false);
+            Cached<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>(fx, "BoolHoverCacheB").SetValue(true, true, false);
+            Cached<Vector3D>(fx, "BorderHoverCache").SetValue(new Vector3(2, 2, 2), true, false);
             Cached<Vector3D>(fx, "MixedHoverCache").SetValue(count, true, false);
             app.Frames(4);
         }
 
-        // J18: an object's FX chain edit (a GRID spread switched on with 2x3x1) gives that object's entity in the scene 6
-        // instances while the other keeps its one; another object picked and given a LINEAR spread of 2 gets 2, and the first
-        // keeps its 6.
+        // J18: an object's FX chain edit (a CIRCLE spread of 6 switched on, shifted by a LINEAR spread of 3 in the second slot)
+        // gives that object's entity in the scene 6 instances while the other keeps its one; another object picked and given a
+        // LINEAR spread of 2 gets 2; the first, picked again, keeps its second slot on and its shifted instances.
         [Fact]
         public void FxChainEditsStayWithTheirObject()
         {
+            const int Linear = 1, Circle = 2;
             using (var app = new App())
             {
                 Open(app);
                 Press(app, ObjectButtons, Add);
                 Press(app, ObjectButtons, Add);
                 Press(app, ObjectSteps, Plus);
-                Fx(app, 4, new Vector3(2, 3, 1));
-                Assert.Equal(6, Instances(app, 0).Length);
+                Fx(app, 0, Circle, new Vector3(6, 1, 1));
+                var circle = Instances(app, 0);
+                Fx(app, 1, Linear, new Vector3(3, 1, 1));
+                var shifted = Instances(app, 0);
+                Assert.Equal(6, shifted.Length);
+                Assert.NotEqual(circle, shifted);
                 Assert.Single(Instances(app, 1));
                 Pick(app, 1);
                 Press(app, ObjectSteps, Plus);
-                Fx(app, 1, new Vector3(2, 3, 1));
+                Fx(app, 0, Linear, new Vector3(2, 1, 1));
                 Assert.Equal(2, Instances(app, 1).Length);
-                Assert.Equal(6, Instances(app, 0).Length);
+                Pick(app, 0);
+                Assert.Equal(1f, app.Program.OBJModifierLive[0].Item7[1].Y);
+                Assert.Equal(shifted, Instances(app, 0));
             }
         }
 
@@ -280,9 +291,9 @@ namespace AuRe4M3DMCreator.Tests
                 Open(app);
                 Press(app, ObjectButtons, Add);
                 Press(app, ObjectSteps, Plus);
-                Fx(app, 4, new Vector3(2, 3, 1));
+                Fx(app, 0, 4, new Vector3(2, 3, 1));
                 Press(app, ObjectButtons, Save);
-                Fx(app, 1, new Vector3(5, 1, 1));
+                Fx(app, 0, 1, new Vector3(5, 1, 1));
                 Assert.Equal(5, Instances(app, 0).Length);
                 app.Choose(App.None);
                 Assert.Equal(6, Instances(app, 0).Length);
