@@ -300,8 +300,9 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J19: an EMITER object with a step (shown) switches its particle system on, with the EMUI panel's source pick in its FX;
-        // an FXOBJ object switches its SDF object on, whose noise takes the frequency and amplitude set in the FX object panel.
+        // J19: an EMITER object with a step (shown) switches its particle system on, with the EMUI panel's source pick in its FX
+        // and the EMUI2 panel's directional and noise forces; an FXOBJ object switches its SDF object on, whose noise takes the
+        // frequency and amplitude set in the FX object panel. The emitter, picked again, keeps both forces on.
         [Fact]
         public void EmitterAndFxObjectsTakeTheirPanelsValues()
         {
@@ -319,6 +320,12 @@ namespace AuRe4M3DMCreator.Tests
                 Assert.Equal(1f, app.Program.OBJModifierLive[0].Item7[0].X);
                 Assert.NotNull(Field(Field(Selector(app, 0).EmitterPin, "ActiveRegion"), "Emitter"));
                 Assert.Null(Field(Selector(app, 1).EmitterPin, "ActiveRegion"));
+                // The emitter chain's 2nd slot (EMUI2): DIRECTIONAL and NOISE read their values while the pointer is over them.
+                var forces = controls.__p_PVfGHt1zWtuM2on566UAFi;
+                forces.PrimaryHoverable.Hovered = forces.TextHoverable.Hovered = true;
+                Cached<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>(forces, "__cache_Pl1HTqbpNoBP3LoKNM3BAb").SetValue(true, true, false);
+                Cached<_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr>(forces, "__cache_SOQ99yyLxqNM1Hiduvrg8q").SetValue(true, true, false);
+                app.Frames(4);
 
                 Pick(app, 1);
                 Press(app, ObjectSteps, Plus);
@@ -334,6 +341,14 @@ namespace AuRe4M3DMCreator.Tests
                 var sdf = (AudioSdfObject)Field(Field(Selector(app, 1).AusdfCreatorPin, "SubNodeState"), "SdfObject");
                 Assert.Equal(new Vector3(4, 5, 6), sdf.FrequencyInput.Value);
                 Assert.Equal(new Vector3(0.5f, 0.25f, 2), sdf.AmplitudeInput.Value);
+
+                // Object 0 picked again: its 2nd FX slot's flags Y is the directional force (DF), its toggles X the noise force (NF).
+                Pick(app, 0);
+                app.Frames(3);
+                Assert.Equal(1f, app.Program.OBJModifierLive[0].Item7[1].Y);
+                Assert.Equal(1f, app.Program.OBJModifierLive[0].Item4[1].X);
+                Assert.True(Selector(app, 0).EmitterPin.DFEnabled.Value);
+                Assert.True(Selector(app, 0).EmitterPin.NFEnabled.Value);
             }
         }
 
