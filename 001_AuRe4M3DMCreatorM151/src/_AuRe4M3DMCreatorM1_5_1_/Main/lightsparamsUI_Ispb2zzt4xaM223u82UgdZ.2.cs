@@ -32,7 +32,9 @@ namespace _AuRe4M3DMCreatorM1_5_1_.Main
 		
 			try
 			{
-				return __instanceBeingConstructed__ = new lightsparamsUI_Ispb2zzt4xaM223u82UgdZ(NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "Iskc7pms7zeU515t40YeoL"), PatchedObject.NewIdentity()).__CreateDefault__();
+				var __instance__ = new lightsparamsUI_Ispb2zzt4xaM223u82UgdZ(NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "Iskc7pms7zeU515t40YeoL"), PatchedObject.NewIdentity());
+				__instanceBeingConstructed__ = __instance__;
+				return __instance__.__CreateDefault__();
 			}
 			finally
 			{
