@@ -66,9 +66,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             try
             {
-                // The marker is set only after __CreateDefault__ returns, so it guards just the
-                // span between assignment and reset.
-                return __instanceBeingConstructed__ = new DropdownElement(NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "SzktEBkRmAZPharQ6Z9g1v"), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                // The marker is set before __CreateDefault__ runs, so it guards the whole
+                // construction until reset.
+                DropdownElement instance = new DropdownElement(NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "SzktEBkRmAZPharQ6Z9g1v"), VL.Core.PatchedObject.NewIdentity());
+                __instanceBeingConstructed__ = instance;
+                return instance.__CreateDefault__();
             }
             finally
             {
