@@ -70,10 +70,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Vector3 passThroughVector = OffsetVector;
             float floatOne = FloatOne;
             float floatTwo = FloatTwo;
-            // ActiveObject is written only at the end of this method, from the toggle result. Here
-            // it still holds the value from the previous call, so the second component of the
-            // returned selection always lags the on/off toggle by one call.
-            float activeObject = ActiveObject;
             Elementum extraElement = __slot_NMDb8QTmKXOQdhYdairSyc;
             Spread<float> padding = ModeValues;
 
@@ -685,11 +681,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(selectedOverlay, out float overlayIndexFloat);
             _CoreLibBasics_._3D.Vector3._Operations_.Vector_Join(overlayIndexFloat, listValueResult, arrowValueResult, out Vector3 listOut);
             _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(selectedPopup, out float popupIndexFloat);
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(popupIndexFloat, activeObject, out Vector2 selectionOut);
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(popupIndexFloat, toggleResult, out Vector2 selectionOut);
             // The output keeps the input's slot layout. Slots 1–3 come from the edited widgets.
             // Slots 4–6 are not taken from the input (those were discarded on split) but from the
             // stored PassThroughVector, FloatOne and FloatTwo. Slot 7 is the popup index plus the
-            // lagged toggle value.
+            // current toggle value.
             _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create<Vector3, Vector3, Vector3, Vector3, float, float, Vector2>(headerOut, listOut, vectorValueResult, passThroughVector, floatOne, floatTwo, selectionOut, out PanelTuple tupleOut);
             Layer_Out = layer;
             TupleOut_Out = tupleOut;
