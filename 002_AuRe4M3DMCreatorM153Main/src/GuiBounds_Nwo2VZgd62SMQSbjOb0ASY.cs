@@ -108,9 +108,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             // Update internal cache if needed
             var __ctx__ = this.__GetContext__();
-            // The value cached against is the stored ClientBounds field as it stands before this
-            // call; ClientBounds_In is only written to the fields at the end.
-            var input = ClientBounds;
+            // The value cached against is ClientBounds_In as passed to this call; it is written
+            // to the fields at the end.
+            var input = ClientBounds_In;
             
             var cache = LayoutCache;
             if (cache is null)
@@ -150,12 +150,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // TierDivisor and QuarterDivisor both hold (4, 25). For a 1600 x 900 area each
                 // gives (400, 36): a quarter of the width and one 25th of the height.
                 _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(
-                    ClientBounds, 
+                    input, 
                     TierDivisor /* 4, 25 */, 
                     out var TierSize);
                 
                 _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(
-                    ClientBounds, 
+                    input, 
                     QuarterDivisor /* 4, 25 */, 
                     out var QuarterSize);
                 
@@ -258,7 +258,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 
                 // The cell size is half the area in each axis. For 1600 x 900 it is (800, 450).
                 _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(
-                    ClientBounds, 
+                    input, 
                     CellSizeDivisor /* 2, 2 */, 
                     out var CellSize);
                 
@@ -268,7 +268,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // ClientBounds. The result feeds CellPositions for placing controls.
                 GridSpread = GridSpread.Update(
                     CellSize, 
-                    ClientBounds, 
+                    input, 
                     SpreadAlignment /* LeftJustified */, 
                     SpreadPhase /* 0, 0 */, 
                     GridCount /* 16, 25 */, 

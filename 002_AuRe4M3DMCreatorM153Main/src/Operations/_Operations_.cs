@@ -32,11 +32,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.Operations
         public static void UIBounds(out Vector2 TierSize_Out, out Vector2 QuarterSize_Out, out float ColumnSize_Out, out Vector2 Vector3Size_Out, out float TXTSize_Out, out float txtsize2_Out, out Vector2 ValueSize_Out, out Spread<float> RawPosition_Out, out Spread<float> ColumnPosition_Out, out Spread<Vector2> CellPositions_Out)
         {
             var bounds = UIClientBounds;
-            // GuiBounds lays out the bounds it stored on its previous update, so new bounds are
-            // first stored by one update of their own.
-            if (Layout == null || Layout.ClientBounds != bounds)
-                Layout = (Layout ?? GuiBounds_Nwo2VZgd62SMQSbjOb0ASY.CreateDefault()).Update(bounds, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
-            Layout = Layout.Update(bounds, out TierSize_Out, out QuarterSize_Out, out ColumnSize_Out, out Vector3Size_Out, out TXTSize_Out, out txtsize2_Out, out ValueSize_Out, out RawPosition_Out, out ColumnPosition_Out, out CellPositions_Out);
+            Layout = (Layout ?? GuiBounds_Nwo2VZgd62SMQSbjOb0ASY.CreateDefault()).Update(bounds, out TierSize_Out, out QuarterSize_Out, out ColumnSize_Out, out Vector3Size_Out, out TXTSize_Out, out txtsize2_Out, out ValueSize_Out, out RawPosition_Out, out ColumnPosition_Out, out CellPositions_Out);
         }
 
         /// <summary>
