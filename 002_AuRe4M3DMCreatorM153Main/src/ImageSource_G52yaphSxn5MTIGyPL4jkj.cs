@@ -116,28 +116,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public ImageSource_G52yaphSxn5MTIGyPL4jkj Update(bool Active_In, VL.Lib.IO.Path FilePath_In, SetVar<float>? Hue_In, SetVar<float>? Saturation_In, SetVar<float>? Contrast_In, SetVar<float>? Brightness_In, out Texture? LoadedTexture_Out, out Int2 Resource_Size_Out)
         {
             var context = __GetContext__();
-            var previousLoadedTexture = this.LoadedTexture;
-            var previousResourceSize = this.Resource_Size;
             var defaultTexture = this.DefaultTexture;
-            // Every value used below comes from fields stored by the previous call, not from the
-            // *_In parameters. New inputs are saved at the end of this call and only drive loading
-            // and filtering on the next call.
-            var active = this.Active;
-            var filePath = this.FilePath;
-            var hue = this.Hue;
-            var saturation = this.Saturation;
-            var contrast = this.Contrast;
-            var brightness = this.Brightness;
+            // The inputs below are this call's *_In parameters; they are also saved at the end of
+            // this call.
+            var active = Active_In;
+            var filePath = FilePath_In;
+            var hue = Hue_In;
+            var saturation = Saturation_In;
+            var contrast = Contrast_In;
+            var brightness = Brightness_In;
 
-            // The filter's enabled flag is the same stored Active flag that gates loading, so
+            // The filter's enabled flag is the same Active flag that gates loading, so
             // disabling the node both stops loading and switches the filter off.
-            var filterEnabled = this.Active;
-            // The size is read from the texture stored on the previous call, not from this call's
-            // output, so Resource_Size trails LoadedTexture by one more call.
-            var currentTexture = this.LoadedTexture;
+            var filterEnabled = Active_In;
             _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(defaultTexture, out var hasDefaultTexture, out _);
             _CoreLibBasics_.IO.Path._Operations_.FileExists(filePath, out var fileExists);
-            // Loading needs all three conditions: a default texture, the stored Active flag, and
+            // Loading needs all three conditions: a default texture, the Active flag, and
             // an existing file. If any is false, the default texture goes straight to the filter.
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(hasDefaultTexture, active, out var shouldLoad);
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(shouldLoad, fileExists, out shouldLoad);
@@ -317,12 +311,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
 
             var outputTexture = filterOutputs.Item1;
-            _VL_Stride_Graphics_.Stride.Textures.Utils._Operations_.Info(currentTexture, out _, out _, out _, out var textureSize, out _, out _);
-            // Outputs report the texture and size stored by the previous call, not outputTexture.
-            // Example: a texture produced on call N appears at LoadedTexture_Out on call N+1, and
-            // its size on call N+2.
-            LoadedTexture_Out = previousLoadedTexture;
-            Resource_Size_Out = previousResourceSize;
+            _VL_Stride_Graphics_.Stride.Textures.Utils._Operations_.Info(outputTexture, out _, out _, out _, out var textureSize, out _, out _);
+            // Outputs report the texture and size produced by this call.
+            LoadedTexture_Out = outputTexture;
+            Resource_Size_Out = textureSize;
             var result = this;
             // In immutable mode a new instance is returned only if something differs, so callers
             // must use the return value, not this.
