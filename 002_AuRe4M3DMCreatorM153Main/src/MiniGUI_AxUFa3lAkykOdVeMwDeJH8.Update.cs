@@ -514,7 +514,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // call's dragging flag. With FlagSetting01 false, a drag moves the window only from
             // its second call onward, and it stops on the call where the button is released or the
             // logo is no longer selected.
-            Spread<bool> dragChoices = Gather(__pin_group_Input_In_ITWfs0IeFTIOUXTPPv4GBT, dragging, dragFallback);
+            Spread<bool> dragChoices = Gather(__pin_group_Input_In_ITWfs0IeFTIOUXTPPv4GBT, dragFallback, dragging);
             bool moveWindow;
             _CoreLibBasics_.Control._Operations_.Switch<bool, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(dragIndex, dragChoices, out moveWindow);
             Vector2 newPose;
