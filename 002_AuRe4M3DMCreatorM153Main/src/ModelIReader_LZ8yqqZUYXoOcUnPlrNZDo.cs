@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using Stride.Assets.Textures;
 using Stride.Core.Mathematics;
@@ -121,9 +122,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool topDirOnly1 = false;
             bool filesOnly1 = false;
             VL.Lib.Collections.Spread<VL.Lib.IO.Path> files;
-            // The model search uses FileFilter "*.*" with topDirOnly false. Any file of any type
-            // can be taken as the model, including one that is itself a texture.
+            // The model search uses FileFilter "*.*" with topDirOnly false. Files matching any of
+            // the texture filters go last, so a texture is not taken as the model beside another file.
             _CoreLibBasics_.IO.Path._Operations_.GetFiles(directorySlice, searchPattern1, topDirOnly1, filesOnly1, out files);
+            var textureFiles = new[] { foundAlbedo, foundNormal, foundMetallic, foundRoughness, foundAO, foundEmissive }.SelectMany(filter => { _CoreLibBasics_.IO.Path._Operations_.GetFiles(directorySlice, filter, topDirOnly1, filesOnly1, out var matches); return matches; }).ToList();
+            files = files.OrderBy(file => textureFiles.Contains(file)).ToSpread();
         	VL.Lib.IO.Path Value_In_slice1 = FileDefault;
         	int Index_In_slice = 0;
             VL.Lib.IO.Path fileSlice;
