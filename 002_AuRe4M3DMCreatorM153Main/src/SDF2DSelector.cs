@@ -175,14 +175,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public SDF2DSelector Update(int Selector_In, global::Stride.Core.Mathematics.Vector2 Pose_In, global::Stride.Core.Mathematics.Vector2 Size_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.09", false)] float Parameter1_In, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> TDomain_In, out global::Fuse.ShaderNode<float> ShaderOutput_Out)
         {
             var c = this.__GetContext__();
-            // The shape inputs read here are the values stored on the instance, not the _In
-            // arguments; the arguments are only written back at the end of the method, so they
-            // take effect on the next call.
-            int selector = this.Selector;
-            global::Stride.Core.Mathematics.Vector2 pose = this.Pose;
-            global::Stride.Core.Mathematics.Vector2 size = this.Size;
-            float parameter1 = this.Parameter1;
-            global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> domain = this.TDomain;
+            // The shape inputs are read from the _In arguments of this call; the arguments are
+            // also written back to the instance at the end of the method.
+            int selector = Selector_In;
+            global::Stride.Core.Mathematics.Vector2 pose = Pose_In;
+            global::Stride.Core.Mathematics.Vector2 size = Size_In;
+            float parameter1 = Parameter1_In;
+            global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> domain = TDomain_In;
 
             // 0: rectangle
             var rectanglePosition = CompilationHelper.SetAndReturn(__monadicValue_M10CdxAIOmDNWfk8Yemowy, pose);
