@@ -23,17 +23,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public SourceFXSelectorclass_C Update(Stride.Graphics.Texture TestureIn_In, Spread<float> DataFxin_In, bool Bang_In, float Adsr_In, out Stride.Graphics.Texture TextureOut_Out, out string SelectedFXname_Out, out Spread<string> SelectedFxParamNames_Out)
         {
             VL.Core.NodeContext context = base.__GetContext__();
-            // The three outputs are captured before anything is recomputed, and the out parameters
-            // at the end return these captures. Each output is therefore what the previous call
-            // stored, never what this call computes.
-            var previousTextureOut = TextureOut;
+            // The name and labels are captured before anything is recomputed. The label output at
+            // the end is built from them, while the texture and name outputs return what this call
+            // computes.
             var previousSelectedFXname = SelectedFXname;
             var previousSelectedFxParamNames = SelectedFxParamNames;
-            // Every stage below reads these snapshots, not the new arguments. The input texture,
-            // selection spread, Adsr and DataFxin seen by the chain are the values stored on the
-            // previous call. An argument passed on call n is stored at the end of that call. It
-            // shapes the TextureOut computed on call n+1, and that texture is returned on call
-            // n+2.
+            // using definition >>>>>>>>>>>>>>>>>>>>>>>>>>>> Define the incoming parameters
+            TestureIn = TestureIn_In;
+            DataFxin = DataFxin_In;
+            Bang = Bang_In;
+            Adsr = Adsr_In;
+            // using definition <<<<<<<<<<<<<<<<<<<<<<<<<<<<
+
+            // Every stage below reads these snapshots, taken after the new arguments are stored.
+            // The input texture, Adsr and DataFxin seen by the chain are this call's arguments.
+            // The selection spread is the one built at the end of the previous call.
             var TestureIn_out = TestureIn;
             var basebooleans = SelectionSpread;
             var basebooleans_out = SelectionSpread;
@@ -62,13 +66,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Result holds one label spread per stage index. It is indexed the same way as the
             // name.
             var Result1_out = Result;
-
-            // using definition >>>>>>>>>>>>>>>>>>>>>>>>>>>> Define the incoming parameters
-            TestureIn = TestureIn_In;
-            DataFxin = DataFxin_In;
-            Bang = Bang_In;
-            Adsr = Adsr_In;
-            // using definition <<<<<<<<<<<<<<<<<<<<<<<<<<<<
 
             int index_2 = 0;
             // Builds the label output from the previous name and labels, with the name in front.
@@ -1516,7 +1513,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 finalTexture = distortTexture;
             }
 
-            // Stored for the next call. This call returns the texture stored by the previous one.
+            // Stored, and also returned by this call.
             TextureOut = finalTexture;
             // Effect_Selector is scaled from 0..1 to 0..14.5, and only its whole part is kept. For
             // example, 0.5 gives 7.25 and index 7 (glow), and 0.2 gives 2.9 and index 2 (dots).
@@ -1544,10 +1541,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<string>>(Result1_out, defval_19, Selector4, out var q28s);
             SelectedFxParamNames = q28s;
             // using definition >>>>>>>>>>>>>>>>>>>>>>>>>>>> Define as out
-            TextureOut_Out = previousTextureOut;
-            SelectedFXname_Out = previousSelectedFXname;
-            // Unlike the other two outputs, this one is built during this call, but only from the
-            // previous name and labels.
+            TextureOut_Out = TextureOut;
+            SelectedFXname_Out = SelectedFXname;
+            // Unlike the other two outputs, this one is built only from the previous name and
+            // labels.
             SelectedFxParamNames_Out = paramNamesWithName;
             // using definition <<<<<<<<<<<<<<<<<<<<<<<<<<<<
             return this;
