@@ -140,13 +140,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			var trianglePointCNode = VL.AppServices.CompilationHelper.SetAndReturn<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(__monadicValue_H4CpE1Z7juGLqpyi71sRWS, trianglePointC);
 			_CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(rotation, out float rotationX, out float rotationY, out float rotationZ);
 
-			// The shape subgraph reruns only when the source index, radius, position or a rotation
-			// component changes. IsVolume and IsConstant are not part of this key. Changing only
-			// them sends no Update to the shape nodes until one of the key values changes.
+			// The shape subgraph reruns only when the source index, IsVolume, IsConstant, radius,
+			// position or a rotation component changes.
 			var shapeCache = __cache_J41UzhHtmQoOsRCxx4vWWm;
 			if (shapeCache is null)
-				shapeCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(int, float, Stride.Core.Mathematics.Vector3, float, float, float), System.ValueTuple<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>>(System.ValueTuple.Create(_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>()));
-			var shapeInputs = (sourceGeomIndex, radius, position, rotationX, rotationY, rotationZ);
+				shapeCache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(int, bool, bool, float, Stride.Core.Mathematics.Vector3, float, float, float), System.ValueTuple<Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>>(System.ValueTuple.Create(_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>()));
+			var shapeInputs = (sourceGeomIndex, isVolume, isConstant, radius, position, rotationX, rotationY, rotationZ);
 			var shapeOutputs = shapeCache.Outputs;
 			if (shapeCache.InputsChanged(shapeInputs))
 			{
