@@ -441,8 +441,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.EditUI {
                 case "Color5": return Color5;
                 case "Gradient1": return Gradient1;
                 case "Gradient2": return Gradient2;
-                case "__p_B8o75XLagVKOcgUainTJx6": return __p_B8l96WOyvMXNyzDfgwSOt4;
-                case "__p_KK23eLayCk0BjCCSm4HEpr": return __p_KK77dFltSg1OaIXSn6RUgw;
+                case nameof(__p_B8l96WOyvMXNyzDfgwSOt4): return __p_B8l96WOyvMXNyzDfgwSOt4;
+                case nameof(__p_KK77dFltSg1OaIXSn6RUgw): return __p_KK77dFltSg1OaIXSn6RUgw;
             }
             return default;
         }
