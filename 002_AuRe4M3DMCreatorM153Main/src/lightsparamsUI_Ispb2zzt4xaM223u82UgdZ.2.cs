@@ -49,7 +49,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // the same definition ids as in Create.
                 var node_context = VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "Iskc7pms7zeU515t40YeoL");
                 var instance = new _AuRe4M3DMCreatorM1_5_3_.Main.lightsparamsUI_Ispb2zzt4xaM223u82UgdZ(node_context, VL.Core.PatchedObject.NewIdentity());
-                return __instanceBeingConstructed__ = instance.__CreateDefault__();
+                __instanceBeingConstructed__ = instance;
+                return instance.__CreateDefault__();
             }
             finally
             {
