@@ -51,7 +51,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 				// The field is assigned before __CreateDefault__ runs, so any nested CreateDefault
 				// call on this thread during that run sees a non-null value and reports recursion
 				// instead of looping without end.
-				return __instanceBeingConstructed__ = (new _AuRe4M3DMCreatorM1_5_3_.Main.AU3DEmitter_US0sFFPr3uMOgSOMgCahI5(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "US4bRUMx3gJYgIMTmMemQ4"), global::VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+				return (__instanceBeingConstructed__ = new _AuRe4M3DMCreatorM1_5_3_.Main.AU3DEmitter_US0sFFPr3uMOgSOMgCahI5(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "US4bRUMx3gJYgIMTmMemQ4"), global::VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
 			}
 			finally
 			{

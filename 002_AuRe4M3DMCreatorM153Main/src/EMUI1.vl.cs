@@ -273,7 +273,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The field is set to the new object before __CreateDefault__ runs, so any nested
                 // CreateDefault reached during that call sees it and takes the recursive branch
                 // above.
-                return __instanceBeingConstructed__ = new DropDownNode(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "GJXssLQCatZDow1Yrs0WVf"), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new DropDownNode(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "GJXssLQCatZDow1Yrs0WVf"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally 
             {

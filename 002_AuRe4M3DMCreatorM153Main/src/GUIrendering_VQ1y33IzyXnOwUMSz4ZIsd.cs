@@ -60,7 +60,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The assignment both records the instance for the recursion guard and returns it.
                 // The context comes from the current root rather than a caller, because
                 // CreateDefault takes no node context.
-                return __instanceBeingConstructed__ = new GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "VQ2p50DzeUvCmNRGl0VNug"), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new GUIrendering_VQ1y33IzyXnOwUMSz4ZIsd(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "VQ2p50DzeUvCmNRGl0VNug"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

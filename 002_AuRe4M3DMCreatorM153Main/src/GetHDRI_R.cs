@@ -418,7 +418,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         {
             try
             {
-                return __instanceBeingConstructed__ = new GetHDRI_R(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "KHGpWu3PxJNQ7xZp8pYajK").WithIsImmutable(true), global::VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new GetHDRI_R(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "KHGpWu3PxJNQ7xZp8pYajK").WithIsImmutable(true), global::VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

@@ -93,7 +93,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // The instance is published in the thread-static field before its default state is
                 // filled in. A nested CreateDefault call can therefore see it.
-                return __instanceBeingConstructed__ = new LightsDatas_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "CUo8Q8l3R27IAgAgEiRur3").WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new LightsDatas_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "CUo8Q8l3R27IAgAgEiRur3").WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

@@ -90,7 +90,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // The field is thread-static, so the recursion guard only sees construction on the
                 // current thread.
-                return __instanceBeingConstructed__ = new ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB(NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "OrZdcSv6FYSU8cnRkxveCP"),  VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new ObjectsManager_OrFrfUc0PNGP4wjFsqfnOB(NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "OrZdcSv6FYSU8cnRkxveCP"),  VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

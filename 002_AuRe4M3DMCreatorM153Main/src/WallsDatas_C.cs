@@ -73,7 +73,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 	    
             try
             {              
-			    return __instanceBeingConstructed__ = new WallsDatas_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "Sx4qj54WemdFLTW7ur1nsV").WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+			    return (__instanceBeingConstructed__ = new WallsDatas_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MT8lIaK8WtDNn8NeX9IMZU", "Sx4qj54WemdFLTW7ur1nsV").WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
                 
                 
             }
