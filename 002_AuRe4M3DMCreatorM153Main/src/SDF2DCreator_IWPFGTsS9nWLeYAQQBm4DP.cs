@@ -150,14 +150,14 @@ public sealed class SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP : PatchedObject<SDF2DCre
     [VL.Core.CompilerServices.Smell(SymbolSmell.Internal)]
     public SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP Update(Spread<float> Parameters_In, Int2 TextureSize_In, float Adsrsource_In, out Texture Output_Out)
     {
-        float adsr = Adsrsource;
-        Spread<float> parameters = Parameters;
-        Int2 textureSize = TextureSize;
+        float adsr = Adsrsource_In;
+        Spread<float> parameters = Parameters_In;
+        Int2 textureSize = TextureSize_In;
         // This discard touches the static name list. It keeps the list tied to this method without
         // changing any value.
         _ = ParameterNames;
 
-        // Decons is applied to the stored Parameters spread. The indexed reads below then take
+        // Decons is applied to this call's Parameters spread. The indexed reads below then take
         // what it returns, so an empty or short spread is handled by ValueOrDefault rather than by
         // a length check.
         SpreadOps.Decons<float>(parameters, out Spread<float> values);
@@ -293,8 +293,7 @@ public sealed class SDF2DCreator_IWPFGTsS9nWLeYAQQBm4DP : PatchedObject<SDF2DCre
 
         RenderTexture_Fuse_C6uIqzI5uPRMM3sQmst2S5 renderer = __p_REys0fdh2StL9txhPM5cTo;
         // The shapes are drawn in a 16-bit float format and cleared to transparent black, at the
-        // stored TextureSize. A zero size, which is what the Create paths set until an input
-        // arrives, is passed on unchanged.
+        // TextureSize of this call. A zero size is passed on unchanged.
         renderer = renderer.Update(filled, textureSize, DrawFormat, true, DrawClearColor, false, out Texture rendered, out string _, out string _);
 
         IVLNode resize = __p_LuQXm8i2gw6K9dzWZLE1E3;
