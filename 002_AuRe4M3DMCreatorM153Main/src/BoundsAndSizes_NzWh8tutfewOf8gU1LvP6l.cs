@@ -110,10 +110,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		
 		/// <summary>
 		/// Derives every size from one client-bounds value and then either mutates this instance or
-		/// returns a copy, depending on the context. The sizes use the new ClientBounds_In, but the
-		/// spacing and the grid use the ClientBounds stored by the previous call. The positions
-		/// therefore follow one call behind a resize, and on the first call after creation, when
-		/// the stored bounds are zero, they all come out zero. Example for 1920 x 1000: x = 1920
+		/// returns a copy, depending on the context. Example for 1920 x 1000: x = 1920
 		/// and y = 40, so TierSize is (640, 40), QuarterSize (480, 40), ColumnSize 960, Vector3Size
 		/// (640, 120), TXTSize about 58.27, txtsize2 about 38.85 and ValueSize (640, 40).
 		/// </summary>
@@ -134,11 +131,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    valueDivisor = ValueDivisor;
 		    var 
 		    columnFactor = ColumnFactor;
-		    // This reads the field before it is overwritten at the end of the method. Moving the
-		    // assignment of ClientBounds_In ahead of this line would change which bounds drive the
-		    // spacing and the grid.
-		    var 
-		    previousBounds = ClientBounds;
 		    var 
 		    spacingDivisor = SpacingDivisor;
 		    var 
@@ -189,9 +181,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(valueWidth, y, out valueSize);
 		    
 		    global::Stride.Core.Mathematics.Vector2 spacing;
-		    // This divides the previous bounds, not ClientBounds_In, so a resize reaches the
-		    // offsets one call later.
-		    _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(previousBounds, spacingDivisor, out spacing);
+		    _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(ClientBounds_In, spacingDivisor, out spacing);
 		    
 		    float columnSpacing, rowSpacing;
 		    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(spacing, out columnSpacing, out rowSpacing);
@@ -255,13 +245,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		    }
 		    
 		    global::Stride.Core.Mathematics.Vector2 gridSize;
-		    _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(previousBounds, GridDivisor, out gridSize);
+		    _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(ClientBounds_In, GridDivisor, out gridSize);
 		    
 		    _VL_Collections_.Collections.Spread.GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 cellGrid = CellGrid;
 		    global::VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> cellPositions;
-		    // The cell layout depends only on the stored bounds and the static grid settings. It
+		    // The cell layout depends only on the bounds and the static grid settings. It
 		    // does not use any size computed above.
-		    cellGrid = cellGrid.Update(gridSize, previousBounds, GridAlignment, GridPhase, gridCellCount, out cellPositions);
+		    cellGrid = cellGrid.Update(gridSize, ClientBounds_In, GridAlignment, GridPhase, gridCellCount, out cellPositions);
 		    
 		    TierSize_Out = tierSize;
 		    QuarterSize_Out = quarterSize;
