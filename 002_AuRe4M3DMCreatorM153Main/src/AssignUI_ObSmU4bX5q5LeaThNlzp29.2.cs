@@ -76,10 +76,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Stride.Core.Mathematics.Vector3 translationOffset = TranslationOffset;
             float rotationAngle = RotationAngle;
             float storedScale = ZeroScalar;
-            // This is read before the toggle block runs. The tuple built near the end therefore
-            // carries the toggle result stored by the previous call, and this call's result only
-            // shows up on the next one.
-            float activeObject = this.ActiveObject;
             string headerText = RotationHeader;
             string namesKey = LoadedObjectNamesKey;
             VL.Lib.Collections.Spread<string> defaultNames = DefaultObjectNames;
@@ -1183,9 +1179,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             layout = layout.GetElementum(out IElementum_I layer);
             Stride.Core.Mathematics.Vector3 outputPosition = vectorValueA;
             _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(dropdownSelection, out float selectionValue);
-            // The selection pairs the dropdown's current index with the active object value read
-            // at the start of the call.
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(selectionValue, activeObject, out Stride.Core.Mathematics.Vector2 selection);
+            // The selection pairs the dropdown's current index with this call's toggle result.
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(selectionValue, toggleResult, out Stride.Core.Mathematics.Vector2 selection);
             // Only the first vector comes from a widget. The other vectors, the rotation angle,
             // the scale and the offset are passed through from fields, so edits made in the other
             // widgets do not reach this output.
@@ -1300,8 +1295,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     copy.GroupWidget = layout;
                     copy.VectorSlot = vectorValueA;
                     copy.LabelCache = cacheTitle;
-                    // The toggle result becomes the active object that the next call places in its
-                    // output tuple.
+                    // The toggle result becomes the active object.
                     copy.ActiveObject = toggleResult;
                     copy.SlotTitle = slotTitle;
                     updated = copy;

@@ -54,9 +54,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var itemHoverStyle = ItemHoverStyle;
             var itemPressStyle = ItemPressStyle;
             var itemFocusStyle = ItemFocusStyle;
-            // This reads the stored value from before this call. It is the same field that Store
-            // overwrites with activeToggle at the end.
-            float activeObject = ActiveObject;
             var padding = __slot_Gh7Z6UxkyU0PE8bBUo1mVd;
             string titleText = __slot_IKjvcxgIvirPhtvSFOAOvf;
             int startPose = StartPose_In;
@@ -746,11 +743,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The dropdown index is written back into X as a float. Reading it in with Frac then
             // gives the same whole number again.
             Integer32Ops.ToFloat32(dropdownIndex, out float dropdownNumber);
-            // The Y of the output Vector2 is activeObject, which was read from ActiveObject at the
-            // start of this call. It therefore carries the toggle value stored by the previous
-            // call, not activeToggle from this one. activeToggle is stored only in Store below, so
-            // it shows up one call later.
-            TupleOps.Tuple_Create(firstVectorValue, secondVectorValue, thirdVectorValue, fourthVectorValue, radioResult, valueResult, new Vector2(dropdownNumber, activeObject), out ParameterTuple parameters);
+            // The Y of the output Vector2 is this call's toggle value, activeToggle.
+            TupleOps.Tuple_Create(firstVectorValue, secondVectorValue, thirdVectorValue, fourthVectorValue, radioResult, valueResult, new Vector2(dropdownNumber, activeToggle), out ParameterTuple parameters);
 
             Layer_Out = layer;
             TupleOut_Out = parameters;

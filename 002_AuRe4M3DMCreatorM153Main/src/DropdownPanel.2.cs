@@ -81,7 +81,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var openForValue = OnOpenInside;
             var snapEnabled = IsSnapEnabled;
             var updateValue = Update;
-            var activeObject = ActiveObject;
             var extraElement = textts;
             var padding = FloatSpreadZero;
             var startPose = StartPose_In;
@@ -392,8 +391,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 toggle = toggle.GetOutput(out var toggleElement);
                 toggle = toggle.GetValue(out var toggleValue);
                 // The toggle's bool becomes 0 or 1 as a float. That float is stored as
-                // ActiveObject and fed to the frame delay, so it is the Y part of the outgoing
-                // selection only on the next call.
+                // ActiveObject, fed to the frame delay and is the Y part of the outgoing selection.
                 _CoreLibBasics_.Primitive.Boolean._Operations_.ToFloat32(toggleValue, out var toggleValueFloat);
                 if (base.__GetContext__().IsImmutable)
                 {
@@ -1215,9 +1213,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             frameDelay = frameDelay.SetValue(toggleFloat);
             var editedVectorA = vectorAEdited;
             _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(dropdownValue, out var dropdownFloat);
-            // The outgoing selection is (dropdown value, ActiveObject). ActiveObject was read at
-            // the start before being overwritten, so Y carries the previous call's toggle float.
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(dropdownFloat, activeObject, out var selectionOut);
+            // The outgoing selection is (dropdown value, toggle float).
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(dropdownFloat, toggleFloat, out var selectionOut);
             // The output order matches the input tuple, with each slot replaced by the widget's
             // read-back value.
             _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>(editedVectorA, vectorLocalEdited, vectorBEdited, vectorCEdited, valueEdited, secondValueEdited, selectionOut, out var tupleOut);
@@ -1275,8 +1272,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     // Position stores the first vector editor's edited value; it is compared on
                     // the next call.
                     updated.Position = vectorAEdited;
-                    // Stored toggle float, read as ActiveObject on the next call for the selection
-                    // Y value.
+                    // Stored toggle float.
                     updated.ActiveObject = toggleFloat;
                 }
                 result = updated;

@@ -77,10 +77,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Spread<float> sizes = UniformPadding;
             float firstValue = FloatValue1;
             float secondValue = FloatValue2;
-            // activeObject is the directional toggle's float that the previous call wrote into
-            // ActiveObject. The Y of the flags output lags the toggle by one call: switch it on
-            // now and the output Y reads 1 on the next call.
-            float activeObject = ActiveObject;
             Spread<float> padding = ZeroPadding;
             int startPose = StartPose_In;
             bool disposeCachedOutputs = false;
@@ -1032,7 +1028,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Noise and preview go out as 0 or 1 and amount as the slider's value, in the same X,
             // Y, Z order that toggleValuesIn is split in.
             Vector3Ops.Vector_Join(noiseValue, previewValue, amountValue, out var toggleValuesOut);
-            Vector2Ops.Vector_Join(secondValue, activeObject, out var flagsOut);
+            Vector2Ops.Vector_Join(secondValue, directionalValue, out var flagsOut);
             // The slot order must match Tuple_Split above: primary vector, secondary vector,
             // slider values, toggle values, a float, the numeric value, and flags. Swapping two
             // slots of the same type would still compile.
@@ -1134,8 +1130,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 instance.GroupLayout = layerGroup;
                 instance.Update = Update_In;
                 // These three slots keep the primary vector, the amount value and the directional
-                // toggle float for the next call. ActiveObject is read back at the top of the
-                // method as flags Y.
+                // toggle float for the next call.
                 instance.PositionSlot = primaryValue;
                 instance.ScaleSlot = amountValue;
                 instance.ActiveObject = directionalValue;

@@ -59,7 +59,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             bool gd = Toggle9;
             bool ge = Update;
             bool gf = Update;
-            float gg = ActiveObject;
             VL.Lib.Collections.Spread<string> gh = DistributionModes;
             VL.Lib.Collections.Spread<float> gi = ZeroOffsets;
             _ = TupleTypeLabel;
@@ -1880,14 +1879,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_._3D.Vector3._Operations_.Vector_Join(ku, lf, lq, out ok);
             // The dropdown's integer value as a float. Example: 3 becomes 3.0.
             _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(ji, out ol);
-            // The second component is gg, which was read from ActiveObject at the top of the call.
-            // ActiveObject only receives this call's "ON" toggle value (@if) at the very end. So
-            // this item carries the toggle state from the previous call. Example: if the toggle
-            // goes from 0 to 1 in this call, om.Y is still 0 here and becomes 1 on the next call.
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(ol, gg, out om);
+            // The second component is this call's "ON" toggle value (@if).
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(ol, @if, out om);
             // Output layout, matching the input tuple: first, second and third vector editor
-            // values, toggle flags, radio index, value field, and (dropdown value, previous ON
-            // flag).
+            // values, toggle flags, radio index, value field, and (dropdown value, ON flag).
             _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>(aav, jr, ka, ok, lz, ng, om, out on);
             oo = 0;
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(gj, oo, out op);
@@ -2013,7 +2008,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The first vector editor's value is kept and compared in the equality check
                 // above. A new value alone is enough to produce a new instance in immutable mode.
                 __slot_UuoB2f69OFFPpx9p539UcS = io;
-                // This call's ON toggle value becomes the gg read at the top of the next call.
+                // This call's ON toggle value is kept as ActiveObject.
                 ActiveObject = @if;
             }
             return ot;

@@ -51,14 +51,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public FxUiPanel Update_(bool OnOpenInside_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("240", false)] int StartPose_In, Vector2 QuarterSize_In, StyleRule_Spectral_R VectorStyle_In, StyleRule_Spectral_R ButonStyle_In, StyleRule_Spectral_R TxtStyle_In, string FXnumber_In, StyleRule_Spectral_R DropDownStyle_In, bool Update_In, Tuple<Vector3, Vector3, Vector3, Vector3, float, float, Vector2> Tuple_in_In, Spread<Vector2> CellsPositions_In, out IElementum_I Layer_Out, out Tuple<Vector3, Vector3, Vector3, Vector3, float, float, Vector2> TupleOut_Out)
         {
             NodeContext context = base.__GetContext__();
-            // These three come from stored fields, so they hold what was set on the previous call,
+            // These two come from stored fields, so they hold what was set on the previous call,
             // not this call's inputs. OnOpenInside_In and Update_In only take effect through the
             // write-back at the end. Until then, refreshes keyed on onOpenInside or update react
             // one call late.
             bool onOpenInside = OnOpenInside;
             bool update = Update;
-            float activeObject = ActiveObject;
-            // Unlike the three values above, the cell index is taken straight from this call's
+            // Unlike the two values above, the cell index is taken straight from this call's
             // input.
             int startPose = StartPose_In;
 
@@ -852,9 +851,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // test on input.
             Vector3Ops.Vector_Join(poseValue, sizeValue, rotationValue, out Vector3 toggleStates);
             Integer32Ops.ToFloat32(dropdownValue, out float dropdownFloat);
-            // X is the dropdown choice read back from the widget. Y is the stored ActiveObject,
-            // which is the dropdown toggle's value from the previous call, so it lags by one call.
-            Vector2Ops.Vector_Join(dropdownFloat, activeObject, out Vector2 selectionOut);
+            // X is the dropdown choice read back from the widget. Y is the dropdown toggle's value.
+            Vector2Ops.Vector_Join(dropdownFloat, toggleValue, out Vector2 selectionOut);
             // The output keeps the input slot order. The number field lands in the sixth slot and
             // the radio selection in the fifth, matching how they were split at the start.
             TupleOps.Tuple_Create(firstValue, secondValue, thirdValue, toggleStates, radioSelection, readoutValue, selectionOut, out Tuple<Vector3, Vector3, Vector3, Vector3, float, float, Vector2> tupleOut);
@@ -945,7 +943,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 result.GroupInputs = groupInputs;
                 result.GroupPanel = group;
                 // The first vector value and the dropdown toggle value are kept for the next call.
-                // ActiveObject feeds the Y of the selection output then.
                 result.ColorSlot = firstValue;
                 result.ActiveObject = toggleValue;
             }

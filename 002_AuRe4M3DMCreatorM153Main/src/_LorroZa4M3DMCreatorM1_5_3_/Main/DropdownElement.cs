@@ -54,7 +54,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var ga = Update;
             var gb = Update;
             var gc = Opacity;
-            var gd = ActiveObject;
             var ge = ZeroMargins;
             var gf = SecondColumnOffset;
             var gg = WideOffset;
@@ -1541,8 +1540,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_._3D.Vector3._Operations_.Vector_Join(px, nj, ns, out var py);
             var pz = py;
             var qa = @or;
-            // The last tuple item is (radio index, ActiveObject as read at the top of this call).
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(oi, gd, out var qb);
+            // The last tuple item is (radio index, this call's toggle float).
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(oi, hw, out var qb);
             // Item 5 is the value field result and item 6 comes from Opacity, not from the input
             // tuple.
             _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create(ada, pt, pw, pz, qa, gc, qb, out var qc);
@@ -1617,8 +1616,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     qd.__slot_BLImtu6Ge1NORTtp8NRXVs = py;
                     qd.__slot_NKh8BS4ludwMY0s7VFH3Vi = @or;
                     qd.__slot_OHdRgSzyl9KP8cPQcIrqgS = oi;
-                    // ActiveObject takes the toggle float, 1 or 0, so the next call puts it into
-                    // the output tuple.
+                    // ActiveObject takes the toggle float, 1 or 0.
                     qd.ActiveObject = hw;
                 }
             }
