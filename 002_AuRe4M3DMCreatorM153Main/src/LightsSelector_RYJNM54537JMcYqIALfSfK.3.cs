@@ -141,27 +141,27 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 return this.__loop_LiaZUw5LLN9OJs4jU92Fk1;
             if (key == "__cp_CftDTD1nySpMi6471QTeGI")
                 return this.EntityCache;
-            if (key == "__p_IoWPVxi7cMAOGGNqA6OLQW")
+            if (key == "__p_IoGAPnp8aRGMVFGiF3FOTP")
                 return this.LightSpectralGroup;
             if (key == "__loop_ByJ5DafOBHQLSIoD3QhQqB")
                 return this.__loop_ByJ5DafOBHQLSIoD3QhQqB;
             if (key == "__cp_Ae3NgNAWb0NPVBXFnAlhAV")
                 return this.SpectralEntities;
-            if (key == "__p_Usp4bjPksBxONrOEt1CYcD")
+            if (key == "__p_Usv9mqIbwWkTVbDWg9GHlL")
                 return this.OutputSpectralGroup;
             if (key == "__loop_B0f7B96m2DqQGwNi3Uj9Mz")
                 return this.__loop_B0f7B96m2DqQGwNi3Uj9Mz;
             if (key == "__cp_BZwd8kB6KHwPgBFBAh0TBp")
                 return this.EntitySpreadC;
-            if (key == "__p_FP26KmQ05RpPMEvSIpcng8")
+            if (key == "__p_FP82OcN13WyKSSqLFtdaz3")
                 return this.MeshSpectralGroup;
-            if (key == "__p_Vh3O4KwmMa6NrgQB56UakZ")
+            if (key == "__p_Vh2A1EnnBf2BuuMJ70JczB")
                 return this.ChildGroup;
-            // This key is the same text as the field name, unlike the "__p_" key just above it,
-            // which returns ChildGroup.
-            if (key == "__pin_group_Child_In_Vh3O4KwmMa6NrgQB56UakZ")
+            // This key carries the child group's node id, as the "__p_" key just above it does,
+            // not the id in the field's own name.
+            if (key == "__pin_group_Child_In_Vh2A1EnnBf2BuuMJ70JczB")
                 return this.__pin_group_Child_In_Vh3O4KwmMa6NrgQB56UakZ;
-            if (key == "__p_SoFp9fslrAmPfumTyxkXR4")
+            if (key == "__p_SoYn4fcamWhBoieUpoxPX4")
                 return this.MeshModelNode;
             if (key == "__p_Q7G5PucLnHRLQjprNiNDHT")
                 return this.BoxMeshNode;
