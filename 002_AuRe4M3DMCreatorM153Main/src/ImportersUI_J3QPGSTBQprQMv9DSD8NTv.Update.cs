@@ -17,10 +17,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     public sealed partial class ImportersUI_J3QPGSTBQprQMv9DSD8NTv : VL.Core.PatchedObject<ImportersUI_J3QPGSTBQprQMv9DSD8NTv>, System.IDisposable
     {
         /// <summary>
-        /// Per-frame update of the importers panel. MATERIAL IMPORTER (J13): eight path dialogs,
+        /// Per-frame update of the importers panel. MATERIAL IMPORTER: eight path dialogs,
         /// one a map in the order the texture importer takes them (albedo, metallic, roughness,
-        /// normal, height, AO, emissive, preview), the name field and the IMPORT bang. HDRI IMPORTER (J12): a path
-        /// dialog (the Nebula default) and its bang. Models (J14): the model path dialog, its bang,
+        /// Normal, height, AO, emissive, preview), the name field and the IMPORT bang. HDRI IMPORTER: a path
+        /// Dialog (the Nebula default) and its bang. Models: the model path dialog, its bang,
         /// and scale, pivot and name. ImportersPaths_Out holds the ten paths (eight maps, the HDRI,
         /// the model), ImportersBangs_Out the three bangs (material, HDRI, model), NewTextureName_Out the
         /// material's name.

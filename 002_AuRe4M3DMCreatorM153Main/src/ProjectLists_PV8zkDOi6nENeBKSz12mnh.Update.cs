@@ -20,7 +20,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : global::VL.Core.PatchedObject<ProjectLists_PV8zkDOi6nENeBKSz12mnh>, global::System.IDisposable
     {
         /// <summary>
-        /// Per-frame update of the project lists panel (J3 new project, J4 inputs). On a refresh,
+        /// Per-frame update of the project lists panel (new project, inputs). On a refresh,
         /// when the panel opens and when the project changes, the project reader hands the stored
         /// settings strings (T[1] of GlobalParameters_In) to the inputs: the RS/IS/ST addresses and
         /// ports, their ON toggles, the MIDI controls path and toggle. The panel gives them back in

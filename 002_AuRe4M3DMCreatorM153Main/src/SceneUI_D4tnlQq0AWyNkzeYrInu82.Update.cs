@@ -22,12 +22,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
     {
         /// <summary>
         /// Per-frame update of the SCENE MANAGER panel. The tabs WALLS + SKY | IMPORTERS | CREATOR |
-        /// PROJECT pick the sub-panel. Walls (J11): Walls.xml of the project is read on a project
+        /// PROJECT pick the sub-panel. Walls: Walls.xml of the project is read on a project
         /// change, a refresh, a loaded project and one frame after a save; the walls manager holds the
         /// list, the OBJECT dropdown picks the entry the parameter panel edits, ADD adds the edited
         /// values, REMOVE takes the picked entry out, SAVE writes the list to
-        /// &lt;root&gt;\&lt;Project&gt;\Walls.xml. The importers (J12-J14) and the project lists
-        /// (J3/J4) give their values out as they are; the texture creator (J15) runs while the
+        /// &lt;root&gt;\&lt;Project&gt;\Walls.xml. The importers and the project lists
+        /// Give their values out as they are; the texture creator runs while the
         /// CREATOR tab is open and gives the PBR preview material. The sky values are the stored ones; SAVE
         /// also asks for them to be stored (SkySaveBang).
         /// </summary>
@@ -154,7 +154,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __p_ECsup6SJc1lLVOe0pOcfQX = __p_ECsup6SJc1lLVOe0pOcfQX.Update(OnOpenInside, CellPositions, QuarterSize, ButtonStyle, Txtstyle, vectorStyle, out var importersPanel, out ImportersPaths, out ImportersBAngs, out ModelImporterValues, out NewTextureName, out _);
             __p_KxlrUuVokUUOqPmWcSSqoh = __p_KxlrUuVokUUOqPmWcSSqoh.Update(OnOpenInside, refresh_In || loadedproject_In, projectpath, CellPositions, QuarterSize, ButtonStyle, TextButtonStyle, TitleStyle, GlobalParameters_In, out var projectPanel, out ProjectCopierParams, out NewProjectFilename, out CopierControls, out StringValues);
             SkyLiveValues = SkyValues_In;
-            // The texture creator (J15) runs while the CREATOR tab is open; its material and its
+            // The texture creator runs while the CREATOR tab is open; its material and its
             // "Preview on Model" choice go out as the PBR preview.
             // Its SAVE sends on "ReloadTextures" once the maps are written: it reads its folders again.
             IElementum creatorPanel = ElementumOps.CreateDefault();

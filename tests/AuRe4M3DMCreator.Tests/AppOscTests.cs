@@ -22,9 +22,9 @@ namespace AuRe4M3DMCreator.Tests
     [CollectionDefinition("Application root", DisableParallelization = true)]
     public class ApplicationRootCollection { }
 
-    // J5, J6, J8: the OSC inputs and outputs only the application itself wires, sent over loopback to the application run as
+    // The OSC inputs and outputs only the application itself wires, sent over loopback to the application run as
     // Program.Main runs it, with a Default.xml project in a temporary root folder naming the sources' addresses, ports and
-    // switches; J8, J12: what the application hands the scene from its cameras and the sky.
+    // Switches; and what the application hands the scene from its cameras and the sky.
     [Collection("Application root")]
     public class AppOscTests : IDisposable
     {
@@ -93,8 +93,8 @@ namespace AuRe4M3DMCreator.Tests
             return app;
         }
 
-        // J5: with RS on, one /AuRe4RSOBJ and one /AuRe4RSLIGHT on the RS port fire, for one frame, each object and light whose
-        // selected track they hit (so each object's pattern counter steps once: J17's test); each one's envelope and time are its
+        // With RS on, one /AuRe4RSOBJ and one /AuRe4RSLIGHT on the RS port fire, for one frame, each object and light whose
+        // Selected track they hit (so each object's pattern counter steps once); each one's envelope and time are its
         // track's from the story-telling beats. With RS off the bangs go nowhere.
         [Fact]
         public void OneReactiveSourceBangFiresTheObjectsAndLightsOnTheirSelectedTracksForOneFrame()
@@ -125,7 +125,7 @@ namespace AuRe4M3DMCreator.Tests
             Assert.DoesNotContain(objectFrames.Concat(lightFrames), f => f.Contains(true));
         }
 
-        // J6: with the two cameras of Cameras.xml and IS on, /AuRe4ISCamPose (three floats a camera) and /AuRe4ISCamnear sent over
+        // With the two cameras of Cameras.xml and IS on, /AuRe4ISCamPose (three floats a camera) and /AuRe4ISCamnear sent over
         // loopback to the IS port place the cameras the window and the cameras' renderers get; with IS off they keep the panel's
         // poses and near planes.
         [Fact]
@@ -157,7 +157,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J8: each camera's texture is shared under <Project>Cam<i>; the names go to /AuRe43DSharedTextures on the project's RS
+        // Each camera's texture is shared under <Project>Cam<i>; the names go to /AuRe43DSharedTextures on the project's RS
         // address, port 4496, once the project naming that address was read and whenever the list changes.
         [Fact]
         public void TheCamerasSharedTextureNamesAreAnnouncedOnTheSharedTexturesAddress()
@@ -187,7 +187,7 @@ namespace AuRe4M3DMCreator.Tests
             return (IVLNode)holder.GetType().GetField(effect).GetValue(holder);
         }
 
-        // J8: each camera renders with its own effect nodes' post effects (J10's test shows each node gets its camera's settings).
+        // Each camera renders with its own effect nodes' post effects (CamerasPanelTests shows each node gets its camera's settings).
         [Fact]
         public void EachCameraRendersWithItsOwnEffectNodes()
         {
@@ -200,7 +200,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J12: the project's sky values reach the skybox, and the skybox is in the scene (ImportersPanelTests: the chosen HDRI is its texture).
+        // The project's sky values reach the skybox, and the skybox is in the scene (ImportersPanelTests: the chosen HDRI is its texture).
         [Fact]
         public void TheProjectsSkyValuesReachTheSkyboxInTheScene()
         {

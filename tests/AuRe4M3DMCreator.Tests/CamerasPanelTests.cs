@@ -21,7 +21,7 @@ using Rendering = VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Col
 
 namespace AuRe4M3DMCreator.Tests
 {
-    // J9, J10, J11: the CAMERAS panel and the scene manager's WALLS + SKY, from the program's start on a fresh home (project
+    // The CAMERAS panel and the scene manager's WALLS + SKY, from the program's start on a fresh home (project
     // "Default", whose folder does not exist yet), edited through their widgets as a user would.
     [Collection("Application root")]
     public class CamerasPanelTests
@@ -83,7 +83,7 @@ namespace AuRe4M3DMCreator.Tests
             });
         }
 
-        // J9: the default camera and one ADD; camera 1 edited (position, target, near, FAR, resolution) and, before any SAVE,
+        // The default camera and one ADD; camera 1 edited (position, target, near, FAR, resolution) and, before any SAVE,
         // camera 0 picked (its FAR its own, camera 1's edits in the scene's camera 1) and camera 1 again (its edits still there);
         // SAVE writes both into the new project folder; REFRESH and a new start bring both back; REMOVE takes camera 1 out.
         [Fact]
@@ -143,7 +143,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J10: the rendering list follows the cameras; camera 1's AO toggled off and its first parameter set, camera 0 picked (its
+        // The rendering list follows the cameras; camera 1's AO toggled off and its first parameter set, camera 0 picked (its
         // own values shown, camera 1's edit handed to camera 1's effect node, camera 0's node keeping its own) and camera 1 again (the edit still there), SAVE writes
         // [0, value, …] for it and leaves camera 0's default entry as it was; a new start shows the same in the toggle and field.
         [Fact]
@@ -197,7 +197,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J11: WALLS + SKY, two walls added (kind and position) to the default one, SAVE writes them into the new project folder,
+        // WALLS + SKY, two walls added (kind and position) to the default one, SAVE writes them into the new project folder,
         // and a new start hands the scene the same walls.
         [Fact]
         public void WallsAreAddedSavedAndPlacedInTheSceneOnANewStart()

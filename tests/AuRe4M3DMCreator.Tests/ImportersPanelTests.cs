@@ -12,7 +12,7 @@ using FileModel = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNS
 
 namespace AuRe4M3DMCreator.Tests
 {
-    // J12-J14: SCENE → IMPORTERS from the program's start, files picked in the importers' path dialogs, their bangs pressed.
+    // SCENE → IMPORTERS from the program's start, files picked in the importers' path dialogs, their bangs pressed.
     [Collection("Application root")]
     public class ImportersPanelTests
     {
@@ -55,7 +55,7 @@ namespace AuRe4M3DMCreator.Tests
 
         static string Norm(string path) => path.Replace('\\', '/').Replace("//", "/");
 
-        // J12: two HDRIs imported one after the other are both listed; the picked one's entry is the sky (HDRIPath, the skybox's texture), the
+        // Two HDRIs imported one after the other are both listed; the picked one's entry is the sky (HDRIPath, the skybox's texture), the
         // model picked beside them never lands in HDRI\Prev, and the bang with nothing picked copies nothing.
         [Fact]
         public void ImportedHdrisAreListedAndThePickedOneIsTheSky()
@@ -86,7 +86,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J13: PBR sets imported one after the other take A0_, A1_, A2_; the name field starts as the placeholder (the albedo's
+        // PBR sets imported one after the other take A0_, A1_, A2_; the name field starts as the placeholder (the albedo's
         // name), a typed name names the copies; a map left empty is skipped; all are in the objects panel's texture list.
         [Fact]
         public void MaterialsImportedOneAfterTheOtherTakeTheNextPrefix()
@@ -113,7 +113,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J14: IMPORT copies the picked model into <root>\<Project>\Models and the models handed to the scene and the walls
+        // IMPORT copies the picked model into <root>\<Project>\Models and the models handed to the scene and the walls
         // panel's model dropdown are read again without REFRESH; a MODEL wall with model 1 of two loads model 1 in the scene.
         [Fact]
         public void ImportedModelIsListedAndAModelWallLoadsIt()

@@ -9,7 +9,7 @@ using VPath = VL.Lib.IO.Path;
 
 namespace AuRe4M3DMCreator.Tests
 {
-    // The material import's prefix rule past ten materials (J13's test covers the first ones), driven as the importer's caller drives it.
+    // The material import's prefix rule past ten materials (the importer test covers the first ones), driven as the importer's caller drives it.
     public class JobFileTests : IDisposable
     {
         readonly string FDir = Path.Combine(Path.GetTempPath(), "au3d-" + Guid.NewGuid().ToString("N"));
@@ -27,7 +27,7 @@ namespace AuRe4M3DMCreator.Tests
             return file;
         }
 
-        // J13: the prefix comes from the files already in Albedo and crosses to the next letter at ten (10 gives B0_).
+        // The prefix comes from the files already in Albedo and crosses to the next letter at ten (10 gives B0_).
         [Fact]
         public void MaterialImportPrefixCrossesToTheNextLetterAtTen()
         {

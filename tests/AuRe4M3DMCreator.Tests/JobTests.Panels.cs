@@ -28,7 +28,7 @@ namespace AuRe4M3DMCreator.Tests
             return menu;
         }
 
-        // J1: the panel radio reaches UIselector and stays; SAVE and REFRESH give one frame each; EXIT raises the kill flag one frame
+        // The panel radio reaches UIselector and stays; SAVE and REFRESH give one frame each; EXIT raises the kill flag one frame
         // later for one frame (read from the menu's MiniGUI, never through GlobalUI2, whose Update would kill the test run).
         [Fact]
         public void MenuBarChoosesPanelSavesRefreshesAndRaisesExit()
@@ -55,7 +55,7 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(new[] { false, true, false }, kills);
         }
 
-        // J1: a picked file whose path holds ".xml" becomes the project path and stays picked; any other pick falls back to root\Default.xml.
+        // A picked file whose path holds ".xml" becomes the project path and stays picked; any other pick falls back to root\Default.xml.
         [Fact]
         public void MenuBarProjectPickKeepsXmlFilesOnly()
         {
@@ -74,7 +74,7 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(FDir + "\\Default.xml", project);
         }
 
-        // J5/J19: the emitter's ADSR presets switch the envelope onto the position (preset 1 = X) and parameter 1 (preset 1) shaders the
+        // The emitter's ADSR presets switch the envelope onto the position (preset 1 = X) and parameter 1 (preset 1) shaders the
         // frame after; everything without a preset passes through unchanged, and preset 0 gives the position back untouched.
         [Fact]
         public void EmitterAdsrPresetsRouteEnvelopeIntoChosenShaders()

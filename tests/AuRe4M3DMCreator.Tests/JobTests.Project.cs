@@ -12,7 +12,7 @@ using Toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7n
 
 namespace AuRe4M3DMCreator.Tests
 {
-    // J2-J4 from the program's start: the SCENE panel's PROJECT tab (the project lists) edited as a user would, SAVE and REFRESH
+    // The project file, new projects and inputs from the program's start: the SCENE panel's PROJECT tab (the project lists) edited as a user would, SAVE and REFRESH
     // in the menu bar; the results read under the program root and in what the application hands on.
     [Collection("Application root")]
     public class JobProjectTests
@@ -53,7 +53,7 @@ namespace AuRe4M3DMCreator.Tests
         static string[] Files(App app, string folder)
             => Directory.GetFiles(app.File(folder), "*", SearchOption.AllDirectories).Select(f => f.Substring(app.Root.Length + 1).Replace('/', '\\')).OrderBy(f => f).ToArray();
 
-        // J2: SAVE in the menu bar writes <root>\Default.xml with the INPUTS typed; a new start reads it back into the fields and
+        // SAVE in the menu bar writes <root>\Default.xml with the INPUTS typed; a new start reads it back into the fields and
         // into the sources the application listens to.
         [Fact]
         public void SavedProjectComesBackOnTheNextStart()
@@ -77,7 +77,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J3: with a name typed, "Empty" and CREATE build <root>\Room\ with Paterns, Models and the ten material folders, copy the
+        // With a name typed, "Empty" and CREATE build <root>\Room\ with Paterns, Models and the ten material folders, copy the
         // Default project's patterns, models, material maps (each into its own map folder) and its sky/camera/wall xml files, and its
         // project xml to <root>\Room.xml. With no name typed CREATE makes nothing.
         [Fact]
@@ -112,7 +112,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J3: with project Show loaded (picked in the menu bar), "Copy" takes each included part (here models, materials and the
+        // With project Show loaded (picked in the menu bar), "Copy" takes each included part (here models, materials and the
         // sky/camera/wall files) from Show and the part left out (patterns) from the Default project; the project xml is Show's.
         [Fact]
         public void CopiedProjectTakesTheIncludedPartsFromTheLoadedProject()
@@ -147,7 +147,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J4: the RS address and port typed in INPUTS, RS switched on, SAVE: the project file holds them and, once it is read back,
+        // The RS address and port typed in INPUTS, RS switched on, SAVE: the project file holds them and, once it is read back,
         // the reactive source receiver listens there (a loopback message to it reaches the objects' bangs).
         [Fact]
         public void TypedReactiveSourceIsSavedAndListenedTo()

@@ -16,7 +16,7 @@ namespace AuRe4M3DMCreator.Tests
 
         static void Near(Vector3 expected, Vector3 actual) => Assert.True((expected - actual).Length() < 1e-4f, expected + " <> " + actual);
 
-        // J21: a light linked to object 0 aims at that object's matrix (of the frame before) and the envelope raises its intensity.
+        // A light linked to object 0 aims at that object's matrix (of the frame before) and the envelope raises its intensity.
         [Fact]
         public void LinkedLightAimsAtItsObjectAndTheEnvelopeRaisesItsIntensity()
         {
@@ -32,7 +32,7 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(2f, intensity);
         }
 
-        // J18: a CIRCLE spread of four points on the plane the direction picks; switched off it is the single origin point.
+        // A CIRCLE spread of four points on the plane the direction picks; switched off it is the single origin point.
         [Fact]
         public void CircleSpreadLiesOnThePickedPlane()
         {
@@ -48,7 +48,7 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(new[] { Vector3.Zero }, off);
         }
 
-        // J20: saved font names become indices in the system font list; an unknown one falls back to Arial's.
+        // Saved font names become indices in the system font list; an unknown one falls back to Arial's.
         [Fact]
         public void SavedFontNamesResolveToSystemFontIndices()
         {
@@ -64,7 +64,7 @@ namespace AuRe4M3DMCreator.Tests
             Assert.Equal(new[] { fonts.Count - 1, fonts.ToList().IndexOf("Arial") }, indices);
         }
 
-        // J21: light parameters start at their first values, then each light eases at its own filter time (0 jumps); the 2D value is not eased.
+        // Light parameters start at their first values, then each light eases at its own filter time (0 jumps); the 2D value is not eased.
         [Fact]
         public void LightParametersAreDampedPerLight()
         {

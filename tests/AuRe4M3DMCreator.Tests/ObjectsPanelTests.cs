@@ -17,7 +17,7 @@ using static AuRe4M3DMCreator.Tests.App;
 
 namespace AuRe4M3DMCreator.Tests
 {
-    // J16-J21 from the program's start: the OBJ panel chosen in the menu bar, its widgets edited as a user would; what the
+    // The objects, patterns, FX, emitters, text and lights from the program's start: the OBJ panel chosen in the menu bar, its widgets edited as a user would; what the
     // application hands the scene (the objects' and lights' entities, the fields it passes on) and the files under the root.
     [Collection("Application root")]
     public class ObjectsPanelTests
@@ -72,7 +72,7 @@ namespace AuRe4M3DMCreator.Tests
             return list.Elements("Item").Select(e => e.Value).ToArray();
         }
 
-        // J16: ADD twice gives two objects; the second, picked, gets a step whose pose and size reach its instances, whose
+        // ADD twice gives two objects; the second, picked, gets a step whose pose and size reach its instances, whose
         // type (a sphere) is the entity the scene shows and whose material is built from the texture set of the picked
         // number (the second file of each map folder), which is shown (SOLID, as it starts) and takes the name typed for it;
         // REMOVE takes the picked first one out; SAVE writes what is left.
@@ -151,7 +151,7 @@ namespace AuRe4M3DMCreator.Tests
             app.Frames(2);
         }
 
-        // J17: the panel's SAVE writes the edited object's pattern, which the application reads back; a pattern number with no
+        // The panel's SAVE writes the edited object's pattern, which the application reads back; a pattern number with no
         // file reads empty; COPY writes the pattern under the object's name with the chosen number (never over an existing one),
         // and choosing that number reads it. Each RS bang moves an object one step on through all its steps, however many the
         // picked object has.
@@ -251,7 +251,7 @@ namespace AuRe4M3DMCreator.Tests
             app.Frames(4);
         }
 
-        // J18: an object's FX chain edit (a CIRCLE spread of 6 switched on, shifted by a LINEAR spread of 3 in the second slot)
+        // An object's FX chain edit (a CIRCLE spread of 6 switched on, shifted by a LINEAR spread of 3 in the second slot)
         // gives that object's entity in the scene 6 instances while the other keeps its one; another object picked and given a
         // LINEAR spread of 2 gets 2; the first, picked again, keeps its second slot on and its shifted instances.
         [Fact]
@@ -281,7 +281,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J18: after the objects' pattern SAVE, the picked object's FX edits still reach the scene (a LINEAR of 5 over the saved
+        // After the objects' pattern SAVE, the picked object's FX edits still reach the scene (a LINEAR of 5 over the saved
         // GRID of 6 gives 5 instances without another SAVE); with the panel closed, its saved pattern plays again (6).
         [Fact]
         public void FxEditsReachTheSceneAfterAPatternSaveAndTheSavedPatternPlaysWhenClosed()
@@ -300,7 +300,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J19: an EMITER object with a step (shown) switches its particle system on, with the EMUI panel's source pick in its FX
+        // An EMITER object with a step (shown) switches its particle system on, with the EMUI panel's source pick in its FX
         // and the EMUI2 panel's directional and noise forces; an FXOBJ object switches its SDF object on, whose noise takes the
         // frequency and amplitude set in the FX object panel. The emitter, picked again, keeps both forces on.
         [Fact]
@@ -352,7 +352,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J20: a 3DTEXT object with a step is shown, its Text3d node taking the typed text and the chosen font; SAVE keeps both.
+        // A 3DTEXT object with a step is shown, its Text3d node taking the typed text and the chosen font; SAVE keeps both.
         [Fact]
         public void TextObjectShowsTheTypedTextWithTheChosenFont()
         {
@@ -377,7 +377,7 @@ namespace AuRe4M3DMCreator.Tests
             }
         }
 
-        // J21: the LIGHTS panel's position, colour, intensity, type and ON of an added light with a step reach the light the
+        // The LIGHTS panel's position, colour, intensity, type and ON of an added light with a step reach the light the
         // scene gets; its FX come from the light FX panel and its RS bang from the panel; a second light picked and given a
         // step and other FX leaves the first its own FX when it is picked again; the panel's SAVE writes its pattern.
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AuRe4M3DMCreator.Tests
 {
-    // J7: OSC beats arriving on loopback become the receiver's eight bangs, impulses and times.
+    // OSC beats arriving on loopback become the receiver's eight bangs, impulses and times.
     public class OscTests
     {
         internal static byte[] Padded(string s)

@@ -15,7 +15,7 @@ using MaterialTuple = System.Tuple<VL.Lib.Collections.Spread<float>, VL.Lib.Coll
 
 namespace AuRe4M3DMCreator.Tests
 {
-    // J15: SCENE → CREATOR, the texture creator's widgets edited as a user would, its SAVE read where the user gets it.
+    // SCENE → CREATOR, the texture creator's widgets edited as a user would, its SAVE read where the user gets it.
     [Collection("Application root")]
     public class TextureCreatorTests
     {

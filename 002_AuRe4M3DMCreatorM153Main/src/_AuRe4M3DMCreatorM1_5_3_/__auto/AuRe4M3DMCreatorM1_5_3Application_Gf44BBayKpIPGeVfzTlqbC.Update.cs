@@ -22,7 +22,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
         TextureImporterState __region_BtT1wb3DDOpAgyQbPRlPLQ;
         HdriImporterState __region_Hh2ZhKzrFHmOZngsMsyRKI;
         CounterWrapState __region_TfRp0vVuxEIOEQn9Pf7YP3;
-        // J14: the model importer's copier; after any import the lists are told on ReloadTextures.
+        // The model importer's copier; after any import the lists are told on ReloadTextures.
         _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv __modelCopier;
         _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto __reloadTexturesSend;
 
@@ -46,7 +46,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             GloballSavDir = SytemPath + AppMain.UIDesign.GlobalUI.GlobalSystemFolder_R.RootFolderName;
             ProjectsPath = new VL.Lib.IO.Path(GloballSavDir);
 
-            // ---- J1: the menu bar (panel choice, project file, save, refresh, exit) ----
+            // ---- The menu bar (panel choice, project file, save, refresh, exit) ----
             __p_GDn9pnuzMgtOKBxmZdkPsm = __p_GDn9pnuzMgtOKBxmZdkPsm.Update(CamsTextures, out GradientColors, out refresh, out projectpath, out SaveProhjectBang, out GlobalUIBounds, out UIselector);
             // The project is named after its file; a new file loads it, SAVE writes it.
             _CoreLibBasics_.IO.Path._Operations_.Filename_Split(new VL.Lib.IO.Path(projectpath), out _, out var projectFileName, out _);
@@ -58,7 +58,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             __p_D5HISfdZvUFLsLg8tug59p = __p_D5HISfdZvUFLsLg8tug59p.Update(refresh || LoadGlobalProject, true, 0.1f, false, false, out InternalRefreshdelay, out _);
             __p_UJYxcySXSiXPjlRB8MmJwx = __p_UJYxcySXSiXPjlRB8MmJwx.Update(InternalRefreshdelay, true, 0.1f, false, false, out DelayedRefresh, out _);
 
-            // ---- J2/J3: the project file (ProjectManager region) and its reader ----
+            // ---- The project file (ProjectManager region) and its reader ----
             var projectManagerState = __region_G476OzqLyItN5siiRRDaLV;
             if (projectManagerState == null)
             {
@@ -78,7 +78,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             bool.TryParse(isActive, out ActivateISP);
             bool.TryParse(stActive, out ActivateSTP);
 
-            // ---- J4-J7: OSC inputs ----
+            // ---- OSC inputs ----
             // Interactive source: camera poses and near planes.
             __p_Gf1OG9dHeR8LKJUQKbDxTZ = __p_Gf1OG9dHeR8LKJUQKbDxTZ.Update(ISIP, ISPort, false, false, false, ActivateISP, out var isMessages, out _, out _);
             __p_Q4nbTS9sCofOJY1HIM3AuX = __p_Q4nbTS9sCofOJY1HIM3AuX.Update(isMessages, CameraPoseAddress, ISCamPoses, out ISCamPoses, out _);
@@ -90,7 +90,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             // Story-telling source: the 8 beat tracks (bang, ADSR, time).
             STActivator = ActivateSTP;
             __p_G88lnqDEH2KQI3YdbJgHN2 = __p_G88lnqDEH2KQI3YdbJgHN2.Update(STIP, STPort, STActivator, out var beatBangs, out var beatImpulses, out var beatTimes);
-            // J5: each object and light reacts to the bang it selected, with that track's envelope;
+            // Each object and light reacts to the bang it selected, with that track's envelope;
             // the receivers hold their last values, so each one's own edge detector makes a bang one frame long.
             ProcessBangs(Selected_bangs, Aure4RSOBJ, beatBangs, beatImpulses, beatTimes, out var heldOBJBangs, out ProcessedOBJAdsr, out ProcessedObjFilterTime);
             ProcessBangs(LightsSelected_bangs, Aure4RSLIGHT, beatBangs, beatImpulses, beatTimes, out var heldLIGHTBangs, out ProcessedLightAdsr, out ProcessedLightFilterTime);
@@ -121,7 +121,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             __p_HAC0chAzafbLNk3q2oSgVu = __p_HAC0chAzafbLNk3q2oSgVu.Update(GlobalUIBounds, UIselector == 1, InternalRefreshdelay, CamsTextures, ProjectName, out ShowCamsHelpers, out _, out CamLiveParams, out _, out CamsLiveOutputs, out SavedCams, out SavedRendering);
             __p_CoQoZp4rCtTPkO2nawaiTu = __p_CoQoZp4rCtTPkO2nawaiTu.Update(GlobalUIBounds, UIselector == 2, GradientColors, ProjectName, SytemPath, projectpath, InternalRefreshdelay, ProjectManagerReaded, SkySavedValues, projectmanagertuppleout, out WallsParameters, out SaveWalls, out SkyLiveValues, out SkySaveBang, out ImportersPaths, out ImportersBangs, out ModelImporterValues, out NewTextureName, out NewProjectFilename, out ProjectCopierParams, out CopierControls, out PBRout, out PrevOnModel, out SavedWalls, out StringValues);
             __p_DDIhwRTTGmFPyl6hNZdLtY = __p_DDIhwRTTGmFPyl6hNZdLtY.Update(GlobalUIBounds, UIselector == 3, GradientColors, ProjectName, InternalRefreshdelay || ProjectManagerReaded, projectmanagertuppleout, savedCount, savedLightCount, ToInts(selectedBangs), ToInts(lightsSelectedBangs), savedTexts, ToInts(geometryIndex), ToInts(texturesIndex), savedFonts, savedObjNames, out ObjectGlobalOutput, out FxSpreadTuple, out FxSpreadGlobalLive, out ActualPaterns, out LightGlobalOutput, out ALightdctualPaterns, out SelectedTep, out SpepCount, out SelectedObject, out SelectedLight, out SelectedLightStep, out SaveObjectPatern, out SaveLightPatern, out ObjectPaternSaved, out LightPaternSaved, out SelectedFontName, out LightShowHelpers);
-            // J16/J2: from then on the panel's objects and lights (ADD/REMOVE, type, texture, text,
+            // From then on the panel's objects and lights (ADD/REMOVE, type, texture, text,
             // font, bang) are the live ones: they drive the scene and SAVE writes them.
             var objectsPanel = __p_DDIhwRTTGmFPyl6hNZdLtY;
             ObjectsCount = objectsPanel.Count;
@@ -134,13 +134,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             LiveGeomIndex = objectsPanel.LiveGeomIndex;
             LiveTextureIndex = objectsPanel.LiveTextureIndex;
             EditModeOFf = UIselector != 3;
-            // J3: the "Include to new project" toggles of the project lists.
+            // The "Include to new project" toggles of the project lists.
             PaternsCopyOn = ProjectCopierParams.ValueOrDefault(0);
             Modelscopyon = ProjectCopierParams.ValueOrDefault(1);
             MatCopyOn = ProjectCopierParams.ValueOrDefault(2);
             RigidCopyon = ProjectCopierParams.ValueOrDefault(3);
 
-            // ---- J13/J12/J14: the material, HDRI and model importers (Textureimporter and HDRIImporter regions) ----
+            // ---- The material, HDRI and model importers (Textureimporter and HDRIImporter regions) ----
             var textureImporterState = __region_BtT1wb3DDOpAgyQbPRlPLQ;
             if (textureImporterState == null)
             {
@@ -168,7 +168,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
                 if (hdriNames[i] == hdriName)
                     HDRIPath = hdris.ValueOrDefault(i);
 
-            // J14: IMPORT copies the picked model into <root>\<Project>\Models.
+            // IMPORT copies the picked model into <root>\<Project>\Models.
             var modelImport = ImportersBangs.ValueOrDefault(2);
             _CoreLibBasics_.IO.Path._Operations_.Filename_Split(ImporterPath(9), out _, out var modelName, out var modelExtension);
             __modelCopier = (__modelCopier ?? _VL_CoreLib_IO_.IO.FileCopier_M1IAv37BbqlMBsE7EEZOwv.Create(Child("ModelCopier"))).Update(ImporterPath(9), new VL.Lib.IO.Path(GloballSavDir + "\\" + ProjectName + "\\Models\\" + modelName + "." + modelExtension), modelImport, out _, out _, out _);
@@ -190,7 +190,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             counterState.Wrap = counterState.Wrap.GetValue(out var step, out _, out _);
             __region_TfRp0vVuxEIOEQn9Pf7YP3 = counterState;
 
-            // ---- J16/J17/J21: patterns, steps and the live parameters of the objects and lights ----
+            // ---- Patterns, steps and the live parameters of the objects and lights ----
             // Each object and light reads its pattern file again when its pattern number changes,
             // on a reload and after the panel saved a pattern.
             var patternLoad = LoadGlobalProject || ReloadGlobalProject;
@@ -270,7 +270,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             __p_Bdj0SjcliZAOVLYYWC4tp3 = __p_Bdj0SjcliZAOVLYYWC4tp3.Update(ObjectParameterLiveName, ObjectParameters, true);
             __p_G0iGeU2i0EvNA3oijtfo7E = __p_G0iGeU2i0EvNA3oijtfo7E.Update(PbrPreviewName, PBRout, PrevOnModel);
 
-            // ---- J11/J14/J16/J20/J21: the scene ----
+            // ---- The scene ----
             __p_BqKsDGGLG2VMorN9Q9NBXI = __p_BqKsDGGLG2VMorN9Q9NBXI.Update(FontStringToSave, out var fontIndices, out _);
             // The models of the project.
             __p_KLjfNvR9Rg4P9iVTQGDcPq = __p_KLjfNvR9Rg4P9iVTQGDcPq.Update(new VL.Lib.IO.Path(GloballSavDir + "\\" + ProjectName + "\\Models"), "*.*", false, false, ReloadGlobalProject || LoadGlobalProject || modelImport, out ModelFiles);
@@ -302,7 +302,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             __p_EmoRcBqyrdhPLzBbjivYk3 = __p_EmoRcBqyrdhPLzBbjivYk3.Update(LIGHTParameterLive, ProcessedLightFilterTime, ProcessedLightAdsr, out var lightInput);
             __p_KgIPzRCgOP1PfYqwjv4Dc3 = __p_KgIPzRCgOP1PfYqwjv4Dc3.Update(lightInput, LightShowHelpers, ProcessedLightFilterTime, ProcessedLightAdsr, objectMatrices.ToSpread(), LightModifierLive, OBJParamsLive, out var lightsEntity);
 
-            // ---- J6/J9: one camera per entry of the cameras panel; while IS is on, the poses and near
+            // ---- One camera per entry of the cameras panel; while IS is on, the poses and near
             // planes it sent take over the panel's ----
             var cameraHolderIterator = (__loop_Jboi53vNShXNwMMBAlZYRF ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>))).GetIterator(context);
             var cameraCount = CamLiveParams?.Item1?.Count ?? 0;
@@ -324,7 +324,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             __cp_RZm3BMnTJZEQYJpEFqkmx5 = cameras.ToSpread();
             __cp_UyP2zUWVVpKQX59FqSEH8X = resolutions.ToSpread();
 
-            // ---- J8/J10/J22: post effects per camera, the scene and its window ----
+            // ---- Post effects per camera, the scene and its window ----
             __p_BvQXnw7ilsyQQXUjGNw9Bw = __p_BvQXnw7ilsyQQXUjGNw9Bw.Update(true, false, true, out var postFX);
             var cameraLoop = __loop_BAEkJSfLgAyLWsenGV25dD ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
             var cameraIterator = cameraLoop.GetIterator(context);
@@ -383,7 +383,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             __loop_BAEkJSfLgAyLWsenGV25dD = cameraIterator.Commit();
             __cp_L2Uqa9dy76xO75nLUQMtt1 = cameraRenderers.ToSpread();
             CamsTextures = __cp_DoSHjOPK4eHMb0yF9HqJXg = cameraTextures.ToSpread();
-            // J8: the shared texture names go out on the OSC client to the project's RS address when they change and
+            // The shared texture names go out on the OSC client to the project's RS address when they change and
             // when the project file (which names that address) was read.
             var sharedNamesChanged = !sharedNames.SequenceEqual(__cp_DvPwhicANV5QDSAtcHn9RM);
             __cp_DvPwhicANV5QDSAtcHn9RM = sharedNames.ToSpread();
@@ -392,7 +392,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             __p_CQpgs6quoPZPb9UUhRfxtr = __p_CQpgs6quoPZPb9UUhRfxtr.SetEntities(objectEntities.ToSpread()).Update(out var objectsGroup);
             __p_OC5cieeAqENQF2Q97gkHzj = __p_OC5cieeAqENQF2Q97gkHzj.SetEntities(Spread.Create(wallsEntity)).Update(out var wallsGroup);
             __p_TYBbgLv2RGpLMpZejXBazT = __p_TYBbgLv2RGpLMpZejXBazT.SetEntities(Spread.Create(lightsEntity)).Update(out var lightsGroup);
-            // ---- J12: the sky: the HDRI file chosen as sky, read as a texture, lights the scene with the sky values ----
+            // ---- The sky: the HDRI file chosen as sky, read as a texture, lights the scene with the sky values ----
             var skyIterator = (__loop_MOhFRM5XUHtOFAuShsJe3Y ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>))).GetIterator(context);
             var skyTextures = new List<Stride.Graphics.Texture>();
             foreach (var skyFile in Spread.Create(HDRIPath))
@@ -411,7 +411,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.__auto
             // The window shows the scene through the first camera.
             __p_LlgY2jMnu5WPvWJKhbBSeo = __p_LlgY2jMnu5WPvWJKhbBSeo.Update(sceneInstance, __cp_RZm3BMnTJZEQYJpEFqkmx5.ValueOrDefault(0), true, null, SceneClearColor, true, postFX, true, RenderGroupMask, null, false, "", __cp_L2Uqa9dy76xO75nLUQMtt1, !IsRenderingPaused, out _);
 
-            // ---- J2: what SAVE writes (the layout AUProjectReader reads back) ----
+            // ---- What SAVE writes (the layout AUProjectReader reads back) ----
             GlobalParameters = new GlobalTuple(
                 Spread.Create(
                     Spread.Create(Spread.Create((float)ObjectsCount, (float)LightsCount), ToFloats(Selected_bangs)),
