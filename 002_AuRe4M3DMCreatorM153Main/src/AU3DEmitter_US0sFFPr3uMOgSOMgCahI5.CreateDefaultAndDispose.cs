@@ -142,64 +142,64 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The shielded dispose is meant to keep one failing node from stopping the rest,
                 // so all owned fields get released. Node instances go first, then the monadic
                 // values that feed them.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KpsvTRpQ0eEMX6K8eYmZfI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UQ7aJYDsvnGNyhwpfAM4gc);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Mhm5NlIcclkPjFi4cj3WAm);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KpsvTRpQ0eEMX6K8eYmZfI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UQ7aJYDsvnGNyhwpfAM4gc);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Mhm5NlIcclkPjFi4cj3WAm);
                 // This order differs from the creation order. No ordering dependency is visible
                 // here, but if one appears, the order has to be reviewed with it.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HmsGXvmfqNzM63P1VHBhWQ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FxY1R2NfqX2QbXfoaj0809);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VZjJgUHyKNhOLKpjhU1YKG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EemFb005rvIQdxn3QVWRnI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LkxxNo5Lz75NOIDarC2x3g);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MSKPxGyHF2xLEw714dMV1L);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TmB6v48im6yMtISdlZXiHX);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SiHkPILF86FPbl03THiYWY);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FC8pgR5GgdBNiCpPi3HDJD);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TSDUF1XN4wjLUHJRMWgnZu);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KTgda7sKJQ3PO2vcbSaAED);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EPIuFC9ry51LGIwWHrynaz);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E5R4kvpPhKcMHehDAkPrCb);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RX3z7fXajoILO9qo4J3Smb);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Op1GTEFVqPVLrEtUFTIRCI);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JLDaVXVsinALzSyiDmtoMW);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_R7gh1XYxeUcLtFTsgHmqIR);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AClo3K7WVzSOoUJBdr6AEG);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N5SuRZ3VIiJOiiA6dm6Iwy);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PJmU4hrAgFDPt7qcywRvuF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HmsGXvmfqNzM63P1VHBhWQ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FxY1R2NfqX2QbXfoaj0809);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VZjJgUHyKNhOLKpjhU1YKG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EemFb005rvIQdxn3QVWRnI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LkxxNo5Lz75NOIDarC2x3g);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MSKPxGyHF2xLEw714dMV1L);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TmB6v48im6yMtISdlZXiHX);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SiHkPILF86FPbl03THiYWY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FC8pgR5GgdBNiCpPi3HDJD);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TSDUF1XN4wjLUHJRMWgnZu);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KTgda7sKJQ3PO2vcbSaAED);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EPIuFC9ry51LGIwWHrynaz);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E5R4kvpPhKcMHehDAkPrCb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RX3z7fXajoILO9qo4J3Smb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Op1GTEFVqPVLrEtUFTIRCI);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JLDaVXVsinALzSyiDmtoMW);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_R7gh1XYxeUcLtFTsgHmqIR);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AClo3K7WVzSOoUJBdr6AEG);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N5SuRZ3VIiJOiiA6dm6Iwy);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PJmU4hrAgFDPt7qcywRvuF);
                 // The structured buffer resource field is disposed here next to the compute stage
                 // and the compute system.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SaDWIWFv1aSO4rxqETUMw2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HXPCs5ZnknQL5hr9J8gRrn);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KqteVNLUKesOxmGgcJx6cF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_M30u2FJkw2kLbLFJzTOCda);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UIna9gP1rhSN6Xn2SaBjDM);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AhjmLQgqqdoOcP9ZFSVtPS);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FRbY3zHpVenPXlQuJPnLXl);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Eqn0RpH1JygNmltKNLkagc);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EfXZ4cK3B7MMBcdQw5xLFA);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Rje6HmmugYNQAcKOf2YUnx);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IvwvM7mrdXYOTFcN2QfHdi);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Gu3ehnUergqMjRoGNIjYtN);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SaDWIWFv1aSO4rxqETUMw2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HXPCs5ZnknQL5hr9J8gRrn);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KqteVNLUKesOxmGgcJx6cF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_M30u2FJkw2kLbLFJzTOCda);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UIna9gP1rhSN6Xn2SaBjDM);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_AhjmLQgqqdoOcP9ZFSVtPS);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FRbY3zHpVenPXlQuJPnLXl);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Eqn0RpH1JygNmltKNLkagc);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EfXZ4cK3B7MMBcdQw5xLFA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Rje6HmmugYNQAcKOf2YUnx);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IvwvM7mrdXYOTFcN2QfHdi);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Gu3ehnUergqMjRoGNIjYtN);
                 // The monadic values are disposed after every node that might still hold one of
                 // them as an input.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_NciusPBK9e3Ou0TK7SwUB1);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_NntuM3BZLTeNLR1qT8x5mV);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_FKvh3zdqAclPTJdEtYH2UT);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_AzWTNHRIa2bQatGjXgqK3m);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Jna8wv0ANbxOdyZvP6YjHU);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_BNyIUHEIZPoM6CZQCVs4wF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_CkqY0m0sfGwNAQ24ZkQcao);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_AOICgyVPI8BQL0jPAFfwuY);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_NUTbhxhP3E1P2Wnmmn2xtt);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_INRcEFAX5XtO9jl7vBcXfK);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Vc0iTOHLknmNfCSVgms0mM);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_IWgGbxh9cANPfWtnHyO0RF);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_AyYzk5VMVwIQNHlppGKEvH);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_BmmdGEAvSk5LQqpCwCwQP6);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_GKg1YsgX5pqPKZr9yo2F2L);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_T25DyEUxLo3M0xThsL9Txk);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_DizBwYT5mX3Mf0RXQscVKa);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_NciusPBK9e3Ou0TK7SwUB1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_NntuM3BZLTeNLR1qT8x5mV);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_FKvh3zdqAclPTJdEtYH2UT);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_AzWTNHRIa2bQatGjXgqK3m);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Jna8wv0ANbxOdyZvP6YjHU);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_BNyIUHEIZPoM6CZQCVs4wF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_CkqY0m0sfGwNAQ24ZkQcao);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_AOICgyVPI8BQL0jPAFfwuY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_NUTbhxhP3E1P2Wnmmn2xtt);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_INRcEFAX5XtO9jl7vBcXfK);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Vc0iTOHLknmNfCSVgms0mM);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_IWgGbxh9cANPfWtnHyO0RF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_AyYzk5VMVwIQNHlppGKEvH);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_BmmdGEAvSk5LQqpCwCwQP6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_GKg1YsgX5pqPKZr9yo2F2L);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_T25DyEUxLo3M0xThsL9Txk);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_DizBwYT5mX3Mf0RXQscVKa);
             }
         }
         

@@ -565,17 +565,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Disposing the region state disposes the nested emitter, which may be null if the
                 // node was never active.
                 CompilationHelper.ShieldedDisposeForManagedFields(ActiveRegion);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)DFEnabled);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)NFEnabled);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)NFOffset);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)DFStrength);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)NFStrength);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)SDFFXEnabled);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)SDFRotation);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)StickStrength);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)AttractionSpeed);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)AttractionStrength);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)StickDistance);
+                CompilationHelper.ShieldedDisposeForManagedFields(DFEnabled);
+                CompilationHelper.ShieldedDisposeForManagedFields(NFEnabled);
+                CompilationHelper.ShieldedDisposeForManagedFields(NFOffset);
+                CompilationHelper.ShieldedDisposeForManagedFields(DFStrength);
+                CompilationHelper.ShieldedDisposeForManagedFields(NFStrength);
+                CompilationHelper.ShieldedDisposeForManagedFields(SDFFXEnabled);
+                CompilationHelper.ShieldedDisposeForManagedFields(SDFRotation);
+                CompilationHelper.ShieldedDisposeForManagedFields(StickStrength);
+                CompilationHelper.ShieldedDisposeForManagedFields(AttractionSpeed);
+                CompilationHelper.ShieldedDisposeForManagedFields(AttractionStrength);
+                CompilationHelper.ShieldedDisposeForManagedFields(StickDistance);
             }
         }
         
@@ -763,7 +763,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void global::System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Emitter);
+                CompilationHelper.ShieldedDisposeForManagedFields(Emitter);
             }
         }
     }

@@ -412,7 +412,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MsQDQG8LL1XMUktAuR1QCl);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MsQDQG8LL1XMUktAuR1QCl);
             }
         }
         #endregion code from type attributes

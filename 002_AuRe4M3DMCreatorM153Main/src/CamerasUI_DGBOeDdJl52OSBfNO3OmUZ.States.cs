@@ -59,7 +59,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Writer);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Writer);
             }
             
             public WriterHolder() {}
@@ -85,7 +85,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Texture);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Texture);
             }
             
             public TextureConverterState() {}
@@ -120,8 +120,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // The widget is released before the style it uses. Keep this order if more owned
                 // fields are added.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Bang);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Style);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Bang);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
             
             public BangState() {}
@@ -157,8 +157,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             void System.IDisposable.Dispose()
             {
                 // The cache is released before the Hoverable that serves as its key.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Cache);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Hoverable);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Cache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Hoverable);
             }
             
             public HoverState() {}
@@ -191,9 +191,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             void System.IDisposable.Dispose()
             {
                 // The held value goes first, then the region and then the Try node that runs it.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Sph);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) TryRegion);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Try);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Sph);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TryRegion);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Try);
             }
             
             public CameraStoreState() {}
@@ -218,7 +218,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Reader);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Reader);
             }
             
             public SecondReaderState() {}
@@ -256,9 +256,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // Text, then Style, then RoundRectangle. The content is released before its style
                 // and the shape behind it, which is the reverse of how they are layered.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Text);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Style);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) RoundRectangle);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Text);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RoundRectangle);
             }
             
             public HeaderState() {}
@@ -331,7 +331,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Reader);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Reader);
             }
             
             public ReaderState() {}
@@ -373,11 +373,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The order as written is what runs on close: the window-state setter and the
                 // window first, then the scene root, then the entity and the quad renderer.
                 // Reordering changes which object is still alive when another is released.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) WindowState);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Window);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Root);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Entity);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Quad);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(WindowState);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Window);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Root);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Entity);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Quad);
             }
             
             public PreviewSceneState() {}
@@ -409,7 +409,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Writer);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Writer);
             }
             
             public SpreadWriterHolder() {}
@@ -435,8 +435,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) TryRegion);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Try);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TryRegion);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Try);
             }
             
             public FileLoadState() {}
@@ -466,8 +466,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             void System.IDisposable.Dispose()
             {
                 // The held tuple is released before the cache that produced it.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Sph);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Cache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Sph);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Cache);
             }
             
             public CameraParametersState() {}
@@ -496,7 +496,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) Cache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Cache);
             }
             
             public BoolCacheState() {}

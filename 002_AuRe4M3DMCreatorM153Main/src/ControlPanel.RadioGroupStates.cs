@@ -26,8 +26,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void IDisposable.Dispose()
             {
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)Vector3DWidget); 
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)Style); 
+                    CompilationHelper.ShieldedDisposeForManagedFields(Vector3DWidget); 
+                    CompilationHelper.ShieldedDisposeForManagedFields(Style); 
             }
         }
 
@@ -63,8 +63,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void IDisposable.Dispose()
             {
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)Group); 
-                    CompilationHelper.ShieldedDisposeForManagedFields((object)Style); 
+                    CompilationHelper.ShieldedDisposeForManagedFields(Group); 
+                    CompilationHelper.ShieldedDisposeForManagedFields(Style); 
             }
         }
 

@@ -77,10 +77,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)FourthStyle);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)ThirdStyle);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)SecondStyle);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)FirstStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FourthStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ThirdStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SecondStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FirstStyle);
 			}
 		}
 		
@@ -146,10 +146,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Group);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Background);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)TextLabel);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Group);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Background);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextLabel);
 			}
 		}
 		
@@ -190,8 +190,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)SecondStyle);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)FirstStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SecondStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FirstStyle);
 			}
 		}
 		
@@ -233,8 +233,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Toggle);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Toggle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
 			}
 		}
 		
@@ -276,8 +276,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Value);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Value);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
 			}
 		}
 		
@@ -319,8 +319,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Vector3DWidget);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Vector3DWidget);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
 			}
 		}
 		
@@ -361,8 +361,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Vector3DWidget);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Vector3DWidget);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
 			}
 		}
 		
@@ -403,8 +403,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Vector3DWidget);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Vector3DWidget);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
 			}
 		}
 		

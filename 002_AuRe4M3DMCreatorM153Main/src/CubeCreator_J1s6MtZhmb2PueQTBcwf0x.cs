@@ -237,12 +237,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             { }
             finally
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)ProjectionPoseSpreads);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)RotationSpreads);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)FarPlaneSpreads);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)NearPlaneSpreads);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)SizeSpreads);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)PositionSpreads);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ProjectionPoseSpreads);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RotationSpreads);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FarPlaneSpreads);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(NearPlaneSpreads);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SizeSpreads);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PositionSpreads);
             }
         }
         

@@ -25,8 +25,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			{
 				// Only the two managed fields are disposed; the pin group fields are left to
 				// whoever supplied them.
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) __p_H8q5Yn84Ez4OHk2dntfsFd);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) __p_HPC7O6c7ppSQcAhlNRbZd9);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_H8q5Yn84Ez4OHk2dntfsFd);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HPC7O6c7ppSQcAhlNRbZd9);
 			}
 		}
 		
@@ -88,10 +88,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			{
 				// Each call is shielded, so an exception from one style does not stop the
 				// remaining ones from being disposed.
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) fourthLocalStyle);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) thirdLocalStyle);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) secondLocalStyle);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) firstLocalStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(fourthLocalStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(thirdLocalStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(secondLocalStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(firstLocalStyle);
 			}
 		}
 		
@@ -116,7 +116,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) textLabel);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(textLabel);
 			}
 		}
 		
@@ -155,8 +155,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) value);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) localStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(value);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(localStyle);
 			}
 		}
 		

@@ -73,8 +73,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Vector3D);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Style);
+                CompilationHelper.ShieldedDisposeForManagedFields(Vector3D);
+                CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
         
@@ -120,8 +120,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Toggle);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Style);
+                CompilationHelper.ShieldedDisposeForManagedFields(Toggle);
+                CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
         
@@ -164,8 +164,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Toggle);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Style);
+                CompilationHelper.ShieldedDisposeForManagedFields(Toggle);
+                CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
         
@@ -209,8 +209,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Toggle);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Style);
+                CompilationHelper.ShieldedDisposeForManagedFields(Toggle);
+                CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
         
@@ -253,8 +253,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Toggle);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Style);
+                CompilationHelper.ShieldedDisposeForManagedFields(Toggle);
+                CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
         
@@ -300,8 +300,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) SecondStyle);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) FirstStyle);
+                CompilationHelper.ShieldedDisposeForManagedFields(SecondStyle);
+                CompilationHelper.ShieldedDisposeForManagedFields(FirstStyle);
             }
         }
         
@@ -344,8 +344,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Vector3D);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Style);
+                CompilationHelper.ShieldedDisposeForManagedFields(Vector3D);
+                CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
         
@@ -388,8 +388,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Vector3D);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Style);
+                CompilationHelper.ShieldedDisposeForManagedFields(Vector3D);
+                CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
         
@@ -451,10 +451,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Group);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Rectangle);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) Style);
-                CompilationHelper.ShieldedDisposeForManagedFields((object) TextLabel);
+                CompilationHelper.ShieldedDisposeForManagedFields(Group);
+                CompilationHelper.ShieldedDisposeForManagedFields(Rectangle);
+                CompilationHelper.ShieldedDisposeForManagedFields(Style);
+                CompilationHelper.ShieldedDisposeForManagedFields(TextLabel);
             }
         }
         

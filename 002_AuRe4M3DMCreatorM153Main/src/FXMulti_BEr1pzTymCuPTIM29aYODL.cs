@@ -548,17 +548,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// </summary>
         public void Dispose()
         {
-            CompilationHelper.ShieldedDisposeForManagedFields((object)SerialUnit6);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)SerialUnit5);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)SerialUnit4);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)SerialUnit3);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)SerialUnit2);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)SerialUnit1);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)AssignUnit);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)FilterUnit);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)RotationDamper);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)PositionDamper);
-            CompilationHelper.ShieldedDisposeForManagedFields((object)ScaleDamper);
+            CompilationHelper.ShieldedDisposeForManagedFields(SerialUnit6);
+            CompilationHelper.ShieldedDisposeForManagedFields(SerialUnit5);
+            CompilationHelper.ShieldedDisposeForManagedFields(SerialUnit4);
+            CompilationHelper.ShieldedDisposeForManagedFields(SerialUnit3);
+            CompilationHelper.ShieldedDisposeForManagedFields(SerialUnit2);
+            CompilationHelper.ShieldedDisposeForManagedFields(SerialUnit1);
+            CompilationHelper.ShieldedDisposeForManagedFields(AssignUnit);
+            CompilationHelper.ShieldedDisposeForManagedFields(FilterUnit);
+            CompilationHelper.ShieldedDisposeForManagedFields(RotationDamper);
+            CompilationHelper.ShieldedDisposeForManagedFields(PositionDamper);
+            CompilationHelper.ShieldedDisposeForManagedFields(ScaleDamper);
         }
 
         /// <summary>

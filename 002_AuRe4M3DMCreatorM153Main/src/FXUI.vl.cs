@@ -25,8 +25,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // The shielded dispose helper is used for each field so that one field failing to
                 // dispose does not stop the next one from being disposed.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Toggle);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Toggle);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
 
@@ -74,8 +74,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void global::System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Toggle);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Toggle);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
 
@@ -112,8 +112,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             void global::System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Toggle);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Toggle);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
 
@@ -153,8 +153,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             void global::System.IDisposable.Dispose()
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)RadioGroup);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Style);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RadioGroup);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Style);
             }
         }
 

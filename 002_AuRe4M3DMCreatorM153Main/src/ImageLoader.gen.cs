@@ -51,14 +51,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
  // Each field goes through ShieldedDisposeForManagedFields on its own, so a null field or a
  // throwing Dispose on one field does not stop the following fields from being released.
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E9DTsfHnhgqO2ocZMDW5te);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DIPKbpxs8c4OgtFDfXwkiW);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E6dHrWzyzzIPvCUe4bRnKX);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TEI8mjwvppJM7SY5Ev9lLk);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RY0yquNLYHDOl508QYtn4Q);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PIuPlK2sYvNOVOCe3IH1F1);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E9DTsfHnhgqO2ocZMDW5te);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DIPKbpxs8c4OgtFDfXwkiW);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E6dHrWzyzzIPvCUe4bRnKX);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TEI8mjwvppJM7SY5Ev9lLk);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RY0yquNLYHDOl508QYtn4Q);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PIuPlK2sYvNOVOCe3IH1F1);
  // The monadic value is released after every node field.
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_De4ampXNZ3jM1xk3bUWX18); 
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_De4ampXNZ3jM1xk3bUWX18); 
             }
         }
 
@@ -88,7 +88,7 @@ public VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple
             void global::System.IDisposable.Dispose()
             {
  // The cache key is an empty ValueTuple, so at most one texture result is held at a time.
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_TQTzrng0ipKPFOO3AzuXHg); 
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_TQTzrng0ipKPFOO3AzuXHg); 
             }
         }
 
@@ -120,8 +120,8 @@ public Fuse.ShaderNode<System.Single> __monadicValue_KBoHpjxCQK7NY6faCfXIvc;
             /// </summary>
             void global::System.IDisposable.Dispose()
             {
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OWMtWOAazAJPe16zRrw3ug);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_KBoHpjxCQK7NY6faCfXIvc); 
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OWMtWOAazAJPe16zRrw3ug);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_KBoHpjxCQK7NY6faCfXIvc); 
             }
         }
 
@@ -157,7 +157,7 @@ public VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple
             /// </summary>
             void global::System.IDisposable.Dispose()
             {
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_PXaeq9qTEFTPEywCw9z80F); 
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_PXaeq9qTEFTPEywCw9z80F); 
             }
         }
 
@@ -202,11 +202,11 @@ public _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q 
             /// </summary>
             void global::System.IDisposable.Dispose()
             {
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GrqDhMLZwBmO2BX89xPjCw);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Sc0MbBT0AAZMtgrua3MZKb);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SgkkmVhtROTNjWvMH6xS57);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E46qcm6HeEtNejkrB0KViz);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JBVpcOk1GkcMGviJtkTY0I); 
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GrqDhMLZwBmO2BX89xPjCw);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Sc0MbBT0AAZMtgrua3MZKb);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SgkkmVhtROTNjWvMH6xS57);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E46qcm6HeEtNejkrB0KViz);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JBVpcOk1GkcMGviJtkTY0I); 
             }
         }
 
@@ -239,7 +239,7 @@ public VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple
             /// </summary>
             void global::System.IDisposable.Dispose()
             {
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__cache_E1F2xKwXPwlNmupFDc6FZu); 
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_E1F2xKwXPwlNmupFDc6FZu); 
             }
         }
 
@@ -284,10 +284,10 @@ public VL.Stride.Shaders.ShaderFX.SetVar<System.Single> __monadicValue_P7WzsiGt1
             /// </summary>
             void global::System.IDisposable.Dispose()
             {
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IyqqlEkwnAnN4zh4Ql3ZOa);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Qc9dYkYVDFoN1Eal1uFP5t);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_GH9Uw7w0EqOPLlTyVOicPk);
- VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_P7WzsiGt12nOFeMQdphpom); 
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IyqqlEkwnAnN4zh4Ql3ZOa);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Qc9dYkYVDFoN1Eal1uFP5t);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_GH9Uw7w0EqOPLlTyVOicPk);
+ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_P7WzsiGt12nOFeMQdphpom); 
             }
         }
 

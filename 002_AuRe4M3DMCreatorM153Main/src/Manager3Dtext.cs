@@ -192,7 +192,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			finally
 			{
 				// FrameDelay is the only managed field and the only one disposed here.
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)FrameDelay);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FrameDelay);
 			}
 		}
 		

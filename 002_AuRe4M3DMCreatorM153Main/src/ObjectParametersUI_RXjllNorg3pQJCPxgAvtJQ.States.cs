@@ -10,7 +10,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 		{
 			void System.IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) PanelWidget);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PanelWidget);
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void System.IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) panel);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(panel);
 			}
 		}
 
@@ -82,8 +82,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void System.IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) group);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) loopLifetime);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(group);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(loopLifetime);
 			}
 		}
 
@@ -124,8 +124,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void System.IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) text);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) localStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(text);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(localStyle);
 			}
 		}
 
@@ -157,8 +157,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void System.IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) group);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) loopLifetime);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(group);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(loopLifetime);
 			}
 		}
 
@@ -194,8 +194,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
 			void System.IDisposable.Dispose()
 			{
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) text);
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) localStyle);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(text);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(localStyle);
 			}
 		}
 

@@ -392,22 +392,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
         public void Dispose() {
             try {
             } finally {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HdKMSgjQl3xOO5UAF8T6n1);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LpaAHcwk2iXL431sx0wfJt);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HZ9xNxZvitjNooXEFtIER5);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KjvlMZijVfDNMkq3TFQFb3);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QvcNTlmoFrHPgDqVHvQ7jr);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OUjQDzgLxSbNqaxNuI0BjZ);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VskfJyfZg6UM2bdDZapKHE);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EVeIQFriN2EPJorv4WzKC9);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GKvNnY3mU7uLtSeeIiXZa5);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VBOJRAVkNI4MouGkwidkMO);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QCCOLCkgUuWPwjflw1Al2e);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MvhQfox1UPuMZfkPdkny3k);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RsTG3GVOyGuNnWrQYXDWPz);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_T8zmWGvo3pLOEt2FlKROQ3);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NricBN2A1nEM7ez5BBoKoa);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Q4WGJegWXpxLUj1VtSgQPj);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HdKMSgjQl3xOO5UAF8T6n1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LpaAHcwk2iXL431sx0wfJt);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HZ9xNxZvitjNooXEFtIER5);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KjvlMZijVfDNMkq3TFQFb3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QvcNTlmoFrHPgDqVHvQ7jr);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OUjQDzgLxSbNqaxNuI0BjZ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VskfJyfZg6UM2bdDZapKHE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EVeIQFriN2EPJorv4WzKC9);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GKvNnY3mU7uLtSeeIiXZa5);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VBOJRAVkNI4MouGkwidkMO);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QCCOLCkgUuWPwjflw1Al2e);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MvhQfox1UPuMZfkPdkny3k);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RsTG3GVOyGuNnWrQYXDWPz);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_T8zmWGvo3pLOEt2FlKROQ3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NricBN2A1nEM7ez5BBoKoa);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Q4WGJegWXpxLUj1VtSgQPj);
             }
         }
         /// <summary>

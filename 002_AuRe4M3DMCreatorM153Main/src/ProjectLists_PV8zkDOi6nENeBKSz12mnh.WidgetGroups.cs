@@ -49,8 +49,8 @@ public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : global::VL.Cor
           {
             // Cast to object so the helper takes the field through one untyped signature whatever
             // the widget type is.
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ft3U2Qm37dvOlZ6F8dxNmC);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BKyC74NLnSdQUqOu0P41UP);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ft3U2Qm37dvOlZ6F8dxNmC);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BKyC74NLnSdQUqOu0P41UP);
           }
         }
         /// <summary>
@@ -91,8 +91,8 @@ public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : global::VL.Cor
           /// </summary>
           void global::System.IDisposable.Dispose()
           {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GD8q475Ws2HOcMhK9oNTyu);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VdLEHmgscVaPsu16gj5Hse);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GD8q475Ws2HOcMhK9oNTyu);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VdLEHmgscVaPsu16gj5Hse);
           }
         }
         /// <summary>
@@ -120,7 +120,7 @@ public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : global::VL.Cor
           }
           void global::System.IDisposable.Dispose()
           {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QuQyyNBPvx2Pr1niwOYOlA);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QuQyyNBPvx2Pr1niwOYOlA);
           }
         }
         /// <summary>
@@ -147,7 +147,7 @@ public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : global::VL.Cor
           }
           void global::System.IDisposable.Dispose()
           {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LZpYbX4S8vqLUEkHJ4nkvJ);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LZpYbX4S8vqLUEkHJ4nkvJ);
           }
         }
         /// <summary>
@@ -185,8 +185,8 @@ public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : global::VL.Cor
           /// </summary>
           void global::System.IDisposable.Dispose()
           {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NKBSNiPLNOfMrxpnZt3EGf);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_PloFOaTDFu8P6lrCcpc4rt);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NKBSNiPLNOfMrxpnZt3EGf);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PloFOaTDFu8P6lrCcpc4rt);
           }
         }
         /// <summary>
@@ -219,8 +219,8 @@ public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : global::VL.Cor
           }
           void global::System.IDisposable.Dispose()
           {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_NlZy7fjv0UHMzDqV4iYieW);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TxwTcy648JDQJQNEwd1mFS);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_NlZy7fjv0UHMzDqV4iYieW);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TxwTcy648JDQJQNEwd1mFS);
           }
         }
         /// <summary>
@@ -253,8 +253,8 @@ public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : global::VL.Cor
           }
           void global::System.IDisposable.Dispose()
           {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QZxuhl7tTEfO8wavZZ76ti);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HgzUJmMOdc0N7OmGUc4fmp);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QZxuhl7tTEfO8wavZZ76ti);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HgzUJmMOdc0N7OmGUc4fmp);
           }
         }
         /// <summary>
@@ -287,8 +287,8 @@ public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : global::VL.Cor
           }
           void global::System.IDisposable.Dispose()
           {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ohx8qDbtDHlNaH47MYFgU0);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FI3qBXlj6siMeq4FvNm9sZ);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ohx8qDbtDHlNaH47MYFgU0);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FI3qBXlj6siMeq4FvNm9sZ);
           }
         }
         /// <summary>
@@ -325,8 +325,8 @@ public sealed partial class ProjectLists_PV8zkDOi6nENeBKSz12mnh : global::VL.Cor
           /// </summary>
           void global::System.IDisposable.Dispose()
           {
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Rpr3ypjjrfmMCAgTwJ37cK);
-            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BZmTHBqNlzDNEclFkbzx74);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Rpr3ypjjrfmMCAgTwJ37cK);
+            global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BZmTHBqNlzDNEclFkbzx74);
           }
         }
         /// <summary>

@@ -29,10 +29,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)TempDir);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_NCapCk8usHOQSw60YMpn3l);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)OutputDir);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)InputDir);
+                CompilationHelper.ShieldedDisposeForManagedFields(TempDir);
+                CompilationHelper.ShieldedDisposeForManagedFields(__loop_NCapCk8usHOQSw60YMpn3l);
+                CompilationHelper.ShieldedDisposeForManagedFields(OutputDir);
+                CompilationHelper.ShieldedDisposeForManagedFields(InputDir);
             }
         }
         
@@ -54,7 +54,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)DirectoryRef);
+                CompilationHelper.ShieldedDisposeForManagedFields(DirectoryRef);
             }
         }
         
@@ -76,7 +76,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)DirectoryRef);
+                CompilationHelper.ShieldedDisposeForManagedFields(DirectoryRef);
             }
         }
         
@@ -116,7 +116,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             /// </summary>
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)LoopLifetime);
+                CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetime);
             }
         }
         
@@ -147,7 +147,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)LoopLifetime);
+                CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetime);
             }
         }
         
@@ -169,7 +169,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Copier);
+                CompilationHelper.ShieldedDisposeForManagedFields(Copier);
             }
         }
         
@@ -194,7 +194,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)LoopLifetime);
+                CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetime);
             }
         }
         
@@ -216,7 +216,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Copier);
+                CompilationHelper.ShieldedDisposeForManagedFields(Copier);
             }
         }
         

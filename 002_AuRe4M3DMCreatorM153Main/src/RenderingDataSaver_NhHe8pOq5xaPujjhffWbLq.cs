@@ -57,7 +57,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             void IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Writer);
+                CompilationHelper.ShieldedDisposeForManagedFields(Writer);
             }
         }
 
@@ -269,8 +269,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             finally
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)DelayGate);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Reader);
+                CompilationHelper.ShieldedDisposeForManagedFields(DelayGate);
+                CompilationHelper.ShieldedDisposeForManagedFields(Reader);
                 CompilationHelper.ShieldedDisposeForManagedFields(writerState);
             }
         }

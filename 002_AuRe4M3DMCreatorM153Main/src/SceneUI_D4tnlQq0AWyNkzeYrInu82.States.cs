@@ -230,8 +230,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void global::System.IDisposable.Dispose()
 			{
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Cache);
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Hoverable);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Cache);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Hoverable);
 			}
 		}
 
@@ -270,8 +270,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void global::System.IDisposable.Dispose()
 			{
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Bang);
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)LocalStyle);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Bang);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LocalStyle);
 			}
 		}
 
@@ -309,8 +309,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void global::System.IDisposable.Dispose()
 			{
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Toggle);
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)LocalStyle);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Toggle);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LocalStyle);
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
 			void global::System.IDisposable.Dispose()
 			{
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Cache);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Cache);
 			}
 		}
 
@@ -376,9 +376,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			/// </summary>
 			void global::System.IDisposable.Dispose()
 			{
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Text);
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)LocalStyle);
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)RoundRectangle);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Text);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LocalStyle);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RoundRectangle);
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
 			void global::System.IDisposable.Dispose()
 			{
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)RadioGroup);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RadioGroup);
 			}
 		}
 
@@ -434,7 +434,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
 			void global::System.IDisposable.Dispose()
 			{
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Cache);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Cache);
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
 			void global::System.IDisposable.Dispose()
 			{
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)XmlReader);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(XmlReader);
 			}
 		}
 
@@ -514,7 +514,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
 			void global::System.IDisposable.Dispose()
 			{
-				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)XmlWriter);
+				global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(XmlWriter);
 			}
 		}
 	}

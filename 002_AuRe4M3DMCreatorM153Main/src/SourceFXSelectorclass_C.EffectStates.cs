@@ -30,34 +30,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
       /// </summary>
       void global::System.IDisposable.Dispose()
       {
-        CompilationHelper.ShieldedDisposeForManagedFields((object)DrosteNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)DisplaceEchoNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)DilateNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)Vector2Node);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)MultiplyNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)NormalMapNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)ValueMapNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)AddNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)ValueMapInputNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)BubbleNoiseNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)DistortFlowNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)IntegratorNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(DrosteNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(DisplaceEchoNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(DilateNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(Vector2Node);
+        CompilationHelper.ShieldedDisposeForManagedFields(MultiplyNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(NormalMapNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(ValueMapNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(AddNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(ValueMapInputNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(BubbleNoiseNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(DistortFlowNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(IntegratorNode);
         // The monadic values are disposed after every node above them. Keep that order when adding
         // entries.
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_UmkCVRdXviYOsPmUcCkGYD);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_Qxtnys3g3e0Lf0qeKO9VL8);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_TCx3WgrxKIDOoHI2X7D19H);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_NfqNK6XtLiWNdWH4nVqBe2);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_E5yb0cxu8ThMNWw9S2EuPJ);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_MqCIawVNl67QU70gFuRfPO);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_OLr86635FFdLNCPNu05JeQ);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_VltosCLqhryQT9JlqqseuD);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_DoQPYIMQ1sNNFQTw3nOVlb);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_LGRyQ8pQBwUMjmqAMSkjOM);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_JzvTWxIYP3gOFIt0KfQZRr);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_GidICcovVH2M3vUNSSVBeV);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_RygoWtVgWkOL16Y4iU0QOm);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)__monadicValue_MoL9JihbihFL7t2cpUohlh);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_UmkCVRdXviYOsPmUcCkGYD);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Qxtnys3g3e0Lf0qeKO9VL8);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_TCx3WgrxKIDOoHI2X7D19H);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_NfqNK6XtLiWNdWH4nVqBe2);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_E5yb0cxu8ThMNWw9S2EuPJ);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MqCIawVNl67QU70gFuRfPO);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_OLr86635FFdLNCPNu05JeQ);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_VltosCLqhryQT9JlqqseuD);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_DoQPYIMQ1sNNFQTw3nOVlb);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_LGRyQ8pQBwUMjmqAMSkjOM);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_JzvTWxIYP3gOFIt0KfQZRr);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_GidICcovVH2M3vUNSSVBeV);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_RygoWtVgWkOL16Y4iU0QOm);
+        CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_MoL9JihbihFL7t2cpUohlh);
       }
 
     }
@@ -99,7 +99,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
       /// </summary>
       void global::System.IDisposable.Dispose()
       {
-        CompilationHelper.ShieldedDisposeForManagedFields((object)GlowCache);
+        CompilationHelper.ShieldedDisposeForManagedFields(GlowCache);
       }
 
     }
@@ -259,26 +259,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
       /// </summary>
       void global::System.IDisposable.Dispose()
       {
-        CompilationHelper.ShieldedDisposeForManagedFields((object)RadialGlowNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)BubbleValueMap);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)GlowNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)GlowValueMap);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)BubbleNoiseNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)IntegratorNode);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)FrequencyValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)TimeValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)ContrastValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)ShapeValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)HighlightBoostValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)ExposureValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)SaturationValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)AutoExposureFactorValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)MaxRadiusValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)PreBlurWidthValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)DirectionValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)WeightValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)RadialExposureValue);
-        CompilationHelper.ShieldedDisposeForManagedFields((object)DecayValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(RadialGlowNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(BubbleValueMap);
+        CompilationHelper.ShieldedDisposeForManagedFields(GlowNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(GlowValueMap);
+        CompilationHelper.ShieldedDisposeForManagedFields(BubbleNoiseNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(IntegratorNode);
+        CompilationHelper.ShieldedDisposeForManagedFields(FrequencyValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(TimeValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(ContrastValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(ShapeValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(HighlightBoostValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(ExposureValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(SaturationValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(AutoExposureFactorValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(MaxRadiusValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(PreBlurWidthValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(DirectionValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(WeightValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(RadialExposureValue);
+        CompilationHelper.ShieldedDisposeForManagedFields(DecayValue);
       }
 
     }

@@ -37,7 +37,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Goes through the shielded helper rather than calling Dispose directly, so a null
                 // cache is passed in as an object and handled there instead of being dereferenced
                 // here.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.TextureCache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.TextureCache);
             }
         }
         
@@ -91,12 +91,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // SecondBumpNode is released first, then the first Bump and NormalGlow nodes, and
                 // the shader variables last. Keep the nodes ahead of the variables if entries are
                 // added, so the variables are not released while a node still uses them.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.SecondBumpNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.BumpNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.NormalGlowNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.DepthValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.ShapeValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.MaxRadiusValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SecondBumpNode);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.BumpNode);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.NormalGlowNode);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.DepthValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.ShapeValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.MaxRadiusValue);
             }
         }
         
@@ -126,7 +126,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.TextureCache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.TextureCache);
             }
         }
         
@@ -166,9 +166,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // Releases the filter node before the oscillators. SecondLfoNode is released
                 // before FirstLfoNode, the reverse of the order in which they are declared.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.CartesianToPolarNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.SecondLfoNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.FirstLfoNode);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.CartesianToPolarNode);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SecondLfoNode);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.FirstLfoNode);
             }
         }
         
@@ -197,7 +197,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.TextureCache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.TextureCache);
             }
         }
         
@@ -296,21 +296,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // Releases the four filter nodes first, starting with the ring buffer, and the
                 // shader variables after them. RingBufferIndex is left out because it holds no
                 // resource.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.RingBufferNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.CrtNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.CrossStitchNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.DotsNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.SmoothValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.PixelSizeValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.ScaleValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.StitchSizeValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.MaskDarkValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.MaskLightValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.HardScanValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.HardPixValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.WarpValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.ResolutionValue);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.DirectionValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.RingBufferNode);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.CrtNode);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.CrossStitchNode);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.DotsNode);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.SmoothValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.PixelSizeValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.ScaleValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.StitchSizeValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.MaskDarkValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.MaskLightValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HardScanValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.HardPixValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.WarpValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.ResolutionValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.DirectionValue);
             }
         }
         
@@ -340,7 +340,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.TextureCache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.TextureCache);
             }
         }
     }

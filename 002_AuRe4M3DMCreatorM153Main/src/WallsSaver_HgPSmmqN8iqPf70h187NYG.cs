@@ -280,8 +280,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             {
                 // Each managed field is disposed in a shielded way. A failure in one does not stop
                 // the others, and a null writer holder is allowed.
-                CompilationHelper.ShieldedDisposeForManagedFields((object)WriteDelay);
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Reader);
+                CompilationHelper.ShieldedDisposeForManagedFields(WriteDelay);
+                CompilationHelper.ShieldedDisposeForManagedFields(Reader);
                 CompilationHelper.ShieldedDisposeForManagedFields(__if_K3j8WZzZ1K5QJdUGowpLVl);
             }
         }
@@ -397,7 +397,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             void global::System.IDisposable.Dispose()
             {
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Writer);
+                CompilationHelper.ShieldedDisposeForManagedFields(Writer);
             }
         }
     }

@@ -195,7 +195,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			finally
 			{
 				// FrameDelay is the only managed field, so it is the only one disposed.
-				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)FrameDelay);
+				VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FrameDelay);
 			}
 		}
 		

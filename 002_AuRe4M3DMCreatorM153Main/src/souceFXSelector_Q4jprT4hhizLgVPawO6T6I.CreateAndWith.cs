@@ -109,7 +109,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // The scanline node is disposed first, then the interface references in reverse
                 // order of their declaration numbering; each call is shielded so one failing
                 // disposal does not stop the rest.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VlK1ffU1bgpLnimpZ47n2G);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VlK1ffU1bgpLnimpZ47n2G);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(InterfaceRef8);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(InterfaceRef7);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(InterfaceRef6);

@@ -228,34 +228,34 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // after all the effect nodes and the Integrator. The shielded helper takes each
                 // field as a plain object, so one call per field is needed and adding a managed
                 // field means adding a line here as well.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Droste);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)DisplaceEcho);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Dilate);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Vector2Value);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)MultiplyValue);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)NormalMap);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)MaterialValueMap);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)AddValue);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)TextureValueMapInput);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)BubbleNoise);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)DistortFlow);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Integrator);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Droste);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DisplaceEcho);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Dilate);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Vector2Value);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MultiplyValue);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(NormalMap);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MaterialValueMap);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(AddValue);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextureValueMapInput);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BubbleNoise);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DistortFlow);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Integrator);
                 // The SetVar fields are released only after every node that reads them has been
                 // disposed. Keep new SetVar fields in this second group.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Time);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Frequency);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Contrast);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Amount);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)MapSmooth);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)AddInput2);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Radius);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Depth);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)MultiplyInput2);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Separation);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Speed);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Fade);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Center);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)Twirl);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Time);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Frequency);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Contrast);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Amount);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MapSmooth);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(AddInput2);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Radius);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Depth);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MultiplyInput2);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Separation);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Speed);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Fade);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Center);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Twirl);
             }
         }
     }

@@ -91,8 +91,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.GuiObjectParameter
 					_CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Create(Count, outputs3, FileName, out Tuple<int, VL.Lib.Collections.Spread<VL.Lib.IO.Path>, VL.Lib.Collections.Spread<string>> tuple);
 					// Both Dir sources are created on each run and disposed before the tuple is
 					// returned. Only the tuple survives between runs.
-					global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)source2_);
-					global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)source1_);
+					global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(source2_);
+					global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(source1_);
 					return tuple;
 				}
 			}, TexturesOnStopBehavior, out _out);
@@ -153,7 +153,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.GuiObjectParameter
 					}
 					var modelname = obj;
 					_CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Create(Count, modelpath, modelname, out Tuple<int, VL.Lib.Collections.Spread<VL.Lib.IO.Path>, VL.Lib.Collections.Spread<string>> tuple);
-					global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)source_);
+					global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(source_);
 					return tuple;
 				}
 			}, ModelsOnStopBehavior, out _out);

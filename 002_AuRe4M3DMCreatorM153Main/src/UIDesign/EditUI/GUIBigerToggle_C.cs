@@ -223,9 +223,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.EditUI
             {
                 // Disposal is shielded, so a failure in one child does not stop the others from
                 // being released. The group is released first, then the caption, then the toggle.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SiFZH590KHWO9j8w7WMu0t);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GsUdiD5qCOAPPg7sxvCG2E);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_A5toqG5YNvdO7mKJn1AphQ);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SiFZH590KHWO9j8w7WMu0t);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GsUdiD5qCOAPPg7sxvCG2E);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_A5toqG5YNvdO7mKJn1AphQ);
             }
         }
 

@@ -234,10 +234,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.EditUI
             {
                 // Only the four managed node fields are disposed. Layer_out is left alone because
                 // it is the output of PathDrawing and is not owned separately.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)BlurFilter);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)MaskFilterSetter);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)StrokePaint);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)PathDrawing);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BlurFilter);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MaskFilterSetter);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(StrokePaint);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(PathDrawing);
             }
         }
 

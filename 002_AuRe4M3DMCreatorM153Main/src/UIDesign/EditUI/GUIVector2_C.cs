@@ -138,7 +138,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.EditUI
             {
                 // Running from finally means the widget is disposed even if earlier teardown
                 // throws.
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Vector2Widget);
+                CompilationHelper.ShieldedDisposeForManagedFields(Vector2Widget);
             }
         }
         void IDisposable.Dispose()

@@ -145,7 +145,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.EditUI
             {
                 // This runs from finally so the widget is disposed even if earlier teardown
                 // throws. The spread is not disposed.
-                CompilationHelper.ShieldedDisposeForManagedFields((object)Vector3Widget);
+                CompilationHelper.ShieldedDisposeForManagedFields(Vector3Widget);
             }
         }
         void IDisposable.Dispose()
