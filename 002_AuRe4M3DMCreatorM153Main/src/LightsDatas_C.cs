@@ -111,80 +111,80 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The current spreads are captured up front. Both branches below then produce a full
             // set of seven, and the fields are written only after that. The true branch and the
             // pass-through branch therefore leave the fields in the same shape.
-            var spread1 = CamerasPoses;
-            var spread2 = ProjectionSizes;
-            var spread3 = ProjectionRotations;
-            var spread4 = ProjectionPoses;
-            var spread5 = Near;
-            var spread6 = Far;
-            var spread7 = Resolutions;
-            global::Stride.Core.Mathematics.Vector3 _;
-            global::Stride.Core.Mathematics.Vector3 _1;
-            global::Stride.Core.Mathematics.Vector3 _2;
-            global::Stride.Core.Mathematics.Vector3 _3;
-            float _4;
-            float _5;
-            global::Stride.Core.Mathematics.Vector2 _6;
+            var camerasPoses = CamerasPoses;
+            var projectionSizes = ProjectionSizes;
+            var projectionRotations = ProjectionRotations;
+            var projectionPoses = ProjectionPoses;
+            var near = Near;
+            var far = Far;
+            var resolutions = Resolutions;
+            global::Stride.Core.Mathematics.Vector3 cameraPose;
+            global::Stride.Core.Mathematics.Vector3 projectionSize;
+            global::Stride.Core.Mathematics.Vector3 projectionRotation;
+            global::Stride.Core.Mathematics.Vector3 projectionPose;
+            float nearValue;
+            float farValue;
+            global::Stride.Core.Mathematics.Vector2 resolution;
             // The tuple's item order is camera position, size, rotation, projection position,
             // near, far, resolution. It must match the order of the seven spreads below. Swapping
             // two Vector3 items would still compile but would store a value in the wrong spread.
-            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split(TuppleInput_In, out _, out _1, out _2, out _3, out _4, out _5, out _6);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread8;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread9;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread10;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread11;
-            VL.Lib.Collections.Spread<float> spread12;
-            VL.Lib.Collections.Spread<float> spread13;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> spread14;
+            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split(TuppleInput_In, out cameraPose, out projectionSize, out projectionRotation, out projectionPose, out nearValue, out farValue, out resolution);
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newCamerasPoses;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newProjectionSizes;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newProjectionRotations;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newProjectionPoses;
+            VL.Lib.Collections.Spread<float> newNear;
+            VL.Lib.Collections.Spread<float> newFar;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> newResolutions;
             // Nothing changes unless Add_In is true, so this node can be called every frame with
             // the flag acting as a trigger. For example, with 3 setups stored, one true call
             // leaves every spread at length 4, with the new setup at index 3.
             if (Add_In)
             {
-                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread15;
+                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> addedCamerasPoses;
                 // Spread Add yields a new spread in the out parameter, and the old spread is left
                 // untouched. The result has to be stored back into the field below, or the
                 // addition is lost.
-                _VL_Collections_.Collections.Spread._Operations_.Add(spread1, _, out spread15);
-                spread8 = spread15;
-                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread16;
-                _VL_Collections_.Collections.Spread._Operations_.Add(spread2, _1, out spread16);
-                spread9 = spread16;
-                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread17;
-                _VL_Collections_.Collections.Spread._Operations_.Add(spread3, _2, out spread17);
-                spread10 = spread17;
-                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread18;
-                _VL_Collections_.Collections.Spread._Operations_.Add(spread4, _3, out spread18);
-                spread11 = spread18;
-                VL.Lib.Collections.Spread<float> spread19;
-                _VL_Collections_.Collections.Spread._Operations_.Add(spread5, _4, out spread19);
-                spread12 = spread19;
-                VL.Lib.Collections.Spread<float> spread20;
-                _VL_Collections_.Collections.Spread._Operations_.Add(spread6, _5, out spread20);
-                spread13 = spread20;
-                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> spread21;
-                _VL_Collections_.Collections.Spread._Operations_.Add(spread7, _6, out spread21);
-                spread14 = spread21;
+                _VL_Collections_.Collections.Spread._Operations_.Add(camerasPoses, cameraPose, out addedCamerasPoses);
+                newCamerasPoses = addedCamerasPoses;
+                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> addedProjectionSizes;
+                _VL_Collections_.Collections.Spread._Operations_.Add(projectionSizes, projectionSize, out addedProjectionSizes);
+                newProjectionSizes = addedProjectionSizes;
+                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> addedProjectionRotations;
+                _VL_Collections_.Collections.Spread._Operations_.Add(projectionRotations, projectionRotation, out addedProjectionRotations);
+                newProjectionRotations = addedProjectionRotations;
+                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> addedProjectionPoses;
+                _VL_Collections_.Collections.Spread._Operations_.Add(projectionPoses, projectionPose, out addedProjectionPoses);
+                newProjectionPoses = addedProjectionPoses;
+                VL.Lib.Collections.Spread<float> addedNear;
+                _VL_Collections_.Collections.Spread._Operations_.Add(near, nearValue, out addedNear);
+                newNear = addedNear;
+                VL.Lib.Collections.Spread<float> addedFar;
+                _VL_Collections_.Collections.Spread._Operations_.Add(far, farValue, out addedFar);
+                newFar = addedFar;
+                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> addedResolutions;
+                _VL_Collections_.Collections.Spread._Operations_.Add(resolutions, resolution, out addedResolutions);
+                newResolutions = addedResolutions;
             }
             else
             {
-                spread8 = spread1;
-                spread9 = spread2;
-                spread10 = spread3;
-                spread11 = spread4;
-                spread12 = spread5;
-                spread13 = spread6;
-                spread14 = spread7;
+                newCamerasPoses = camerasPoses;
+                newProjectionSizes = projectionSizes;
+                newProjectionRotations = projectionRotations;
+                newProjectionPoses = projectionPoses;
+                newNear = near;
+                newFar = far;
+                newResolutions = resolutions;
             }
             // All seven fields are reassigned even when the flag is false. In that case they just
             // receive their own previous values.
-            CamerasPoses = spread8;
-            ProjectionSizes = spread9;
-            ProjectionRotations = spread10;
-            ProjectionPoses = spread11;
-            Near = spread12;
-            Far = spread13;
-            Resolutions = spread14;
+            CamerasPoses = newCamerasPoses;
+            ProjectionSizes = newProjectionSizes;
+            ProjectionRotations = newProjectionRotations;
+            ProjectionPoses = newProjectionPoses;
+            Near = newNear;
+            Far = newFar;
+            Resolutions = newResolutions;
             return this;
         }
 
@@ -195,57 +195,57 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The first seven locals feed the tuple of whole spreads. The second seven feed the
             // per-index lookups. Both sets read the same fields, so the two outputs describe the
             // same state.
-            var spread1 = CamerasPoses;
-            var spread2 = ProjectionSizes;
-            var spread3 = ProjectionRotations;
-            var spread4 = ProjectionPoses;
-            var spread5 = Near;
-            var spread6 = Far;
-            var spread7 = Resolutions;
-            var spread8 = CamerasPoses;
-            var spread9 = ProjectionSizes;
-            var spread10 = ProjectionRotations;
-            var spread11 = ProjectionPoses;
-            var spread12 = Near;
-            var spread13 = Far;
-            var spread14 = Resolutions;
-            var slice1 = DefaultCameraPose;
-            Stride.Core.Mathematics.Vector3 _;
+            var camerasPoses = CamerasPoses;
+            var projectionSizes = ProjectionSizes;
+            var projectionRotations = ProjectionRotations;
+            var projectionPoses = ProjectionPoses;
+            var near = Near;
+            var far = Far;
+            var resolutions = Resolutions;
+            var camerasPosesForSlice = CamerasPoses;
+            var projectionSizesForSlice = ProjectionSizes;
+            var projectionRotationsForSlice = ProjectionRotations;
+            var projectionPosesForSlice = ProjectionPoses;
+            var nearForSlice = Near;
+            var farForSlice = Far;
+            var resolutionsForSlice = Resolutions;
+            var defaultCameraPose = DefaultCameraPose;
+            Stride.Core.Mathematics.Vector3 cameraPose;
             // CopyIndex_In selects one setup to copy out as a single tuple in the same shape Add
             // accepts. The result can therefore be fed straight back into Add to duplicate a
             // setup. The value passed before the index is what GetSlice returns when it cannot
             // take a slice, for example from an empty spread.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(spread8, slice1, CopyIndex_In, out _);
-            var slice2 = DefaultSize;
-            Stride.Core.Mathematics.Vector3 _1;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(spread9, slice2, CopyIndex_In, out _1);
-            var slice3 = DefaultRotation;
-            Stride.Core.Mathematics.Vector3 _2;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(spread10, slice3, CopyIndex_In, out _2);
-            var slice4 = DefaultProjectionPose;
-            Stride.Core.Mathematics.Vector3 _3;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(spread11, slice4, CopyIndex_In, out _3);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(camerasPosesForSlice, defaultCameraPose, CopyIndex_In, out cameraPose);
+            var defaultSize = DefaultSize;
+            Stride.Core.Mathematics.Vector3 projectionSize;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(projectionSizesForSlice, defaultSize, CopyIndex_In, out projectionSize);
+            var defaultRotation = DefaultRotation;
+            Stride.Core.Mathematics.Vector3 projectionRotation;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(projectionRotationsForSlice, defaultRotation, CopyIndex_In, out projectionRotation);
+            var defaultProjectionPose = DefaultProjectionPose;
+            Stride.Core.Mathematics.Vector3 projectionPose;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(projectionPosesForSlice, defaultProjectionPose, CopyIndex_In, out projectionPose);
             // Near and far have no static default field. Here 0 is used for both.
-            var defaultValue1 = 0.0f;
-            float _4;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(spread12, defaultValue1, CopyIndex_In, out _4);
-            var defaultValue2 = 0.0f;
-            float _5;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(spread13, defaultValue2, CopyIndex_In, out _5);
-            var slice5 = DefaultResolution;
-            global::Stride.Core.Mathematics.Vector2 _6;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(spread14, slice5, CopyIndex_In, out _6);
+            var defaultNear = 0.0f;
+            float nearValue;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(nearForSlice, defaultNear, CopyIndex_In, out nearValue);
+            var defaultFar = 0.0f;
+            float farValue;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(farForSlice, defaultFar, CopyIndex_In, out farValue);
+            var defaultResolution = DefaultResolution;
+            global::Stride.Core.Mathematics.Vector2 resolution;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(resolutionsForSlice, defaultResolution, CopyIndex_In, out resolution);
             // This tuple has the same item order and types as Add's input.
-            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create(_, _1, _2, _3, _4, _5, _6, out System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2> _7);
+            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create(cameraPose, projectionSize, projectionRotation, projectionPose, nearValue, farValue, resolution, out System.Tuple<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2> tupleToAdd);
             // This tuple uses the same item order as Load's input, so it can be saved and later
             // given to Load unchanged.
-            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create(spread1, spread2, spread3, spread4, spread5, spread6, spread7, out System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>> _8);
+            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create(camerasPoses, projectionSizes, projectionRotations, projectionPoses, near, far, resolutions, out System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>> spreadsTuple);
             // The count comes from CamerasPoses only. It matches the other spreads only as long as
             // they are kept the same length.
-            _VL_Collections_.Collections.Spread._Operations_.Count(spread1, out int count);
-            tuplleout_Out = _8;
+            _VL_Collections_.Collections.Spread._Operations_.Count(camerasPoses, out int count);
+            tuplleout_Out = spreadsTuple;
             Count_Out = count;
-            Tuppletoadd_Out = _7;
+            Tuppletoadd_Out = tupleToAdd;
             return this;
         }
 
@@ -253,59 +253,59 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "S1vikRcXsn7OkQmbIP2LrW", Name = "Load")]
         public LightsDatas_C Load(bool Applyload_In, System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>> SavedTuppleinput_In)
         {
-            var spread1 = CamerasPoses;
-            var spread2 = ProjectionSizes;
-            var spread3 = ProjectionRotations;
-            var spread4 = ProjectionPoses;
-            var spread5 = Near;
-            var spread6 = Far;
-            var spread7 = Resolutions;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> _;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> _1;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> _2;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> _3;
-            VL.Lib.Collections.Spread<float> _4;
-            VL.Lib.Collections.Spread<float> _5;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> _6;
+            var camerasPoses = CamerasPoses;
+            var projectionSizes = ProjectionSizes;
+            var projectionRotations = ProjectionRotations;
+            var projectionPoses = ProjectionPoses;
+            var near = Near;
+            var far = Far;
+            var resolutions = Resolutions;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> savedCamerasPoses;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> savedProjectionSizes;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> savedProjectionRotations;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> savedProjectionPoses;
+            VL.Lib.Collections.Spread<float> savedNear;
+            VL.Lib.Collections.Spread<float> savedFar;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> savedResolutions;
             // The tuple is split into the seven saved spreads in Get's output order: camera
             // positions, sizes, rotations, projection positions, near, far, resolutions.
-            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split(SavedTuppleinput_In, out _, out _1, out _2, out _3, out _4, out _5, out _6);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread8;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread9;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread10;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread11;
-            VL.Lib.Collections.Spread<float> spread12;
-            VL.Lib.Collections.Spread<float> spread13;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> spread14;
+            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split(SavedTuppleinput_In, out savedCamerasPoses, out savedProjectionSizes, out savedProjectionRotations, out savedProjectionPoses, out savedNear, out savedFar, out savedResolutions);
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newCamerasPoses;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newProjectionSizes;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newProjectionRotations;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newProjectionPoses;
+            VL.Lib.Collections.Spread<float> newNear;
+            VL.Lib.Collections.Spread<float> newFar;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> newResolutions;
             if (Applyload_In)
             {
-                spread8 = _;
-                spread9 = _1;
-                spread10 = _2;
-                spread11 = _3;
-                spread12 = _4;
-                spread13 = _5;
-                spread14 = _6;
+                newCamerasPoses = savedCamerasPoses;
+                newProjectionSizes = savedProjectionSizes;
+                newProjectionRotations = savedProjectionRotations;
+                newProjectionPoses = savedProjectionPoses;
+                newNear = savedNear;
+                newFar = savedFar;
+                newResolutions = savedResolutions;
             }
             else
             {
-                spread8 = spread1;
-                spread9 = spread2;
-                spread10 = spread3;
-                spread11 = spread4;
-                spread12 = spread5;
-                spread13 = spread6;
-                spread14 = spread7;
+                newCamerasPoses = camerasPoses;
+                newProjectionSizes = projectionSizes;
+                newProjectionRotations = projectionRotations;
+                newProjectionPoses = projectionPoses;
+                newNear = near;
+                newFar = far;
+                newResolutions = resolutions;
             }
             // The fields are written in a different order here than in Add and Remove. Nothing
             // reads the fields between these assignments, so the order has no effect.
-            ProjectionSizes = spread9;
-            ProjectionRotations = spread10;
-            ProjectionPoses = spread11;
-            Near = spread12;
-            Far = spread13;
-            Resolutions = spread14;
-            CamerasPoses = spread8;
+            ProjectionSizes = newProjectionSizes;
+            ProjectionRotations = newProjectionRotations;
+            ProjectionPoses = newProjectionPoses;
+            Near = newNear;
+            Far = newFar;
+            Resolutions = newResolutions;
+            CamerasPoses = newCamerasPoses;
             return this;
         }
 
@@ -320,63 +320,63 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "MT8lIaK8WtDNn8NeX9IMZU", PersistentId = "FRI7lqxcQNuOxzHv2Bjo7Z", Name = "Remove")]
         public LightsDatas_C Remove(bool Remove_In, int RemoveIndex_In)
         {
-            var spread1 = CamerasPoses;
-            var spread2 = ProjectionSizes;
-            var spread3 = ProjectionRotations;
-            var spread4 = ProjectionPoses;
-            var spread5 = Near;
-            var spread6 = Far;
-            var spread7 = Resolutions;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread8;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread9;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread10;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread11;
-            VL.Lib.Collections.Spread<float> spread12;
-            VL.Lib.Collections.Spread<float> spread13;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> spread14;
+            var camerasPoses = CamerasPoses;
+            var projectionSizes = ProjectionSizes;
+            var projectionRotations = ProjectionRotations;
+            var projectionPoses = ProjectionPoses;
+            var near = Near;
+            var far = Far;
+            var resolutions = Resolutions;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newCamerasPoses;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newProjectionSizes;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newProjectionRotations;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> newProjectionPoses;
+            VL.Lib.Collections.Spread<float> newNear;
+            VL.Lib.Collections.Spread<float> newFar;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> newResolutions;
             if (Remove_In)
             {
-                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread15;
+                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> remainingCamerasPoses;
                 // RemoveAt yields a new spread in the out parameter. The result has to be written
                 // back to the field below.
-                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(spread1, RemoveIndex_In, out spread15);
-                spread8 = spread15;
-                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread16;
-                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(spread2, RemoveIndex_In, out spread16);
-                spread9 = spread16;
-                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread17;
-                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(spread3, RemoveIndex_In, out spread17);
-                spread10 = spread17;
-                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread18;
-                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(spread4, RemoveIndex_In, out spread18);
-                spread11 = spread18;
-                VL.Lib.Collections.Spread<float> spread19;
-                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(spread5, RemoveIndex_In, out spread19);
-                spread12 = spread19;
-                VL.Lib.Collections.Spread<float> spread20;
-                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(spread6, RemoveIndex_In, out spread20);
-                spread13 = spread20;
-                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> spread21;
-                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(spread7, RemoveIndex_In, out spread21);
-                spread14 = spread21;
+                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(camerasPoses, RemoveIndex_In, out remainingCamerasPoses);
+                newCamerasPoses = remainingCamerasPoses;
+                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> remainingProjectionSizes;
+                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(projectionSizes, RemoveIndex_In, out remainingProjectionSizes);
+                newProjectionSizes = remainingProjectionSizes;
+                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> remainingProjectionRotations;
+                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(projectionRotations, RemoveIndex_In, out remainingProjectionRotations);
+                newProjectionRotations = remainingProjectionRotations;
+                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> remainingProjectionPoses;
+                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(projectionPoses, RemoveIndex_In, out remainingProjectionPoses);
+                newProjectionPoses = remainingProjectionPoses;
+                VL.Lib.Collections.Spread<float> remainingNear;
+                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(near, RemoveIndex_In, out remainingNear);
+                newNear = remainingNear;
+                VL.Lib.Collections.Spread<float> remainingFar;
+                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(far, RemoveIndex_In, out remainingFar);
+                newFar = remainingFar;
+                VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> remainingResolutions;
+                _VL_Collections_.Collections.Spread._Operations_.RemoveAt(resolutions, RemoveIndex_In, out remainingResolutions);
+                newResolutions = remainingResolutions;
             }
             else
             {
-                spread8 = spread1;
-                spread9 = spread2;
-                spread10 = spread3;
-                spread11 = spread4;
-                spread12 = spread5;
-                spread13 = spread6;
-                spread14 = spread7;
+                newCamerasPoses = camerasPoses;
+                newProjectionSizes = projectionSizes;
+                newProjectionRotations = projectionRotations;
+                newProjectionPoses = projectionPoses;
+                newNear = near;
+                newFar = far;
+                newResolutions = resolutions;
             }
-            CamerasPoses = spread8;
-            ProjectionSizes = spread9;
-            ProjectionRotations = spread10;
-            ProjectionPoses = spread11;
-            Near = spread12;
-            Far = spread13;
-            Resolutions = spread14;
+            CamerasPoses = newCamerasPoses;
+            ProjectionSizes = newProjectionSizes;
+            ProjectionRotations = newProjectionRotations;
+            ProjectionPoses = newProjectionPoses;
+            Near = newNear;
+            Far = newFar;
+            Resolutions = newResolutions;
             return this;
         }
 
