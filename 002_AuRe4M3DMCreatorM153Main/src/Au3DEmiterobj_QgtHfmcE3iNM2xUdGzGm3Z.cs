@@ -166,269 +166,269 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public Au3DEmiterobj_QgtHfmcE3iNM2xUdGzGm3Z Update([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0.85, 0", false)] global::Stride.Core.Mathematics.Vector3 Position_In, global::Stride.Core.Mathematics.Vector3 Rotation_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.01, 0.03, 0.006", false)] global::Stride.Core.Mathematics.Vector3 VectorSize_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.61", false)] float Radius_In, global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>> ModifierInput_In, _Fuse_Material_.Fuse.Material.Material_Fuse_C Material_In, float adsr_In, bool actived_In, global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture> Texture_In, out global::Stride.Engine.Entity Entity_Out, out global::Stride.Engine.Entity HelperEntity_Out)
         {
             var _context = base.__GetContext__();
-            int case_int32_1 = SliceIndexZero;
-            int case_int32_2 = SliceIndexOne;
-            int case_int32_3 = SliceIndexTwo;
-            int case_int32_4 = SliceIndexThree;
-            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> spread;
-            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> spread_1;
-            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> spread_2;
-            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> spread_3;
-            global::VL.Lib.Collections.Spread<float> spread_4;
-            global::VL.Lib.Collections.Spread<float> spread_5;
-            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> spread_6;
+            int sliceIndexZero = SliceIndexZero;
+            int sliceIndexOne = SliceIndexOne;
+            int sliceIndexTwo = SliceIndexTwo;
+            int sliceIndexThree = SliceIndexThree;
+            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> modifierItem1;
+            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> modifierItem2;
+            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> modifierItem3;
+            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> modifierItem4;
+            global::VL.Lib.Collections.Spread<float> modifierItem5;
+            global::VL.Lib.Collections.Spread<float> modifierItem6;
+            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> modifierItem7;
             // The modifier tuple is split positionally into four Vector3 spreads, two float
             // spreads and one Vector2 spread. Each later GetSlice picks one setting by index 0 to
             // 3 from one of these spreads, so the meaning of each value depends on both tuple
             // position and slice index.
-            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>(ModifierInput_In, out spread, out spread_1, out spread_2, out spread_3, out spread_4, out spread_5, out spread_6);
-            global::Stride.Core.Mathematics.Vector2 vector2 = DefaultVector2A;
-            global::Stride.Core.Mathematics.Vector2 vector2_1;
+            _CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>(ModifierInput_In, out modifierItem1, out modifierItem2, out modifierItem3, out modifierItem4, out modifierItem5, out modifierItem6, out modifierItem7);
+            global::Stride.Core.Mathematics.Vector2 dfEnabledSliceDefault = DefaultVector2A;
+            global::Stride.Core.Mathematics.Vector2 dfEnabledSlice;
             // GetSlice is given a default value. An empty spread yields that default, a zero
             // vector from CreateDefault, rather than throwing, so a missing modifier group turns
             // its settings off rather than failing.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(spread_6, vector2, case_int32_2, out vector2_1);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(modifierItem7, dfEnabledSliceDefault, sliceIndexOne, out dfEnabledSlice);
             float x;
-            float y;
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(vector2_1, out x, out y);
-            float num = 1f;
-            bool flag;
+            float dfEnabledValue;
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(dfEnabledSlice, out x, out dfEnabledValue);
+            float dfEnabledOne = 1f;
+            bool dfEnabledFlag;
             // Flags are derived by exact float equality with 1. A value such as 0.999 from
             // interpolation reads as false, so only an exact 1 enables the feature.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(y, num, out flag);
-            // flag is already a bool, so the nullable cast and fallback always yield flag itself.
-            bool value = flag as bool? ?? default(bool);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(dfEnabledValue, dfEnabledOne, out dfEnabledFlag);
+            // dfEnabledFlag is already a bool, so the nullable cast and fallback always yield dfEnabledFlag itself.
+            bool dfEnabled = dfEnabledFlag as bool? ?? default(bool);
             // SetAndReturn pushes the value into the shader node that lives across frames and
             // returns that same node. The emitter gets the node, so the shader sees later changes
             // without being rebuilt.
-            global::Fuse.ShaderNode<bool> value2 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<bool>, bool>(DFEnabled, value);
-            global::Stride.Core.Mathematics.Vector3 vector3 = DefaultVector3A;
-            global::Stride.Core.Mathematics.Vector3 vector3_1;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread_3, vector3, case_int32_2, out vector3_1);
-            float x_1;
-            float y_1;
-            float z;
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(vector3_1, out x_1, out y_1, out z);
-            float num2 = 1f;
-            bool flag2;
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(x_1, num2, out flag2);
-            bool value3 = flag2 as bool? ?? default(bool);
-            global::Fuse.ShaderNode<bool> value4 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<bool>, bool>(NFEnabled, value3);
-            global::Stride.Core.Mathematics.Vector3 vector3_2 = DefaultVector3B;
-            global::Stride.Core.Mathematics.Vector3 vector3_3;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread, vector3_2, case_int32_1, out vector3_3);
-            float x_2;
-            float y_2;
-            float z_1;
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(vector3_3, out x_2, out y_2, out z_1);
-            global::Stride.Core.Mathematics.Vector3 vector3_4 = DefaultVector3C;
-            global::Stride.Core.Mathematics.Vector3 vector3_5;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread_2, vector3_4, case_int32_1, out vector3_5);
-            float num3;
-            float num4;
-            float num5;
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(vector3_5, out num3, out num4, out num5);
-            int whole;
-            float decimal_;
+            global::Fuse.ShaderNode<bool> dfEnabledNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<bool>, bool>(DFEnabled, dfEnabled);
+            global::Stride.Core.Mathematics.Vector3 nfEnabledPreviewMassDefault = DefaultVector3A;
+            global::Stride.Core.Mathematics.Vector3 nfEnabledPreviewMass;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem4, nfEnabledPreviewMassDefault, sliceIndexOne, out nfEnabledPreviewMass);
+            float nfEnabledValue;
+            float sdfPreviewValue;
+            float mass;
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(nfEnabledPreviewMass, out nfEnabledValue, out sdfPreviewValue, out mass);
+            float nfEnabledOne = 1f;
+            bool nfEnabledFlag;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(nfEnabledValue, nfEnabledOne, out nfEnabledFlag);
+            bool nfEnabled = nfEnabledFlag as bool? ?? default(bool);
+            global::Fuse.ShaderNode<bool> nfEnabledNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<bool>, bool>(NFEnabled, nfEnabled);
+            global::Stride.Core.Mathematics.Vector3 directionDefault = DefaultVector3B;
+            global::Stride.Core.Mathematics.Vector3 direction;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem1, directionDefault, sliceIndexZero, out direction);
+            float directionX;
+            float directionY;
+            float directionZ;
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(direction, out directionX, out directionY, out directionZ);
+            global::Stride.Core.Mathematics.Vector3 countDefault = DefaultVector3C;
+            global::Stride.Core.Mathematics.Vector3 count;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem3, countDefault, sliceIndexZero, out count);
+            float countXValue;
+            float countYValue;
+            float countZValue;
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(count, out countXValue, out countYValue, out countZValue);
+            int countX;
+            float countXFraction;
             // Frac splits a float into an integer part and a fraction. Only the whole part is
             // passed on. For example, 2.7 gives whole 2 and fraction 0.7, and the 0.7 is dropped
             // here, so these components act as integer selectors.
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(num3, out whole, out decimal_);
-            int whole2;
-            float decimal_2;
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(num4, out whole2, out decimal_2);
-            int whole3;
-            float decimal_3;
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(num5, out whole3, out decimal_3);
-            global::Stride.Core.Mathematics.Vector3 vector3_6 = DefaultVector3D;
-            global::Stride.Core.Mathematics.Vector3 vector3_7;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread_3, vector3_6, case_int32_1, out vector3_7);
-            float x_3;
-            float y_3;
-            float z2;
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(vector3_7, out x_3, out y_3, out z2);
-            float num6 = 1f;
-            bool flag3;
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(x_3, num6, out flag3);
-            float num7 = 1f;
-            bool flag4;
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(y_3, num7, out flag4);
-            bool value6 = flag4 as bool? ?? default(bool);
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(countXValue, out countX, out countXFraction);
+            int countY;
+            float countYFraction;
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(countYValue, out countY, out countYFraction);
+            int countZ;
+            float countZFraction;
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(countZValue, out countZ, out countZFraction);
+            global::Stride.Core.Mathematics.Vector3 constantFollowBangVariSizeDefault = DefaultVector3D;
+            global::Stride.Core.Mathematics.Vector3 constantFollowBangVariSize;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem4, constantFollowBangVariSizeDefault, sliceIndexZero, out constantFollowBangVariSize);
+            float isConstantValue;
+            float followBangValue;
+            float variSizeOnValue;
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(constantFollowBangVariSize, out isConstantValue, out followBangValue, out variSizeOnValue);
+            float isConstantOne = 1f;
+            bool isConstant;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(isConstantValue, isConstantOne, out isConstant);
+            float followBangOne = 1f;
+            bool followBangFlag;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(followBangValue, followBangOne, out followBangFlag);
+            bool followBangBool = followBangFlag as bool? ?? default(bool);
             // Convert.ToInt32 maps the bool to 1 or 0, so the emitter receives an int switch from
             // an equality test. A y of exactly 1 gives 1, and anything else gives 0.
-            int value7 = System.Convert.ToInt32(value6);
-            float num8 = 1f;
-            bool flag5;
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(z2, num8, out flag5);
-            bool value8 = flag5 as bool? ?? default(bool);
-            int value9 = System.Convert.ToInt32(value8);
-            global::Stride.Core.Mathematics.Vector3 vector3_8 = DefaultVector3E;
-            global::Stride.Core.Mathematics.Vector3 vector3_9;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread_1, vector3_8, case_int32_1, out vector3_9);
-            float x_4;
-            float y_4;
-            float z3;
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(vector3_9, out x_4, out y_4, out z3);
-            float num9 = 0f;
-            float value10;
+            int followBang = System.Convert.ToInt32(followBangBool);
+            float variSizeOnOne = 1f;
+            bool variSizeOnFlag;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(variSizeOnValue, variSizeOnOne, out variSizeOnFlag);
+            bool variSizeOnBool = variSizeOnFlag as bool? ?? default(bool);
+            int variSizeOn = System.Convert.ToInt32(variSizeOnBool);
+            global::Stride.Core.Mathematics.Vector3 lifetimeVelocityTopologyDefault = DefaultVector3E;
+            global::Stride.Core.Mathematics.Vector3 lifetimeVelocityTopology;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem2, lifetimeVelocityTopologyDefault, sliceIndexZero, out lifetimeVelocityTopology);
+            float lifetime;
+            float velocityStrength;
+            float topologyIndexValue;
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(lifetimeVelocityTopology, out lifetime, out velocityStrength, out topologyIndexValue);
+            float variationSizeDefault = 0f;
+            float variationSize;
             // Float settings read from an empty spread fall back to 0.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(spread_5, num9, case_int32_1, out value10);
-            float num10 = (0f);
-            float value11;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(spread_4, num10, case_int32_1, out value11);
-            int whole4;
-            float decimal_4;
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(value11, out whole4, out decimal_4);
-            global::Stride.Core.Mathematics.Vector2 vector2_2 = DefaultVector2B;
-            global::Stride.Core.Mathematics.Vector2 vector2_3;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(spread_6, vector2_2, case_int32_1, out vector2_3);
-            float x_5;
-            float y_5;
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(vector2_3, out x_5, out y_5);
-            int whole5;
-            float decimal_5;
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(x_5, out whole5, out decimal_5);
-            float num11 = 1f;
-            bool flag6;
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(y_5, num11, out flag6);
-            global::Stride.Core.Mathematics.Vector3 vector3_10 = DefaultVector3F;
-            global::Stride.Core.Mathematics.Vector3 vector3_11;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread, vector3_10, case_int32_2, out vector3_11);
-            float x_6;
-            float y_6;
-            float z4;
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(vector3_11, out x_6, out y_6, out z4);
-            global::Stride.Core.Mathematics.Vector3 vector3_12 = DefaultVector3G;
-            global::Stride.Core.Mathematics.Vector3 vector3_13;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread_1, vector3_12, case_int32_2, out vector3_13);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(modifierItem6, variationSizeDefault, sliceIndexZero, out variationSize);
+            float geometryIndexDefault = (0f);
+            float geometryIndexValue;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(modifierItem5, geometryIndexDefault, sliceIndexZero, out geometryIndexValue);
+            int geometryIndex;
+            float geometryIndexFraction;
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(geometryIndexValue, out geometryIndex, out geometryIndexFraction);
+            global::Stride.Core.Mathematics.Vector2 sourceGeomVolumeDefault = DefaultVector2B;
+            global::Stride.Core.Mathematics.Vector2 sourceGeomVolume;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(modifierItem7, sourceGeomVolumeDefault, sliceIndexZero, out sourceGeomVolume);
+            float sourceGeomIndexValue;
+            float isVolumeValue;
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(sourceGeomVolume, out sourceGeomIndexValue, out isVolumeValue);
+            int sourceGeomIndex;
+            float sourceGeomIndexFraction;
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(sourceGeomIndexValue, out sourceGeomIndex, out sourceGeomIndexFraction);
+            float isVolumeOne = 1f;
+            bool isVolume;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(isVolumeValue, isVolumeOne, out isVolume);
+            global::Stride.Core.Mathematics.Vector3 forceDefault = DefaultVector3F;
+            global::Stride.Core.Mathematics.Vector3 force;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem1, forceDefault, sliceIndexOne, out force);
+            float forceX;
+            float forceY;
+            float forceZ;
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(force, out forceX, out forceY, out forceZ);
+            global::Stride.Core.Mathematics.Vector3 nfOffsetDefault = DefaultVector3G;
+            global::Stride.Core.Mathematics.Vector3 nfOffset;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem2, nfOffsetDefault, sliceIndexOne, out nfOffset);
             // NFOffset takes the whole Vector3 from slice 1 of the second spread, not a split
             // component.
-            global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> vector3_14 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(NFOffset, vector3_13);
-            global::Stride.Core.Mathematics.Vector3 vector3_15 = DefaultVector3H;
-            global::Stride.Core.Mathematics.Vector3 vector3_16;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread_2, vector3_15, case_int32_2, out vector3_16);
-            float x_7;
-            float y_7;
+            global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> nfOffsetNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(NFOffset, nfOffset);
+            global::Stride.Core.Mathematics.Vector3 dfNfStrengthDefault = DefaultVector3H;
+            global::Stride.Core.Mathematics.Vector3 dfNfStrength;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem3, dfNfStrengthDefault, sliceIndexOne, out dfNfStrength);
+            float dfStrength;
+            float nfStrength;
             float z5;
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(vector3_16, out x_7, out y_7, out z5);
-            global::Fuse.ShaderNode<float> value13 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(DFStrength, x_7);
-            global::Fuse.ShaderNode<float> value14 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(NFStrength, y_7);
-            float value15 = 0f;
-            float value16;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(spread_5, value15, case_int32_2, out value16);
-            global::Stride.Core.Mathematics.Vector2 vector2_4 = DefaultVector2C;
-            global::Stride.Core.Mathematics.Vector2 vector2_5;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(spread_6, vector2_4, case_int32_3, out vector2_5);
-            float x_8;
-            float y_8;
-            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(vector2_5, out x_8, out y_8);
-            int whole6;
-            float decimal_6;
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(x_8, out whole6, out decimal_6);
-            float num12 = 1f;
-            bool flag7;
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(y_8, num12, out flag7);
-            global::Fuse.ShaderNode<bool> value17 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<bool>, bool>(SDFFXEnabled, flag7 as bool? ?? default(bool));
-            global::Stride.Core.Mathematics.Vector3 vector3_17 = DefaultVector3I;
-            global::Stride.Core.Mathematics.Vector3 vector3_18;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread, vector3_17, case_int32_3, out vector3_18);
-            global::Stride.Core.Mathematics.Vector3 vector3_19 = DefaultVector3J;
-            global::Stride.Core.Mathematics.Vector3 vector3_20;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread_1, vector3_19, case_int32_3, out vector3_20);
-            global::Stride.Core.Mathematics.Vector3 vector3_21 = DefaultVector3K;
-            global::Stride.Core.Mathematics.Vector3 vector3_22;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread_2, vector3_21, case_int32_3, out vector3_22);
-            global::Stride.Core.Mathematics.Vector3 vector3_23 = DefaultVector3L;
-            global::Stride.Core.Mathematics.Vector3 vector3_24;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread, vector3_23, case_int32_4, out vector3_24);
-            global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> vector3_25 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(SDFRotation, vector3_24);
-            global::Stride.Core.Mathematics.Vector3 vector3_26 = DefaultVector3M;
-            global::Stride.Core.Mathematics.Vector3 vector3_27;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread_3, vector3_26, case_int32_3, out vector3_27);
-            float x_9;
-            float y_9;
-            float z6;
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(vector3_27, out x_9, out y_9, out z6);
-            float num13 = 0f;
-            float value18;
-            // value18 feeds StickStrength and is also stored in Strength, which the change check
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(dfNfStrength, out dfStrength, out nfStrength, out z5);
+            global::Fuse.ShaderNode<float> dfStrengthNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(DFStrength, dfStrength);
+            global::Fuse.ShaderNode<float> nfStrengthNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(NFStrength, nfStrength);
+            float noiseFrequencyDefault = 0f;
+            float noiseFrequency;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(modifierItem6, noiseFrequencyDefault, sliceIndexOne, out noiseFrequency);
+            global::Stride.Core.Mathematics.Vector2 sdfIndexEnabledDefault = DefaultVector2C;
+            global::Stride.Core.Mathematics.Vector2 sdfIndexEnabled;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector2>(modifierItem7, sdfIndexEnabledDefault, sliceIndexTwo, out sdfIndexEnabled);
+            float sdfIndexValue;
+            float sdfFXEnabledValue;
+            _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(sdfIndexEnabled, out sdfIndexValue, out sdfFXEnabledValue);
+            int sdfIndex;
+            float sdfIndexFraction;
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(sdfIndexValue, out sdfIndex, out sdfIndexFraction);
+            float sdfFXEnabledOne = 1f;
+            bool sdfFXEnabledFlag;
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(sdfFXEnabledValue, sdfFXEnabledOne, out sdfFXEnabledFlag);
+            global::Fuse.ShaderNode<bool> sdfFXEnabledNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<bool>, bool>(SDFFXEnabled, sdfFXEnabledFlag as bool? ?? default(bool));
+            global::Stride.Core.Mathematics.Vector3 sdfPositionDefault = DefaultVector3I;
+            global::Stride.Core.Mathematics.Vector3 sdfPosition;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem1, sdfPositionDefault, sliceIndexTwo, out sdfPosition);
+            global::Stride.Core.Mathematics.Vector3 sdfSizeDefault = DefaultVector3J;
+            global::Stride.Core.Mathematics.Vector3 sdfSize;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem2, sdfSizeDefault, sliceIndexTwo, out sdfSize);
+            global::Stride.Core.Mathematics.Vector3 sdfVectorSideDefault = DefaultVector3K;
+            global::Stride.Core.Mathematics.Vector3 sdfVectorSide;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem3, sdfVectorSideDefault, sliceIndexTwo, out sdfVectorSide);
+            global::Stride.Core.Mathematics.Vector3 sdfRotationDefault = DefaultVector3L;
+            global::Stride.Core.Mathematics.Vector3 sdfRotation;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem1, sdfRotationDefault, sliceIndexThree, out sdfRotation);
+            global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> sdfRotationNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Stride.Core.Mathematics.Vector3>(SDFRotation, sdfRotation);
+            global::Stride.Core.Mathematics.Vector3 sdfParamsDefault = DefaultVector3M;
+            global::Stride.Core.Mathematics.Vector3 sdfParams;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem4, sdfParamsDefault, sliceIndexTwo, out sdfParams);
+            float sdfParam1;
+            float sdfParam2;
+            float sdfParam3;
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(sdfParams, out sdfParam1, out sdfParam2, out sdfParam3);
+            float strengthDefault = 0f;
+            float strength;
+            // strength feeds StickStrength and is also stored in Strength, which the change check
             // compares on each frame.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(spread_5, num13, case_int32_4, out value18);
-            float value19 = value18;
-            global::Fuse.ShaderNode<float> value20 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(StickStrength, value19);
-            global::Stride.Core.Mathematics.Vector3 vector3_28 = DefaultVector3N;
-            global::Stride.Core.Mathematics.Vector3 vector3_29;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(spread_3, vector3_28, case_int32_4, out vector3_29);
-            float x_10;
-            float y_10;
-            float z7;
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(vector3_29, out x_10, out y_10, out z7);
-            global::Fuse.ShaderNode<float> value21 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(AttractionSpeed, x_10);
-            global::Fuse.ShaderNode<float> value22 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(AttractionStrength, y_10);
-            global::Fuse.ShaderNode<float> value23 = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(StickDistance, z7);
-            int whole7;
-            float decimal_7;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(modifierItem6, strengthDefault, sliceIndexThree, out strength);
+            float stickStrength = strength;
+            global::Fuse.ShaderNode<float> stickStrengthNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(StickStrength, stickStrength);
+            global::Stride.Core.Mathematics.Vector3 attractionStickDefault = DefaultVector3N;
+            global::Stride.Core.Mathematics.Vector3 attractionStick;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(modifierItem4, attractionStickDefault, sliceIndexThree, out attractionStick);
+            float attractionSpeed;
+            float attractionStrength;
+            float stickDistance;
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Split(attractionStick, out attractionSpeed, out attractionStrength, out stickDistance);
+            global::Fuse.ShaderNode<float> attractionSpeedNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(AttractionSpeed, attractionSpeed);
+            global::Fuse.ShaderNode<float> attractionStrengthNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(AttractionStrength, attractionStrength);
+            global::Fuse.ShaderNode<float> stickDistanceNode = CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<float>, float>(StickDistance, stickDistance);
+            int topologyIndex;
+            float topologyIndexFraction;
             // This Frac result comes from the z component read near the start of the method. Only
             // the integer part is passed as the emitter's last int argument.
-            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(z3, out whole7, out decimal_7);
-            float num14 = 1f;
-            bool flag8;
-            // flag8 tests the y component of slice 1 of the fourth spread, the same vector whose x
+            _CoreLibBasics_.Primitive.Float32._Operations_.Frac(topologyIndexValue, out topologyIndex, out topologyIndexFraction);
+            float sdfPreviewOne = 1f;
+            bool sdfPreviewFlag;
+            // sdfPreviewFlag tests the y component of slice 1 of the fourth spread, the same vector whose x
             // drives NFEnabled.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(y_1, num14, out flag8);
-            bool value24 = flag8 as bool? ?? default(bool);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorEquals(sdfPreviewValue, sdfPreviewOne, out sdfPreviewFlag);
+            bool sdfPreview = sdfPreviewFlag as bool? ?? default(bool);
             global::Stride.Engine.Entity entity;
-            global::Stride.Engine.Entity entity2;
+            global::Stride.Engine.Entity helperEntity;
             // The emitter lives only inside this state object, and the state is null until the
             // first frame where actived_In is true. While inactive, the emitter is neither updated
             // nor disposed here, so it keeps whatever state it had when the node is switched on
             // again.
-            var local = CompilationHelper.Restore<ActiveRegionState>(ActiveRegion, _context);
+            var regionState = CompilationHelper.Restore<ActiveRegionState>(ActiveRegion, _context);
             if (actived_In)
             {
-                global::Stride.Engine.Entity item;
-                global::Stride.Engine.Entity item2;
+                global::Stride.Engine.Entity emitterEntity;
+                global::Stride.Engine.Entity emitterHelperEntity;
                 // Lazy creation means the emitter is built on the first active frame, not when the
                 // node is created. Its sub-context id must stay stable, or the emitter would lose
                 // its identity across reloads.
-                if (local == null)
+                if (regionState == null)
                 {
-                    local = new ActiveRegionState();
-                    local.Emitter = TCEmiter3D_G5jlGBTXELuM2KNO1nbpwZ.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Vahtf9tFhvWQSYaucsAGWC"));
+                    regionState = new ActiveRegionState();
+                    regionState.Emitter = TCEmiter3D_G5jlGBTXELuM2KNO1nbpwZ.Create(_context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Vahtf9tFhvWQSYaucsAGWC"));
                 }
-                var local2 = local.Emitter;
+                var emitter = regionState.Emitter;
                 // Every one of these arguments is positional, so their order must match the
                 // emitter's Update signature exactly; swapping two values of the same type, for
                 // example two ints from Frac or two floats from one vector, still compiles but
                 // feeds the wrong setting.
-                local2 = local2.Update(whole5, flag6, flag3, Position_In, Rotation_In, whole, whole2, whole3, Radius_In, value7, whole4, VectorSize_In, value9, value10, y_4, x_4, value2, value13, x_6, y_6, z4, x_2, y_2, z_1, value4, value14, z, value16, vector3_14, value17, whole6, value24, vector3_18, vector3_20, vector3_22, vector3_25, x_9, y_9, z6, value21, value22, value23, value20, null, adsr_In, actived_In, whole7, Texture_In, out item, out item2);
-                entity = item;
-                entity2 = item2;
+                emitter = emitter.Update(sourceGeomIndex, isVolume, isConstant, Position_In, Rotation_In, countX, countY, countZ, Radius_In, followBang, geometryIndex, VectorSize_In, variSizeOn, variationSize, velocityStrength, lifetime, dfEnabledNode, dfStrengthNode, forceX, forceY, forceZ, directionX, directionY, directionZ, nfEnabledNode, nfStrengthNode, mass, noiseFrequency, nfOffsetNode, sdfFXEnabledNode, sdfIndex, sdfPreview, sdfPosition, sdfSize, sdfVectorSide, sdfRotationNode, sdfParam1, sdfParam2, sdfParam3, attractionSpeedNode, attractionStrengthNode, stickDistanceNode, stickStrengthNode, null, adsr_In, actived_In, topologyIndex, Texture_In, out emitterEntity, out emitterHelperEntity);
+                entity = emitterEntity;
+                helperEntity = emitterHelperEntity;
                 // In an immutable context, the stored state must never be changed in place. A new
                 // state is allocated only when the emitter's Update returned a different instance,
                 // so an unchanged emitter keeps the same state object.
                 if (base.__GetContext__().IsImmutable)
                 {
-                    ActiveRegionState region;
-                    if (global::System.Collections.Generic.EqualityComparer<TCEmiter3D_G5jlGBTXELuM2KNO1nbpwZ>.Default.Equals(local2, local.Emitter))
+                    ActiveRegionState nextRegionState;
+                    if (global::System.Collections.Generic.EqualityComparer<TCEmiter3D_G5jlGBTXELuM2KNO1nbpwZ>.Default.Equals(emitter, regionState.Emitter))
                     {
-                        region = local;
+                        nextRegionState = regionState;
                     }
                     else
                     {
                         // The copy constructor carries over the old Emitter reference, which is
                         // then replaced. The previous state object keeps pointing at the old
                         // emitter.
-                        region = new ActiveRegionState(local);
-                        region.Emitter = local2;
+                        nextRegionState = new ActiveRegionState(regionState);
+                        nextRegionState.Emitter = emitter;
                     }
-                    local = region;
+                    regionState = nextRegionState;
                 }
                 else
                 {
                     // In a mutable context, the state is patched in place, so the same
                     // ActiveRegionState object is kept for the node's whole life.
-                    local.Emitter = local2;
+                    regionState.Emitter = emitter;
                 }
             }
             else
@@ -436,21 +436,21 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // When inactive, both outputs are null, so downstream consumers must handle a
                 // missing entity on any frame.
                 entity = null;
-                entity2 = null;
+                helperEntity = null;
             }
             // These three slices are read after the emitter update, and none of their values
             // reaches an output or a field, so changing them has no effect on the emitter.
             float value29 = (0f);
             float value30;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(spread_4, value29, case_int32_2, out value30);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(modifierItem5, value29, sliceIndexOne, out value30);
             float num15 = 0f;
             float value31;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(spread_4, num15, case_int32_3, out value31);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(modifierItem5, num15, sliceIndexTwo, out value31);
             float num16 = (0f);
             float value32;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(spread_5, num16, case_int32_3, out value32);
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(modifierItem6, num16, sliceIndexTwo, out value32);
             Entity_Out = entity;
-            HelperEntity_Out = entity2;
+            HelperEntity_Out = helperEntity;
             var @this = this;
             // This follows the same copy-on-change rule as __WITH__. In an immutable context, a
             // new node instance is returned only if one of the tracked fields changed. Otherwise,
@@ -461,35 +461,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Au3DEmiterobj_QgtHfmcE3iNM2xUdGzGm3Z _gthis;
                 // The float comparison uses ==, so a Strength of NaN never equals itself, and
                 // every frame with NaN allocates a new instance in an immutable context.
-                if (flag == this.IsVector2YOne
-                    && flag2 == this.IsXOne
-                    && value18 == this.Strength
-                    && flag8 == this.IsYOne
-                    && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(local, this.ActiveRegion)
-                    && vector3_18 == this.SliceVector)
+                if (dfEnabledFlag == this.IsVector2YOne
+                    && nfEnabledFlag == this.IsXOne
+                    && strength == this.Strength
+                    && sdfPreviewFlag == this.IsYOne
+                    && global::System.Collections.Generic.EqualityComparer<object>.Default.Equals(regionState, this.ActiveRegion)
+                    && sdfPosition == this.SliceVector)
                 {
                     _gthis = @this;
                 }
                 else
                 {
                     _gthis = new Au3DEmiterobj_QgtHfmcE3iNM2xUdGzGm3Z(this);
-                    _gthis.IsVector2YOne = flag;
-                    _gthis.IsXOne = flag2;
-                    _gthis.Strength = value18;
-                    _gthis.IsYOne = flag8;
-                    _gthis.ActiveRegion = local;
-                    _gthis.SliceVector = vector3_18;
+                    _gthis.IsVector2YOne = dfEnabledFlag;
+                    _gthis.IsXOne = nfEnabledFlag;
+                    _gthis.Strength = strength;
+                    _gthis.IsYOne = sdfPreviewFlag;
+                    _gthis.ActiveRegion = regionState;
+                    _gthis.SliceVector = sdfPosition;
                 }
                 @this = _gthis;
             }
             else
             {
-                this.IsVector2YOne = flag;
-                this.IsXOne = flag2;
-                this.Strength = value18;
-                this.IsYOne = flag8;
-                this.ActiveRegion = local;
-                this.SliceVector = vector3_18;
+                this.IsVector2YOne = dfEnabledFlag;
+                this.IsXOne = nfEnabledFlag;
+                this.Strength = strength;
+                this.IsYOne = sdfPreviewFlag;
+                this.ActiveRegion = regionState;
+                this.SliceVector = sdfPosition;
             }
             return @this;
         }
