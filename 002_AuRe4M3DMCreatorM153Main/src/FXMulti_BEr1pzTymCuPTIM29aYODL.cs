@@ -69,9 +69,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         public static Vector3 DefaultTextureOffset = Vector.CreateDefault();
 
         /// <summary>
-        /// FrameIndices, SampleIndices and ColorIndices are written from the sample and colour
-        /// spreads in Update rather than from like-named ones. These slots and the Cached* spreads
-        /// are compared by reference to decide whether a new instance is needed.
+        /// FrameIndices, ShapeIndices, LayerIndices and BaseIndices take the sample, texture, shape
+        /// and frame index spreads in Update, not like-named ones. These slots and the Cached*
+        /// spreads are compared by reference to decide whether a new instance is needed.
         /// </summary>
         public VL.Lib.Collections.Spread<int> FrameIndices;
         public VL.Lib.Collections.Spread<int> ColorIndices;
@@ -95,9 +95,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// </summary>
         public VL.Lib.Collections.Spread<int> SwitchInputs;
         public AssignUnit_JwaIZ8xbGVfOZJ2prXBo21 AssignUnit;
-        public Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx PositionDamper;
+        public Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx SizeDamper;
         public Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx RotationDamper;
-        public Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx ScaleDamper;
+        public Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx PoseDamper;
         public VL.Lib.Collections.Spread<bool> CachedMask;
         public FXUnit0_Hq9Ep4DPsjnNvfodM7u9Gd FilterUnit;
         public FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF SerialUnit1;
@@ -139,9 +139,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             CachedSampleOffsets = other.CachedSampleOffsets;
             SwitchInputs = other.SwitchInputs;
             AssignUnit = other.AssignUnit;
-            PositionDamper = other.PositionDamper;
+            SizeDamper = other.SizeDamper;
             RotationDamper = other.RotationDamper;
-            ScaleDamper = other.ScaleDamper;
+            PoseDamper = other.PoseDamper;
             CachedMask = other.CachedMask;
             FilterUnit = other.FilterUnit;
             SerialUnit1 = other.SerialUnit1;
@@ -172,165 +172,165 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             out Vector3 TextureModifier_Out)
         {
             // Parent context for the sub-context that owns the global receive below.
-            var local_1 = __GetContext__();
+            var context = __GetContext__();
             // Splits the modifier tuple by position. Items 1–3 are Vector3 spreads passed straight
             // to the effect stages. Item 4 holds three packed indices per object, item 5 the
             // colour value, item 6 the FX amounts and item 7 a packed Vector2 of sample index and
             // offset.
             ValueTuple.Tuple_Split(
                 ModifierInput_In,
-                out var local_2,
-                out var local_3,
-                out var local_4,
-                out var local_5,
-                out var local_6,
-                out var local_7,
-                out var local_8
+                out var centers,
+                out var sizes,
+                out var counts,
+                out var packedIndices,
+                out var colorValues,
+                out var fxAmounts,
+                out var packedSamples
             );
             // The three enumerators are advanced together, so only as many objects are indexed as
             // the shortest of items 4, 5 and 7 holds. Extra entries in the longer spreads are
             // ignored.
-            var local_9 = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Vector3>(local_5).GetEnumerator();
-            var local_10 = VL.Core.CompilerServices.CollectionExtensions.AsSpan<float>(local_6).GetEnumerator();
-            var local_11 = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Vector2>(local_8).GetEnumerator();
+            var packedIndexEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Vector3>(packedIndices).GetEnumerator();
+            var colorValueEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<float>(colorValues).GetEnumerator();
+            var packedSampleEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Vector2>(packedSamples).GetEnumerator();
             // Each builder starts from the spread cached last frame. When the new contents match,
             // Commit can hand back that same spread, so the reference comparisons at the end of
             // Update succeed and no new instance is made. The 16 is an initial capacity.
-            var local_12 = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedFrameIndices, 16);
-            var local_13 = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedTextureIndices, 16);
-            var local_14 = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedShapeIndices, 16);
-            var local_15 = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedColorIndices, 16);
-            var local_16 = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedSampleIndices, 16);
-            var local_17 = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedSampleOffsets, 16);
-            VL.Lib.Collections.Spread<int> local_18, local_19, local_20, local_21, local_22, local_23;
+            var frameIndexBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedFrameIndices, 16);
+            var textureIndexBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedTextureIndices, 16);
+            var shapeIndexBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedShapeIndices, 16);
+            var colorIndexBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedColorIndices, 16);
+            var sampleIndexBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedSampleIndices, 16);
+            var sampleOffsetBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(CachedSampleOffsets, 16);
+            VL.Lib.Collections.Spread<int> frameIndices, textureIndices, shapeIndices, colorIndices, sampleIndices, sampleOffsets;
             try
             {
                 // All six index spreads gain one entry per pass, so they always have equal length.
-                while (local_9.MoveNext() && local_10.MoveNext() && local_11.MoveNext())
+                while (packedIndexEnumerator.MoveNext() && colorValueEnumerator.MoveNext() && packedSampleEnumerator.MoveNext())
                 {
-                    Vector.Vector_Split(local_9.Current, out var local_24, out var local_25, out var local_26);
+                    Vector.Vector_Split(packedIndexEnumerator.Current, out var frameValue, out var textureValue, out var shapeValue);
                     // Only the integer part of each component is kept and the fraction is dropped.
                     // For example, 3.75 gives index 3 for this object.
-                    Float32.Frac(local_24, out int local_27, out _);
-                    Float32.Frac(local_25, out int local_28, out _);
-                    Float32.Frac(local_26, out int local_29, out _);
-                    Float32.Frac(local_10.Current, out int local_30, out _);
-                    Vector2D.Vector_Split(local_11.Current, out var local_31, out var local_32);
+                    Float32.Frac(frameValue, out int frameIndex, out _);
+                    Float32.Frac(textureValue, out int textureIndex, out _);
+                    Float32.Frac(shapeValue, out int shapeIndex, out _);
+                    Float32.Frac(colorValueEnumerator.Current, out int colorIndex, out _);
+                    Vector2D.Vector_Split(packedSampleEnumerator.Current, out var sampleIndexValue, out var sampleOffsetValue);
                     // The Vector2's X becomes the sample index and its Y the sample offset, each
                     // truncated the same way.
-                    Float32.Frac(local_31, out int local_33, out _);
-                    Float32.Frac(local_32, out int local_34, out _);
-                    local_12.Add(local_27);
-                    local_13.Add(local_28);
-                    local_14.Add(local_29);
-                    local_15.Add(local_30);
-                    local_16.Add(local_33);
-                    local_17.Add(local_34);
+                    Float32.Frac(sampleIndexValue, out int sampleIndex, out _);
+                    Float32.Frac(sampleOffsetValue, out int sampleOffset, out _);
+                    frameIndexBuilder.Add(frameIndex);
+                    textureIndexBuilder.Add(textureIndex);
+                    shapeIndexBuilder.Add(shapeIndex);
+                    colorIndexBuilder.Add(colorIndex);
+                    sampleIndexBuilder.Add(sampleIndex);
+                    sampleOffsetBuilder.Add(sampleOffset);
                 }
             }
             finally
             {
-                local_18 = local_12.Commit();
-                local_19 = local_13.Commit();
-                local_20 = local_14.Commit();
-                local_21 = local_15.Commit();
-                local_22 = local_16.Commit();
-                local_23 = local_17.Commit();
+                frameIndices = frameIndexBuilder.Commit();
+                textureIndices = textureIndexBuilder.Commit();
+                shapeIndices = shapeIndexBuilder.Commit();
+                colorIndices = colorIndexBuilder.Commit();
+                sampleIndices = sampleIndexBuilder.Commit();
+                sampleOffsets = sampleOffsetBuilder.Commit();
             }
             // Sample offset of the object at slot DefaultEnd, wrapped by count; 0 when there are
             // no objects.
-            Spread.GetSlice<int>(local_23, 0, DefaultEnd, out int local_35);
+            Spread.GetSlice<int>(sampleOffsets, 0, DefaultEnd, out int slotSampleOffset);
             // Switch inputs in order: the sample offset read above, then a constant 0.
             // linkactivator_In picks between them.
-            var local_36 = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(SwitchInputs, 2);
-            local_36.Add(local_35);
-            local_36.Add(0);
-            var local_37 = local_36.Commit();
+            var switchInputBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(SwitchInputs, 2);
+            switchInputBuilder.Add(slotSampleOffset);
+            switchInputBuilder.Add(0);
+            var switchInputs = switchInputBuilder.Commit();
             _CoreLibBasics_.Control._Operations_.Switch<int, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(
                 linkactivator_In,
-                local_37,
-                out int local_38
+                switchInputs,
+                out int link
             );
             // The receive gets its own sub-context so that its subscription to the global channel
             // belongs to this node.
-            var local_39 = local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SfdcaiB3U03OUnBn2TWdek");
+            var receiveContext = context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SfdcaiB3U03OUnBn2TWdek");
             // Reads the latest value published on ChannelName, falling back to ModifierSpread
             // until one arrives. The flag passed here is a Receive_Global option whose effect is
             // not shown in this file.
             _CoreLibBasics_.Control._Operations_.Receive_Global<VL.Lib.Collections.Spread<ParameterTuple>>(
-                local_39,
+                receiveContext,
                 ChannelName,
                 ModifierSpread,
                 true,
-                out var local_40,
+                out var liveParameters,
                 out _
             );
             // Sample index of the object at slot DefaultEnd, wrapped by count. It is stored as
             // SampleIndex, and its change alone is enough to produce a new instance.
-            Spread.GetSlice<int>(local_22, 0, DefaultEnd, out int local_41);
+            Spread.GetSlice<int>(sampleIndices, 0, DefaultEnd, out int slotSampleIndex);
             // AssignUnit combines the live parameters, the chosen sample index and the switched
             // value over FilterTime_In, and yields the first transform argument for TransformSRT
             // below.
-            var local_42 = AssignUnit.Update(local_40, local_41, local_38, FilterTime_In, out var local_43);
-            // Input tuple order is scale, position, rotation. Items 4 to 7 of Input_In are not
-            // used here.
+            var assignUnit = AssignUnit.Update(liveParameters, slotSampleIndex, link, FilterTime_In, out var assignedTransform);
+            // Input tuple order is pose (position), size, rotation. Items 4 to 7 of Input_In are
+            // not used here.
             ValueTuple.Tuple_Split(
                 Input_In,
-                out var local_44,
-                out var local_45,
-                out var local_46,
+                out var pose,
+                out var size,
+                out var rotation,
                 out _,
                 out _,
                 out _,
                 out _
             );
-            // All three dampers share FilterTime_In, so position, rotation and scale settle at the
+            // All three dampers share FilterTime_In, so size, rotation and pose settle at the
             // same rate. Each damper keeps its own state, which is why every one is reassigned
             // after the update.
-            var local_50 = PositionDamper.Update(local_45, FilterTime_In, false, false, false, out var local_51, out _, out _, out _, out _);
-            var local_52 = RotationDamper.Update(local_46, FilterTime_In, false, false, false, out var local_53, out _, out _, out _, out _);
-            var local_54 = ScaleDamper.Update(local_44, FilterTime_In, false, false, false, out var local_55, out _, out _, out _, out _);
-            // Builds the base transform fed to the effect chain from AssignUnit's output and the
-            // three damped vectors.
-            Transform.TransformSRT(local_43, local_51, local_53, local_55, out var local_56);
+            var sizeDamper = SizeDamper.Update(size, FilterTime_In, false, false, false, out var dampedSize, out _, out _, out _, out _);
+            var rotationDamper = RotationDamper.Update(rotation, FilterTime_In, false, false, false, out var dampedRotation, out _, out _, out _, out _);
+            var poseDamper = PoseDamper.Update(pose, FilterTime_In, false, false, false, out var dampedPose, out _, out _, out _, out _);
+            // Builds the base transform fed to the effect chain from AssignUnit's output, with the
+            // damped size as scaling and the damped pose as translation.
+            Transform.TransformSRT(assignedTransform, dampedSize, dampedRotation, dampedPose, out var baseTransform);
             // The mask has one entry per FX amount in item 6, independent of the shorter index
             // spreads built above.
-            var local_57 = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(CachedMask, 16);
-            VL.Lib.Collections.Spread<bool> local_58;
+            var maskBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(CachedMask, 16);
+            VL.Lib.Collections.Spread<bool> mask;
             try
             {
-                foreach (var local_59 in VL.Core.CompilerServices.CollectionExtensions.AsSpan<float>(local_7))
+                foreach (var fxAmount in VL.Core.CompilerServices.CollectionExtensions.AsSpan<float>(fxAmounts))
                 {
                     // Exact float comparison, so an amount that is only close to InactiveValue
                     // still counts as active.
-                    Float32.OperatorEquals(local_59, InactiveValue, out bool local_60);
-                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(local_60, out bool local_61);
-                    local_57.Add(local_61);
+                    Float32.OperatorEquals(fxAmount, InactiveValue, out bool isInactive);
+                    _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(isInactive, out bool isActive);
+                    maskBuilder.Add(isActive);
                 }
             }
             finally
             {
-                local_58 = local_57.Commit();
+                mask = maskBuilder.Commit();
             }
             // Stage 0. Every stage receives the same per-object inputs; only the transform passed
             // along and the stage index differ. The order matters because each stage's matrices
             // feed the next stage.
-            var local_62 = FilterUnit.Update(local_56, DefaultStart, FilterTime_In, local_23, local_22, local_2, local_3, local_4, local_21, local_58, local_7, local_19, local_20, local_18, ADSRinput_In, out var local_63);
-            var local_64 = SerialUnit1.Update(local_63, Stage1Index, FilterTime_In, local_23, local_22, local_2, local_3, local_4, local_21, local_58, local_7, local_19, local_20, local_18, ADSRinput_In, out var local_65);
-            var local_66 = SerialUnit2.Update(local_65, Stage2Index, FilterTime_In, local_23, local_22, local_2, local_3, local_4, local_21, local_58, local_7, local_19, local_20, local_18, ADSRinput_In, out var local_67);
-            var local_68 = SerialUnit3.Update(local_67, Stage3Index, FilterTime_In, local_23, local_22, local_2, local_3, local_4, local_21, local_58, local_7, local_19, local_20, local_18, ADSRinput_In, out var local_69);
-            var local_70 = SerialUnit4.Update(local_69, Stage4Index, FilterTime_In, local_23, local_22, local_2, local_3, local_4, local_21, local_58, local_7, local_19, local_20, local_18, ADSRinput_In, out var local_71);
-            var local_72 = SerialUnit5.Update(local_71, DefaultBase, FilterTime_In, local_23, local_22, local_2, local_3, local_4, local_21, local_58, local_7, local_19, local_20, local_18, ADSRinput_In, out var local_73);
-            var local_74 = SerialUnit6.Update(local_73, Stage6Index, FilterTime_In, local_23, local_22, local_2, local_3, local_4, local_21, local_58, local_7, local_19, local_20, local_18, ADSRinput_In, out var local_75);
+            var filterUnit = FilterUnit.Update(baseTransform, DefaultStart, FilterTime_In, sampleOffsets, sampleIndices, centers, sizes, counts, colorIndices, mask, fxAmounts, textureIndices, shapeIndices, frameIndices, ADSRinput_In, out var filterOutput);
+            var serialUnit1 = SerialUnit1.Update(filterOutput, Stage1Index, FilterTime_In, sampleOffsets, sampleIndices, centers, sizes, counts, colorIndices, mask, fxAmounts, textureIndices, shapeIndices, frameIndices, ADSRinput_In, out var serial1Output);
+            var serialUnit2 = SerialUnit2.Update(serial1Output, Stage2Index, FilterTime_In, sampleOffsets, sampleIndices, centers, sizes, counts, colorIndices, mask, fxAmounts, textureIndices, shapeIndices, frameIndices, ADSRinput_In, out var serial2Output);
+            var serialUnit3 = SerialUnit3.Update(serial2Output, Stage3Index, FilterTime_In, sampleOffsets, sampleIndices, centers, sizes, counts, colorIndices, mask, fxAmounts, textureIndices, shapeIndices, frameIndices, ADSRinput_In, out var serial3Output);
+            var serialUnit4 = SerialUnit4.Update(serial3Output, Stage4Index, FilterTime_In, sampleOffsets, sampleIndices, centers, sizes, counts, colorIndices, mask, fxAmounts, textureIndices, shapeIndices, frameIndices, ADSRinput_In, out var serial4Output);
+            var serialUnit5 = SerialUnit5.Update(serial4Output, DefaultBase, FilterTime_In, sampleOffsets, sampleIndices, centers, sizes, counts, colorIndices, mask, fxAmounts, textureIndices, shapeIndices, frameIndices, ADSRinput_In, out var serial5Output);
+            var serialUnit6 = SerialUnit6.Update(serial5Output, Stage6Index, FilterTime_In, sampleOffsets, sampleIndices, centers, sizes, counts, colorIndices, mask, fxAmounts, textureIndices, shapeIndices, frameIndices, ADSRinput_In, out var serial6Output);
             // Count_Out is the length of the last stage's output, which can differ from the number
             // of indexed objects.
-            Spread.Count<Matrix>(local_75, out int local_76);
+            Spread.Count<Matrix>(serial6Output, out int count);
             // Texture offset is taken from item 1 at slot DefaultEnd, wrapped by count, and falls
             // back to DefaultTextureOffset when item 1 is empty.
-            Spread.GetSlice<Vector3>(local_2, DefaultTextureOffset, DefaultEnd, out var local_77);
-            Output_Out = local_75;
-            Count_Out = local_76;
-            TextureModifier_Out = local_77;
+            Spread.GetSlice<Vector3>(centers, DefaultTextureOffset, DefaultEnd, out var textureOffset);
+            Output_Out = serial6Output;
+            Count_Out = count;
+            TextureModifier_Out = textureOffset;
             var __result__ = this;
             // In an immutable context state is never changed in place. The same instance is
             // returned when every new value equals the stored one, otherwise a copy receives the
@@ -338,35 +338,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             if (__GetContext__().IsImmutable)
             {
                 if (
-                    Same(local_18, CachedFrameIndices) &&
-                    Same(local_19, CachedTextureIndices) &&
-                    Same(local_20, CachedShapeIndices) &&
-                    Same(local_21, CachedColorIndices) &&
-                    Same(local_22, CachedSampleIndices) &&
-                    Same(local_23, CachedSampleOffsets) &&
-                    Same(local_37, SwitchInputs) &&
-                    Same(local_42, AssignUnit) &&
-                    Same(local_50, PositionDamper) &&
-                    Same(local_52, RotationDamper) &&
-                    Same(local_54, ScaleDamper) &&
-                    Same(local_22, FrameIndices) &&
-                    Same(local_21, ColorIndices) &&
-                    Same(local_7, FXBitValues) &&
-                    Same(local_58, CachedMask) &&
-                    Same(local_7, FXBitAmounts) &&
-                    Same(local_19, ShapeIndices) &&
-                    Same(local_20, LayerIndices) &&
-                    Same(local_18, BaseIndices) &&
-                    Same(local_62, FilterUnit) &&
-                    Same(local_64, SerialUnit1) &&
-                    Same(local_66, SerialUnit2) &&
-                    Same(local_68, SerialUnit3) &&
-                    Same(local_70, SerialUnit4) &&
-                    Same(local_72, SerialUnit5) &&
-                    Same(local_74, SerialUnit6) &&
-                    Same(local_22, SampleIndices) &&
-                    local_41 == SampleIndex &&
-                    Same(local_8, TextureModifiers)
+                    Same(frameIndices, CachedFrameIndices) &&
+                    Same(textureIndices, CachedTextureIndices) &&
+                    Same(shapeIndices, CachedShapeIndices) &&
+                    Same(colorIndices, CachedColorIndices) &&
+                    Same(sampleIndices, CachedSampleIndices) &&
+                    Same(sampleOffsets, CachedSampleOffsets) &&
+                    Same(switchInputs, SwitchInputs) &&
+                    Same(assignUnit, AssignUnit) &&
+                    Same(sizeDamper, SizeDamper) &&
+                    Same(rotationDamper, RotationDamper) &&
+                    Same(poseDamper, PoseDamper) &&
+                    Same(sampleIndices, FrameIndices) &&
+                    Same(colorIndices, ColorIndices) &&
+                    Same(fxAmounts, FXBitValues) &&
+                    Same(mask, CachedMask) &&
+                    Same(fxAmounts, FXBitAmounts) &&
+                    Same(textureIndices, ShapeIndices) &&
+                    Same(shapeIndices, LayerIndices) &&
+                    Same(frameIndices, BaseIndices) &&
+                    Same(filterUnit, FilterUnit) &&
+                    Same(serialUnit1, SerialUnit1) &&
+                    Same(serialUnit2, SerialUnit2) &&
+                    Same(serialUnit3, SerialUnit3) &&
+                    Same(serialUnit4, SerialUnit4) &&
+                    Same(serialUnit5, SerialUnit5) &&
+                    Same(serialUnit6, SerialUnit6) &&
+                    Same(sampleIndices, SampleIndices) &&
+                    slotSampleIndex == SampleIndex &&
+                    Same(packedSamples, TextureModifiers)
                 )
                 {
                     return this;
@@ -375,35 +375,35 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             // Reached on a mutable context with this, or on the copy made above. Both take the
             // same assignments.
-            __result__.CachedFrameIndices = local_18;
-            __result__.CachedTextureIndices = local_19;
-            __result__.CachedShapeIndices = local_20;
-            __result__.CachedColorIndices = local_21;
-            __result__.CachedSampleIndices = local_22;
-            __result__.CachedSampleOffsets = local_23;
-            __result__.SwitchInputs = local_37;
-            __result__.AssignUnit = local_42;
-            __result__.PositionDamper = local_50;
-            __result__.RotationDamper = local_52;
-            __result__.ScaleDamper = local_54;
-            __result__.FrameIndices = local_22;
-            __result__.ColorIndices = local_21;
-            __result__.FXBitValues = local_7;
-            __result__.CachedMask = local_58;
-            __result__.FXBitAmounts = local_7;
-            __result__.ShapeIndices = local_19;
-            __result__.LayerIndices = local_20;
-            __result__.BaseIndices = local_18;
-            __result__.FilterUnit = local_62;
-            __result__.SerialUnit1 = local_64;
-            __result__.SerialUnit2 = local_66;
-            __result__.SerialUnit3 = local_68;
-            __result__.SerialUnit4 = local_70;
-            __result__.SerialUnit5 = local_72;
-            __result__.SerialUnit6 = local_74;
-            __result__.SampleIndices = local_22;
-            __result__.SampleIndex = local_41;
-            __result__.TextureModifiers = local_8;
+            __result__.CachedFrameIndices = frameIndices;
+            __result__.CachedTextureIndices = textureIndices;
+            __result__.CachedShapeIndices = shapeIndices;
+            __result__.CachedColorIndices = colorIndices;
+            __result__.CachedSampleIndices = sampleIndices;
+            __result__.CachedSampleOffsets = sampleOffsets;
+            __result__.SwitchInputs = switchInputs;
+            __result__.AssignUnit = assignUnit;
+            __result__.SizeDamper = sizeDamper;
+            __result__.RotationDamper = rotationDamper;
+            __result__.PoseDamper = poseDamper;
+            __result__.FrameIndices = sampleIndices;
+            __result__.ColorIndices = colorIndices;
+            __result__.FXBitValues = fxAmounts;
+            __result__.CachedMask = mask;
+            __result__.FXBitAmounts = fxAmounts;
+            __result__.ShapeIndices = textureIndices;
+            __result__.LayerIndices = shapeIndices;
+            __result__.BaseIndices = frameIndices;
+            __result__.FilterUnit = filterUnit;
+            __result__.SerialUnit1 = serialUnit1;
+            __result__.SerialUnit2 = serialUnit2;
+            __result__.SerialUnit3 = serialUnit3;
+            __result__.SerialUnit4 = serialUnit4;
+            __result__.SerialUnit5 = serialUnit5;
+            __result__.SerialUnit6 = serialUnit6;
+            __result__.SampleIndices = sampleIndices;
+            __result__.SampleIndex = slotSampleIndex;
+            __result__.TextureModifiers = packedSamples;
             return __result__;
         }
 
@@ -428,36 +428,36 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// </summary>
         public FXMulti_BEr1pzTymCuPTIM29aYODL __Create__(NodeContext Node_Context)
         {
-            var local_1 = Node_Context;
+            var context = Node_Context;
             // The chain of nested patched units can be deep, so the stack is checked before
             // building them.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var local_2 = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Up31sinoKZfITdHy1wTb19"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
-            var local_4 = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VGQgMhhv6tKAzkKKDoLOcs"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
-            var local_6 = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SkyjsMSecaEX7M8ywazCnt"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
-            var local_8 = FXUnit0_Hq9Ep4DPsjnNvfodM7u9Gd.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GWaHNfcBNRqLE3H6bzDEZ8"));
-            var local_9 = AssignUnit_JwaIZ8xbGVfOZJ2prXBo21.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Trnp3huYyDzYTVEfVnD5OM"));
-            var local_10 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BVFE8O0AyVHX6wwbKGSD3v"));
-            var local_11 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ApVHDfhWNhOOMHmoTfiC0F"));
-            var local_12 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FtL3CW3dOy0QZtgGGgIuMY"));
-            var local_13 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ApvH6mvacmxZjFxwQvBO6u"));
-            var local_14 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AhGFoY6MDGpVj5Ba7Ck18U"));
-            var local_15 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(local_1.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Cop0Iu5nC62CUGO6xz1o9K"));
+            var poseDamper = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Up31sinoKZfITdHy1wTb19"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
+            var sizeDamper = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VGQgMhhv6tKAzkKKDoLOcs"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
+            var rotationDamper = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SkyjsMSecaEX7M8ywazCnt"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
+            var filterUnit = FXUnit0_Hq9Ep4DPsjnNvfodM7u9Gd.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GWaHNfcBNRqLE3H6bzDEZ8"));
+            var assignUnit = AssignUnit_JwaIZ8xbGVfOZJ2prXBo21.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Trnp3huYyDzYTVEfVnD5OM"));
+            var serialUnit1 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "BVFE8O0AyVHX6wwbKGSD3v"));
+            var serialUnit2 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ApVHDfhWNhOOMHmoTfiC0F"));
+            var serialUnit3 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "FtL3CW3dOy0QZtgGGgIuMY"));
+            var serialUnit4 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ApvH6mvacmxZjFxwQvBO6u"));
+            var serialUnit5 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "AhGFoY6MDGpVj5Ba7Ck18U"));
+            var serialUnit6 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Cop0Iu5nC62CUGO6xz1o9K"));
             var __result__ = this;
             // No switch inputs exist until the first Update. The Same check there then fails and
             // the built spread gets stored.
             __result__.SwitchInputs = null;
-            __result__.ScaleDamper = local_2;
-            __result__.PositionDamper = local_4;
-            __result__.RotationDamper = local_6;
-            __result__.FilterUnit = local_8;
-            __result__.AssignUnit = local_9;
-            __result__.SerialUnit1 = local_10;
-            __result__.SerialUnit2 = local_11;
-            __result__.SerialUnit3 = local_12;
-            __result__.SerialUnit4 = local_13;
-            __result__.SerialUnit5 = local_14;
-            __result__.SerialUnit6 = local_15;
+            __result__.PoseDamper = poseDamper;
+            __result__.SizeDamper = sizeDamper;
+            __result__.RotationDamper = rotationDamper;
+            __result__.FilterUnit = filterUnit;
+            __result__.AssignUnit = assignUnit;
+            __result__.SerialUnit1 = serialUnit1;
+            __result__.SerialUnit2 = serialUnit2;
+            __result__.SerialUnit3 = serialUnit3;
+            __result__.SerialUnit4 = serialUnit4;
+            __result__.SerialUnit5 = serialUnit5;
+            __result__.SerialUnit6 = serialUnit6;
             __result__.FrameIndices = Spread.CreateDefault<int>();
             __result__.ColorIndices = Spread.CreateDefault<int>();
             __result__.ShapeIndices = Spread.CreateDefault<int>();
@@ -527,9 +527,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __result__.CachedSampleIndices = Spread.CreateDefault<int>();
             __result__.CachedSampleOffsets = Spread.CreateDefault<int>();
             __result__.AssignUnit = AssignUnit_JwaIZ8xbGVfOZJ2prXBo21.CreateDefault();
-            __result__.PositionDamper = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.CreateDefault();
+            __result__.SizeDamper = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.CreateDefault();
             __result__.RotationDamper = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.CreateDefault();
-            __result__.ScaleDamper = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.CreateDefault();
+            __result__.PoseDamper = Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx.CreateDefault();
             __result__.CachedMask = Spread.CreateDefault<bool>();
             __result__.FilterUnit = FXUnit0_Hq9Ep4DPsjnNvfodM7u9Gd.CreateDefault();
             __result__.SerialUnit1 = FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF.CreateDefault();
@@ -557,8 +557,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             CompilationHelper.ShieldedDisposeForManagedFields(AssignUnit);
             CompilationHelper.ShieldedDisposeForManagedFields(FilterUnit);
             CompilationHelper.ShieldedDisposeForManagedFields(RotationDamper);
-            CompilationHelper.ShieldedDisposeForManagedFields(PositionDamper);
-            CompilationHelper.ShieldedDisposeForManagedFields(ScaleDamper);
+            CompilationHelper.ShieldedDisposeForManagedFields(SizeDamper);
+            CompilationHelper.ShieldedDisposeForManagedFields(PoseDamper);
         }
 
         /// <summary>
@@ -567,7 +567,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
         /// </summary>
         void System.IDisposable.Dispose()
         {
-            using (var local_1 = __GetAppHost__().MakeCurrentIfNone())
+            using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
                 Dispose();
             }
@@ -598,9 +598,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<int>>(values, "__cp_KVt8SAlAyCwQB9zCKdMKSO", ref CachedSampleOffsets),
                 CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<int>>(values, "__pin_group_Input_In_Jnyrva0ZaaXLsJpgrqlkkq", ref SwitchInputs),
                 CompilationHelper.GetValueOrExisting<AssignUnit_JwaIZ8xbGVfOZJ2prXBo21>(values, "__p_Trnp3huYyDzYTVEfVnD5OM", ref AssignUnit),
-                CompilationHelper.GetValueOrExisting<Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>(values, "__p_VGQgMhhv6tKAzkKKDoLOcs", ref PositionDamper),
+                CompilationHelper.GetValueOrExisting<Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>(values, "__p_VGQgMhhv6tKAzkKKDoLOcs", ref SizeDamper),
                 CompilationHelper.GetValueOrExisting<Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>(values, "__p_SkyjsMSecaEX7M8ywazCnt", ref RotationDamper),
-                CompilationHelper.GetValueOrExisting<Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>(values, "__p_Up31sinoKZfITdHy1wTb19", ref ScaleDamper),
+                CompilationHelper.GetValueOrExisting<Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx>(values, "__p_Up31sinoKZfITdHy1wTb19", ref PoseDamper),
                 CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<bool>>(values, "__cp_Oqcmlvottt5O44SwOw8dVT", ref CachedMask),
                 CompilationHelper.GetValueOrExisting<FXUnit0_Hq9Ep4DPsjnNvfodM7u9Gd>(values, "__p_GWaHNfcBNRqLE3H6bzDEZ8", ref FilterUnit),
                 CompilationHelper.GetValueOrExisting<FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF>(values, "__p_BVFE8O0AyVHX6wwbKGSD3v", ref SerialUnit1),
@@ -635,9 +635,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             VL.Lib.Collections.Spread<int> cachedSampleOffsets,
             VL.Lib.Collections.Spread<int> switchInputs,
             AssignUnit_JwaIZ8xbGVfOZJ2prXBo21 assignUnit,
-            Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx positionDamper,
+            Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx sizeDamper,
             Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx rotationDamper,
-            Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx scaleDamper,
+            Damper__3D_Q7f7FmZqnvOOvqWrXqfeOx poseDamper,
             VL.Lib.Collections.Spread<bool> cachedMask,
             FXUnit0_Hq9Ep4DPsjnNvfodM7u9Gd filterUnit,
             FXUnitSerial_OzXgSFmDbHEOefBG1AMDRF serialUnit1,
@@ -669,9 +669,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     Same(cachedSampleOffsets, CachedSampleOffsets) &&
                     Same(switchInputs, SwitchInputs) &&
                     Same(assignUnit, AssignUnit) &&
-                    Same(positionDamper, PositionDamper) &&
+                    Same(sizeDamper, SizeDamper) &&
                     Same(rotationDamper, RotationDamper) &&
-                    Same(scaleDamper, ScaleDamper) &&
+                    Same(poseDamper, PoseDamper) &&
                     Same(cachedMask, CachedMask) &&
                     Same(filterUnit, FilterUnit) &&
                     Same(serialUnit1, SerialUnit1) &&
@@ -704,9 +704,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             __result__.CachedSampleOffsets = cachedSampleOffsets;
             __result__.SwitchInputs = switchInputs;
             __result__.AssignUnit = assignUnit;
-            __result__.PositionDamper = positionDamper;
+            __result__.SizeDamper = sizeDamper;
             __result__.RotationDamper = rotationDamper;
-            __result__.ScaleDamper = scaleDamper;
+            __result__.PoseDamper = poseDamper;
             __result__.CachedMask = cachedMask;
             __result__.FilterUnit = filterUnit;
             __result__.SerialUnit1 = serialUnit1;
@@ -743,9 +743,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 "__cp_KVt8SAlAyCwQB9zCKdMKSO" => CachedSampleOffsets,
                 "__pin_group_Input_In_Jnyrva0ZaaXLsJpgrqlkkq" => SwitchInputs,
                 "__p_Trnp3huYyDzYTVEfVnD5OM" => AssignUnit,
-                "__p_VGQgMhhv6tKAzkKKDoLOcs" => PositionDamper,
+                "__p_VGQgMhhv6tKAzkKKDoLOcs" => SizeDamper,
                 "__p_SkyjsMSecaEX7M8ywazCnt" => RotationDamper,
-                "__p_Up31sinoKZfITdHy1wTb19" => ScaleDamper,
+                "__p_Up31sinoKZfITdHy1wTb19" => PoseDamper,
                 "__cp_Oqcmlvottt5O44SwOw8dVT" => CachedMask,
                 "__p_GWaHNfcBNRqLE3H6bzDEZ8" => FilterUnit,
                 "__p_BVFE8O0AyVHX6wwbKGSD3v" => SerialUnit1,
