@@ -111,22 +111,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// DefaultParams. In VL, GetSlice wraps the index, so with 3 entries an index of 4
 			// reads slot 1.
 			_VL_Collections_.Collections.Spread._Operations_.GetSlice<System.Tuple<Stride.Core.Mathematics.Vector3,Stride.Core.Mathematics.Vector3,Stride.Core.Mathematics.Vector3,Stride.Core.Mathematics.Vector3,float,float,Stride.Core.Mathematics.Vector2>>(ObjParams_In, DefaultParams, LinkIndex_In, out objParams);
-			Stride.Core.Mathematics.Vector3 LinkTrans;
-			Stride.Core.Mathematics.Vector3 LocalPosOffset;
+			Stride.Core.Mathematics.Vector3 ObjPose;
+			Stride.Core.Mathematics.Vector3 ObjSize;
 			Stride.Core.Mathematics.Vector3 ObjRotation;
-			Stride.Core.Mathematics.Vector3 ObjScale;
-			float ObjScaleFactor;
-			float DamperVal;
-			Stride.Core.Mathematics.Vector2 YButton2;
+			Stride.Core.Mathematics.Vector3 ObjMaterial;
+			float ObjRadius1;
+			float ObjRadius2;
+			Stride.Core.Mathematics.Vector2 ObjModel;
 			_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Vector3, float, float, Stride.Core.Mathematics.Vector2>(
 			    objParams, 
-			    out LinkTrans, 
-			    out LocalPosOffset, 
+			    out ObjPose, 
+			    out ObjSize, 
 			    out ObjRotation, 
-			    out ObjScale, 
-			    out ObjScaleFactor, 
-			    out DamperVal, 
-			    out YButton2);
+			    out ObjMaterial, 
+			    out ObjRadius1, 
+			    out ObjRadius2, 
+			    out ObjModel);
 			
 			var positionDamper = PositionDamper;
 			Stride.Core.Mathematics.Vector3 position;
@@ -136,7 +136,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			bool positionEnd;
 			// Each damper eases toward its target over FilterTime_In. The three false flags leave
 			// the damper running rather than forcing a jump or reset.
-			positionDamper = positionDamper.Update(LinkTrans, FilterTime_In, false, false, false, out position, out positionVelocity, out positionAcceleration, out positionFunction, out positionEnd);
+			positionDamper = positionDamper.Update(ObjPose, FilterTime_In, false, false, false, out position, out positionVelocity, out positionAcceleration, out positionFunction, out positionEnd);
 			
 			var scaleDamper = ScaleDamper;
 			Stride.Core.Mathematics.Vector3 scaling;
@@ -144,9 +144,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			Stride.Core.Mathematics.Vector3 scalingAcceleration;
 			_VL_Animation_.Animation.Functions.IOscillatorFunction_I<Stride.Core.Mathematics.Vector3> scalingFunction;
 			bool scalingEnd;
-			// The second tuple item, LocalPosOffset, is damped here and used as the scale in
-			// TransformSRT. The scale is not taken from ObjScale or ObjScaleFactor.
-			scaleDamper = scaleDamper.Update(LocalPosOffset, FilterTime_In, false, false, false, out scaling, out scalingVelocity, out scalingAcceleration, out scalingFunction, out scalingEnd);
+			// The second tuple item, ObjSize, is damped here and used as the scale in
+			// TransformSRT. ObjMaterial, ObjRadius1, ObjRadius2 and ObjModel are not used.
+			scaleDamper = scaleDamper.Update(ObjSize, FilterTime_In, false, false, false, out scaling, out scalingVelocity, out scalingAcceleration, out scalingFunction, out scalingEnd);
 			
 			var rotationDamper = RotationDamper;
 			Stride.Core.Mathematics.Vector3 rotation;
