@@ -223,26 +223,26 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var structuredBufferResource = __p_SaDWIWFv1aSO4rxqETUMw2;
             // The buffer capacity is set to MaxParticles on every call.
             structuredBufferResource = structuredBufferResource.SetElementCount(maxParticles);
-            _Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I item1 = simulationComputeStage;
+            _Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I simulationStageProvider = simulationComputeStage;
             var groupComputeStage = __p_PJmU4hrAgFDPt7qcywRvuF;
             // The emission pool is added before the simulation stage. The group receives them in
             // that order.
             var computeStages = VL.Core.Utils.CollectionBuilders.GetBuilder<_Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I>(__pin_group_Compute_Stage_In_PJmU4hrAgFDPt7qcywRvuF, 2);
             computeStages.Add(computeResource);
-            computeStages.Add(item1);
+            computeStages.Add(simulationStageProvider);
             var computeStages1 = computeStages.Commit();
             groupComputeStage = groupComputeStage.Update(computeStages1, out var groupComputeStageSpectral);
-            _Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I item2 = groupComputeStageSpectral;
+            _Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I groupStageProvider = groupComputeStageSpectral;
             var computeSystem = __p_HXPCs5ZnknQL5hr9J8gRrn;
             var debug = false;
             var computeStages2 = VL.Core.Utils.CollectionBuilders.GetBuilder<_Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I>(__pin_group_Compute_Stage_In_HXPCs5ZnknQL5hr9J8gRrn, 1);
-            computeStages2.Add(item2);
-            var item3 = computeStages2.Commit();
+            computeStages2.Add(groupStageProvider);
+            var systemComputeStages = computeStages2.Commit();
             // The grouped stages reach the compute system as a single item, with debug off and
             // gated by Enabled_In.
-            computeSystem = computeSystem.Update(debug, item3, Enabled_In, out var computeSystemSpectral, out var systemFlag);
+            computeSystem = computeSystem.Update(debug, systemComputeStages, Enabled_In, out var computeSystemSpectral, out var systemFlag);
             var render = Enabled_In;
-            _Fuse_Compute_.Fuse.Compute.IComputeResourceProvider_I item4 = structuredBufferResource;
+            _Fuse_Compute_.Fuse.Compute.IComputeResourceProvider_I bufferResourceProvider = structuredBufferResource;
             var hueValue = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_GKg1YsgX5pqPKZr9yo2F2L, hue);
             var saturationValue = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_T25DyEUxLo3M0xThsL9Txk, saturation);
             var ageOverLifeTime = __p_LkxxNo5Lz75NOIDarC2x3g;
@@ -265,9 +265,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var particle3 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Fuse.GpuStruct>();
             isAliveNode = isAliveNode.Update(particle3, out var isAlive, out var isDead);
             var positionParticle1 = __p_HmsGXvmfqNzM63P1VHBhWQ;
-            var value3 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Fuse.GpuStruct>();
+            var boxParticle = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Fuse.GpuStruct>();
             var component1 = -1;
-            positionParticle1 = positionParticle1.Update(value3, component1, out var boxPosition, out var positionName1);
+            positionParticle1 = positionParticle1.Update(boxParticle, component1, out var boxPosition, out var positionName1);
             var jitterValue = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_DizBwYT5mX3Mf0RXQscVKa, jitter);
             var operatorMultiply = __p_KpsvTRpQ0eEMX6K8eYmZfI;
             var inputShaderNodes = VL.Core.Utils.CollectionBuilders.GetBuilder<Fuse.ShaderNode<float>>(__pin_group_Input_In_KpsvTRpQ0eEMX6K8eYmZfI, 2);
@@ -298,7 +298,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             Stride.Rendering.Mesh mesh = null;
             // The structured buffer is read as the xyz of a 4x4 matrix under the attribute
             // "LocalMatrix", with no index provider and no mesh. Rendering follows Enabled_In.
-            bufferToEntity = bufferToEntity.Update(item4, transform, boxMaterial, bufferIsXYZOfMatrix4x4, attributeName, indices, topology, bounds, mesh, render, out var entity);
+            bufferToEntity = bufferToEntity.Update(bufferResourceProvider, transform, boxMaterial, bufferIsXYZOfMatrix4x4, attributeName, indices, topology, bounds, mesh, render, out var entity);
             var cullMode = CullMode;
             // The cull mode is set on the material node after its material has been handed to the
             // box. The node returned here is the one that gets stored.
@@ -350,7 +350,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     && System.Collections.Generic.EqualityComparer<_Fuse_Compute_.Fuse.Compute.StructuredBufferResource_C>.Default.Equals(structuredBufferResource, __p_SaDWIWFv1aSO4rxqETUMw2)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I>>.Default.Equals(computeStages1, __pin_group_Compute_Stage_In_PJmU4hrAgFDPt7qcywRvuF)
                     && System.Collections.Generic.EqualityComparer<_Fuse_Compute_.Fuse.Compute.Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U>.Default.Equals(groupComputeStage, __p_PJmU4hrAgFDPt7qcywRvuF)
-                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I>>.Default.Equals(item3, __pin_group_Compute_Stage_In_HXPCs5ZnknQL5hr9J8gRrn)
+                    && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I>>.Default.Equals(systemComputeStages, __pin_group_Compute_Stage_In_HXPCs5ZnknQL5hr9J8gRrn)
                     && System.Collections.Generic.EqualityComparer<_Fuse_Compute_.Fuse.Compute.ComputeSystem_OcnSqFk9cjmLBn6rq0dhKT>.Default.Equals(computeSystem, __p_HXPCs5ZnknQL5hr9J8gRrn)
                     && render == __slot_NyD9RrHhZ2DMLst2DnYTJQ
                     && System.Collections.Generic.EqualityComparer<_Fuse_Compute_.Fuse.Compute.StructuredBufferResource_C>.Default.Equals(structuredBufferResource, __slot_QBbtIZWnhiBPVExRfH9kHx)
@@ -431,7 +431,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 target.__p_SaDWIWFv1aSO4rxqETUMw2 = structuredBufferResource;
                 target.__pin_group_Compute_Stage_In_PJmU4hrAgFDPt7qcywRvuF = computeStages1;
                 target.__p_PJmU4hrAgFDPt7qcywRvuF = groupComputeStage;
-                target.__pin_group_Compute_Stage_In_HXPCs5ZnknQL5hr9J8gRrn = item3;
+                target.__pin_group_Compute_Stage_In_HXPCs5ZnknQL5hr9J8gRrn = systemComputeStages;
                 target.__p_HXPCs5ZnknQL5hr9J8gRrn = computeSystem;
                 target.__slot_NyD9RrHhZ2DMLst2DnYTJQ = render;
                 // The buffer resource is held in two slots, and the check compares it against

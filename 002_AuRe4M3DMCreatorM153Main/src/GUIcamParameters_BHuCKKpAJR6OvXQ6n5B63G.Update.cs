@@ -32,22 +32,22 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// sees the values from the previous call, not the inputs of this one.
 			var c = __GetContext__();
 			// Each widget block gets its own copy of the previous open state. Blocks pair these
-			// with their flags by number: center uses 1, corner 2, bottom 3, lower 4, far 5, near
+			// by number, slot flags by name: center uses 1, corner 2, bottom 3, lower 4, far 5, near
 			// 6, and the block whose value comes from savedVectors3 uses 7.
 			bool wasOpen1 = OnOpenInside;
-			bool flag1 = SlotFlagA;
+			bool centerSlotFlag = SlotFlagA;
 			bool wasOpen2 = OnOpenInside;
-			bool flag2 = SlotFlagD;
+			bool cornerSlotFlag = SlotFlagD;
 			bool wasOpen3 = OnOpenInside;
-			bool flag3 = SlotFlagB;
+			bool bottomSlotFlag = SlotFlagB;
 			bool wasOpen4 = OnOpenInside;
-			bool flag4 = SlotFlagE;
+			bool lowerSlotFlag = SlotFlagE;
 			bool wasOpen5 = OnOpenInside;
-			bool flag5 = SlotFlagF;
+			bool farSlotFlag = SlotFlagF;
 			bool wasOpen6 = OnOpenInside;
-			bool flag6 = SlotFlagG;
+			bool nearSlotFlag = SlotFlagG;
 			bool wasOpen7 = OnOpenInside;
-			bool flag7 = SlotFlagC;
+			bool rightSlotFlag = SlotFlagC;
 
 			// This is the center block, which follows the pattern shared by all field blocks. It
 			// queries hover, ORs in the open and slot flags to force a rebuild, and otherwise
@@ -58,7 +58,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			// open last call, or its slot flag was set. If none holds and the inputs match, the
 			// cached element and value are reused unchanged.
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(centerHovered, wasOpen1, out var centerRefresh);
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(centerRefresh, flag1, out centerRefresh);
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(centerRefresh, centerSlotFlag, out centerRefresh);
 			// The seven saved spreads arrive in a fixed order: center, bottom, right, corner,
 			// lower, far, near. The updated and live tuples built later must use the same order,
 			// or values land in the wrong fields.
@@ -175,11 +175,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(savedVectors2, DefaultVector3B, ReadIndex_In, out var bottomValue);
 			global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(savedVectors3, DefaultVector3C, ReadIndex_In, out var rightValue);
 			// The block for savedVectors3 is keyed and rebuilt on the hoverable stored in
-			// HoverableLeft, together with open and flag number 7.
+			// HoverableLeft, together with open number 7 and rightSlotFlag.
 			var leftHoverable = HoverableLeft;
 			leftHoverable = leftHoverable.GetHovered(out var leftHovered);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(leftHovered, wasOpen7, out var rightRefresh);
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(rightRefresh, flag7, out rightRefresh);
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(rightRefresh, rightSlotFlag, out rightRefresh);
 			var rightCache = HoverableCache2;
 			if (rightCache is null)
 			{
@@ -262,12 +262,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			global::_VL_Collections_.Collections.Spread._Operations_.SetSlice<global::Stride.Core.Mathematics.Vector3>(savedVectors3, rightResult, ReadIndex_In, out var updatedVectors3);
 			global::_VL_Collections_.Collections.Spread._Operations_.SetSlice<global::Stride.Core.Mathematics.Vector3>(savedVectors1, centerResult, ReadIndex_In, out var updatedVectors1);
 
-			// This bottom block uses open and flag number 3. Its cache key is ordered (hoverable,
-			// value), unlike the center block's (value, hoverable).
+			// This bottom block uses open number 3 and bottomSlotFlag. Its cache key is ordered
+			// (hoverable, value), unlike the center block's (value, hoverable).
 			var pin3Hoverable = HoverablePin3;
 			pin3Hoverable = pin3Hoverable.GetHovered(out var pin3Hovered);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(pin3Hovered, wasOpen3, out var bottomRefresh);
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(bottomRefresh, flag3, out bottomRefresh);
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(bottomRefresh, bottomSlotFlag, out bottomRefresh);
 			var bottomCache = HoverableCache3;
 			if (bottomCache is null)
 			{
@@ -346,13 +346,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			var bottomResult = bottomOutputs.Item2;
 			global::_VL_Collections_.Collections.Spread._Operations_.SetSlice<global::Stride.Core.Mathematics.Vector3>(savedVectors2, bottomResult, ReadIndex_In, out var updatedVectors2);
 
-			// The corner block uses open and flag number 2, the same open snapshot that also
-			// forces both label groups to rebuild.
+			// The corner block uses open number 2 and cornerSlotFlag, the same open snapshot that
+			// also forces both label groups to rebuild.
 			global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::Stride.Core.Mathematics.Vector3>(savedVectors4, DefaultVector3D, ReadIndex_In, out var cornerValue);
 			var pin4Hoverable = HoverablePin4;
 			pin4Hoverable = pin4Hoverable.GetHovered(out var pin4Hovered);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(pin4Hovered, wasOpen2, out var cornerRefresh);
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(cornerRefresh, flag2, out cornerRefresh);
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(cornerRefresh, cornerSlotFlag, out cornerRefresh);
 			var cornerCache = HoverableCache4;
 			if (cornerCache is null)
 			{
@@ -439,7 +439,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			var lowerHoverable = HoverableLower;
 			lowerHoverable = lowerHoverable.GetHovered(out var lowerHovered);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(lowerHovered, wasOpen4, out var lowerRefresh);
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(lowerRefresh, flag4, out lowerRefresh);
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(lowerRefresh, lowerSlotFlag, out lowerRefresh);
 			var lowerCache = HoverableCache5;
 			if (lowerCache is null)
 			{
@@ -524,7 +524,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			var farHoverable = HoverableFar;
 			farHoverable = farHoverable.GetHovered(out var farHovered);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(farHovered, wasOpen5, out var farRefresh);
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(farRefresh, flag5, out farRefresh);
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(farRefresh, farSlotFlag, out farRefresh);
 			// This cache is keyed on the far value and the hoverable, so another camera's far
 			// value reaches the widget.
 			var farCache = HoverableCache6;
@@ -615,7 +615,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 			var nearHoverable = HoverableNear;
 			nearHoverable = nearHoverable.GetHovered(out var nearHovered);
 			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(nearHovered, wasOpen6, out var nearRefresh);
-			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(nearRefresh, flag6, out nearRefresh);
+			global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(nearRefresh, nearSlotFlag, out nearRefresh);
 			var nearCache = HoverableCache7;
 			if (nearCache is null)
 			{

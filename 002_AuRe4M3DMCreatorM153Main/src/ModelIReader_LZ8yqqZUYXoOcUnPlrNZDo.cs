@@ -212,7 +212,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // The cache is kept untyped in ModelState and restored here. It stays null until the
             // first call with a loaded model, so every read below sits inside the HasValue branch.
             var ObjectReadWriteCache = VL.AppServices.CompilationHelper.Restore<NodeCache>(ModelState, __Node_Context__);
-        	ModelIReader_LZ8yqqZUYXoOcUnPlrNZDo result12;
+        	ModelIReader_LZ8yqqZUYXoOcUnPlrNZDo resultNode;
         	// The material graph is built only once a model has loaded. When LoadedModel_Out is
         	// unassigned, the material output is default, the cache is neither created nor
         	// updated, and no texture is loaded even if texture files exist.
@@ -444,7 +444,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             }
             Model_Out = modelResult; 
             material_Out = output10; 
-            result12 = this;
+            resultNode = this;
             // The node itself follows the same rule. A new instance is made only when the model
             // loader or the cache reference changed, otherwise this one is returned.
             if (__Node_Context__.IsImmutable)
@@ -461,14 +461,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     newObject.__p_LNxC22CXEAUL4OX4jfPidz = FileModel_In;
                     newObject.ModelState = ObjectReadWriteCache;
                 }
-                result12 = newObject;
+                resultNode = newObject;
             }
             else
             {
                 __p_LNxC22CXEAUL4OX4jfPidz = FileModel_In;
                 ModelState = ObjectReadWriteCache;
             }
-            return result12;
+            return resultNode;
         }
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public ModelIReader_LZ8yqqZUYXoOcUnPlrNZDo __Create__(VL.Core.NodeContext Node_Context)

@@ -165,10 +165,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             VL.Core.NodeContext dropdown2Context = context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "T2VDfP97JMcVJu1j1Nr6ad");
             var dropdown2Name = "Dropdown";
             dropdown2 = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<System.Int32>.Create(dropdown2Context, dropdown2Name);
-            var spread2 = this.__p_Fgvdn0bhoA8OXDdyaYh4T5;
-            spread2 = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Fgsab2kpuU4KVJareSz7V5"));
+            var textureRange = this.__p_Fgvdn0bhoA8OXDdyaYh4T5;
+            textureRange = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Fgsab2kpuU4KVJareSz7V5"));
             var getTextures = this.__p_GhQwEtEalxEMO3YzKC71oS;
-            // The texture list node, paired with dropdown2 and spread2 created just before it.
+            // The texture list node, paired with dropdown2 and textureRange created just before it.
             getTextures = GetTexturesFinal_AQtpMgvkji1Lph9HTHXV4O.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GhArYcNepkBYF6LgNA69wJ"));
             var onOpen = this.__p_LIOmlSkcDcMLAiL4QC7aPe;
             // The open detector is created here, and OnOpenInside is reset to false below, so the
@@ -184,10 +184,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             VL.Core.NodeContext dropdown3Context = context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ReO7DXJu1sPZ408dRMrekm");
             var dropdown3Name = "Dropdown";
             dropdown3 = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<System.Int32>.Create(dropdown3Context, dropdown3Name);
-            var spread3 = this.__p_GnmEmDchm5PM19wzVMWwdf;
-            spread3 = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GnqGtErgm5SF61inZMKlmn"));
+            var modelRange = this.__p_GnmEmDchm5PM19wzVMWwdf;
+            modelRange = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "GnqGtErgm5SF61inZMKlmn"));
             var getModels = this.__p_HEzboEbGxIUMJDNpRZx4pK;
-            // The model list node, paired with dropdown3 and spread3.
+            // The model list node, paired with dropdown3 and modelRange.
             getModels = GetModelsFinal_VcaFhOdbFVsO86PQ2ReqL1.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HEpqkBiKbHIFOKZmCSn5pS"));
             var frameDelay = this.__p_TPll8jSIjbzNNtDuOaCeqg;
             VL.Core.NodeContext frameDelayContext = context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TPfs9qRJukgBOcXrImPfhp");
@@ -199,8 +199,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             VL.Core.NodeContext dropdown4Context = context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VLARbeo3zxrIsuSd8c9KIA");
             var dropdown4Name = "Dropdown";
             dropdown4 = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_Spectral_C<System.Int32>.Create(dropdown4Context, dropdown4Name);
-            var spread4 = this.__p_Fed0pfiB9DlNjSxlgNsDnx;
-            spread4 = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Feb1rcwF9DoOzWozcYpIaw"));
+            var fontRange = this.__p_Fed0pfiB9DlNjSxlgNsDnx;
+            fontRange = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Feb1rcwF9DoOzWozcYpIaw"));
             var localStyle2 = this.__p_PEuv4Wb6eh5QYEvPdLW1YZ;
             localStyle2 = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PEzk6Fd0rt1KKQeEjXM4SG"));
             var scrollableValue = this.__p_Q1k57UOLCc3PIvjb81qKek;
@@ -392,16 +392,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             this.__p_PNnabuKZXQxP1z7M7cqJ4l = localStyle1;
             this.__p_SwyTcf76YacOXH8YQkuocR = group2;
             this.__p_T2SDyN10HIwNOp8s7At4tc = dropdown2;
-            this.__p_Fgvdn0bhoA8OXDdyaYh4T5 = spread2;
+            this.__p_Fgvdn0bhoA8OXDdyaYh4T5 = textureRange;
             this.__p_GhQwEtEalxEMO3YzKC71oS = getTextures;
             this.__p_LIOmlSkcDcMLAiL4QC7aPe = onOpen;
             this.__p_LW2DtXEgOpHPa32PClnLeP = stringChanged;
             this.__p_ReC4WEIw5zKN881uIUiwxd = dropdown3;
-            this.__p_GnmEmDchm5PM19wzVMWwdf = spread3;
+            this.__p_GnmEmDchm5PM19wzVMWwdf = modelRange;
             this.__p_HEzboEbGxIUMJDNpRZx4pK = getModels;
             this.__p_TPll8jSIjbzNNtDuOaCeqg = frameDelay;
             this.__p_VLZLiif4iohNbjAw8j9OOC = dropdown4;
-            this.__p_Fed0pfiB9DlNjSxlgNsDnx = spread4;
+            this.__p_Fed0pfiB9DlNjSxlgNsDnx = fontRange;
             this.__p_PEuv4Wb6eh5QYEvPdLW1YZ = localStyle2;
             this.__p_Q1k57UOLCc3PIvjb81qKek = scrollableValue;
             this.__p_QsUWRW2hBirPNcCZYOQRTq = textField;

@@ -59,16 +59,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var color2 = SourceColor2;
             var color3 = SourceColor3;
             var samplerState = Samplerstate;
-            var value1 = param1;
-            var value2 = param2;
-            var value3 = Param3;
-            var value4 = param4;
-            var value5 = param5;
-            var value6 = param6;
-            var value7 = param7;
-            var value8 = param8;
-            var value9 = param9;
-            var value10 = param10;
+            var parameter1 = param1;
+            var parameter2 = param2;
+            var parameter3 = Param3;
+            var parameter4 = param4;
+            var parameter5 = param5;
+            var parameter6 = param6;
+            var parameter7 = param7;
+            var parameter8 = param8;
+            var parameter9 = param9;
+            var parameter10 = param10;
             var adsr = Adsr;
             var sizeSpread = textureSize;
             var addressMode = __slot_NCA0Xv4Tyf3QHdx8BZ71Av;
@@ -169,9 +169,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
                 // Mapping 0..1 to 0..2.5 and keeping the integer part gives palette ordinals 0 to
-                // 2. value1 below 0.4 gives 0, from 0.4 to just under 0.8 gives 1, and from 0.8
-                // gives 2. value1 = 1 maps to 2.5, which still gives 2.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0f, 2.5f, out var paletteValue);
+                // 2. parameter1 below 0.4 gives 0, from 0.4 to just under 0.8 gives 1, and from 0.8
+                // gives 2. parameter1 = 1 maps to 2.5, which still gives 2.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter1, 0f, 1f, 0f, 2.5f, out var paletteValue);
                 Float32Ops.Frac(paletteValue, out int paletteIndex, out float _);
                 EnumOps.Enum2Ord<VL.Stride.TextureFX.PaletteType>(paletteIndex, out var paletteType);
                 var source = state.ColorPaletteNode;
@@ -232,7 +232,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // These shader variables are set every call, outside the body, so they already hold
             // the current values when the branch next runs.
             var gradientTo = Helper.SetAndReturn<ColorVar, Color4>(__monadicValue_ACYItQQnjjyLnIjWRboEG8, color2);
-            var gradientPosition = Helper.SetAndReturn<FloatVar, float>(__monadicValue_HQ6oY5H4Er2NNOZgNevz3d, value2);
+            var gradientPosition = Helper.SetAndReturn<FloatVar, float>(__monadicValue_HQ6oY5H4Er2NNOZgNevz3d, parameter2);
             SpreadOps.GetSlice<bool>(activeSources, false, 3, out var gradientActive);
             var gradientCache = __cache_SUJftSdO2fGMKNmbYX8NOI ?? new TextureCache(System.ValueTuple.Create<Stride.Graphics.Texture>(null));
             var gradientOutputs = gradientCache.Outputs;
@@ -245,8 +245,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.GradientNode = Helper.CreateNodeById(c, "Gradient", "Stride.Textures.Source");
                     state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
-                // value1 becomes a flag that is true only above 0.5, so exactly 0.5 gives false.
-                Float32Ops.OperatorGreaterThan(value1, 0.5f, out var vertical);
+                // parameter1 becomes a flag that is true only above 0.5, so exactly 0.5 gives false.
+                Float32Ops.OperatorGreaterThan(parameter1, 0.5f, out var vertical);
                 var source = state.GradientNode;
                 Helper.WritePin<bool>(source.Inputs[0], ref vertical);
                 Helper.WritePin<ColorVar>(source.Inputs[1], ref gradientFrom);
@@ -287,23 +287,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.HaloNode = Helper.CreateNodeById(c, "Halo", "Stride.Textures.Source");
                     state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
-                // The radius is value3 over 0..2, reduced by up to 0.1 by the envelope. Example:
-                // value3 0.5 with adsr 1 gives 1.0 − 0.1 = 0.9.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value3, 0f, 1f, 0f, 2f, out var radius);
+                // The radius is parameter3 over 0..2, reduced by up to 0.1 by the envelope. Example:
+                // parameter3 0.5 with adsr 1 gives 1.0 − 0.1 = 0.9.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter3, 0f, 1f, 0f, 2f, out var radius);
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(adsr, 0f, 1f, 0f, 0.1f, out var envelope);
                 Float32Ops.OperatorMinus(radius, envelope, out var haloRadius);
                 var source = state.HaloNode;
                 Helper.WritePin<float>(source.Inputs[0], ref haloRadius);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value4, 0f, 1f, 0f, 2f, out var haloWidth);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter4, 0f, 1f, 0f, 2f, out var haloWidth);
                 Helper.WritePin<float>(source.Inputs[1], ref haloWidth);
-                // Mapping to 0..1.5 and keeping the integer part gives halo ordinal 0 below value1
-                // of about 0.667 and 1 from there. value1 = 1 maps to 1.5, which gives 1.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0f, 1.5f, out var typeValue);
+                // Mapping to 0..1.5 and keeping the integer part gives halo ordinal 0 below parameter1
+                // of about 0.667 and 1 from there. parameter1 = 1 maps to 1.5, which gives 1.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter1, 0f, 1f, 0f, 1.5f, out var typeValue);
                 Float32Ops.Frac(typeValue, out int typeIndex, out float _);
                 EnumOps.Enum2Ord<VL.Stride.TextureFX.HaloType>(typeIndex, out var haloType);
                 Helper.WritePin<VL.Stride.TextureFX.HaloType>(source.Inputs[2], ref haloType);
-                // value2 is passed without mapping.
-                Helper.WritePin<float>(source.Inputs[3], ref value2);
+                // parameter2 is passed without mapping.
+                Helper.WritePin<float>(source.Inputs[3], ref parameter2);
                 Helper.WritePin<ColorVar>(source.Inputs[4], ref haloInner);
                 Helper.WritePin<ColorVar>(source.Inputs[5], ref haloOuter);
                 Helper.WritePin<Int2>(source.Inputs[6], ref size);
@@ -326,7 +326,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Halo with gradient
             var secondGradientFrom = Helper.SetAndReturn<ColorVar, Color4>(SecondGradientFromColor, color1);
             var secondGradientTo = Helper.SetAndReturn<ColorVar, Color4>(__monadicValue_Nt9VO894wpPPHz7hOeEXq8, color2);
-            var secondGradientPosition = Helper.SetAndReturn<FloatVar, float>(__monadicValue_Jy87RhdCHojNFg0wrZ2dPI, value2);
+            var secondGradientPosition = Helper.SetAndReturn<FloatVar, float>(__monadicValue_Jy87RhdCHojNFg0wrZ2dPI, parameter2);
             SpreadOps.GetSlice<bool>(activeSources, false, 5, out var haloGradientActive);
             // The envelope is mapped outside the body, to 0..0.1, and is shared by the radius and
             // the width.
@@ -346,8 +346,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
                 // This uses the same flag rule as the gradient branch, so both gradients flip at
-                // the same value1.
-                Float32Ops.OperatorGreaterThan(value1, 0.5f, out var vertical);
+                // the same parameter1.
+                Float32Ops.OperatorGreaterThan(parameter1, 0.5f, out var vertical);
                 var gradient = state.GradientNode;
                 Helper.WritePin<bool>(gradient.Inputs[0], ref vertical);
                 Helper.WritePin<ColorVar>(gradient.Inputs[1], ref secondGradientFrom);
@@ -360,17 +360,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.ReadPin<Stride.Graphics.Texture>(gradient.Outputs[0], out var gradientSource);
                 var source = state.HaloGradientNode;
                 Helper.WritePin<Stride.Graphics.Texture>(source.Inputs[1], ref gradientSource);
-                // Unlike the plain halo, value3 is used unmapped here: value3 0.5 with adsr 1
+                // Unlike the plain halo, parameter3 is used unmapped here: parameter3 0.5 with adsr 1
                 // gives 0.5 − 0.1 = 0.4.
-                Float32Ops.OperatorMinus(value3, haloEnvelope, out var haloRadius);
+                Float32Ops.OperatorMinus(parameter3, haloEnvelope, out var haloRadius);
                 Helper.WritePin<float>(source.Inputs[2], ref haloRadius);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value4, 0f, 1f, 0f, 2f, out var haloBaseWidth);
-                // The width is value4 over 0..2 minus the same envelope: value4 0.5 with adsr 0.5
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter4, 0f, 1f, 0f, 2f, out var haloBaseWidth);
+                // The width is parameter4 over 0..2 minus the same envelope: parameter4 0.5 with adsr 0.5
                 // gives 1.0 − 0.05 = 0.95.
                 Float32Ops.OperatorMinus(haloBaseWidth, haloEnvelope, out var haloWidth);
                 Helper.WritePin<float>(source.Inputs[3], ref haloWidth);
-                Helper.WritePin<float>(source.Inputs[4], ref value5);
-                Helper.WritePin<float>(source.Inputs[5], ref value6);
+                Helper.WritePin<float>(source.Inputs[4], ref parameter5);
+                Helper.WritePin<float>(source.Inputs[5], ref parameter6);
                 Helper.WritePin<ColorVar>(source.Inputs[6], ref haloGradientInner);
                 Helper.WritePin<ColorVar>(source.Inputs[7], ref haloGradientOuter);
                 Helper.WritePin<Int2>(source.Inputs[8], ref size);
@@ -420,30 +420,30 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.SecondColorNode = Helper.CreateNodeById(c, "Color", "Stride.Textures.Source");
                 }
                 // Mapping to 0..7.5 and keeping the integer part gives noise ordinals 0 to 7.
-                // value1 = 1 maps to 7.5, which gives 7.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0f, 7.5f, out var typeValue);
+                // parameter1 = 1 maps to 7.5, which gives 7.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter1, 0f, 1f, 0f, 7.5f, out var typeValue);
                 Float32Ops.Frac(typeValue, out int typeIndex, out float _);
                 EnumOps.Enum2Ord<VL.Stride.TextureFX.NoiseType>(typeIndex, out var noiseType);
                 var noise = state.NoiseNode;
                 Helper.WritePin<VL.Stride.TextureFX.NoiseType>(noise.Inputs[0], ref noiseType);
-                // The noise scale on each axis runs from 0 to 50, taken from value2 and value3.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value2, 0f, 1f, 0f, 50f, out var scaleX);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value3, 0f, 1f, 0f, 50f, out var scaleY);
+                // The noise scale on each axis runs from 0 to 50, taken from parameter2 and parameter3.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter2, 0f, 1f, 0f, 50f, out var scaleX);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter3, 0f, 1f, 0f, 50f, out var scaleY);
                 Vector2Ops.Vector_Join(scaleX, scaleY, out var noiseScale);
                 // The shader variables live in the branch state and only their value is set each
                 // call, so the node keeps receiving the same variable objects.
                 var noiseScaleVar = Helper.SetAndReturn<Vector2Var, Stride.Core.Mathematics.Vector2>(state.ScaleValue, noiseScale);
                 Helper.WritePin<Vector2Var>(noise.Inputs[1], ref noiseScaleVar);
 
-                // The X period is value5 over 0..10 minus the envelope over 0..2.07, so a stronger
-                // envelope shortens it. Example: value5 0.5 and adsr 0.5 give 5 − 1.035 = 3.965.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value5, 0f, 1f, 0f, 10f, out var speedX);
+                // The X period is parameter5 over 0..10 minus the envelope over 0..2.07, so a stronger
+                // envelope shortens it. Example: parameter5 0.5 and adsr 0.5 give 5 − 1.035 = 3.965.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter5, 0f, 1f, 0f, 10f, out var speedX);
                 // The same envelope term is subtracted from all three noise periods.
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(adsr, 0f, 1f, 0f, 2.07f, out var envelope);
                 Float32Ops.OperatorMinus(speedX, envelope, out var periodX);
-                // Exactly 0 on value5, or an inactive source, resets this LFO every call and holds
+                // Exactly 0 on parameter5, or an inactive source, resets this LFO every call and holds
                 // the X offset at its start.
-                Float32Ops.OperatorEquals(value5, 0f, out var stoppedX);
+                Float32Ops.OperatorEquals(parameter5, 0f, out var stoppedX);
                 BooleanOps.NOT(noiseActive, out var inactive);
                 BooleanOps.OR(stoppedX, inactive, out var resetX);
                 var lfoX = state.FirstLfo;
@@ -458,9 +458,9 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 // jump at each cycle end.
                 Float32Ops.OperatorPlus(phaseX, cyclesX, out var offsetX);
 
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value6, 0f, 1f, 0f, 10f, out var speedY);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter6, 0f, 1f, 0f, 10f, out var speedY);
                 Float32Ops.OperatorMinus(speedY, envelope, out var periodY);
-                Float32Ops.OperatorEquals(value6, 0f, out var stoppedY);
+                Float32Ops.OperatorEquals(parameter6, 0f, out var stoppedY);
                 BooleanOps.OR(stoppedY, inactive, out var resetY);
                 var lfoY = state.SecondLfo;
                 lfoY = lfoY.Update(periodY, resetY);
@@ -472,10 +472,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var noiseOffsetVar = Helper.SetAndReturn<Vector2Var, Stride.Core.Mathematics.Vector2>(state.OffsetValue, noiseOffset);
                 Helper.WritePin<Vector2Var>(noise.Inputs[2], ref noiseOffsetVar);
 
-                // value4 drives both the period and the stop check of the third noise coordinate.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value4, 0f, 1f, 0f, 10f, out var speedZ);
+                // parameter4 drives both the period and the stop check of the third noise coordinate.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter4, 0f, 1f, 0f, 10f, out var speedZ);
                 Float32Ops.OperatorMinus(speedZ, envelope, out var periodZ);
-                Float32Ops.OperatorEquals(value4, 0f, out var stoppedZ);
+                Float32Ops.OperatorEquals(parameter4, 0f, out var stoppedZ);
                 BooleanOps.OR(stoppedZ, inactive, out var resetZ);
                 var lfoZ = state.ThirdLfo;
                 lfoZ = lfoZ.Update(periodZ, resetZ);
@@ -579,14 +579,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.LfoNode = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "N9iaO6bNFLaIIxD7T8geK7"), FrameClockOps.CreateDefault());
                     state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
-                // The bubble period is value3 over 0..30 minus the envelope over 0..3.08. Example:
-                // value3 0.2 with adsr 1 gives 6 − 3.08 = 2.92.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value3, 0f, 1f, 0f, 30f, out var speed);
+                // The bubble period is parameter3 over 0..30 minus the envelope over 0..3.08. Example:
+                // parameter3 0.2 with adsr 1 gives 6 − 3.08 = 2.92.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter3, 0f, 1f, 0f, 30f, out var speed);
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(adsr, 0f, 1f, 0f, 3.08f, out var envelope);
                 Float32Ops.OperatorMinus(speed, envelope, out var period);
-                // value3 = 0 or an inactive source resets the LFO every call, which freezes the
+                // parameter3 = 0 or an inactive source resets the LFO every call, which freezes the
                 // bubble time.
-                Float32Ops.OperatorEquals(value3, 0f, out var stopped);
+                Float32Ops.OperatorEquals(parameter3, 0f, out var stopped);
                 BooleanOps.NOT(bubbleActive, out var inactive);
                 BooleanOps.OR(stopped, inactive, out var reset);
                 var lfo = state.LfoNode;
@@ -601,11 +601,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var source = state.BubbleNoiseNode;
                 Helper.WritePin<FloatVar>(source.Inputs[0], ref timeVar);
                 // The density runs from 0 to 20.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0f, 20f, out var density);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter1, 0f, 1f, 0f, 20f, out var density);
                 var densityVar = Helper.SetAndReturn<FloatVar, float>(state.FrequencyValue, density);
                 Helper.WritePin<FloatVar>(source.Inputs[1], ref densityVar);
-                // The bubble size runs from −1 to 1, so value2 0.5 gives 0.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value2, 0f, 1f, -1f, 1f, out var bubbleSize);
+                // The bubble size runs from −1 to 1, so parameter2 0.5 gives 0.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter2, 0f, 1f, -1f, 1f, out var bubbleSize);
                 var sizeVar = Helper.SetAndReturn<FloatVar, float>(state.ContrastValue, bubbleSize);
                 Helper.WritePin<FloatVar>(source.Inputs[2], ref sizeVar);
                 Helper.WritePin<ColorVar>(source.Inputs[3], ref bubbleColor1);
@@ -659,12 +659,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.LfoNode = _CoreLibBasics_.Animation.Lfo.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MGxURAK0nvbUGZ94KyBbC5"), FrameClockOps.CreateDefault());
                     state.TransformNode = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
-                // The Liquish period is value3 over 0..10 minus the envelope over 0..0.66.
-                // Example: value3 0.5 with adsr 1 gives 5 − 0.66 = 4.34.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value3, 0f, 1f, 0f, 10f, out var speed);
+                // The Liquish period is parameter3 over 0..10 minus the envelope over 0..0.66.
+                // Example: parameter3 0.5 with adsr 1 gives 5 − 0.66 = 4.34.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter3, 0f, 1f, 0f, 10f, out var speed);
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(adsr, 0f, 1f, 0f, 0.66f, out var envelope);
                 Float32Ops.OperatorMinus(speed, envelope, out var period);
-                Float32Ops.OperatorEquals(value3, 0f, out var stopped);
+                Float32Ops.OperatorEquals(parameter3, 0f, out var stopped);
                 BooleanOps.NOT(liquishActive, out var inactive);
                 BooleanOps.OR(stopped, inactive, out var reset);
                 var lfo = state.LfoNode;
@@ -676,10 +676,10 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var timeVar = Helper.SetAndReturn<FloatVar, float>(state.TimeValue, time);
                 var source = state.LiquishNode;
                 Helper.WritePin<FloatVar>(source.Inputs[0], ref timeVar);
-                // The lower bounds of 0.01 and 0.1 keep both scale axes above zero while value1
-                // and value2 stay in 0..1.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0.01f, 20f, out var scaleX);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value2, 0f, 1f, 0.1f, 20f, out var scaleY);
+                // The lower bounds of 0.01 and 0.1 keep both scale axes above zero while parameter1
+                // and parameter2 stay in 0..1.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter1, 0f, 1f, 0.01f, 20f, out var scaleX);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter2, 0f, 1f, 0.1f, 20f, out var scaleY);
                 Vector2Ops.Vector_Join(scaleX, scaleY, out var liquishScale);
                 var scaleVar = Helper.SetAndReturn<Vector2Var, Stride.Core.Mathematics.Vector2>(state.ScaleValue, liquishScale);
                 Helper.WritePin<Vector2Var>(source.Inputs[1], ref scaleVar);
@@ -728,8 +728,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.__p_AcrG68hc9ZOPIwh9LFslOM = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
                 // Here the envelope is added, so a stronger envelope makes the effect faster.
-                // Example: value1 0.5 with adsr 1 gives 1.5 + 1.92 = 3.42.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0f, 3f, out var baseSpeed);
+                // Example: parameter1 0.5 with adsr 1 gives 1.5 + 1.92 = 3.42.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter1, 0f, 1f, 0f, 3f, out var baseSpeed);
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(adsr, 0f, 1f, 0f, 1.92f, out var envelope);
                 Float32Ops.OperatorPlus(baseSpeed, envelope, out var speed);
                 var electricity = state.__p_UJoC96uMwQhN5kDshH0uMh;
@@ -738,13 +738,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 electricity = electricity.SetSpeed(speed);
                 electricity = electricity.SetBackgroundColor(electricityBackground);
                 electricity = electricity.SetElectricityColor4(electricityColor);
-                // value2 to value7 are passed without mapping.
-                electricity = electricity.SetHeight(value2);
-                electricity = electricity.SetVertexNoise(value3);
-                electricity = electricity.SetGlowStrength(value4);
-                electricity = electricity.SetGlowFallOff(value5);
-                electricity = electricity.SetAmbientGlow(value6);
-                electricity = electricity.SetAmbientGlowHeightScale(value7);
+                // parameter2 to parameter7 are passed without mapping.
+                electricity = electricity.SetHeight(parameter2);
+                electricity = electricity.SetVertexNoise(parameter3);
+                electricity = electricity.SetGlowStrength(parameter4);
+                electricity = electricity.SetGlowFallOff(parameter5);
+                electricity = electricity.SetAmbientGlow(parameter6);
+                electricity = electricity.SetAmbientGlowHeightScale(parameter7);
                 electricity = electricity.SetOutputSize(size);
                 electricity = electricity.SetOutputFormat(__v_LQ39FUZun66NDX7H5a3qxj);
                 electricity = electricity.SetEnabled(electricityActive);
@@ -788,32 +788,32 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.__p_OaPCwOccr3oPwz6dhHD5PI = Helper.CreateNodeById(c, "Mandelbrot", "Stride.Textures.Source");
                     state.__p_PtANhCwtdoMPZdy0ay22N4 = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                 }
-                // The fractal offset runs from −3 to 3 on each axis, taken from value6 and value7,
+                // The fractal offset runs from −3 to 3 on each axis, taken from parameter6 and parameter7,
                 // so 0.5 centres it at 0.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value6, 0f, 1f, -3f, 3f, out var offsetX);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value7, 0f, 1f, -3f, 3f, out var offsetY);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter6, 0f, 1f, -3f, 3f, out var offsetX);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter7, 0f, 1f, -3f, 3f, out var offsetY);
                 Vector2Ops.Vector_Join(offsetX, offsetY, out var offset);
-                // The scale comes from a fixed field and value8 is used unmapped as the rotation
+                // The scale comes from a fixed field and parameter8 is used unmapped as the rotation
                 // of the fractal transform.
-                TransformOps.TransformSRT(__v_N2yVcgt0Ea7PxhbrzJStUW, __v_C5EwzS27uzwPvTW7liOKVi, value8, offset, out var fractalTransform);
+                TransformOps.TransformSRT(__v_N2yVcgt0Ea7PxhbrzJStUW, __v_C5EwzS27uzwPvTW7liOKVi, parameter8, offset, out var fractalTransform);
                 var source = state.__p_OaPCwOccr3oPwz6dhHD5PI;
                 Helper.WritePin<Stride.Core.Mathematics.Matrix>(source.Inputs[0], ref fractalTransform);
-                // Iterations run from 0 to 100 and keep only the integer part: value1 0.255 gives
+                // Iterations run from 0 to 100 and keep only the integer part: parameter1 0.255 gives
                 // 25.5, which becomes 25.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0f, 100f, out var iterationValue);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter1, 0f, 1f, 0f, 100f, out var iterationValue);
                 Float32Ops.Frac(iterationValue, out int iterations, out float _);
                 Helper.WritePin<int>(source.Inputs[1], ref iterations);
-                // The seed runs from −3 to 3 on each axis, taken from value2 and value3.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value2, 0f, 1f, -3f, 3f, out var seedX);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value3, 0f, 1f, -3f, 3f, out var seedY);
+                // The seed runs from −3 to 3 on each axis, taken from parameter2 and parameter3.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter2, 0f, 1f, -3f, 3f, out var seedX);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter3, 0f, 1f, -3f, 3f, out var seedY);
                 Vector2Ops.Vector_Join(seedX, seedY, out var seed);
                 Helper.WritePin<Stride.Core.Mathematics.Vector2>(source.Inputs[2], ref seed);
                 // The morph value runs from −0.4 to 1.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value5, 0f, 1f, -0.4f, 1f, out var morph);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter5, 0f, 1f, -0.4f, 1f, out var morph);
                 Helper.WritePin<float>(source.Inputs[3], ref morph);
-                // The zoom is value4 over −1..1 minus the envelope over 0..0.24. Example: value4
+                // The zoom is parameter4 over −1..1 minus the envelope over 0..0.24. Example: parameter4
                 // 0.75 with adsr 1 gives 0.5 − 0.24 = 0.26.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value4, 0f, 1f, -1f, 1f, out var zoomBase);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter4, 0f, 1f, -1f, 1f, out var zoomBase);
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(adsr, 0f, 1f, 0f, 0.24f, out var envelope);
                 Float32Ops.OperatorMinus(zoomBase, envelope, out var zoom);
                 Helper.WritePin<float>(source.Inputs[4], ref zoom);
@@ -841,8 +841,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Neurons
             SpreadOps.GetSlice<bool>(activeSources, false, 11, out var neuronsActive);
-            // The fader for the second blend is value3 unmapped, and it is set outside the body.
-            var neuronsFader = Helper.SetAndReturn<FloatVar, float>(__monadicValue_JuL5WTtkHT7PwG0pHpcEDn, value3);
+            // The fader for the second blend is parameter3 unmapped, and it is set outside the body.
+            var neuronsFader = Helper.SetAndReturn<FloatVar, float>(__monadicValue_JuL5WTtkHT7PwG0pHpcEDn, parameter3);
             var neuronsCache = __cache_RXyqAjTofFMNfGWp0SySl0 ?? new TextureCache(System.ValueTuple.Create<Stride.Graphics.Texture>(null));
             var neuronsOutputs = neuronsCache.Outputs;
             if (neuronsActive || neuronsCache.InputsChanged(new System.ValueTuple()))
@@ -862,12 +862,12 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.__p_Q1sJSbBBXBELmspraGFPjx = BlendNode.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Q1sJSbBBXBELmspraGFPjx"));
                     state.__p_P0VnDlZH5vLONhPe9kkMIy = Helper.CreateNodeById(c, "Color", "Stride.Textures.Source");
                 }
-                // value1 sets the neuron period and also triggers the stop. Example: value1 0.5
+                // parameter1 sets the neuron period and also triggers the stop. Example: parameter1 0.5
                 // with adsr 1 gives 5 − 1.5 = 3.5.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 0f, 10f, out var speed);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter1, 0f, 1f, 0f, 10f, out var speed);
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(adsr, 0f, 1f, 0f, 1.5f, out var envelope);
                 Float32Ops.OperatorMinus(speed, envelope, out var period);
-                Float32Ops.OperatorEquals(value1, 0f, out var stopped);
+                Float32Ops.OperatorEquals(parameter1, 0f, out var stopped);
                 BooleanOps.NOT(neuronsActive, out var inactive);
                 BooleanOps.OR(stopped, inactive, out var reset);
                 var lfo = state.__p_Vn81ZmNJV3WNKfQ2yVDgwG;
@@ -900,13 +900,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 Helper.WritePin<bool>(frontColor.Inputs[5], ref neuronsActive);
                 Helper.ReadPin<Stride.Graphics.Texture>(frontColor.Outputs[0], out var frontTexture);
                 // Mapping to 0..31.5 and keeping the integer part gives blend operator ordinals 0
-                // to 31. value2 = 1 maps to 31.5, which gives 31.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value2, 0f, 1f, 0f, 31.5f, out var operatorValue);
+                // to 31. parameter2 = 1 maps to 31.5, which gives 31.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter2, 0f, 1f, 0f, 31.5f, out var operatorValue);
                 Float32Ops.Frac(operatorValue, out int operatorIndex, out float _);
                 EnumOps.Enum2Ord<VL.Stride.Shaders.ShaderFX.BlendOperator>(operatorIndex, out var blendOperator);
                 var secondBlend = state.__p_RZW9TJwcbniO8Gd4pgo2Fc;
                 // A plain color1 texture is blended with the first result using the operator
-                // chosen from value2. Unlike the other blends here, this one is also given the
+                // chosen from parameter2. Unlike the other blends here, this one is also given the
                 // output size and the active flag.
                 secondBlend = secondBlend.SetInput(frontTexture, __v_F6tp4sV2WePLCYWdeCA98J, firstBlended, __v_CaYCOcFzWyeMJKXgKwGSFn, blendOperator);
                 secondBlend = secondBlend.SetFader(neuronsFader);
@@ -966,29 +966,29 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.__p_OpivAh2qK8sPTfPWvdMntc = Helper.CreateNodeById(c, "Transform", "Stride.Textures.Filter");
                     state.__p_VXLKHDsnBFgOZemT3LyvGe = TCEmiter_N5OGpo63sOFNDUF05bx7BZ.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VXMMXSmyAVgJCzgR3AhuGh"));
                 }
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value5, 0f, 1f, 0f, 5f, out var emitterSpeed);
-                // The particle count runs from 1 to 30 and keeps only the integer part, so value1
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter5, 0f, 1f, 0f, 5f, out var emitterSpeed);
+                // The particle count runs from 1 to 30 and keeps only the integer part, so parameter1
                 // = 0 still gives one particle.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value1, 0f, 1f, 1f, 30f, out var countValue);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter1, 0f, 1f, 1f, 30f, out var countValue);
                 Float32Ops.Frac(countValue, out int count, out float _);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value2, 0f, 1f, 0.1f, 31.5f, out var lifetime);
-                // The particle size is value3 over 0.1..3 plus the envelope over 0..0.63. Example:
-                // value3 0.5 with adsr 1 gives 1.55 + 0.63 = 2.18.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value3, 0f, 1f, 0.1f, 3f, out var particleSize);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter2, 0f, 1f, 0.1f, 31.5f, out var lifetime);
+                // The particle size is parameter3 over 0.1..3 plus the envelope over 0..0.63. Example:
+                // parameter3 0.5 with adsr 1 gives 1.55 + 0.63 = 2.18.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter3, 0f, 1f, 0.1f, 3f, out var particleSize);
                 RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(adsr, 0f, 1f, 0f, 0.63f, out var envelope);
                 Float32Ops.OperatorPlus(particleSize, envelope, out var pulsedSize);
                 // The size reaches the emitter as a Fuse shader node and not as a plain float.
                 var sizeNode = Helper.SetAndReturn<Fuse.ShaderNode<float>, float>(state.__monadicValue_TxvnL5J5YMaNyaZ0SpRa5S, pulsedSize);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value4, 0f, 1f, 0.1f, 7.12f, out var spread);
-                // value10 feeds two ranges: 1..10 and 5..6.56.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value10, 0f, 1f, 1f, 10f, out var rangeA);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value10, 0f, 1f, 5f, 6.56f, out var rangeB);
-                // The force runs from −10 to 10 on each axis, taken from value8 and value9. The
-                // direction runs from −1 to 1, taken from value6 and value7.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value8, 0f, 1f, -10f, 10f, out var forceX);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value9, 0f, 1f, -10f, 10f, out var forceY);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value6, 0f, 1f, -1f, 1f, out var directionX);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value7, 0f, 1f, -1f, 1f, out var directionY);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter4, 0f, 1f, 0.1f, 7.12f, out var spread);
+                // parameter10 feeds two ranges: 1..10 and 5..6.56.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter10, 0f, 1f, 1f, 10f, out var rangeA);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter10, 0f, 1f, 5f, 6.56f, out var rangeB);
+                // The force runs from −10 to 10 on each axis, taken from parameter8 and parameter9. The
+                // direction runs from −1 to 1, taken from parameter6 and parameter7.
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter8, 0f, 1f, -10f, 10f, out var forceX);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter9, 0f, 1f, -10f, 10f, out var forceY);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter6, 0f, 1f, -1f, 1f, out var directionX);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter7, 0f, 1f, -1f, 1f, out var directionY);
                 var emitter = state.__p_VXLKHDsnBFgOZemT3LyvGe;
                 // count is passed for two parameters, and a constant 0 sits between the Y force
                 // and the X direction.
@@ -1018,16 +1018,16 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Signed distance field
             var parameterBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__pin_group_Input_In_QoW3PU8n4heO42iA7ryNIe, 10);
-            parameterBuilder.Add(value1);
-            parameterBuilder.Add(value2);
-            parameterBuilder.Add(value3);
-            parameterBuilder.Add(value4);
-            parameterBuilder.Add(value5);
-            parameterBuilder.Add(value6);
-            parameterBuilder.Add(value7);
-            parameterBuilder.Add(value8);
-            parameterBuilder.Add(value9);
-            parameterBuilder.Add(value10);
+            parameterBuilder.Add(parameter1);
+            parameterBuilder.Add(parameter2);
+            parameterBuilder.Add(parameter3);
+            parameterBuilder.Add(parameter4);
+            parameterBuilder.Add(parameter5);
+            parameterBuilder.Add(parameter6);
+            parameterBuilder.Add(parameter7);
+            parameterBuilder.Add(parameter8);
+            parameterBuilder.Add(parameter9);
+            parameterBuilder.Add(parameter10);
             var parameterValues = parameterBuilder.Commit();
             SpreadOps.Cons<float>(parameterValues, out var sdfParameters);
             // The SDF spread is built every call, outside the body, so it already reflects the
@@ -1106,8 +1106,8 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Image file
             SpreadOps.GetSlice<bool>(activeSources, false, 14, out var imageActive);
-            // The hue is value1 unmapped, and it is set outside the body.
-            var hueVar = Helper.SetAndReturn<FloatVar, float>(Hue, value1);
+            // The hue is parameter1 unmapped, and it is set outside the body.
+            var hueVar = Helper.SetAndReturn<FloatVar, float>(Hue, parameter1);
             // This cache is keyed on the picture path. A new path makes the body run even while
             // the image source is not selected. Its outputs also carry the image size, which
             // starts as a null texture with a default size.
@@ -1129,11 +1129,11 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                     state.__p_HDUCKNIxuwcLAEJqmyqNxm = ImageSource_G52yaphSxn5MTIGyPL4jkj.Create(c.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "HDUCKNIxuwcLAEJqmyqNxm"));
                 }
                 // Saturation runs from 0 to 2, brightness from 0 to 3 and contrast from 0 to 2.
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value2, 0f, 1f, 0f, 2f, out var saturation);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter2, 0f, 1f, 0f, 2f, out var saturation);
                 var saturationVar = Helper.SetAndReturn<FloatVar, float>(state.__monadicValue_SX5X52TY06BMUpMVgTiUaI, saturation);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value3, 0f, 1f, 0f, 3f, out var brightness);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter3, 0f, 1f, 0f, 3f, out var brightness);
                 var brightnessVar = Helper.SetAndReturn<FloatVar, float>(state.__monadicValue_CGQtHMzdxGAP04NzTs2mXX, brightness);
-                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(value4, 0f, 1f, 0f, 2f, out var contrast);
+                RangeOps.Map<float, __AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(parameter4, 0f, 1f, 0f, 2f, out var contrast);
                 var contrastVar = Helper.SetAndReturn<FloatVar, float>(state.__monadicValue_T5Z5AC2GgFaOcgYkbYxvsk, contrast);
                 var imageSource = state.__p_HDUCKNIxuwcLAEJqmyqNxm;
                 // The image source returns the adjusted texture and the image size. Both are

@@ -105,27 +105,27 @@ true, "MT8lIaK8WtDNn8NeX9IMZU", "D2q7PKmlyNeMAtCnyjDJWy");
             // The steps run in a fixed order: load, clear, add, remove. If Load and Clear are both
             // true in one update, the loaded items are discarded. An add followed by a remove in
             // the same update can remove the point just added, if Index_In points at it.
-            var spread11 = Vectors;
-            var spread12 = _AuRe4M3DMCreatorM1_5_3_.Main.Vector2SpreadManager_EIn2JQAqf5NN4AKkiZ1rfL.__slot_D2q7PKmlyNeMAtCnyjDJWy;
+            var storedVectors = Vectors;
+            var fallback = _AuRe4M3DMCreatorM1_5_3_.Main.Vector2SpreadManager_EIn2JQAqf5NN4AKkiZ1rfL.__slot_D2q7PKmlyNeMAtCnyjDJWy;
             System.Collections.Generic.IEnumerable<global::Stride.Core.Mathematics.Vector2> __collection__ = Items_In;
-            var result1 = spread11;
+            var afterLoad = storedVectors;
             if (Load_In)
-                _VL_Collections_.Collections.Spread._Operations_.AddRange(spread11, __collection__, out result1);
-            var result2 = result1;
+                _VL_Collections_.Collections.Spread._Operations_.AddRange(storedVectors, __collection__, out afterLoad);
+            var afterClear = afterLoad;
             if (Clear_In)
-                _VL_Collections_.Collections.Spread._Operations_.Clear(result1, out result2);
-            var result3 = result2;
+                _VL_Collections_.Collections.Spread._Operations_.Clear(afterLoad, out afterClear);
+            var afterAdd = afterClear;
             if (ADD_In)
-                _VL_Collections_.Collections.Spread._Operations_.Add(result2, Vector2_In, out result3);
-            var result4 = result3;
+                _VL_Collections_.Collections.Spread._Operations_.Add(afterClear, Vector2_In, out afterAdd);
+            var afterRemove = afterAdd;
             // Index_In refers to positions after this update's load, clear and add have been
             // applied.
             if (remove_In)
-                _VL_Collections_.Collections.Spread._Operations_.RemoveSliceAt(result3, Index_In, out result4);
-            // The fallback affects only the output. The stored state keeps result4, so the list
+                _VL_Collections_.Collections.Spread._Operations_.RemoveSliceAt(afterAdd, Index_In, out afterRemove);
+            // The fallback affects only the output. The stored state keeps afterRemove, so the list
             // itself can stay empty across frames.
-            _VL_Collections_.Collections.Spread._Operations_.AvoidEmpty(result4, spread12, out var result13, out bool spread13);
-            Vector3out_Out = result13;
+            _VL_Collections_.Collections.Spread._Operations_.AvoidEmpty(afterRemove, fallback, out var output, out bool wasEmpty);
+            Vector3out_Out = output;
             var that = this;
             // In an immutable context the object is never mutated. A changed list yields a copy,
             // and callers must use the returned instance.
@@ -133,7 +133,7 @@ true, "MT8lIaK8WtDNn8NeX9IMZU", "D2q7PKmlyNeMAtCnyjDJWy");
             {
                 // When the list is unchanged, the same instance is returned, so callers can tell
                 // that nothing changed by checking reference identity.
-                if (System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>.Default.Equals(result4, this.Vectors) && System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>.Default.Equals(result4, that.__slot_KQvPLTpu4WRL3o38aoMPiz))
+                if (System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>.Default.Equals(afterRemove, this.Vectors) && System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>.Default.Equals(afterRemove, that.__slot_KQvPLTpu4WRL3o38aoMPiz))
                     
                     that = this;
                 else
@@ -141,16 +141,16 @@ true, "MT8lIaK8WtDNn8NeX9IMZU", "D2q7PKmlyNeMAtCnyjDJWy");
                     
                     that = new _AuRe4M3DMCreatorM1_5_3_.Main.Vector2SpreadManager_EIn2JQAqf5NN4AKkiZ1rfL(this);
                     
-                    that.Vectors = result4;
-                    that.__slot_KQvPLTpu4WRL3o38aoMPiz = result4;
+                    that.Vectors = afterRemove;
+                    that.__slot_KQvPLTpu4WRL3o38aoMPiz = afterRemove;
                 }
             }
             else
             {
                 // In a mutable context, this and that are the same object, so both fields change
                 // in place.
-                this.Vectors = result4;
-                that.__slot_KQvPLTpu4WRL3o38aoMPiz = result4;
+                this.Vectors = afterRemove;
+                that.__slot_KQvPLTpu4WRL3o38aoMPiz = afterRemove;
             }
             return that;
         }

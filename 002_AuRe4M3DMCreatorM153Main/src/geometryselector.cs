@@ -847,28 +847,28 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
 
             // Sub-nodes are created with sub-contexts keyed by their ids, so each child gets a
             // stable context.
-            Group_Spectral_OrFKGqkce2jOmqneI85BeX item = Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IwcsdEdhbToHyvHzuOZ1Kx"));
+            Group_Spectral_OrFKGqkce2jOmqneI85BeX boxGroup = Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IwcsdEdhbToHyvHzuOZ1Kx"));
             Changed_A8JGbead2bxNdnPybiEqVS<Spread<bool>> changedX = Changed_A8JGbead2bxNdnPybiEqVS<Spread<bool>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "Amw4LU2lLAOShRpTI3YRsy"), false);
-            Group_TqwCZl6Gra4OmgvUg1POgm item7 = Group_TqwCZl6Gra4OmgvUg1POgm.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PDpaXqXEEdtMFE1EtXvUu1"));
-            Group_Spectral_OrFKGqkce2jOmqneI85BeX item4 = Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EZZ8onT6sEFRnP8hn7YmHr"));
+            Group_TqwCZl6Gra4OmgvUg1POgm rootGroup = Group_TqwCZl6Gra4OmgvUg1POgm.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "PDpaXqXEEdtMFE1EtXvUu1"));
+            Group_Spectral_OrFKGqkce2jOmqneI85BeX cylinderGroup = Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "EZZ8onT6sEFRnP8hn7YmHr"));
             Changed_A8JGbead2bxNdnPybiEqVS<Spread<bool>> changedX2 = Changed_A8JGbead2bxNdnPybiEqVS<Spread<bool>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "SIwoC3whblDDpfI8l50SVK"), false);
-            Group_Spectral_OrFKGqkce2jOmqneI85BeX item3 = Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ITYHm1FbaWaXNdGvPUgLns"));
+            Group_Spectral_OrFKGqkce2jOmqneI85BeX sphereGroup = Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ITYHm1FbaWaXNdGvPUgLns"));
             Changed_A8JGbead2bxNdnPybiEqVS<Spread<bool>> changedX3 = Changed_A8JGbead2bxNdnPybiEqVS<Spread<bool>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IZ9qFGweCxwTeOT48b9lDE"), false);
-            Group_Spectral_OrFKGqkce2jOmqneI85BeX item5 = Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MItFhV6UAxNCITuG3XN3tF"));
+            Group_Spectral_OrFKGqkce2jOmqneI85BeX modelGroup = Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "MItFhV6UAxNCITuG3XN3tF"));
             Changed_A8JGbead2bxNdnPybiEqVS<Spread<bool>> changedX4 = Changed_A8JGbead2bxNdnPybiEqVS<Spread<bool>>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "VBWRL8z0jcrONwsrapwZeC"), false);
 
             GeometrySelector geometrySelector = this;
             // The child pin starts as null, and the loop managers start as null. Update creates
             // loop managers on first use through the ?? fallback.
             this.__pin_group_Child_In_PDxkHpEWRwxLYR8IgFjBw5 = null;
-            this.__p_IwmxuZfgpPqPsaAnkLU2Mt = item;
+            this.__p_IwmxuZfgpPqPsaAnkLU2Mt = boxGroup;
             this.__p_Amo7HS8uAICPiNjWW9PIxu = changedX;
-            this.__p_PDxkHpEWRwxLYR8IgFjBw5 = item7;
-            this.__p_EZA6njV2cDXNyW0sn9QvIa = item4;
+            this.__p_PDxkHpEWRwxLYR8IgFjBw5 = rootGroup;
+            this.__p_EZA6njV2cDXNyW0sn9QvIa = cylinderGroup;
             this.__p_SIzgY5zxyxTMxqG9z16YEY = changedX2;
-            this.__p_ITGDq7TjfMoOGrEmJZcVaf = item3;
+            this.__p_ITGDq7TjfMoOGrEmJZcVaf = sphereGroup;
             this.__p_IZ8dAUfrPzdMrIT90w7hLM = changedX3;
-            this.__p_MIqQuI9NCeWOGCiF8EB9wI = item5;
+            this.__p_MIqQuI9NCeWOGCiF8EB9wI = modelGroup;
             this.__p_VBXUH2s8xjsONyqbffqDjL = changedX4;
 
             this.__slot_Pq6q4WrIy9GLYShkIYJ36H = "";
