@@ -119,6 +119,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var filePath = default(VL.Lib.IO.Path);
             _CoreLibBasics_.IO._Operations_.ToPath(fileName, out filePath);
             
+            // create the project directory if it is missing
+            var projectPath = default(VL.Lib.IO.Path);
+            _CoreLibBasics_.IO._Operations_.ToPath(projectDirectory, out projectPath);
+            var directoryExists = default(System.Boolean);
+            // The directory check runs on every call, whether or not anything was written.
+            _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(projectPath, out directoryExists);
+            var directoryMissing = default(System.Boolean);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(directoryExists, out directoryMissing);
+            if (directoryMissing)
+            {
+                var createdPath = default(VL.Lib.IO.Path);
+                var success = default(System.Boolean);
+                // The created path and success flag are not used, so a failed creation gives no
+                // output on this node.
+                _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(projectPath, true, out createdPath, out success);
+            }
+            
             var write = default(System.Boolean);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Write_In, alwaysWrite, out write);
             
@@ -179,23 +196,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var deserializeContext = nodeContext.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "NweN5llIg7CQMdAxJbUqLr");
             // The deserialized tuple goes straight to Result_Out.
             global::_System_Serialization_.System.Serialization._Operations_.Deserialize<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>(xmlNode, deserializeContext, out var result);
-            
-            // create the project directory if it is missing
-            var projectPath = default(VL.Lib.IO.Path);
-            _CoreLibBasics_.IO._Operations_.ToPath(projectDirectory, out projectPath);
-            var directoryExists = default(System.Boolean);
-            // The directory check runs on every call, whether or not anything was written.
-            _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(projectPath, out directoryExists);
-            var directoryMissing = default(System.Boolean);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(directoryExists, out directoryMissing);
-            if (directoryMissing)
-            {
-                var createdPath = default(VL.Lib.IO.Path);
-                var success = default(System.Boolean);
-                // The created path and success flag are not used, so a failed creation gives no
-                // output on this node.
-                _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(projectPath, true, out createdPath, out success);
-            }
             
             // Output_Out gives the full file name string as built above, whether or not a save
             // happened this frame.

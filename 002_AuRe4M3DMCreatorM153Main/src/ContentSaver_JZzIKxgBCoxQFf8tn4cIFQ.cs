@@ -122,6 +122,36 @@ public sealed class ContentSaver_JZzIKxgBCoxQFf8tn4cIFQ : VL.Core.PatchedObject<
                 , out file
             );
         
+        VL.Lib.IO.Path patternPath;
+        _CoreLibBasics_.IO._Operations_.ToPath(patternDir
+                , out patternPath
+            );
+        
+        bool directoryExists;
+        _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(patternPath
+                , out directoryExists
+            );
+        
+        bool directoryMissing;
+        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(directoryExists
+                , out directoryMissing
+            );
+        
+        // The pattern folder is checked and created before this frame's write and read, so a
+        // write on the very first frame into a missing folder finds the folder.
+        if (directoryMissing) {
+            bool apply = true;
+            
+            VL.Lib.IO.Path createdPath;
+            
+            bool created;
+            
+            _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(patternPath, apply
+                    , out createdPath
+                    , out created
+                );
+        }
+        
         bool write;
         // ForceWrite is static as well, so setting it makes every instance write on every frame,
         // whatever its own Write_In is.
@@ -219,37 +249,6 @@ public sealed class ContentSaver_JZzIKxgBCoxQFf8tn4cIFQ : VL.Core.PatchedObject<
         _System_Serialization_.System.Serialization._Operations_.Deserialize<VL.Lib.Collections.Spread<System.Tuple<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>>>(loaded, deserializeContext
                 , out result
             );
-        
-        VL.Lib.IO.Path patternPath;
-        _CoreLibBasics_.IO._Operations_.ToPath(patternDir
-                , out patternPath
-            );
-        
-        bool directoryExists;
-        _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(patternPath
-                , out directoryExists
-            );
-        
-        bool directoryMissing;
-        _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(directoryExists
-                , out directoryMissing
-            );
-        
-        // The pattern folder is checked and created only at the end of Update, after this frame's
-        // write and read, so a write on the very first frame into a missing folder happens before
-        // the folder exists.
-        if (directoryMissing) {
-            bool apply = true;
-            
-            VL.Lib.IO.Path createdPath;
-            
-            bool created;
-            
-            _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(patternPath, apply
-                    , out createdPath
-                    , out created
-                );
-        }
         // Output_Out is the computed file path on every frame, whether or not anything was written
         // or read.
         Output_Out = filePath;

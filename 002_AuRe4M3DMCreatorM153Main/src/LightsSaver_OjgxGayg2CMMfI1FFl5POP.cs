@@ -98,6 +98,17 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             var XML = ".xml";
             global::_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(op_Addition3, XML, out var op_Addition4);
             global::_CoreLibBasics_.IO._Operations_.ToPath(op_Addition4, out var Path);
+            // The folder checked and created is GlobalSaveDir\Projectname, which is the XML file's
+            // parent. It is not the full file path.
+            global::_CoreLibBasics_.IO._Operations_.ToPath(op_Addition1, out var pathExists);
+            global::_CoreLibBasics_.IO.Path._Operations_.DirectoryExists(pathExists, out var pathExists1);
+            global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(pathExists1, out var op_Not);
+            if (op_Not) {
+                // parents = true also creates any missing ancestor folders of GlobalSaveDir, not
+                // only the project folder.
+                var parents = true;
+                global::_CoreLibBasics_.IO.Path._Operations_.CreateDirectory(pathExists, parents, out var createdPath, out var created);
+            }
             // A write is triggered by the Write pin or by the static Once slot. Both feed the
             // frame delay, so both cause the delayed reload.
             global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(Write_In, Once, out var op_Or);
@@ -154,17 +165,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main {
             xMLReader = xMLReader.Update(Path, op_Or1, out var msg_data);
             var deserializeContext = nodeContext_.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "K4MCvwBqHgiXnuUpHdNPm3");
             global::_System_Serialization_.System.Serialization._Operations_.Deserialize<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>(msg_data, deserializeContext, out var Deserialize);
-            // The folder checked and created is GlobalSaveDir\Projectname, which is the XML file's
-            // parent. It is not the full file path.
-            global::_CoreLibBasics_.IO._Operations_.ToPath(op_Addition1, out var pathExists);
-            global::_CoreLibBasics_.IO.Path._Operations_.DirectoryExists(pathExists, out var pathExists1);
-            global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(pathExists1, out var op_Not);
-            if (op_Not) {
-                // parents = true also creates any missing ancestor folders of GlobalSaveDir, not
-                // only the project folder.
-                var parents = true;
-                global::_CoreLibBasics_.IO.Path._Operations_.CreateDirectory(pathExists, parents, out var createdPath, out var created);
-            }
             // Output is the composed path string, not the Path object, so callers see exactly
             // which file was used.
             Output_Out = op_Addition4;

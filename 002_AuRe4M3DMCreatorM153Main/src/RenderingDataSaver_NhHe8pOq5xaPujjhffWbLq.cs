@@ -118,6 +118,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             VL.Lib.IO.Path filePath;
             _CoreLibBasics_.IO._Operations_.ToPath(fileName, out filePath);
 
+            // The project folder is checked and created before the write and read, so the first
+            // save into a new project finds its folder.
+            VL.Lib.IO.Path projectPath;
+            _CoreLibBasics_.IO._Operations_.ToPath(projectDir, out projectPath);
+            bool projectExists;
+            _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(projectPath, out projectExists);
+            bool projectMissing;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(projectExists, out projectMissing);
+            if (projectMissing)
+            {
+                VL.Lib.IO.Path createdPath;
+                bool created;
+                // The success flag and returned path are ignored; a failed creation is not
+                // reported here.
+                _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(projectPath, true, out createdPath, out created);
+            }
+
             bool write;
             // AlwaysWrite is static, so setting it forces a write on every Update of every
             // instance, not just this one.
@@ -172,24 +189,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             var reader = Reader.Update(filePath, read, out loaded);
             VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> result;
             _System_Serialization_.System.Serialization._Operations_.Deserialize<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>(loaded, context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "TVWRaBjrsH2CGXK3cn9i82"), out result);
-
-            // The project folder is checked and created after the write and read in this same
-            // call. On the first save into a new project, the write runs before the folder exists
-            // for that call.
-            VL.Lib.IO.Path projectPath;
-            _CoreLibBasics_.IO._Operations_.ToPath(projectDir, out projectPath);
-            bool projectExists;
-            _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(projectPath, out projectExists);
-            bool projectMissing;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(projectExists, out projectMissing);
-            if (projectMissing)
-            {
-                VL.Lib.IO.Path createdPath;
-                bool created;
-                // The success flag and returned path are ignored; a failed creation is not
-                // reported here.
-                _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(projectPath, true, out createdPath, out created);
-            }
 
             // Output_Out is the file path string even when nothing was written or read, so it can
             // be shown as the target location at any time.

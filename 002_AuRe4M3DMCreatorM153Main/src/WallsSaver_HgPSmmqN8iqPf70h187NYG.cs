@@ -80,6 +80,23 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(_vlVar8, _vlVar13, out _vlVar12);
             VL.Lib.IO.Path _vlVar15;
             _CoreLibBasics_.IO._Operations_.ToPath(_vlVar12, out _vlVar15);
+            VL.Lib.IO.Path _vlVar34;
+            // The project folder is checked and created before the writer and reader run for this
+            // frame. Only the folder is created, never the file, and the second argument is passed
+            // as true.
+            _CoreLibBasics_.IO._Operations_.ToPath(_vlVar6, out _vlVar34);
+            bool _vlVar36;
+            _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(_vlVar34, out _vlVar36);
+            bool _vlVar37;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(_vlVar36, out _vlVar37);
+            if (_vlVar37)
+            {
+                System.Boolean _vlVar39;
+                _vlVar39 = true;
+                VL.Lib.IO.Path _vlVar41;
+                System.Boolean _vlVar43;
+                _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(_vlVar34, _vlVar39, out _vlVar41, out _vlVar43);
+            }
             bool _vlVar17;
             // A write happens when Write_In or ForceWrite is true. The same combined flag feeds
             // the frame delay, so a forced write also schedules a reload.
@@ -161,23 +178,6 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
             // Deserialization runs every frame on whatever element the reader returns, so
             // Result_Out is produced even on frames with no load request.
             _System_Serialization_.System.Serialization._Operations_.Deserialize<global::System.Tuple<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::System.Single>, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>(_vlVar30, _vlVar31, out _vlVar32);
-            VL.Lib.IO.Path _vlVar34;
-            // The project folder is checked and created after the writer and reader have run for
-            // this frame. Only the folder is created, never the file, and the second argument is
-            // passed as true.
-            _CoreLibBasics_.IO._Operations_.ToPath(_vlVar6, out _vlVar34);
-            bool _vlVar36;
-            _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(_vlVar34, out _vlVar36);
-            bool _vlVar37;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(_vlVar36, out _vlVar37);
-            if (_vlVar37)
-            {
-                System.Boolean _vlVar39;
-                _vlVar39 = true;
-                VL.Lib.IO.Path _vlVar41;
-                System.Boolean _vlVar43;
-                _CoreLibBasics_.IO.Path._Operations_.CreateDirectory(_vlVar34, _vlVar39, out _vlVar41, out _vlVar43);
-            }
             // Output_Out is the full file path string, so callers can see which file was targeted.
             Output_Out = _vlVar12;
             Result_Out = _vlVar32;
