@@ -442,7 +442,7 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main
                 var style = state.LocalStyle;
                 // The rule list has room for four entries, and the rules are added in order.
                 var rulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(state.StyleRuleInputs, 4);
-                rulesBuilder.Add(hoveredStyle);
+                rulesBuilder.Add(baseStyle);
                 rulesBuilder.Add(hoveredStyle);
                 rulesBuilder.Add(focusedStyle);
                 rulesBuilder.Add(activeStyle);

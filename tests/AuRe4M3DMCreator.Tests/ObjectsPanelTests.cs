@@ -8,6 +8,7 @@ using System.Xml.Linq;
 using _AuRe4M3DMCreatorM1_5_3_.Main;
 using Stride.Core.Mathematics;
 using Bang = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G;
+using LocalStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp;
 using UpDown = _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m;
 using Vector3D = _VL_Elementa_Widget_Vector3D_.Elementa.Widget.Vector3D_HaKx7797GaNNLKtPqezx4U;
 using VL.Core;
@@ -278,6 +279,9 @@ namespace AuRe4M3DMCreator.Tests
                 Pick(app, 0);
                 Assert.Equal(1f, app.Program.OBJModifierLive[0].Item7[1].Y);
                 Assert.Equal(shifted, Instances(app, 0));
+                // The chain's 8th slot (AssignUI): its main toggle takes the style rules its X toggle takes, the base rule first.
+                var assign = app.Program.__p_DDIhwRTTGmFPyl6hNZdLtY.__p_J1yu02boiAVNbPknvjU680.__p_M3tJoR30FpcPBzQ6E4vzXj;
+                Assert.Equal(Cached<LocalStyle>(assign, "HoverCacheF").StyleRules, Cached<LocalStyle>(assign, "HoverCacheC").StyleRules);
             }
         }
 
