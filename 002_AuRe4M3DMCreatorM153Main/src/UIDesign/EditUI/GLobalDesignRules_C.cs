@@ -185,12 +185,14 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.EditUI
             PropertySetterGroup = default(VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>);
             StyleRuleGroup = default(VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>);
             
-            // Each setter below follows the same pattern: create it with its own sub-context,
-            // store it in its field, then keep it as an IPropertyEditor_I for the setter list. The
+            // Each setter below follows the same pattern: create it with its own sub-context (a
+            // colour setter then gets its style property and default colour), store it in its
+            // field, then keep it as an IPropertyEditor_I for the setter list. The
             // sub-context ids must stay distinct, since they tie each setter to its own persistent
             // element.
             var backgroundColorSetter = BackgroundColorSetter;
             backgroundColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Color4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "DMwkHnAQUSaCk5vDuX3yeQ"));
+            backgroundColorSetter = backgroundColorSetter.Update(BackgroundColorProperty, DefaultBackgroundColor);
             BackgroundColorSetter = backgroundColorSetter;
             _VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I backgroundEditor = backgroundColorSetter;
             
@@ -200,11 +202,13 @@ namespace _AuRe4M3DMCreatorM1_5_3_.Main.UIDesign.EditUI
             
             var foregroundColorSetter = ForegroundColorSetter;
             foregroundColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Color4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "ElVS1UnetXTCPnWH8j5vyr"));
+            foregroundColorSetter = foregroundColorSetter.Update(ForegroundColorProperty, DefaultForegroundColor);
             ForegroundColorSetter = foregroundColorSetter;
             _VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I foregroundEditor = foregroundColorSetter;
             
             var highlightColorSetter = HighlightColorSetter;
             highlightColorSetter = _VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Color4>.Create<__AdaptiveImplementations__MT8lIaK8WtDNn8NeX9IMZU>(context.CreateSubContext("MT8lIaK8WtDNn8NeX9IMZU", "IrwQDwqp2bJWsdQ6OEgKUB"));
+            highlightColorSetter = highlightColorSetter.Update(ForegroundHighlightColorProperty, DefaultHighlightColor);
             HighlightColorSetter = highlightColorSetter;
             _VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I highlightEditor = highlightColorSetter;
             
